@@ -1,0 +1,49 @@
+namespace ABI.WindowsUdk.UI.StartScreen
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct RecentFilesListenerEventSource
+    {
+        public static unsafe global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.StartScreen.RecentFilesListenerEventSource obj) =>
+            (obj is not null) ? global::WinRT.MarshalInspectable<global::WindowsUdk.UI.StartScreen.RecentFilesListenerEventSource>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.UI.StartScreen.IRecentFilesListenerEventSourceMethods.IID, true) : null;
+        public static unsafe global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.StartScreen.RecentFilesListenerEventSource obj) =>
+            global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.UI.StartScreen.IRecentFilesListenerEventSourceMethods.IID, true);
+
+        /// <summary>
+        /// Returns the ABI representation of the object.
+        /// </summary>
+        /// <param name="value">The object to convert.</param>
+        /// <returns>A pointer to the ABI representation of the object.</returns>
+        public static unsafe nint GetAbi(global::WinRT.IObjectReference value) => (value is not null) ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : (nint)0;
+
+        public static unsafe global::WindowsUdk.UI.StartScreen.RecentFilesListenerEventSource FromAbi(nint thisPtr) => global::WindowsUdk.UI.StartScreen.RecentFilesListenerEventSource.FromAbi(thisPtr);
+        public static unsafe nint FromManaged(global::WindowsUdk.UI.StartScreen.RecentFilesListenerEventSource obj) => (obj is not null) ? CreateMarshaler2(obj).Detach() : (nint)0;
+
+        public static unsafe global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.StartScreen.RecentFilesListenerEventSource>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.StartScreen.RecentFilesListenerEventSource[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.StartScreen.RecentFilesListenerEventSource>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static unsafe (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.StartScreen.RecentFilesListenerEventSource>.GetAbiArray(box);
+
+        public static unsafe global::WindowsUdk.UI.StartScreen.RecentFilesListenerEventSource[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.StartScreen.RecentFilesListenerEventSource>.FromAbiArray(box, global::ABI.WindowsUdk.UI.StartScreen.RecentFilesListenerEventSource.FromAbi);
+        public static unsafe void CopyAbiArray(global::WindowsUdk.UI.StartScreen.RecentFilesListenerEventSource[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.StartScreen.RecentFilesListenerEventSource>.CopyAbiArray(array, box, global::ABI.WindowsUdk.UI.StartScreen.RecentFilesListenerEventSource.FromAbi);
+
+        public static unsafe (int length, nint data) FromManagedArray(global::WindowsUdk.UI.StartScreen.RecentFilesListenerEventSource[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.StartScreen.RecentFilesListenerEventSource>.FromManagedArray(array, (o) => FromManaged(o));
+
+        /// <summary>
+        /// Disposes the IObjectReference.
+        /// </summary>
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static unsafe void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.StartScreen.RecentFilesListenerEventSource>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.StartScreen.RecentFilesListenerEventSource>.DisposeMarshalerArray(array);
+
+        /// <summary>
+        /// Disposes the ABI representation and value.
+        /// </summary>
+        public static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class RecentFilesListenerEventSourceRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable) => new global::WindowsUdk.UI.StartScreen.RecentFilesListenerEventSource(inspectable.ObjRef);
+    }
+
+}

@@ -1,0 +1,34 @@
+using WinRT;
+using System;
+using System.Collections.Concurrent;
+#pragma warning disable CS0169, CS0649
+#nullable enable
+namespace ABI.WindowsUdk.Security.Isolation
+{
+    public static class IManagedWindowsVM2Methods
+    {
+        public static nint AbiToProjectionVftablePtr => IManagedWindowsVM2.AbiToProjectionVftablePtr;
+    }
+    [global::System.Runtime.InteropServices.Guid("394CA49A-CD3B-5C8D-B9A8-6CA69C8B8F36")]
+    interface IManagedWindowsVM2 : global::WindowsUdk.Security.Isolation.IManagedWindowsVM2
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_DefaultUserName_0(IntPtr thisPtr, IntPtr* value)
+        {
+            string __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Security.Isolation.IManagedWindowsVM2>(thisPtr).DefaultUserName;
+                *value = global::WinRT.MarshalString.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception);
+            }
+            return 0;
+        }
+    }
+}

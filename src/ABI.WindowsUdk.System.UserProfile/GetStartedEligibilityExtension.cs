@@ -1,0 +1,55 @@
+// GetStartedEligibilityExtension.cs
+using System;
+using System.ComponentModel;
+using WinRT;
+using WinRT.Interop;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+
+#pragma warning disable 0169 // is never used
+#pragma warning disable 0649 // Field is never assigned to, and will always have its default value
+#pragma warning disable 0169 // The field '...' is never used
+#pragma warning disable CS0169
+
+#nullable enable
+
+namespace ABI.WindowsUdk.System.UserProfile
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct GetStartedEligibilityExtension
+    {
+        public static IObjectReference CreateMarshaler(global::WindowsUdk.System.UserProfile.GetStartedEligibilityExtension obj) => obj is not null ? MarshalInspectable<global::WindowsUdk.System.UserProfile.GetStartedEligibilityExtension>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.System.UserProfile.IGetStartedEligibilityExtensionMethods.IID, true) : null;
+        public static ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.System.UserProfile.GetStartedEligibilityExtension obj) => MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.System.UserProfile.IGetStartedEligibilityExtensionMethods.IID, true);
+        public static nint GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : default;
+
+        public static global::WindowsUdk.System.UserProfile.GetStartedEligibilityExtension FromAbi(nint thisPtr) => global::WindowsUdk.System.UserProfile.GetStartedEligibilityExtension.FromAbi(thisPtr);
+
+        public static nint FromManaged(global::WindowsUdk.System.UserProfile.GetStartedEligibilityExtension obj) => obj is not null ? CreateMarshaler2(obj).Detach() : default;
+
+        public static MarshalInterfaceHelper<global::WindowsUdk.System.UserProfile.GetStartedEligibilityExtension>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.System.UserProfile.GetStartedEligibilityExtension[] array) => MarshalInterfaceHelper<global::WindowsUdk.System.UserProfile.GetStartedEligibilityExtension>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+
+        public static (int length, nint data) GetAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.System.UserProfile.GetStartedEligibilityExtension>.GetAbiArray(box);
+
+        public static global::WindowsUdk.System.UserProfile.GetStartedEligibilityExtension[] FromAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.System.UserProfile.GetStartedEligibilityExtension>.FromAbiArray(box, FromAbi);
+
+        public static void CopyAbiArray(global::WindowsUdk.System.UserProfile.GetStartedEligibilityExtension[] array, object box) => MarshalInterfaceHelper<global::WindowsUdk.System.UserProfile.GetStartedEligibilityExtension>.CopyAbiArray(array, box, FromAbi);
+
+        public static unsafe (int length, nint data) FromManagedArray(global::WindowsUdk.System.UserProfile.GetStartedEligibilityExtension[] array) => MarshalInterfaceHelper<global::WindowsUdk.System.UserProfile.GetStartedEligibilityExtension>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
+
+        public static void DisposeMarshalerArray(MarshalInterfaceHelper<global::WindowsUdk.System.UserProfile.GetStartedEligibilityExtension>.MarshalerArray array) => MarshalInterfaceHelper<global::WindowsUdk.System.UserProfile.GetStartedEligibilityExtension>.DisposeMarshalerArray(array);
+
+        public static void DisposeAbi(nint abi) => MarshalInspectable<object>.DisposeAbi(abi);
+
+        public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class GetStartedEligibilityExtensionRcwFactoryAttribute : WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(IInspectable inspectable)
+        {
+            return new global::WindowsUdk.System.UserProfile.GetStartedEligibilityExtension(inspectable.ObjRef);
+        }
+    }
+}

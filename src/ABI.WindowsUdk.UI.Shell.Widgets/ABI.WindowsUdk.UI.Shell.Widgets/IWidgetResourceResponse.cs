@@ -1,0 +1,102 @@
+namespace ABI.WindowsUdk.UI.Shell.Widgets
+{
+    using global::System;
+    using global::System.Collections;
+    using global::System.Collections.Concurrent;
+    using global::System.Collections.Generic;
+    using global::System.Reflection;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::System.Runtime.InteropServices.WindowsRuntime;
+    using global::System.Runtime.CompilerServices;
+    using global::WindowsUdk.UI.Shell.Widgets;
+    using global::Windows.Storage.Streams;
+
+    using DM = global::System.Collections.Generic;
+    using WFC = global::Windows.Foundation.Collections;
+    using global::WinRT;
+
+    public static class IWidgetResourceResponseMethods
+    {
+        public static unsafe nint AbiToProjectionVftablePtr => IWidgetResourceResponse.AbiToProjectionVftablePtr;
+    }
+
+    [Guid("BEB33E9F-13B6-5D3A-9B98-7F78BE9D0AF7")]
+    internal interface IWidgetResourceResponse : global::WindowsUdk.UI.Shell.Widgets.IWidgetResourceResponse
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new [] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Content_0(nint thisPtr, nint* value)
+        {
+            global::Windows.Storage.Streams.IRandomAccessStreamReference __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.Widgets.IWidgetResourceResponse>((IntPtr)thisPtr).Content;
+                *value = MarshalInterface<global::Windows.Storage.Streams.IRandomAccessStreamReference>.FromManaged(__value);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new [] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Headers_1(nint thisPtr, nint* value)
+        {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IMap_2_String__String.EnsureInitialized();
+            global::System.Collections.Generic.IDictionary<string, string> __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.Widgets.IWidgetResourceResponse>((IntPtr)thisPtr).Headers;
+                *value = MarshalInterface<global::System.Collections.Generic.IDictionary<string, string>>.FromManaged(__value);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new [] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_ReasonPhrase_2(nint thisPtr, nint* value)
+        {
+            string __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.Widgets.IWidgetResourceResponse>((IntPtr)thisPtr).ReasonPhrase;
+                *value = MarshalString.FromManaged(__value);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new [] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_StatusCode_3(nint thisPtr, int* value)
+        {
+            int __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.Widgets.IWidgetResourceResponse>((IntPtr)thisPtr).StatusCode;
+                *value = __value;
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}

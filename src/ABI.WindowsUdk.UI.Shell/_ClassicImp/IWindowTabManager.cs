@@ -1,0 +1,131 @@
+namespace ABI.WindowsUdk.UI.Shell
+{
+    using ABI.Windows.Foundation;
+
+    /// <summary>
+    /// Interop methods for WindowsUdk.UI.Shell.IWindowTabManager
+    /// </summary>
+    [global::System.Runtime.InteropServices.Guid("EF93F1CF-849D-5243-ADBF-15FCC9F8E0A7")]
+    internal partial interface IWindowTabManager : global::WindowsUdk.UI.Shell.IWindowTabManager
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Tabs_0(void* thisPtr, nint* value)
+        {
+            global::WindowsUdk.UI.Shell.WindowTabCollection __value = default;
+            *value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IWindowTabManager>((nint)thisPtr).Tabs;
+                *value = WindowTabCollection.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_SetActiveTab_1(void* thisPtr, void* tab)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IWindowTabManager>((nint)thisPtr).SetActiveTab(WindowTab.FromAbi((nint)tab));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Shell.IWindowTabManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.WindowTabManager, global::WindowsUdk.UI.Shell.WindowTabCloseRequestedEventArgs>>> MakeTabCloseRequestedTable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _TabCloseRequested_tokenTables, new(), null);
+            return _TabCloseRequested_tokenTables;
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Shell.IWindowTabManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.WindowTabManager, global::WindowsUdk.UI.Shell.WindowTabCloseRequestedEventArgs>>> _TabCloseRequested_TokenTables =>
+            _TabCloseRequested_tokenTables ?? MakeTabCloseRequestedTable();
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_remove_TabCloseRequested_5(void* thisPtr, global::WinRT.EventRegistrationToken token)
+        {
+            try
+            {
+                if (global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IWindowTabManager>((nint)thisPtr) is { } ThisPtr &&
+                    _TabCloseRequested_TokenTables.TryGetValue(ThisPtr, out var table) &&
+                    table.RemoveEventHandler(token, out var handler))
+                {
+                    ThisPtr.TabCloseRequested -= handler;
+                }
+                return 0;
+            }
+            catch (global::System.Exception e)
+            {
+                return e.HResult;
+            }
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Shell.IWindowTabManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.WindowTabManager, global::WindowsUdk.UI.Shell.WindowTabSwitchRequestedEventArgs>>> MakeTabSwitchRequestedTable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _TabSwitchRequested_tokenTables, new(), null);
+            return _TabSwitchRequested_tokenTables;
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Shell.IWindowTabManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.WindowTabManager, global::WindowsUdk.UI.Shell.WindowTabSwitchRequestedEventArgs>>> _TabSwitchRequested_TokenTables =>
+            _TabSwitchRequested_tokenTables ?? MakeTabSwitchRequestedTable();
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_remove_TabSwitchRequested_3(void* thisPtr, global::WinRT.EventRegistrationToken token)
+        {
+            try
+            {
+                if (global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IWindowTabManager>((nint)thisPtr) is { } ThisPtr &&
+                    _TabSwitchRequested_TokenTables.TryGetValue(ThisPtr, out var table) &&
+                    table.RemoveEventHandler(token, out var handler))
+                {
+                    ThisPtr.TabSwitchRequested -= handler;
+                }
+                return 0;
+            }
+            catch (global::System.Exception e)
+            {
+                return e.HResult;
+            }
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Shell.IWindowTabManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.WindowTabManager, global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs>>> MakeTabThumbnailRequestedTable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _TabThumbnailRequested_tokenTables, new(), null);
+            return _TabThumbnailRequested_tokenTables;
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Shell.IWindowTabManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.WindowTabManager, global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs>>> _TabThumbnailRequested_TokenTables =>
+            _TabThumbnailRequested_tokenTables ?? MakeTabThumbnailRequestedTable();
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_remove_TabThumbnailRequested_7(void* thisPtr, global::WinRT.EventRegistrationToken token)
+        {
+            try
+            {
+                if (global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IWindowTabManager>((nint)thisPtr) is { } ThisPtr &&
+                    _TabThumbnailRequested_TokenTables.TryGetValue(ThisPtr, out var table) &&
+                    table.RemoveEventHandler(token, out var handler))
+                {
+                    ThisPtr.TabThumbnailRequested -= handler;
+                }
+                return 0;
+            }
+            catch (global::System.Exception e)
+            {
+                return e.HResult;
+            }
+        }
+    }
+}

@@ -1,0 +1,35 @@
+namespace ABI.WindowsUdk.UI.Shell
+{
+    public static class IWindowTabManagerStatics2Methods
+    {
+        public static nint AbiToProjectionVftablePtr => IWindowTabManagerStatics2.AbiToProjectionVftablePtr;
+    }
+
+    /// <summary>
+    /// Interop methods for WindowsUdk.UI.Shell.IWindowTabManagerStatics2
+    /// </summary>
+    [global::System.Runtime.InteropServices.Guid("16105D13-5D78-5996-A0E3-9A987C10C36F")]
+    internal interface IWindowTabManagerStatics2 : global::WindowsUdk.UI.Shell.IWindowTabManagerStatics2
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_IsSupported_0(void* thisPtr, byte* result)
+        {
+            bool __result = default;
+            *result = default;
+
+            try
+            {
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IWindowTabManagerStatics2>((nint)thisPtr).IsSupported();
+                *result = (byte)(__result ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using global::System.Runtime.InteropServices.Marshalling;
+using global::System.Diagnostics.CodeAnalysis;
+using WinRT;
+namespace ABI.WindowsUdk.System.Profile
+{
+    using global::WindowsUdk.System.Profile;
+
+#if EMBED
+    internal
+#else
+    public
+#endif
+    static unsafe class ISettingBooleanMethods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => ISettingBoolean.AbiToProjectionVftablePtr;
+    }
+
+    [Guid("19A4A40F-D4F5-5C96-8585-1D3B937C8291")]
+    internal
+    interface ISettingBoolean : global::WindowsUdk.System.Profile.ISettingBoolean
+    {
+        public static readonly new IntPtr AbiToProjectionVftablePtr;
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetValue_0(IntPtr thisPtr, byte* result)
+        {
+            bool __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::WindowsUdk.System.Profile.ISettingBoolean>(thisPtr).GetValue();
+                *result = (byte)(__result ? 1 : 0);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_SetValue_1(IntPtr thisPtr, byte value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::WindowsUdk.System.Profile.ISettingBoolean>(thisPtr).SetValue(value != 0);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,91 @@
+using ABI.Windows.UI;
+using System;
+using System.Runtime.InteropServices;
+
+namespace ABI.WindowsUdk.UI.Input.Text
+{
+    [global::System.Runtime.InteropServices.Guid("71845D5C-1C02-59B9-8120-CF14CFCA25FB")]
+    internal partial interface ITextServicesWindowContentInfo : global::WindowsUdk.UI.Input.Text.ITextServicesWindowContentInfo
+    {
+
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_GetForWindow_0(global::System.IntPtr thisPtr, global::Windows.UI.WindowId windowId, global::System.IntPtr* result)
+        {
+            global::WindowsUdk.UI.Input.Text.WindowContentInfo __result = default;
+            *result = default;
+
+            try
+            {
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextServicesWindowContentInfo>((global::System.IntPtr)thisPtr).GetForWindow(windowId);
+                *result = ABI.WindowsUdk.UI.Input.Text.WindowContentInfo.FromManaged(__result);
+            }
+            catch (global::System.Exception ex)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(ex);
+                return global::WinRT.ExceptionHelpers.GetHRForException(ex);
+            }
+            return 0;
+        
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextServicesWindowContentInfo, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextServicesWindowContentInfo, global::WindowsUdk.UI.Input.Text.WindowContentInfoChangedEventArgs>>> MakeWindowContentInfoChangedTable() =>
+            global::System.Threading.Interlocked.CompareExchange(ref _WindowContentInfoChanged_tokenTables, new(), null) ??
+            _WindowContentInfoChanged_tokenTables;
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextServicesWindowContentInfo, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextServicesWindowContentInfo, global::WindowsUdk.UI.Input.Text.WindowContentInfoChangedEventArgs>>> _WindowContentInfoChanged_TokenTables => _WindowContentInfoChanged_tokenTables ?? MakeWindowContentInfoChangedTable();
+        
+        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_remove_WindowContentInfoChanged_2(global::System.IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
+        {
+            try
+            {
+                var __target = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextServicesWindowContentInfo>((global::System.IntPtr)thisPtr);
+                if (__target is not null &&
+                    _WindowContentInfoChanged_TokenTables.TryGetValue(__target, out var __table) &&
+                    __table.RemoveEventHandler(token, out var __handler))
+                {
+                    __target.WindowContentInfoChanged -= __handler;
+                }                
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+        }
+    }
+
+    public static class ITextServicesWindowContentInfoStaticsMethods
+    {
+        public static System.IntPtr AbiToProjectionVftablePtr => ITextServicesWindowContentInfoStatics.AbiToProjectionVftablePtr;
+    }
+
+    [global::System.Runtime.InteropServices.Guid("A0C6A6E1-C99E-59D1-9BEB-5EC5EA07EAAF")]
+    internal interface ITextServicesWindowContentInfoStatics : global::WindowsUdk.UI.Input.Text.ITextServicesWindowContentInfoStatics
+    {
+
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_get_Current_0(global::System.IntPtr thisPtr, global::System.IntPtr* value)
+        {
+            global::WindowsUdk.UI.Input.Text.TextServicesWindowContentInfo __result = default;
+            *value = default;
+
+            try
+            {
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextServicesWindowContentInfoStatics>((global::System.IntPtr)thisPtr).Current;
+                *value = ABI.WindowsUdk.UI.Input.Text.TextServicesWindowContentInfo.FromManaged(__result);
+            }
+            catch (global::System.Exception ex)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(ex);
+                return global::WinRT.ExceptionHelpers.GetHRForException(ex);
+            }
+            return 0;
+        
+        }
+    }
+}

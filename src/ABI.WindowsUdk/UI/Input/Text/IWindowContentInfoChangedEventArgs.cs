@@ -1,0 +1,9 @@
+using System;
+
+namespace ABI.WindowsUdk.UI.Input.Text
+{
+    public static class IWindowContentInfoChangedEventArgsMethods
+    {
+        public static System.IntPtr AbiToProjectionVftablePtr => IWindowContentInfoChangedEventArgs.AbiToProjectionVftablePtr;
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using WinRT;
+#pragma warning disable CS0169
+namespace ABI.WindowsUdk.Security.Isolation
+{
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public struct VMOptions
+    {
+
+        public static WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.Security.Isolation.VMOptions obj) => obj is null ? null : WinRT.MarshalInspectable<global::WindowsUdk.Security.Isolation.VMOptions>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, IVMOptionsMethods.IID, true);
+
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.Security.Isolation.VMOptions obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, IVMOptionsMethods.IID, true);
+        public static IntPtr GetAbi(WinRT.IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
+        public static unsafe global::WindowsUdk.Security.Isolation.VMOptions FromAbi(IntPtr thisPtr) => global::WindowsUdk.Security.Isolation.VMOptions.FromAbi(thisPtr);
+        public static IntPtr FromManaged(global::WindowsUdk.Security.Isolation.VMOptions obj) => obj is null ? IntPtr.Zero : CreateMarshaler2(obj).Detach();
+
+        public static unsafe MarshalInterfaceHelper<global::WindowsUdk.Security.Isolation.VMOptions>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.Security.Isolation.VMOptions[] array) => MarshalInterfaceHelper<global::WindowsUdk.Security.Isolation.VMOptions>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, IntPtr data) GetAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.Security.Isolation.VMOptions>.GetAbiArray(box);
+        public static unsafe global::WindowsUdk.Security.Isolation.VMOptions[] FromAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.Security.Isolation.VMOptions>.FromAbiArray(box, FromAbi);
+        public static unsafe void CopyAbiArray(global::WindowsUdk.Security.Isolation.VMOptions[] array, object box) => MarshalInterfaceHelper<global::WindowsUdk.Security.Isolation.VMOptions>.CopyAbiArray(array, box, FromAbi);
+        public static unsafe (int length, IntPtr data) FromManagedArray(global::WindowsUdk.Security.Isolation.VMOptions[] array) => MarshalInterfaceHelper<global::WindowsUdk.Security.Isolation.VMOptions>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(WinRT.IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(MarshalInterfaceHelper<global::WindowsUdk.Security.Isolation.VMOptions>.MarshalerArray array) => MarshalInterfaceHelper<global::WindowsUdk.Security.Isolation.VMOptions>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(IntPtr abi) => MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    internal sealed class VMOptionsRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable) => new global::WindowsUdk.Security.Isolation.VMOptions(inspectable.ObjRef);
+    }
+}

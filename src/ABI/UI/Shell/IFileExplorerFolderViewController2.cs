@@ -1,0 +1,43 @@
+using System;
+using System.Runtime.CompilerServices;
+
+namespace ABI.WindowsUdk.UI.Shell
+{
+    using global::System;
+    using global::System.Runtime.InteropServices;
+    using global::Windows.Foundation;
+    using global::WindowsUdk.UI.Shell;
+    using global::WinRT;
+    using global::WinRT.Interop;
+
+    public static class IFileExplorerFolderViewController2Methods
+    {
+        public static nint AbiToProjectionVftablePtr => IFileExplorerFolderViewController2.AbiToProjectionVftablePtr;
+    }
+
+    [global::System.Runtime.InteropServices.Guid("07919D08-2612-58D8-8DF7-2DFA6C29B993")]
+    internal unsafe interface IFileExplorerFolderViewController2 : global::WindowsUdk.UI.Shell.IFileExplorerFolderViewController2
+    {
+        static readonly nint AbiToProjectionVftablePtr;
+
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetEmptyLocationString_0(System.IntPtr thisPtr, global::System.IntPtr* result)
+        {
+            string __result = default;
+            *result = default;
+
+            try
+            {
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IFileExplorerFolderViewController2>(thisPtr).GetEmptyLocationString();
+                *result = global::WinRT.MarshalString.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using System;
+using System.Runtime.CompilerServices;
+
+namespace ABI.WindowsUdk.UI.Shell
+{
+    using global::System;
+    using global::System.Runtime.InteropServices;
+    using global::Windows.Foundation;
+    using global::WindowsUdk.UI.Shell;
+    using global::WinRT;
+    using global::WinRT.Interop;
+
+    public static class IFileExplorerFolderViewController3Methods
+    {
+        public static nint AbiToProjectionVftablePtr => IFileExplorerFolderViewController3.AbiToProjectionVftablePtr;
+    }
+
+    [global::System.Runtime.InteropServices.Guid("491CFE4A-30A8-5640-B486-0D00B80B9BC7")]
+    internal unsafe interface IFileExplorerFolderViewController3 : global::WindowsUdk.UI.Shell.IFileExplorerFolderViewController3
+    {
+        static readonly nint AbiToProjectionVftablePtr;
+
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_SetSearchTextAndFocus_0(System.IntPtr thisPtr, global::System.IntPtr searchText)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IFileExplorerFolderViewController3>(thisPtr).SetSearchTextAndFocus(global::WinRT.MarshalString.FromAbi(searchText));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+using System.Runtime.CompilerServices;
+
+namespace ABI.WindowsUdk.UI.Shell
+{
+    using global::System;
+    using global::System.Runtime.InteropServices;
+    using global::Windows.Foundation;
+    using global::WindowsUdk.UI.Shell;
+    using global::WinRT;
+    using global::WinRT.Interop;
+
+    public static class IFileExplorerFolderViewController4Methods
+    {
+        public static nint AbiToProjectionVftablePtr => IFileExplorerFolderViewController4.AbiToProjectionVftablePtr;
+    }
+
+    [global::System.Runtime.InteropServices.Guid("139787D2-7AF6-5403-A381-83C4BB754D74")]
+    internal unsafe interface IFileExplorerFolderViewController4 : global::WindowsUdk.UI.Shell.IFileExplorerFolderViewController4
+    {
+        static readonly nint AbiToProjectionVftablePtr;
+
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_FileExplorerView_0(System.IntPtr thisPtr, global::System.IntPtr* value)
+        {
+            global::WindowsUdk.UI.Shell.FileExplorerView __value = default;
+            *value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IFileExplorerFolderViewController4>(thisPtr).FileExplorerView;
+                *value = global::ABI.WindowsUdk.UI.Shell.FileExplorerView.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,27 @@
+namespace ABI.WindowsUdk.UI.Shell
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct DisplayMonitorInfoRemovedEventArgs
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.DisplayMonitorInfoRemovedEventArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.DisplayMonitorInfoRemovedEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.UI.Shell.IDisplayMonitorInfoRemovedEventArgsMethods.IID, true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.DisplayMonitorInfoRemovedEventArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.UI.Shell.IDisplayMonitorInfoRemovedEventArgsMethods.IID, true);
+        public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
+        public static global::WindowsUdk.UI.Shell.DisplayMonitorInfoRemovedEventArgs FromAbi(nint thisPtr) => global::WindowsUdk.UI.Shell.DisplayMonitorInfoRemovedEventArgs.FromAbi(thisPtr);
+        public static nint FromManaged(global::WindowsUdk.UI.Shell.DisplayMonitorInfoRemovedEventArgs obj) => obj is not null ? CreateMarshaler2(obj).Detach() : default;
+        public static global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.DisplayMonitorInfoRemovedEventArgs>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Shell.DisplayMonitorInfoRemovedEventArgs[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.DisplayMonitorInfoRemovedEventArgs>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.DisplayMonitorInfoRemovedEventArgs>.GetAbiArray(box);
+        public static global::WindowsUdk.UI.Shell.DisplayMonitorInfoRemovedEventArgs[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.DisplayMonitorInfoRemovedEventArgs>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::WindowsUdk.UI.Shell.DisplayMonitorInfoRemovedEventArgs[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.DisplayMonitorInfoRemovedEventArgs>.CopyAbiArray(array, box, FromAbi);
+        public static unsafe (int length, nint data) FromManagedArray(global::WindowsUdk.UI.Shell.DisplayMonitorInfoRemovedEventArgs[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.DisplayMonitorInfoRemovedEventArgs>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.DisplayMonitorInfoRemovedEventArgs>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.DisplayMonitorInfoRemovedEventArgs>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class DisplayMonitorInfoRemovedEventArgsRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable) => new global::WindowsUdk.UI.Shell.DisplayMonitorInfoRemovedEventArgs(inspectable.ObjRef);
+    }
+}

@@ -1,0 +1,42 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices.Marshalling;
+using System.Runtime.InteropServices.ComTypes;
+using global::Windows.Foundation.Collections;
+using global::Windows.Storage;
+using global::Windows.Storage.Streams;
+using global::Windows.Foundation;
+using global::Windows.UI.Xaml.Interop;
+using WinRT;
+#pragma warning disable CSWINRT3001 // Type or member is obsolete
+namespace ABI.WindowsUdk.Storage.Provider
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct MicrosoftGraphRecentItemsManagerRequestResult
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsManagerRequestResultMethods.IID, mappedType:true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsManagerRequestResultMethods.IID, mappedType:true);
+        public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
+        public static global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult FromAbi(nint thisPtr) => global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult.FromAbi(thisPtr);
+        public static nint FromManaged(global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult obj) => obj is not null ? CreateMarshaler2(obj).Detach() : IntPtr.Zero;
+        public static global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, IntPtr data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult>.GetAbiArray(box);
+        public static global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, IntPtr data) FromManagedArray(global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}
+namespace ABI.WindowsUdk.Storage.Provider
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class MicrosoftGraphRecentItemsManagerRequestResultRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable) => new global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult(inspectable.ObjRef);
+    }
+}
+#pragma warning restore CSWINRT3001 // Type or member is obsolete

@@ -1,0 +1,34 @@
+using global::System;
+using global::System.Diagnostics.CodeAnalysis;
+using global::System.Runtime.InteropServices;
+using global::System.Runtime.InteropServices.Marshalling;
+using global::WindowsUdk.UI;
+using global::WinRT;
+namespace ABI.WindowsUdk.UI{
+    [global::System.Runtime.InteropServices.Guid("B6718967-DCC5-517F-951D-6AD9E1F379D0")]
+    internal  interface IBitmapIconInfoFactory : global::WindowsUdk.UI.IBitmapIconInfoFactory
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateInstance_0(IntPtr thisPtr, IntPtr iconPath, int iconIndex, IntPtr* value)
+        {
+            ref var _value = ref *value;
+            _value = default;
+
+            try
+            {
+                var __return_value__ = ComWrappersSupport.FindObject<global::WindowsUdk.UI.IBitmapIconInfoFactory>(thisPtr).CreateInstance(MarshalString.FromAbi(iconPath), iconIndex);
+                _value = global::ABI.WindowsUdk.UI.BitmapIconInfo.FromManaged(__return_value__);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+    }
+}

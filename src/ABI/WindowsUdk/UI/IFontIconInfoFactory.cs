@@ -1,0 +1,39 @@
+using global::System;
+using global::System.Diagnostics.CodeAnalysis;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
+using global::System.Runtime.InteropServices.Marshalling;
+using global::WindowsUdk.UI;
+using global::WinRT;
+namespace ABI.WindowsUdk.UI{
+    [global::System.Runtime.InteropServices.Guid("7E9AA1FD-1336-519D-A7F8-94AA58D94BAD")]
+    internal  interface IFontIconInfoFactory : global::WindowsUdk.UI.IFontIconInfoFactory
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateInstance_0(IntPtr thisPtr, IntPtr fontFamily, IntPtr Glyph, IntPtr* value)
+        {
+            ref var _value = ref *value;
+            _value = default;
+
+            try
+            {
+                var __return_value__ = ComWrappersSupport.FindObject<global::WindowsUdk.UI.IFontIconInfoFactory>(thisPtr).CreateInstance(MarshalString.FromAbi(fontFamily), MarshalString.FromAbi(Glyph));
+                _value = global::ABI.WindowsUdk.UI.FontIconInfo.FromManaged(__return_value__);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+    }
+
+    public static class IFontIconInfoFactoryMethods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.IFontIconInfoFactory.AbiToProjectionVftablePtr;
+    }
+}

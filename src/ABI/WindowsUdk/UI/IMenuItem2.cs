@@ -1,0 +1,41 @@
+using global::System;
+using global::System.Diagnostics.CodeAnalysis;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
+using global::System.Runtime.InteropServices.Marshalling;
+using global::Windows.Foundation;
+using global::WindowsUdk.UI;
+using global::WinRT;
+namespace ABI.WindowsUdk.UI
+{
+    [global::System.Runtime.InteropServices.Guid("A4DE6045-4A32-577C-AE2B-AC529D74EEFB")]
+    internal  interface IMenuItem2 : global::WindowsUdk.UI.IMenuItem2
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_InvokeAsync_0(IntPtr thisPtr, IntPtr options, IntPtr dispatcher, IntPtr* operation)
+        {
+            ref var _operation = ref *operation;
+            _operation = default;
+
+            try
+            {
+                var __return_value__ = ComWrappersSupport.FindObject<global::WindowsUdk.UI.IMenuItem2>(thisPtr).InvokeAsync(Windows.System.LauncherOptions.FromAbi(options), Windows.UI.Core.CoreDispatcher.FromAbi(dispatcher));
+                _operation = MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromManaged(__return_value__);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+    }
+
+    public static class IMenuItem2Methods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.IMenuItem2.AbiToProjectionVftablePtr;
+    }
+}

@@ -1,0 +1,41 @@
+using global::System;
+using global::System.Diagnostics.CodeAnalysis;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
+using global::System.Runtime.InteropServices.Marshalling;
+using global::Windows.Foundation;
+using global::WindowsUdk.UI;
+using global::WinRT;
+namespace ABI.WindowsUdk.UI
+{
+    [global::System.Runtime.InteropServices.Guid("1089E5DC-08A5-5ABC-900C-E8DF231ED071")]
+    internal  interface IMenuItem3 : global::WindowsUdk.UI.IMenuItem3
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_InvokeMicrosoftUIDispatchingAsync_0(IntPtr thisPtr, IntPtr options, IntPtr microsoftUIDispatchingDispatcherQueue, IntPtr* operation)
+        {
+            ref var _operation = ref *operation;
+            _operation = default;
+
+            try
+            {
+                var __return_value__ = ComWrappersSupport.FindObject<global::WindowsUdk.UI.IMenuItem3>(thisPtr).InvokeMicrosoftUIDispatchingAsync(Windows.System.LauncherOptions.FromAbi(options), global::WinRT.MarshalInspectable<object>.FromAbi(microsoftUIDispatchingDispatcherQueue));
+                _operation = MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromManaged(__return_value__);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+    }
+
+    public static class IMenuItem3Methods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.IMenuItem3.AbiToProjectionVftablePtr;
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.ComponentModel;
+using WinRT;
+using WinRT.Interop;
+
+namespace ABI.WindowsUdk.UI.Networking
+{
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public struct EapPasswordChangeUIPrompt
+    {
+        public static IObjectReference CreateMarshaler(global::WindowsUdk.UI.Networking.EapPasswordChangeUIPrompt obj) => obj is not null ? MarshalInspectable<global::WindowsUdk.UI.Networking.EapPasswordChangeUIPrompt>.CreateMarshaler<IUnknownVftbl>(obj, IEapPasswordChangeUIPromptMethods.IID, true) : null;
+        public static ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Networking.EapPasswordChangeUIPrompt obj) => MarshalInspectable<object>.CreateMarshaler2(obj, IEapPasswordChangeUIPromptMethods.IID, true);
+
+        public static IntPtr GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
+
+        public static global::WindowsUdk.UI.Networking.EapPasswordChangeUIPrompt FromAbi(IntPtr thisPtr) => global::WindowsUdk.UI.Networking.EapPasswordChangeUIPrompt.FromAbi(thisPtr);
+
+        public static IntPtr FromManaged(global::WindowsUdk.UI.Networking.EapPasswordChangeUIPrompt obj) => obj is not null ? CreateMarshaler2(obj).Detach() : IntPtr.Zero;
+
+        public static MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.EapPasswordChangeUIPrompt>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Networking.EapPasswordChangeUIPrompt[] array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.EapPasswordChangeUIPrompt>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, IntPtr data) GetAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.EapPasswordChangeUIPrompt>.GetAbiArray(box);
+
+        public static global::WindowsUdk.UI.Networking.EapPasswordChangeUIPrompt[] FromAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.EapPasswordChangeUIPrompt>.FromAbiArray(box, FromAbi);
+
+        public static void CopyAbiArray(global::WindowsUdk.UI.Networking.EapPasswordChangeUIPrompt[] array, object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.EapPasswordChangeUIPrompt>.CopyAbiArray(array, box, FromAbi);
+
+        public static (int length, IntPtr data) FromManagedArray(global::WindowsUdk.UI.Networking.EapPasswordChangeUIPrompt[] array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.EapPasswordChangeUIPrompt>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
+
+        public static void DisposeMarshalerArray(MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.EapPasswordChangeUIPrompt>.MarshalerArray array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.EapPasswordChangeUIPrompt>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(IntPtr abi) => MarshalInspectable<object>.DisposeAbi(abi);
+
+        public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    internal sealed class EapPasswordChangeUIPromptRcwFactoryAttribute : WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(IInspectable inspectable) => new global::WindowsUdk.UI.Networking.EapPasswordChangeUIPrompt(inspectable.ObjRef);
+    }
+}

@@ -1,0 +1,36 @@
+namespace ABI.WindowsUdk.UI.Networking
+{
+    using global::WindowsUdk.UI.Networking;
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class WiFiNetworkUIWcnComboPromptRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
+        {
+            return new global::WindowsUdk.UI.Networking.WiFiNetworkUIWcnComboPrompt(inspectable.ObjRef);
+        }
+    }
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+#if EMBED
+    internal
+#else
+    public
+#endif
+    struct WiFiNetworkUIWcnComboPrompt
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Networking.WiFiNetworkUIWcnComboPrompt obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Networking.WiFiNetworkUIWcnComboPrompt>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.UI.Networking.IWiFiNetworkUIWcnComboPromptMethods.IID, true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Networking.WiFiNetworkUIWcnComboPrompt obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.UI.Networking.IWiFiNetworkUIWcnComboPromptMethods.IID, true);
+        public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : global::System.IntPtr.Zero;
+        public static global::WindowsUdk.UI.Networking.WiFiNetworkUIWcnComboPrompt FromAbi(nint thisPtr) => global::WindowsUdk.UI.Networking.WiFiNetworkUIWcnComboPrompt.FromAbi(thisPtr);
+        public static nint FromManaged(global::WindowsUdk.UI.Networking.WiFiNetworkUIWcnComboPrompt obj) => obj is not null ? CreateMarshaler2(obj).Detach() : global::System.IntPtr.Zero;
+        public static global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.WiFiNetworkUIWcnComboPrompt>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Networking.WiFiNetworkUIWcnComboPrompt[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.WiFiNetworkUIWcnComboPrompt>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.WiFiNetworkUIWcnComboPrompt>.GetAbiArray(box);
+        public static global::WindowsUdk.UI.Networking.WiFiNetworkUIWcnComboPrompt[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.WiFiNetworkUIWcnComboPrompt>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::WindowsUdk.UI.Networking.WiFiNetworkUIWcnComboPrompt[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.WiFiNetworkUIWcnComboPrompt>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, nint data) FromManagedArray(global::WindowsUdk.UI.Networking.WiFiNetworkUIWcnComboPrompt[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.WiFiNetworkUIWcnComboPrompt>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.WiFiNetworkUIWcnComboPrompt>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.WiFiNetworkUIWcnComboPrompt>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

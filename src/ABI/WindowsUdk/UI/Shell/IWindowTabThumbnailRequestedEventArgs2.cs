@@ -1,0 +1,45 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+using Windows.Storage.Streams;
+using WindowsUdk.UI.Shell;
+using WinRT;
+using WinRT.Interop;
+
+namespace ABI.WindowsUdk.UI.Shell
+{
+    [Guid("C0160B78-FAE8-576C-AD4F-D894D0BC44A8")]
+    internal interface IWindowTabThumbnailRequestedEventArgs2 : global::WindowsUdk.UI.Shell.IWindowTabThumbnailRequestedEventArgs2
+    {
+        static readonly IntPtr AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_IsCompositedOnWindow_0(IntPtr thisPtr, byte* value)
+        {
+            bool __value = default;
+            *value = default;
+
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IWindowTabThumbnailRequestedEventArgs2>(thisPtr).IsCompositedOnWindow;
+                *value = *(byte*)&__value;
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+    }
+}
+namespace ABI.WindowsUdk.UI.Shell
+{
+    public static class IWindowTabThumbnailRequestedEventArgs2Methods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => IWindowTabThumbnailRequestedEventArgs2.AbiToProjectionVftablePtr;
+    }
+}

@@ -1,0 +1,61 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+using Windows.UI;
+using WindowsUdk.UI.Shell;
+using WinRT;
+using WinRT.Interop;
+
+namespace ABI.WindowsUdk.UI.Shell
+{
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Diagnostics;
+    using global::System.Reflection;
+
+    [Guid("DDE79547-3014-59BE-9988-DEC9347D7A4A")]
+    internal interface IWindowsCopilotWindow2 : global::WindowsUdk.UI.Shell.IWindowsCopilotWindow2
+    {
+        static readonly IntPtr AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_SendPromptWithConfirmationBehavior_0(IntPtr thisPtr, IntPtr prompt, IntPtr formCode, global::WindowsUdk.UI.Shell.WindowsCopilotPromptOrigin origin, global::WindowsUdk.UI.Shell.ConfirmationBehavior confirmationBehavior, global::Windows.UI.WindowId invokingWindowId)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IWindowsCopilotWindow2>(thisPtr).SendPromptWithConfirmationBehavior(MarshalString.FromAbi(prompt), MarshalString.FromAbi(formCode), origin, confirmationBehavior, invokingWindowId);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_SendFileWithConfirmationBehavior_1(IntPtr thisPtr, IntPtr prompt, IntPtr mimeType, IntPtr filePath, IntPtr formCode, global::WindowsUdk.UI.Shell.WindowsCopilotPromptOrigin origin, global::WindowsUdk.UI.Shell.ConfirmationBehavior confirmationBehavior, global::Windows.UI.WindowId invokingWindowId)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IWindowsCopilotWindow2>(thisPtr).SendFileWithConfirmationBehavior(MarshalString.FromAbi(prompt), MarshalString.FromAbi(mimeType), MarshalString.FromAbi(filePath), MarshalString.FromAbi(formCode), origin, confirmationBehavior, invokingWindowId);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+    }
+}
+namespace ABI.WindowsUdk.UI.Shell
+{
+    public static class IWindowsCopilotWindow2Methods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => IWindowsCopilotWindow2.AbiToProjectionVftablePtr;
+    }
+}

@@ -1,0 +1,84 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+using WindowsUdk.UI.Shell;
+using WinRT;
+using WinRT.Interop;
+
+namespace ABI.WindowsUdk.UI.Shell
+{
+    [Guid("706B2950-5A31-5680-8C62-0DCAF10ED2C6")]
+    internal interface IWindowsCopilotWindowVersionInfo : global::WindowsUdk.UI.Shell.IWindowsCopilotWindowVersionInfo
+    {
+        static readonly IntPtr AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_MAJOR_0(IntPtr thisPtr, ushort* value)
+        {
+            ushort __value = default;
+            *value = default;
+
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IWindowsCopilotWindowVersionInfo>(thisPtr).MAJOR;
+                *value = __value;
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_MINOR_1(IntPtr thisPtr, ushort* value)
+        {
+            ushort __value = default;
+            *value = default;
+
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IWindowsCopilotWindowVersionInfo>(thisPtr).MINOR;
+                *value = __value;
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_IsEligible_2(IntPtr thisPtr, ushort major, ushort minor, byte* result)
+        {
+            bool __result = default;
+            *result = default;
+
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IWindowsCopilotWindowVersionInfo>(thisPtr).IsEligible(major, minor);
+                *result = *(byte*)&__result;
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+    }
+}
+namespace ABI.WindowsUdk.UI.Shell
+{
+    public static class IWindowsCopilotWindowVersionInfoMethods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => IWindowsCopilotWindowVersionInfo.AbiToProjectionVftablePtr;
+    }
+}

@@ -1,0 +1,57 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using WindowsUdk.ApplicationModel.AppExtensions;
+using WinRT;
+using ABI.Windows.ApplicationModel.AppExtensions;
+using ABI.Windows.Foundation.Collections;
+
+namespace ABI.WindowsUdk.ApplicationModel.AppExtensions
+{
+    public static class IXamlExtension2Methods
+    {
+        public static IntPtr AbiToProjectionVftablePtr { get => IXamlExtension2.AbiToProjectionVftablePtr; }
+    }
+
+    [global::System.Runtime.InteropServices.Guid("8692D821-83BA-54BD-9938-43E4B88DB57C")]
+    internal unsafe interface IXamlExtension2 : global::WindowsUdk.ApplicationModel.AppExtensions.IXamlExtension2
+    {
+        static readonly IntPtr AbiToProjectionVftablePtr;
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_PackageFamilyName_1(IntPtr thisPtr, IntPtr* value)
+        {
+            string __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.ApplicationModel.AppExtensions.IXamlExtension2>((IntPtr)thisPtr).PackageFamilyName;
+                *value = MarshalString.FromManaged(__value);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_PackageFolderPath_0(IntPtr thisPtr, IntPtr* value)
+        {
+            string __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.ApplicationModel.AppExtensions.IXamlExtension2>((IntPtr)thisPtr).PackageFolderPath;
+                *value = MarshalString.FromManaged(__value);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace WinRT.GenericTypeInstantiations
+{
+    internal static partial class Windows_Foundation_AsyncOperationCompletedHandler_1_WindowsUdk_UI_Shell_Widgets_WidgetResourceResponse
+    {
+        public static bool EnsureInitialized() => Initialized;
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_Invoke(global::System.IntPtr thisPtr, global::System.IntPtr asyncInfo, global::Windows.Foundation.AsyncStatus asyncStatus)
+        {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_WindowsUdk_UI_Shell_Widgets_WidgetResourceResponse.EnsureInitialized();
+            try
+            {
+                global::ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::WindowsUdk.UI.Shell.Widgets.WidgetResourceResponse, global::System.IntPtr>.Abi_Invoke(thisPtr, global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.UI.Shell.Widgets.WidgetResourceResponse>>.FromAbi(asyncInfo), asyncStatus);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        private static bool Initialized { get; } = Init();
+    }
+}

@@ -1,0 +1,45 @@
+using System;
+using System.Collections.Concurrent;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WinRT;
+using WinRT.Interop;
+using global::WindowsUdk.UI.Shell;
+#pragma warning disable CA1416 
+#pragma warning disable 0169 // The field 'xxx' is never used
+#pragma warning disable 0649 // Field 'xxx' is never assigned to, and will always have its default value 'yyy'
+#nullable enable
+namespace ABI.WindowsUdk.UI.Shell
+{
+    public static class INotificationAreaIcon7Methods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => INotificationAreaIcon7.AbiToProjectionVftablePtr;
+    }
+
+    [global::System.Runtime.InteropServices.Guid("31E744D0-F386-5099-8C29-BC371C71F895")]
+    internal interface INotificationAreaIcon7 : global::WindowsUdk.UI.Shell.INotificationAreaIcon7
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_MiddleClicked_0(IntPtr thisPtr, global::Windows.Foundation.Point invocationPoint)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.INotificationAreaIcon7>(thisPtr).MiddleClicked(invocationPoint);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+    }
+}
+#pragma warning restore CA1416 
+#pragma warning restore 0169
+#pragma warning restore 0649
+#nullable restore

@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Concurrent;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WinRT;
+using WinRT.Interop;
+using global::WindowsUdk.UI.Shell;
+#pragma warning disable CA1416 
+#pragma warning disable 0169 // The field 'xxx' is never used
+#pragma warning disable 0649 // Field 'xxx' is never assigned to, and will always have its default value 'yyy'
+#nullable enable
+namespace ABI.WindowsUdk.UI.Shell
+{
+    public static class INotificationAreaIconCollectionChangedEventArgsMethods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => INotificationAreaIconCollectionChangedEventArgs.AbiToProjectionVftablePtr;
+    }
+
+    [global::System.Runtime.InteropServices.Guid("7A51C208-A824-5DA8-A8F1-D3645F9BB30F")]
+    internal interface INotificationAreaIconCollectionChangedEventArgs : global::WindowsUdk.UI.Shell.INotificationAreaIconCollectionChangedEventArgs
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Icon_0(IntPtr thisPtr, IntPtr* value)
+        {
+            global::WindowsUdk.UI.Shell.NotificationAreaIcon __value = default;
+            *value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.INotificationAreaIconCollectionChangedEventArgs>(thisPtr).Icon;
+                *value = NotificationAreaIcon.FromManaged(__value);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+    }
+}
+#pragma warning restore CA1416 
+#pragma warning restore 0169
+#pragma warning restore 0649
+#nullable restore

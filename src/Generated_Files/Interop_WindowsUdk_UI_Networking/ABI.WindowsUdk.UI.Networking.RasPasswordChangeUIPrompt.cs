@@ -1,0 +1,27 @@
+#pragma warning disable CS0169, CS0649, CS1066, CS8019, CA1416, IDE0008, IDE0055, IDE0060, IDE1006, IDE0059
+namespace ABI.WindowsUdk.UI.Networking
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct RasPasswordChangeUIPrompt
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Networking.RasPasswordChangeUIPrompt obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Networking.RasPasswordChangeUIPrompt>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.UI.Networking.IRasPasswordChangeUIPromptMethods.IID, trustedType: true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Networking.RasPasswordChangeUIPrompt obj) => global::WinRT.MarshalInspectable<global::System.Object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.UI.Networking.IRasPasswordChangeUIPromptMethods.IID, trustedType: true);
+        public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<global::System.Object>.GetAbi(value) : (nint)0;
+        public static global::WindowsUdk.UI.Networking.RasPasswordChangeUIPrompt FromAbi(nint thisPtr) => global::WindowsUdk.UI.Networking.RasPasswordChangeUIPrompt.FromAbi(thisPtr);
+        public static nint FromManaged(global::WindowsUdk.UI.Networking.RasPasswordChangeUIPrompt obj) => obj is not null ? CreateMarshaler2(obj).Detach() : (nint)0;
+        public static global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.RasPasswordChangeUIPrompt>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Networking.RasPasswordChangeUIPrompt[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.RasPasswordChangeUIPrompt>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.RasPasswordChangeUIPrompt>.GetAbiArray(box);
+        public static global::WindowsUdk.UI.Networking.RasPasswordChangeUIPrompt[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.RasPasswordChangeUIPrompt>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::WindowsUdk.UI.Networking.RasPasswordChangeUIPrompt[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.RasPasswordChangeUIPrompt>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, nint data) FromManagedArray(global::WindowsUdk.UI.Networking.RasPasswordChangeUIPrompt[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.RasPasswordChangeUIPrompt>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<global::System.Object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.RasPasswordChangeUIPrompt>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.RasPasswordChangeUIPrompt>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static unsafe void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class RasPasswordChangeUIPromptRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable) => new global::WindowsUdk.UI.Networking.RasPasswordChangeUIPrompt(inspectable.ObjRef);
+    }
+}

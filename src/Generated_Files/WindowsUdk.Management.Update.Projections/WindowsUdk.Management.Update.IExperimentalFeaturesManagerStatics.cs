@@ -1,0 +1,54 @@
+using System;
+
+namespace ABI.WindowsUdk.Management.Update
+{
+    [global::System.Runtime.InteropServices.Guid("D6E7AF65-3B2C-5C7D-8CC9-E12A069857C1")]
+    internal interface IExperimentalFeaturesManagerStatics : global::WindowsUdk.Management.Update.IExperimentalFeaturesManagerStatics
+    {
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_BeginShutdown_1(nint thisPtr, global::Windows.System.ShutdownKind shutdownKind, global::ABI.System.TimeSpan timeout)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Management.Update.IExperimentalFeaturesManagerStatics>(thisPtr).BeginShutdown(shutdownKind, global::ABI.System.TimeSpan.FromAbi(timeout));
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_IsSupported_0(nint thisPtr, byte* value)
+        {
+            bool __value = default;
+            *value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Management.Update.IExperimentalFeaturesManagerStatics>(thisPtr).IsSupported;
+                *value = (byte)(__value ? 1 : 0);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        public static readonly nint AbiToProjectionVftablePtr;
+    }
+
+#if EMBED
+    internal
+#else
+    public
+#endif
+    static class IExperimentalFeaturesManagerStaticsMethods
+    {
+        public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Management.Update.IExperimentalFeaturesManagerStatics.AbiToProjectionVftablePtr;
+    }
+}

@@ -1,0 +1,59 @@
+using System;
+
+namespace ABI.WindowsUdk.Management.Update
+{
+    [global::System.Runtime.InteropServices.Guid("DE63E49F-FC2A-5D7A-BF20-4652D3EFB08B")]
+    internal interface IFeatureMetadata : global::WindowsUdk.Management.Update.IFeatureMetadata
+    {
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_FeatureId_0(nint thisPtr, uint* value)
+        {
+            uint __value = default;
+            *value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Management.Update.IFeatureMetadata>(thisPtr).FeatureId;
+                *value = __value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Properties_1(nint thisPtr, nint* value)
+        {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IMapView_2_String__String.EnsureInitialized();
+            global::System.Collections.Generic.IReadOnlyDictionary<string, string> __value = default;
+            *value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Management.Update.IFeatureMetadata>(thisPtr).Properties;
+                *value = global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyDictionary<string, string>>.FromManaged(__value);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        public static readonly nint AbiToProjectionVftablePtr;
+    }
+
+#if EMBED
+    internal
+#else
+    public
+#endif
+    static class IFeatureMetadataMethods
+    {
+        public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Management.Update.IFeatureMetadata.AbiToProjectionVftablePtr;
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WinRT;
+
+#pragma warning disable CS0169
+#pragma warning disable CS0649
+#pragma warning disable CS1591
+#pragma warning disable CS0108
+#pragma warning disable 0169
+
+namespace ABI.WindowsUdk.Security.Authentication.Web.Core
+{
+    [global::System.Runtime.InteropServices.Guid("BAAAB7DB-310E-509D-B991-06DA29DA8E54")]
+    internal interface IWebExperienceAuthenticationManagerFactory : global::WindowsUdk.Security.Authentication.Web.Core.IWebExperienceAuthenticationManagerFactory
+    {
+        public static readonly unsafe nint AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateInstance_0(void* thisPtr, void* scenarioId, void* activityId, void** value)
+        {
+            global::WindowsUdk.Security.Authentication.Web.Core.WebExperienceAuthenticationManager __value = default;
+            *value = default;
+
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.Security.Authentication.Web.Core.IWebExperienceAuthenticationManagerFactory>((IntPtr)thisPtr).CreateInstance(global::WinRT.MarshalString.FromAbi(scenarioId), global::WinRT.MarshalString.FromAbi(activityId));
+                *value = (void*)global::ABI.WindowsUdk.Security.Authentication.Web.Core.WebExperienceAuthenticationManager.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+
+    public static class IWebExperienceAuthenticationManagerFactoryMethods
+    {
+        public static unsafe nint AbiToProjectionVftablePtr
+        {
+            get => global::ABI.WindowsUdk.Security.Authentication.Web.Core.IWebExperienceAuthenticationManagerFactory.AbiToProjectionVftablePtr;
+        }
+    }
+}

@@ -1,0 +1,256 @@
+namespace ABI.WindowsUdk.UI.Input.Text
+{
+    using global::System;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+
+    using global::Windows.Foundation;
+    using global::WindowsUdk.UI.Input.Text;
+
+    using global::WinRT;
+    using global::ABI.WinRT.Interop;
+
+#pragma warning disable CS0169
+#pragma warning disable CS0649
+
+    [Guid("b43d96bf-cc74-52ec-9ee6-f96986968cf1")]
+    internal partial interface ITextInputProfileManager : global::WindowsUdk.UI.Input.Text.ITextInputProfileManager
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputProfileManager, global::WinRT.EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>>> MakeActiveProfileChangedTable()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _ActiveProfileChanged_tokenTables, new(), null);
+            return _ActiveProfileChanged_tokenTables;
+        }
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputProfileManager, global::WinRT.EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>>> _ActiveProfileChanged_TokenTables => _ActiveProfileChanged_tokenTables ?? MakeActiveProfileChangedTable();
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static int Do_Abi_remove_ActiveProfileChanged_1(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
+        {
+            try
+            {
+
+                global::WindowsUdk.UI.Input.Text.ITextInputProfileManager __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputProfileManager>(thisPtr);
+                if (__this is not null && _ActiveProfileChanged_TokenTables.TryGetValue(__this, out var settingsTable))
+                {
+                    if (settingsTable.RemoveEventHandler(token, out var handler))
+                    {
+                        __this.ActiveProfileChanged -= handler;
+                    }
+                }
+
+            }
+            catch (Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static unsafe int Do_Abi_get_EnabledProfiles_6(IntPtr thisPtr, IntPtr* value)
+        {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Input_Text_TextInputProfile.EnsureInitialized();
+            global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Input.Text.TextInputProfile> __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputProfileManager>(thisPtr).EnabledProfiles;
+                *value = MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Input.Text.TextInputProfile>>.FromManaged(__value);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputProfileManager, global::WinRT.EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>>> MakeEnabledProfilesChangedTable()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _EnabledProfilesChanged_tokenTables, new(), null);
+            return _EnabledProfilesChanged_tokenTables;
+        }
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputProfileManager, global::WinRT.EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>>> _EnabledProfilesChanged_TokenTables => _EnabledProfilesChanged_tokenTables ?? MakeEnabledProfilesChangedTable();
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static int Do_Abi_remove_EnabledProfilesChanged_3(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
+        {
+            try
+            {
+
+                global::WindowsUdk.UI.Input.Text.ITextInputProfileManager __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputProfileManager>(thisPtr);
+                if (__this is not null && _EnabledProfilesChanged_TokenTables.TryGetValue(__this, out var settingsTable))
+                {
+                    if (settingsTable.RemoveEventHandler(token, out var handler))
+                    {
+                        __this.EnabledProfilesChanged -= handler;
+                    }
+                }
+
+            }
+            catch (Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+            return 0;
+        }
+
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputProfileManager, global::WinRT.EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>>> MakeConversionModeChangedTable()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _ConversionModeChanged_tokenTables, new(), null);
+            return _ConversionModeChanged_tokenTables;
+        }
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputProfileManager, global::WinRT.EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>>> _ConversionModeChanged_TokenTables => _ConversionModeChanged_tokenTables ?? MakeConversionModeChangedTable();
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static int Do_Abi_remove_ConversionModeChanged_5(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
+        {
+            try
+            {
+
+                global::WindowsUdk.UI.Input.Text.ITextInputProfileManager __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputProfileManager>(thisPtr);
+                if (__this is not null && _ConversionModeChanged_TokenTables.TryGetValue(__this, out var settingsTable))
+                {
+                    if (settingsTable.RemoveEventHandler(token, out var handler))
+                    {
+                        __this.ConversionModeChanged -= handler;
+                    }
+                }
+
+            }
+            catch (Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static unsafe int Do_Abi_get_ActiveProfile_7(IntPtr thisPtr, IntPtr* value)
+        {
+            global::WindowsUdk.UI.Input.Text.TextInputProfile __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputProfileManager>(thisPtr).ActiveProfile;
+                *value = TextInputProfile.FromManaged(__value);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static int Do_Abi_put_ActiveProfile_8(IntPtr thisPtr, IntPtr value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputProfileManager>(thisPtr).ActiveProfile = TextInputProfile.FromAbi(value);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static unsafe int Do_Abi_get_ConversionMode_9(IntPtr thisPtr, global::WindowsUdk.UI.Input.Text.TextInputConversionMode* value)
+        {
+            global::WindowsUdk.UI.Input.Text.TextInputConversionMode __value = default;
+            *(int*)value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputProfileManager>(thisPtr).ConversionMode;
+                *(int*)value = (int)__value;
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static int Do_Abi_put_ConversionMode_10(IntPtr thisPtr, global::WindowsUdk.UI.Input.Text.TextInputConversionMode value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputProfileManager>(thisPtr).ConversionMode = (global::WindowsUdk.UI.Input.Text.TextInputConversionMode)value;
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+
+    public static partial class ITextInputProfileManagerMethods
+    {
+        public static unsafe nint AbiToProjectionVftablePtr => ITextInputProfileManager.AbiToProjectionVftablePtr;
+
+        private static ConditionalWeakTable<object, EventSource<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>>> MakeActiveProfileChangedTable()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _ActiveProfileChanged_, new(), null);
+            return _ActiveProfileChanged_;
+        }
+        private static ConditionalWeakTable<object, EventSource<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>>> _ActiveProfileChanged => _ActiveProfileChanged_ ?? MakeActiveProfileChangedTable();
+
+        private static ConditionalWeakTable<object, EventSource<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>>> MakeEnabledProfilesChangedTable()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _EnabledProfilesChanged_, new(), null);
+            return _EnabledProfilesChanged_;
+        }
+        private static ConditionalWeakTable<object, EventSource<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>>> _EnabledProfilesChanged => _EnabledProfilesChanged_ ?? MakeEnabledProfilesChangedTable();
+
+        private static ConditionalWeakTable<object, EventSource<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>>> MakeConversionModeChangedTable()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _ConversionModeChanged_, new(), null);
+            return _ConversionModeChanged_;
+        }
+        private static ConditionalWeakTable<object, EventSource<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>>> _ConversionModeChanged => _ConversionModeChanged_ ?? MakeConversionModeChangedTable();
+#pragma warning disable CA1416 // https://github.com/dotnet/roslyn-analyzers/issues/5869
+        internal static unsafe EventSource<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>> Get_ActiveProfileChanged2(global::WinRT.IObjectReference _obj, object _thisObj)
+        {
+            return _ActiveProfileChanged.GetValue(_thisObj, key => {
+                var thisPtr = _obj.ThisPtr;
+                return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Input_Text_TextInputProfileManager__object_(_obj,
+                    ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>)(*(void***)thisPtr)[6]),
+                    ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)(*(void***)thisPtr)[7]),
+                    index: 0);
+            });
+        }
+
+        internal static unsafe EventSource<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>> Get_EnabledProfilesChanged2(global::WinRT.IObjectReference _obj, object _thisObj)
+        {
+            return _EnabledProfilesChanged.GetValue(_thisObj, key => {
+                var thisPtr = _obj.ThisPtr;
+                return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Input_Text_TextInputProfileManager__object_(_obj,
+                    ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>)(*(void***)thisPtr)[8]),
+                    ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)(*(void***)thisPtr)[9]),
+                    index: 2);
+            });
+        }
+
+        internal static unsafe EventSource<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>> Get_ConversionModeChanged2(global::WinRT.IObjectReference _obj, object _thisObj)
+        {
+            return _ConversionModeChanged.GetValue(_thisObj, key => {
+                var thisPtr = _obj.ThisPtr;
+                return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Input_Text_TextInputProfileManager__object_(_obj,
+                    ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>)(*(void***)thisPtr)[10]),
+                    ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)(*(void***)thisPtr)[11]),
+                    index: 1);
+            });
+        }
+#pragma warning restore CA1416
+    }
+}

@@ -1,0 +1,23 @@
+using ABI.Windows.Foundation.Collections;
+using ABI.WindowsUdk.UI.Shell;
+
+using WinRT;
+using WindowsUdk.UI.Shell;
+
+#pragma warning disable CS0169, CS0414, CS8981 // unused members and lowercase names
+
+namespace WinRT.GenericTypeInstantiations // assembly type name is 'WindowsUdk.Interop'
+{
+    // Specialized class implementation for 'Windows.Foundation.Collections.IVectorView<WindowsUdk.UI.Shell.IShellHostViewController>' (WindowsRuntime.Interop/__Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Shell_IShellHostViewController)
+    internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Shell_IShellHostViewController
+    {
+        // Returns whether the type has been initialized (static initializer is completed)
+        public static bool EnsureInitialized()
+        {
+            return Initialized;
+        }
+
+        // (This triggers the static constructor, and thus initialized the type)
+        private static bool Initialized { get; } = Init();
+    }
+}

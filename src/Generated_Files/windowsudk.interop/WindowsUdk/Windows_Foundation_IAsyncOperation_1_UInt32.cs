@@ -1,0 +1,27 @@
+using ABI.Windows.Foundation;
+
+#pragma warning disable CS0169, CS0414, CS8981 // unused members and lowercase names
+
+namespace WinRT.GenericTypeInstantiations // assembly type name is 'WindowsUdk.Interop'
+{
+    // Specialized class implementation for 'Windows.Foundation.IAsyncOperation<uint>' (WindowsRuntime.Interop/__Windows_Foundation_IAsyncOperation_1_UInt32)
+    internal static partial class Windows_Foundation_IAsyncOperation_1_UInt32
+    {
+        // Returns whether the type has been initialized (static initializer is completed)
+        public static bool EnsureInitialized()
+        {
+            return Initialized;
+        }
+
+        // Initializes the type
+        private static unsafe bool Init()
+        {
+            // Setup helper for System.UInt32
+            IAsyncOperationMethods<global::System.UInt32, global::System.UInt32>.InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
+
+            return true;
+        }
+        // (This triggers the static constructor, and thus initialized the type)
+        private static bool Initialized { get; } = Init();
+    }
+}

@@ -1,0 +1,55 @@
+using System;
+namespace ABI.WindowsUdk.Storage.Provider
+{
+    public static class IMicrosoftGraphRecentItemKnownPropertyNamesStatics3Methods
+    {
+        public static global::System.IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemKnownPropertyNamesStatics3.AbiToProjectionVftablePtr;
+    }
+    [global::System.Runtime.InteropServices.Guid("4A974328-7BA3-5ADD-BBEC-F026732BCAF6")]
+    internal unsafe interface IMicrosoftGraphRecentItemKnownPropertyNamesStatics3 : global::WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemKnownPropertyNamesStatics3
+    {
+        // Helper to maintain a vtable pointer to the
+        // projections vtable implementation.
+        public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_LocalPath_1(nint thisPtr, nint* value)
+        {
+            string __value = default;
+            *value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemKnownPropertyNamesStatics3>(thisPtr).LocalPath;
+
+                *value = global::WinRT.MarshalString.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_ResourceId_0(nint thisPtr, nint* value)
+        {
+            string __value = default;
+            *value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemKnownPropertyNamesStatics3>(thisPtr).ResourceId;
+
+                *value = global::WinRT.MarshalString.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}

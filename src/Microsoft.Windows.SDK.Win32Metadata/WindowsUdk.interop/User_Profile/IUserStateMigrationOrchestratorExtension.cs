@@ -1,0 +1,589 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using WinRT;
+using WinRT.Interop;
+
+namespace ABI.WindowsUdk.System.UserProfile
+{
+    [global::System.Runtime.InteropServices.Guid("2EDB7A6B-DA65-593B-8E61-45C0B2D67F12")]
+    internal partial interface IUserStateMigrationOrchestratorExtension : global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static unsafe int Do_Abi_get_ConnectionInfo_3(IntPtr thisPtr, IntPtr* value)
+        {
+            global::WindowsUdk.System.UserProfile.UserStateMigrationConnectionInfo __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr).ConnectionInfo;
+                *value = global::ABI.WindowsUdk.System.UserProfile.UserStateMigrationConnectionInfo.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static unsafe int Do_Abi_get_IsAcPowerSource_19(IntPtr thisPtr, IntPtr* value)
+        {
+            global::System.Nullable<bool> __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr).IsAcPowerSource;
+                *value = global::WinRT.MarshalInterface<global::System.Nullable<bool>>.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static unsafe int Do_Abi_get_IsMigrationConfirmed_5(IntPtr thisPtr, IntPtr* value)
+        {
+            global::System.Nullable<bool> __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr).IsMigrationConfirmed;
+                *value = global::WinRT.MarshalInterface<global::System.Nullable<bool>>.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static unsafe int Do_Abi_get_LocalFixedDriveInfos_9(IntPtr thisPtr, IntPtr* value)
+        {
+            global::WindowsUdk.System.UserProfile.UserStateMigrationDriveInfosEnumerationResult __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr).LocalFixedDriveInfos;
+                *value = global::ABI.WindowsUdk.System.UserProfile.UserStateMigrationDriveInfosEnumerationResult.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static unsafe int Do_Abi_get_LocalSystemInfo_6(IntPtr thisPtr, IntPtr* value)
+        {
+            global::WindowsUdk.System.UserProfile.UserStateMigrationSystemInfo __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr).LocalSystemInfo;
+                *value = global::ABI.WindowsUdk.System.UserProfile.UserStateMigrationSystemInfo.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static unsafe int Do_Abi_get_Progress_2(IntPtr thisPtr, IntPtr* value)
+        {
+            global::WindowsUdk.System.UserProfile.UserStateMigrationProgress __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr).Progress;
+                *value = global::ABI.WindowsUdk.System.UserProfile.UserStateMigrationProgress.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static unsafe int Do_Abi_get_RemoteDriveItems_10(IntPtr thisPtr, IntPtr* value)
+        {
+            global::WindowsUdk.System.UserProfile.UserStateMigrationItemsEnumerationResult __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr).RemoteDriveItems;
+                *value = global::ABI.WindowsUdk.System.UserProfile.UserStateMigrationItemsEnumerationResult.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static unsafe int Do_Abi_get_RemoteFixedDriveInfos_8(IntPtr thisPtr, IntPtr* value)
+        {
+            global::WindowsUdk.System.UserProfile.UserStateMigrationDriveInfosEnumerationResult __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr).RemoteFixedDriveInfos;
+                *value = global::ABI.WindowsUdk.System.UserProfile.UserStateMigrationDriveInfosEnumerationResult.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static unsafe int Do_Abi_get_RemoteSystemInfo_7(IntPtr thisPtr, IntPtr* value)
+        {
+            global::WindowsUdk.System.UserProfile.UserStateMigrationSystemInfo __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr).RemoteSystemInfo;
+                *value = global::ABI.WindowsUdk.System.UserProfile.UserStateMigrationSystemInfo.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static unsafe int Do_Abi_get_RemoteUserItems_11(IntPtr thisPtr, IntPtr* value)
+        {
+            global::WindowsUdk.System.UserProfile.UserStateMigrationItemsEnumerationResult __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr).RemoteUserItems;
+                *value = global::ABI.WindowsUdk.System.UserProfile.UserStateMigrationItemsEnumerationResult.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static unsafe int Do_Abi_get_State_1(IntPtr thisPtr, IntPtr* value)
+        {
+            global::WindowsUdk.System.UserProfile.UserStateMigrationState __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr).State;
+                *value = global::ABI.WindowsUdk.System.UserProfile.UserStateMigrationState.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static int Do_Abi_remove_ProgressChanged_39(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
+        {
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr);
+                global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>> __table;
+                global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object> __handler;
+                if (__this is not null && _ProgressChanged_TokenTables.TryGetValue(__this, out __table) && __table.RemoveEventHandler(token, out __handler))
+                {
+                    __this.ProgressChanged -= __handler;
+                }
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+            return 0;
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> MakeProgressChangedTable() => global::System.Threading.Interlocked.CompareExchange(ref _ProgressChanged_tokenTables, [], null) ?? _ProgressChanged_tokenTables;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> _ProgressChanged_TokenTables => _ProgressChanged_tokenTables ?? MakeProgressChangedTable();
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static int Do_Abi_remove_StateChanged_35(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
+        {
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr);
+                global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>> __table;
+                global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object> __handler;
+                if (__this is not null && _StateChanged_TokenTables.TryGetValue(__this, out __table) && __table.RemoveEventHandler(token, out __handler))
+                {
+                    __this.StateChanged -= __handler;
+                }
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+            return 0;
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> MakeStateChangedTable() => global::System.Threading.Interlocked.CompareExchange(ref _StateChanged_tokenTables, [], null) ?? _StateChanged_tokenTables;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> _StateChanged_TokenTables => _StateChanged_tokenTables ?? MakeStateChangedTable();
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static int Do_Abi_remove_ConnectionInfoChanged_37(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
+        {
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr);
+                global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>> __table;
+                global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object> __handler;
+                if (__this is not null && _ConnectionInfoChanged_TokenTables.TryGetValue(__this, out __table) && __table.RemoveEventHandler(token, out __handler))
+                {
+                    __this.ConnectionInfoChanged -= __handler;
+                }
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+            return 0;
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> MakeConnectionInfoChangedTable() => global::System.Threading.Interlocked.CompareExchange(ref _ConnectionInfoChanged_tokenTables, [], null) ?? _ConnectionInfoChanged_tokenTables;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> _ConnectionInfoChanged_TokenTables => _ConnectionInfoChanged_tokenTables ?? MakeConnectionInfoChangedTable();
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static int Do_Abi_remove_MigrationConfirmationReceived_25(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
+        {
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr);
+                global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>> __table;
+                global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object> __handler;
+                if (__this is not null && _MigrationConfirmationReceived_TokenTables.TryGetValue(__this, out __table) && __table.RemoveEventHandler(token, out __handler))
+                {
+                    __this.MigrationConfirmationReceived -= __handler;
+                }
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+            return 0;
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> MakeMigrationConfirmationReceivedTable() => global::System.Threading.Interlocked.CompareExchange(ref _MigrationConfirmationReceived_tokenTables, [], null) ?? _MigrationConfirmationReceived_tokenTables;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> _MigrationConfirmationReceived_TokenTables => _MigrationConfirmationReceived_tokenTables ?? MakeMigrationConfirmationReceivedTable();
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static int Do_Abi_remove_RemoteSystemInfoReceived_23(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
+        {
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr);
+                global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>> __table;
+                global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object> __handler;
+                if (__this is not null && _RemoteSystemInfoReceived_TokenTables.TryGetValue(__this, out __table) && __table.RemoveEventHandler(token, out __handler))
+                {
+                    __this.RemoteSystemInfoReceived -= __handler;
+                }
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+            return 0;
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> MakeRemoteSystemInfoReceivedTable() => global::System.Threading.Interlocked.CompareExchange(ref _RemoteSystemInfoReceived_tokenTables, [], null) ?? _RemoteSystemInfoReceived_tokenTables;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> _RemoteSystemInfoReceived_TokenTables => _RemoteSystemInfoReceived_tokenTables ?? MakeRemoteSystemInfoReceivedTable();
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static int Do_Abi_remove_RemoteFixedDriveInfosReceived_27(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
+        {
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr);
+                global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>> __table;
+                global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object> __handler;
+                if (__this is not null && _RemoteFixedDriveInfosReceived_TokenTables.TryGetValue(__this, out __table) && __table.RemoveEventHandler(token, out __handler))
+                {
+                    __this.RemoteFixedDriveInfosReceived -= __handler;
+                }
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+            return 0;
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> MakeRemoteFixedDriveInfosReceivedTable() => global::System.Threading.Interlocked.CompareExchange(ref _RemoteFixedDriveInfosReceived_tokenTables, [], null) ?? _RemoteFixedDriveInfosReceived_tokenTables;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> _RemoteFixedDriveInfosReceived_TokenTables => _RemoteFixedDriveInfosReceived_tokenTables ?? MakeRemoteFixedDriveInfosReceivedTable();
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static int Do_Abi_remove_RemoteUserItemsReceived_29(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
+        {
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr);
+                global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>> __table;
+                global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object> __handler;
+                if (__this is not null && _RemoteUserItemsReceived_TokenTables.TryGetValue(__this, out __table) && __table.RemoveEventHandler(token, out __handler))
+                {
+                    __this.RemoteUserItemsReceived -= __handler;
+                }
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+            return 0;
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> MakeRemoteUserItemsReceivedTable() => global::System.Threading.Interlocked.CompareExchange(ref _RemoteUserItemsReceived_tokenTables, [], null) ?? _RemoteUserItemsReceived_tokenTables;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> _RemoteUserItemsReceived_TokenTables => _RemoteUserItemsReceived_tokenTables ?? MakeRemoteUserItemsReceivedTable();
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static int Do_Abi_remove_RemoteDriveItemsReceived_31(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
+        {
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr);
+                global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>> __table;
+                global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object> __handler;
+                if (__this is not null && _RemoteDriveItemsReceived_TokenTables.TryGetValue(__this, out __table) && __table.RemoveEventHandler(token, out __handler))
+                {
+                    __this.RemoteDriveItemsReceived -= __handler;
+                }
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+            return 0;
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> MakeRemoteDriveItemsReceivedTable() => global::System.Threading.Interlocked.CompareExchange(ref _RemoteDriveItemsReceived_tokenTables, [], null) ?? _RemoteDriveItemsReceived_tokenTables;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> _RemoteDriveItemsReceived_TokenTables => _RemoteDriveItemsReceived_tokenTables ?? MakeRemoteDriveItemsReceivedTable();
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> MakeAbortMigrationReceivedTable() => global::System.Threading.Interlocked.CompareExchange(ref _AbortMigrationReceived_tokenTables, [], null) ?? _AbortMigrationReceived_tokenTables;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> _AbortMigrationReceived_TokenTables => _AbortMigrationReceived_tokenTables ?? MakeAbortMigrationReceivedTable();
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static int Do_Abi_remove_AbortMigrationReceived_33(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
+        {
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr);
+                global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>> __table;
+                global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object> __handler;
+                if (__this is not null && _AbortMigrationReceived_TokenTables.TryGetValue(__this, out __table) && __table.RemoveEventHandler(token, out __handler))
+                {
+                    __this.AbortMigrationReceived -= __handler;
+                }
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static int Do_Abi_remove_PowerSourceChanged_21(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
+        {
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr);
+                global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>> __table;
+                global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object> __handler;
+                if (__this is not null && _PowerSourceChanged_TokenTables.TryGetValue(__this, out __table) && __table.RemoveEventHandler(token, out __handler))
+                {
+                    __this.PowerSourceChanged -= __handler;
+                }
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+            return 0;
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> MakePowerSourceChangedTable() => global::System.Threading.Interlocked.CompareExchange(ref _PowerSourceChanged_tokenTables, [], null) ?? _PowerSourceChanged_tokenTables;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> _PowerSourceChanged_TokenTables => _PowerSourceChanged_tokenTables ?? MakePowerSourceChangedTable();
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static unsafe int Do_Abi_SaveMigrationReport_13(IntPtr thisPtr, IntPtr filePath, IntPtr displayName, IntPtr* operation)
+        {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Boolean.EnsureInitialized();
+            global::Windows.Foundation.IAsyncOperation<bool> __operation = default;
+            *operation = default;
+            try
+            {
+                __operation = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr).SaveMigrationReport(global::WinRT.MarshalString.FromAbi(filePath), global::WinRT.MarshalString.FromAbi(displayName));
+                *operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.FromManaged(__operation);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static unsafe int Do_Abi_TryInitialize_0(IntPtr thisPtr, global::WindowsUdk.System.UserProfile.UserStateMigrationMachineRole currentMachineRole, byte* result)
+        {
+            bool __result = default;
+            *result = default;
+            try
+            {
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr).TryInitialize(currentMachineRole);
+                *result = (byte)(__result ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static unsafe int Do_Abi_GetPreviousMigrationInfo_12(IntPtr thisPtr, IntPtr* result)
+        {
+            global::WindowsUdk.System.UserProfile.UserStateMigrationPreviousInfo __result = default;
+            *result = default;
+            try
+            {
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr).GetPreviousMigrationInfo();
+                *result = global::ABI.WindowsUdk.System.UserProfile.UserStateMigrationPreviousInfo.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static int Do_Abi_StartConnection_4(IntPtr thisPtr, IntPtr oneTimePassword)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr).StartConnection(global::WinRT.MarshalString.FromAbi(oneTimePassword));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static int Do_Abi_SetMigrationRoots_14(IntPtr thisPtr, int __rootsSize, IntPtr roots)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr).SetMigrationRoots(global::WinRT.MarshalString.FromAbiArray((__rootsSize, roots)));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static int Do_Abi_StartMigration_15(IntPtr thisPtr)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr).StartMigration();
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static int Do_Abi_AbortMigration_16(IntPtr thisPtr)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr).AbortMigration();
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static int Do_Abi_RestartMigration_17(IntPtr thisPtr)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr).RestartMigration();
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static int Do_Abi_CloseConnection_18(IntPtr thisPtr)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr).CloseConnection();
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,164 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using global::WinRT;
+namespace ABI.WindowsUdk.System.Profile
+{
+    [Guid("F9F3B94C-04CC-55F3-A57A-70C106696304")]
+    internal unsafe interface ISystemSettingEntryPoint : global::WindowsUdk.System.Profile.ISystemSettingEntryPoint
+    {
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_IsCurrentlyApplicable_4(IntPtr thisPtr, byte* result)
+        {
+            bool __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::WindowsUdk.System.Profile.ISystemSettingEntryPoint>(thisPtr).IsCurrentlyApplicable();
+                *result = (byte)(__result ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_IsCurrentlyApplicableForUser_5(IntPtr thisPtr, IntPtr user, byte* result)
+        {
+            bool __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::WindowsUdk.System.Profile.ISystemSettingEntryPoint>(thisPtr).IsCurrentlyApplicableForUser(ABI.Windows.System.User.FromAbi(user));
+                *result = (byte)(__result ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_LaunchAsync_6(IntPtr thisPtr, IntPtr* operation)
+        {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Boolean.EnsureInitialized();
+            global::Windows.Foundation.IAsyncOperation<bool> __operation = default;
+            *operation = default;
+            try
+            {
+                __operation = ComWrappersSupport.FindObject<global::WindowsUdk.System.Profile.ISystemSettingEntryPoint>(thisPtr).LaunchAsync();
+                *operation = MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.FromManaged(__operation);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_LaunchForUserAsync_7(IntPtr thisPtr, IntPtr user, IntPtr* operation)
+        {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Boolean.EnsureInitialized();
+            global::Windows.Foundation.IAsyncOperation<bool> __operation = default;
+            *operation = default;
+            try
+            {
+                __operation = ComWrappersSupport.FindObject<global::WindowsUdk.System.Profile.ISystemSettingEntryPoint>(thisPtr).LaunchForUserAsync(ABI.Windows.System.User.FromAbi(user));
+                *operation = MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.FromManaged(__operation);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_DisplayName_1(IntPtr thisPtr, IntPtr* value)
+        {
+            string __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.System.Profile.ISystemSettingEntryPoint>(thisPtr).DisplayName;
+                *value = MarshalString.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_Icon_3(IntPtr thisPtr, IntPtr* value)
+        {
+            global::WindowsUdk.UI.IconSource __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.System.Profile.ISystemSettingEntryPoint>(thisPtr).Icon;
+                *value = ABI.WindowsUdk.UI.IconSource.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_Id_0(IntPtr thisPtr, IntPtr* value)
+        {
+            string __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.System.Profile.ISystemSettingEntryPoint>(thisPtr).Id;
+                *value = MarshalString.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_Keywords_2(IntPtr thisPtr, IntPtr* value)
+        {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_String.EnsureInitialized();
+            global::System.Collections.Generic.IReadOnlyList<string> __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.System.Profile.ISystemSettingEntryPoint>(thisPtr).Keywords;
+                *value = MarshalInterface<global::System.Collections.Generic.IReadOnlyList<string>>.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+    }
+
+    public static class ISystemSettingEntryPointMethods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => ISystemSettingEntryPoint.AbiToProjectionVftablePtr;
+    }
+}

@@ -1,0 +1,35 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using global::WinRT;
+namespace ABI.WindowsUdk.System.Profile
+{
+    [Guid("871FB636-A000-5784-A389-ECD932926176")]
+    internal unsafe interface ISystemSettingEntryPoint2 : global::WindowsUdk.System.Profile.ISystemSettingEntryPoint2
+    {
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_Rank_0(IntPtr thisPtr, uint* value)
+        {
+            uint __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.System.Profile.ISystemSettingEntryPoint2>(thisPtr).Rank;
+                *value = __value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+    }
+
+    public static class ISystemSettingEntryPoint2Methods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => ISystemSettingEntryPoint2.AbiToProjectionVftablePtr;
+    }
+}

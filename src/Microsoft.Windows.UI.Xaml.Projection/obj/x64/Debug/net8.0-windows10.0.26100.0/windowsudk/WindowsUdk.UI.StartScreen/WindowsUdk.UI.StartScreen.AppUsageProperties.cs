@@ -1,0 +1,73 @@
+namespace WindowsUdk.UI.StartScreen
+{
+    [global::WinRT.WindowsRuntimeTypeAttribute("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperTypeAttribute(typeof(ABI.WindowsUdk.UI.StartScreen.AppUsageProperties))]
+    [global::ABI.WindowsUdk.UI.StartScreen.AppUsagePropertiesRcwFactory]
+    [global::WinRT.ProjectedRuntimeClassAttribute(typeof(IAppUsageProperties))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.StartScreen.TilesContract), 65536u)]
+    public sealed partial class AppUsageProperties :
+        global::WinRT.IWinRTObject,
+        global::System.Runtime.InteropServices.ICustomQueryInterface,
+        global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
+        global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    {
+        private global::WinRT.IObjectReference _objRef_WindowsUdk_UI_StartScreen_IAppUsageProperties
+        { 
+            get => _inner;
+        }
+
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null) ?? _queryInterfaceCache;
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null) ?? _additionalTypeData;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        /// <summary>
+        /// Creates a <see cref="AppUsageProperties"/> from the specified interface pointer.
+        /// </summary>
+        /// <param name="thisPtr">The interface pointer.</param>
+        /// <returns><see cref="AppUsageProperties"/></returns>
+        public static global::WindowsUdk.UI.StartScreen.AppUsageProperties FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.UI.StartScreen.AppUsageProperties>.FromAbi(thisPtr);
+        internal AppUsageProperties(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.WindowsUdk.UI.StartScreen.IAppUsagePropertiesMethods.IID);
+        public static bool operator ==(AppUsageProperties x, AppUsageProperties y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(AppUsageProperties x, AppUsageProperties y) => !(x == y);
+        public bool Equals(AppUsageProperties other) => this == other;
+        public override bool Equals(object obj) => obj is AppUsageProperties && this == (AppUsageProperties)obj;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+
+        private bool IsOverridableInterface(global::System.Guid iid)
+        {
+            return false;
+        }
+        /// <summary>
+        /// Gets <see cref="global::ABI.WindowsUdk.UI.StartScreen.IAppUsagePropertiesMethods.get_LastLaunched"/>.
+        /// </summary>
+        public global::System.DateTimeOffset? LastLaunched
+        {
+            get => global::ABI.WindowsUdk.UI.StartScreen.IAppUsagePropertiesMethods.get_LastLaunched(_objRef_WindowsUdk_UI_StartScreen_IAppUsageProperties);
+        }
+        /// <summary>
+        /// Gets <see cref="global::ABI.WindowsUdk.UI.StartScreen.IAppUsagePropertiesMethods.get_LaunchCount"/>.
+        /// </summary>
+        public uint LaunchCount
+        {
+            get => global::ABI.WindowsUdk.UI.StartScreen.IAppUsagePropertiesMethods.get_LaunchCount(_objRef_WindowsUdk_UI_StartScreen_IAppUsageProperties);
+        }
+        /// <summary>
+        /// Gets <see cref="global::ABI.WindowsUdk.UI.StartScreen.IAppUsagePropertiesMethods.get_Relevance"/>.
+        /// </summary>
+        public double Relevance
+        {
+            get => global::ABI.WindowsUdk.UI.StartScreen.IAppUsagePropertiesMethods.get_Relevance(_objRef_WindowsUdk_UI_StartScreen_IAppUsageProperties);
+        }
+    }
+}

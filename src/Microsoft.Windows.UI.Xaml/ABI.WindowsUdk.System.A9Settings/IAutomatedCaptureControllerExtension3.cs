@@ -1,0 +1,68 @@
+#pragma warning disable 0169 // warning CS0169: The field 'xxx' is never used
+#pragma warning disable 0649 // warning CS0649: Field 'xxx' is never assigned to, and will always have its default value
+#pragma warning disable CS0108
+#nullable enable
+
+namespace ABI.WindowsUdk.System.A9Settings
+{
+    using global::System;
+    using global::System.Collections.Concurrent;
+    using global::System.ComponentModel;
+    using global::System.Diagnostics;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::System.Threading;
+    using global::Windows.Foundation.Collections;
+    using global::WinRT;
+    using global::WinRT.Interop;
+
+    public static unsafe partial class IAutomatedCaptureControllerExtension3Methods
+    {
+        private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension, object>>> MakeIsEnabledChangedTable() => Interlocked.CompareExchange(ref _IsEnabledChanged_, [], null) ?? _IsEnabledChanged_;
+        private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension, object>>> _IsEnabledChanged => _IsEnabledChanged_ ?? MakeIsEnabledChangedTable();
+
+        internal static ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension, object>> Get_IsEnabledChanged2(global::WinRT.IObjectReference _obj, object _thisObj)
+        {
+            return _IsEnabledChanged.GetValue(_thisObj, (key) =>
+            {
+                var ThisPtr = _obj.ThisPtr;
+                return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_A9Settings_AutomatedCaptureControllerExtension__object_(_obj,
+                    (*(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>**)ThisPtr)[6],
+                    (*(delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>**)ThisPtr)[7],
+                    0);
+            });
+        }
+
+        // Get the pointer to the abi delegate vftable.
+        public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension3.AbiToProjectionVftablePtr;
+    }
+
+    [DynamicInterfaceCastableImplementation]
+    [Guid("790550DF-4AF5-5591-9989-56F24B00F806")]
+    unsafe partial interface IAutomatedCaptureControllerExtension3 : global::WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension3
+    {
+        // Setup AbiToProjectionVftablePtr.
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+
+        private static ConditionalWeakTable<global::WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension3, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension, object>>> MakeIsEnabledChangedTable() => Interlocked.CompareExchange(ref _IsEnabledChanged_tokenTables, [], null) ?? _IsEnabledChanged_tokenTables;
+        private static ConditionalWeakTable<global::WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension3, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension, object>>> _IsEnabledChanged_TokenTables => _IsEnabledChanged_tokenTables ?? MakeIsEnabledChangedTable();
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static global::System.Int32 Do_Abi_remove_IsEnabledChanged_1(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
+        {
+            try
+            {
+                var __target = ComWrappersSupport.FindObject<global::WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension3>(thisPtr);
+                if(__target is not null && _IsEnabledChanged_TokenTables.TryGetValue(__target, out var __table) && __table.RemoveEventHandler(token, out var __handler))
+                    __target.IsEnabledChanged -= __handler;
+            }
+            catch (Exception __ex)
+            {
+                return __ex.HResult;
+            }
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,26 @@
+#pragma warning disable 0169 // warning CS0169: The field 'xxx' is never used
+#pragma warning disable 0649 // warning CS0649: Field 'xxx' is never assigned to, and will always have its default value
+#pragma warning disable CS0108
+#nullable enable
+
+namespace ABI.WindowsUdk.System.A9Settings
+{
+    using global::System;
+    using global::System.Collections.Concurrent;
+    using global::System.ComponentModel;
+    using global::System.Diagnostics;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::System.Threading;
+    using global::Windows.Foundation.Collections;
+    using global::WinRT;
+
+    public static class IAutomatedCaptureControllerExtension6Methods
+    {
+
+        // Get the pointer to the abi delegate vftable.
+        public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension6.AbiToProjectionVftablePtr;
+    }
+}

@@ -1,0 +1,53 @@
+#pragma warning disable 0169 // warning CS0169: The field 'xxx' is never used
+#pragma warning disable 0649 // warning CS0649: Field 'xxx' is never assigned to, and will always have its default value
+#pragma warning disable CS0108
+#nullable enable
+
+namespace ABI.WindowsUdk.System.A9Settings
+{
+    using global::System;
+    using global::System.Collections.Concurrent;
+    using global::System.ComponentModel;
+    using global::System.Diagnostics;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::System.Threading;
+    using global::Windows.Foundation.Collections;
+    using global::WinRT;
+
+    public static class IAutomatedCaptureControllerExtensionStaticsMethods
+    {
+
+        // Get the pointer to the abi delegate vftable.
+        public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtensionStatics.AbiToProjectionVftablePtr;
+    }
+
+    [DynamicInterfaceCastableImplementation]
+    [Guid("0690CDDB-46FB-593C-9611-2C6D661DAA86")]
+    unsafe interface IAutomatedCaptureControllerExtensionStatics : global::WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtensionStatics
+    {
+        // Setup AbiToProjectionVftablePtr.
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+
+        // Adding method table entries.
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static global::System.Int32 Do_Abi_GetDefault_0(IntPtr thisPtr, IntPtr* result)
+        {
+            global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtensionStatics>(thisPtr).GetDefault();
+                *result = global::ABI.WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension.FromManaged(__result);
+            }
+            catch (Exception __exception)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception);
+            }
+            return 0;
+        }
+    }
+}

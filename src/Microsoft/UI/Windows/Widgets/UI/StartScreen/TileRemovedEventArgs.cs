@@ -1,0 +1,75 @@
+#pragma warning disable 0108 // new keyword hiding
+#pragma warning disable 0169 // never used field
+#pragma warning disable 0419 // ambiguous reference in cref
+#pragma warning disable 1591 // missing XML comment
+#nullable enable
+namespace WindowsUdk.UI.StartScreen
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.StartScreen.TileRemovedEventArgs))]
+    [global::ABI.WindowsUdk.UI.StartScreen.TileRemovedEventArgsRcwFactory]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.StartScreen.ITileRemovedEventArgs))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.StartScreen.TilesContract), 65536u)]
+    public sealed partial class TileRemovedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    {
+        global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_StartScreen_ITileRemovedEventArgs => _inner;
+        private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        public static global::WindowsUdk.UI.StartScreen.TileRemovedEventArgs FromAbi(nint thisPtr)
+        {
+            return thisPtr == default ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.UI.StartScreen.TileRemovedEventArgs>.FromAbi(thisPtr);
+        }
+
+        internal TileRemovedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::ABI.WindowsUdk.UI.StartScreen.ITileRemovedEventArgsMethods.IID);
+        }
+        public static bool operator ==(TileRemovedEventArgs x, TileRemovedEventArgs y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
+        public static bool operator !=(TileRemovedEventArgs x, TileRemovedEventArgs y) => !(x == y);
+        public bool Equals(TileRemovedEventArgs other) => this == other;
+        public override bool Equals(object obj) => obj is TileRemovedEventArgs that && this == that;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            return _queryInterfaceCache;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            return _additionalTypeData;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+
+        public global::WindowsUdk.UI.StartScreen.Tile Tile
+        {
+            get => global::ABI.WindowsUdk.UI.StartScreen.ITileRemovedEventArgsMethods.get_Tile(_objRef_global__WindowsUdk_UI_StartScreen_ITileRemovedEventArgs);
+        }
+        private bool IsOverridableInterface(global::System.Guid iid)
+        {
+            return false;
+        }
+
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = default;
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

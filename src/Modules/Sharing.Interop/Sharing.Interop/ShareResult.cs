@@ -1,0 +1,53 @@
+namespace WindowsUdk.System.ConnectedDevices
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.ConnectedDevices.ShareResult))]
+    [global::ABI.WindowsUdk.System.ConnectedDevices.ShareResultRcwFactory]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.System.ConnectedDevices.IShareResult))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.System.ConnectedDevices.ConnectedDevicesContract), 65536u)]
+    public sealed partial class ShareResult :
+        global::System.Runtime.InteropServices.ICustomQueryInterface,
+        global::WinRT.IWinRTObject,
+        global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
+        global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    {
+        private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_System_ConnectedDevices_IShareResult => _inner;
+        public static global::WindowsUdk.System.ConnectedDevices.ShareResult FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.System.ConnectedDevices.ShareResult>.FromAbi(thisPtr);
+        internal ShareResult(global::WinRT.IObjectReference objRef) { _inner = objRef.As(global::ABI.WindowsUdk.System.ConnectedDevices.IShareResultMethods.IID); }
+        public static bool operator ==(ShareResult x, ShareResult y) => (x is not null ? x.ThisPtr : default) == (y is not null ? y.ThisPtr : default);
+        public static bool operator !=(ShareResult x, ShareResult y) => !(x == y);
+        public bool Equals(ShareResult other) => this == other;
+        public override bool Equals(object obj) => obj is ShareResult other && this == other;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() { global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null); return _queryInterfaceCache; }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() { global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null); return _additionalTypeData; }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        public global::System.Exception ErrorCode =>
+            global::ABI.WindowsUdk.System.ConnectedDevices.IShareResultMethods.get_ErrorCode(_objRef_global__WindowsUdk_System_ConnectedDevices_IShareResult);
+        public bool Success =>
+            global::ABI.WindowsUdk.System.ConnectedDevices.IShareResultMethods.get_Success(_objRef_global__WindowsUdk_System_ConnectedDevices_IShareResult);
+
+        bool IsOverridableInterface(in global::System.Guid iid)
+        {
+            return false;
+        }
+
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = default;
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using ABI.WindowsUdk.Services.Iris;
+using System;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices.Marshalling;
+using WinRT;
+using WinRT.Interop;
+
+#pragma warning disable CS0169
+namespace ABI.WindowsUdk.Services.Iris
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct IrisService
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.Services.Iris.IrisService obj) { return obj is null ? null : global::WinRT.MarshalInterface<global::WindowsUdk.Services.Iris.IIrisServiceProvider>.CreateMarshaler((global::WindowsUdk.Services.Iris.IIrisServiceProvider)obj); }
+
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.Services.Iris.IrisService obj) { return global::WinRT.MarshalInterface<global::WindowsUdk.Services.Iris.IIrisServiceProvider>.CreateMarshaler2((global::WindowsUdk.Services.Iris.IIrisServiceProvider)obj, global::ABI.WindowsUdk.Services.Iris.IIrisServiceProviderMethods.IID); }
+
+        public static nint GetAbi(global::WinRT.IObjectReference value) { return value is null ? default : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value); }
+        public static global::WindowsUdk.Services.Iris.IrisService FromAbi(nint thisPtr) { return global::WindowsUdk.Services.Iris.IrisService.FromAbi(thisPtr); }
+
+        public static nint FromManaged(global::WindowsUdk.Services.Iris.IrisService obj) { return obj is null ? default : CreateMarshaler2(obj).Detach(); }
+
+        public static global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.Services.Iris.IrisService>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.Services.Iris.IrisService[] array) { return global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.Services.Iris.IrisService>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o)); }
+        public static (int length, nint data) GetAbiArray(object box) { return global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.Services.Iris.IrisService>.GetAbiArray(box); }
+        public static global::WindowsUdk.Services.Iris.IrisService[] FromAbiArray(object box) { return global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.Services.Iris.IrisService>.FromAbiArray(box, FromAbi); }
+
+        public static void CopyAbiArray(global::WindowsUdk.Services.Iris.IrisService[] array, object box) { global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.Services.Iris.IrisService>.CopyAbiArray(array, box, FromAbi); }
+
+        public static (int length, nint data) FromManagedArray(global::WindowsUdk.Services.Iris.IrisService[] array) { return global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.Services.Iris.IrisService>.FromManagedArray(array, (o) => FromManaged(o)); }
+
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) { global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value); }
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.Services.Iris.IrisService>.MarshalerArray array) { global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.Services.Iris.IrisService>.DisposeMarshalerArray(array); }
+        public static void DisposeAbi(nint abi) { global::WinRT.MarshalInspectable<object>.DisposeAbi(abi); }
+        public static void DisposeAbiArray(object box) { global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box); }
+    }
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+
+	internal sealed class IrisServiceRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+	{
+		public override object CreateInstance(global::WinRT.IInspectable inspectable)
+		{
+			return new global::WindowsUdk.Services.Iris.IrisService(inspectable.ObjRef);
+		}
+	}
+
+}

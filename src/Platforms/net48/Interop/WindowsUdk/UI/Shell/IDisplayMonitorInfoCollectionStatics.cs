@@ -1,0 +1,44 @@
+namespace ABI.WindowsUdk.UI.Shell
+{
+    using global::System;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.CompilerServices;
+    using global::WinRT;
+    using global::Windows.Foundation;
+    using global::WindowsUdk.UI.Shell;
+    using static global::WinRT.TypeNameSupport;
+
+    public static class IDisplayMonitorInfoCollectionStaticsMethods
+    {
+        public static nint AbiToProjectionVftablePtr => IDisplayMonitorInfoCollectionStatics.AbiToProjectionVftablePtr;
+    }
+
+    [global::System.Runtime.InteropServices.Guid("5880F31B-EBAD-5F8E-9FCA-E7CA5CEBC6C3")]
+    internal interface IDisplayMonitorInfoCollectionStatics : global::WindowsUdk.UI.Shell.IDisplayMonitorInfoCollectionStatics
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetCurrentAsync_0(IntPtr thisPtr, IntPtr* operation)
+        {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_WindowsUdk_UI_Shell_DisplayMonitorInfoCollection.EnsureInitialized();
+
+            global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.UI.Shell.DisplayMonitorInfoCollection> __return_value__ = default;
+
+            *operation = default;
+
+            try
+            {
+                __return_value__ = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IDisplayMonitorInfoCollectionStatics>(thisPtr).GetCurrentAsync();
+                *operation = MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.UI.Shell.DisplayMonitorInfoCollection>>.FromManaged(__return_value__);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace ABI.WindowsUdk.UI.Shell
+{
+    using global::System;
+    using global::System.Runtime.InteropServices;
+    using global::WinRT;
+    using global::WindowsUdk.UI.Shell;
+    using static global::WinRT.TypeNameSupport;
+
+    public static class IEffectiveSearchAppearanceFactoryMethods
+    {
+        public static nint AbiToProjectionVftablePtr => IEffectiveSearchAppearanceFactory.AbiToProjectionVftablePtr;
+    }
+
+    [global::System.Runtime.InteropServices.Guid("5D92A010-6977-5A6E-A243-EE55376BF372")]
+    internal interface IEffectiveSearchAppearanceFactory : global::WindowsUdk.UI.Shell.IEffectiveSearchAppearanceFactory
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        static unsafe IEffectiveSearchAppearanceFactory()
+        {
+            AbiToProjectionVftablePtr = ComWrappersSupport.AllocateVtableMemory(typeof(IEffectiveSearchAppearanceFactory), sizeof(global::WinRT.IInspectable.Vftbl));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        }
+    }
+}

@@ -1,0 +1,35 @@
+namespace ABI.WindowsUdk.UI.Shell
+{
+    using global::System;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Threading;
+    using global::WinRT;
+    using global::Windows.Foundation;
+    using global::WindowsUdk.UI.Shell;
+    using static global::WinRT.TypeNameSupport;
+
+    public static partial class IFileExplorerCommandBarControllerMethods
+    {
+        private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerCommandBarController, object>>> MakeActiveViewLocationChangedTable() =>
+            Interlocked.CompareExchange(ref _ActiveViewLocationChanged_, new ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerCommandBarController, object>>>(), null) ??
+                _ActiveViewLocationChanged_;
+
+        private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerCommandBarController, object>>> _ActiveViewLocationChanged =>
+            _ActiveViewLocationChanged_ ?? MakeActiveViewLocationChangedTable();
+
+        internal static unsafe global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerCommandBarController, object>> Get_ActiveViewLocationChanged2(global::WinRT.IObjectReference _obj, object _thisObj)
+        {
+            return _ActiveViewLocationChanged.GetValue(_thisObj, (key) =>
+            {
+                var ThisPtr = _obj.ThisPtr;
+                return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_FileExplorerCommandBarController__object_(_obj,
+                    (*(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>**)ThisPtr)[9],
+                    (*(delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>**)ThisPtr)[10],
+                    0);
+            });
+        }
+
+        public static nint AbiToProjectionVftablePtr => IFileExplorerCommandBarController.AbiToProjectionVftablePtr;
+    }
+}

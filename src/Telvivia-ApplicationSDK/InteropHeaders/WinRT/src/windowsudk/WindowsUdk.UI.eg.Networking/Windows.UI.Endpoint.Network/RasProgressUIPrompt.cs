@@ -1,0 +1,85 @@
+namespace WindowsUdk.UI.Networking
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Networking.RasProgressUIPrompt))]
+    [global::ABI.WindowsUdk.UI.Networking.RasProgressUIPromptRcwFactory]
+    [global::WinRT.ProjectedRuntimeClass(typeof(IRasProgressUIPrompt))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Networking.NetworkingUIApiContract), 65536u)]
+    public sealed partial class RasProgressUIPrompt : global::WindowsUdk.UI.Networking.INetworkPromptUI, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    {
+        private global::WinRT.IObjectReference _inner { get; }
+        private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Networking_IRasProgressUIPrompt => _inner;
+        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI()
+=> global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Networking.INetworkPromptUIMethods.IID), null) ?? ___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI => ___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI ?? Make___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI();
+        public static RasProgressUIPrompt FromAbi(nint thisPtr)
+        {
+            if (thisPtr == global::System.IntPtr.Zero)
+            {
+                return null;
+            }
+            return (RasProgressUIPrompt)global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Networking.RasProgressUIPrompt>.FromAbi(thisPtr);
+        }
+        internal RasProgressUIPrompt(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::ABI.WindowsUdk.UI.Networking.IRasProgressUIPromptMethods.IID);
+        }
+        public static bool operator ==(RasProgressUIPrompt x, RasProgressUIPrompt y) => (x is null ? global::System.IntPtr.Zero : x.ThisPtr) == (y is null ? global::System.IntPtr.Zero : y.ThisPtr);
+        public static bool operator !=(RasProgressUIPrompt x, RasProgressUIPrompt y) => !(x == y);
+        public bool Equals(RasProgressUIPrompt other) => this == other;
+        public override bool Equals(object obj) => obj is RasProgressUIPrompt other && this == other;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() => global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null) ?? _queryInterfaceCache;
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() => global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null) ?? _additionalTypeData;
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        public bool IsAuthenticating
+        {
+            get => global::ABI.WindowsUdk.UI.Networking.IRasProgressUIPromptMethods.get_IsAuthenticating(_objRef_global__WindowsUdk_UI_Networking_IRasProgressUIPrompt);
+        }
+        public bool IsConnecting
+        {
+            get => global::ABI.WindowsUdk.UI.Networking.IRasProgressUIPromptMethods.get_IsConnecting(_objRef_global__WindowsUdk_UI_Networking_IRasProgressUIPrompt);
+        }
+        public bool IsProjecting
+        {
+            get => global::ABI.WindowsUdk.UI.Networking.IRasProgressUIPromptMethods.get_IsProjecting(_objRef_global__WindowsUdk_UI_Networking_IRasProgressUIPrompt);
+        }
+        public global::WindowsUdk.UI.Networking.NetworkPromptUIKind Kind
+        {
+            get => global::ABI.WindowsUdk.UI.Networking.INetworkPromptUIMethods.get_Kind(_objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI);
+        }
+        public string ServerName
+        {
+            get => global::ABI.WindowsUdk.UI.Networking.IRasProgressUIPromptMethods.get_ServerName(_objRef_global__WindowsUdk_UI_Networking_IRasProgressUIPrompt);
+        }
+        /// <summary>
+        /// Gets whether the specified IID identifies an interface that might be overridable (for example, because it is implemented by a base class in another assembly).
+        /// </summary>
+        /// <remarks>
+        /// If <see langword="true"/>, the implementation of <see cref="global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface"/> will ignore the interface and let the default COM QueryInterface handle it.
+        /// This is necessary to support composition, as the implementing class (in .NET) does not implement base interfaces that are implemented
+        /// by base classes potentially defined in another language.
+        /// </remarks>
+        private bool IsOverridableInterface(global::System.Guid iid)
+        {
+            return false;
+        }
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = default;
+            if (IsOverridableInterface(iid) || (global::WinRT.Interop.IID.IID_IInspectable == iid))
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

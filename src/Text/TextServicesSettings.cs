@@ -1,0 +1,116 @@
+#pragma warning disable 0108 // new keyword hiding
+#pragma warning disable 0649 // Compiler is unable to detect assignment inside function body like __(ptr = value).
+#pragma warning disable 1591 // IntelliSense cannot handle xmldoc on explicit implementations developer writes locally.
+#nullable enable
+
+namespace WindowsUdk.UI.Input.Text
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Input.Text.TextServicesSettings))]
+    [global::ABI.WindowsUdk.UI.Input.Text.TextServicesSettingsRcwFactory]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Input.Text.ITextServicesSettings))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(TextContract), 65536u)]
+    public sealed class TextServicesSettings : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    {
+        private WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>? _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>? _additionalTypeData;
+        private static WinRT.IObjectReference? ___objRef_global__WindowsUdk_UI_Input_Text_ITextServicesSettingsStatics;
+        private nint ThisPtr => _inner?.ThisPtr ?? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Text_ITextServicesSettings => _inner;
+        /// <summary>
+        /// Provides a query for the Windows Runtime activation factory of this class.
+        /// </summary>
+        /// <typeparam name="I">The type that the returned object will be cast to.</typeparam>
+        /// <returns>Return's the activation factory's object reference cast to the specified type I.</returns>
+        public static I As<I>()
+        {
+            return WinRT.ActivationFactory.Get("WindowsUdk.UI.Input.Text.TextServicesSettings").AsInterface<I>();
+        }
+        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Text_ITextServicesSettingsStatics
+        {
+            get
+            {
+                var objRef = ___objRef_global__WindowsUdk_UI_Input_Text_ITextServicesSettingsStatics;
+                if (objRef is not null && objRef.IsInCurrentContext)
+                {
+                    return objRef;
+                }
+
+                return ___objRef_global__WindowsUdk_UI_Input_Text_ITextServicesSettingsStatics = WinRT.ActivationFactory.Get("WindowsUdk.UI.Input.Text.TextServicesSettings", global::ABI.WindowsUdk.UI.Input.Text.ITextServicesSettingsStaticsMethods.IID);
+            }
+        }
+        public static global::WindowsUdk.UI.Input.Text.TextServicesSettings Current => global::ABI.WindowsUdk.UI.Input.Text.ITextServicesSettingsStaticsMethods.get_Current(_objRef_global__WindowsUdk_UI_Input_Text_ITextServicesSettingsStatics);
+        public static global::WindowsUdk.UI.Input.Text.TextServicesSettings FromAbi(nint thisPtr)
+        {
+            if (thisPtr == default)
+            {
+                return null;
+            }
+            else
+            {
+                return global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Input.Text.TextServicesSettings>.FromAbi(thisPtr);
+            }
+        }
+        internal TextServicesSettings(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::ABI.WindowsUdk.UI.Input.Text.ITextServicesSettingsMethods.IID);
+        }
+        public static bool operator ==(TextServicesSettings x, TextServicesSettings y)
+        {
+            return (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
+        }
+        public static bool operator !=(TextServicesSettings x, TextServicesSettings y)
+        {
+            return !(x == y);
+        }
+        public bool Equals(TextServicesSettings other)
+        {
+            return this == other;
+        }
+        public override bool Equals(object obj)
+        {
+            return obj is TextServicesSettings that && this == that;
+        }
+        public override int GetHashCode()
+        {
+            return ThisPtr.GetHashCode();
+        }
+        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>(), null);
+            return _queryInterfaceCache;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            return _additionalTypeData;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        public bool SupportsVersion3Override(string inputProcessorId) => global::ABI.WindowsUdk.UI.Input.Text.ITextServicesSettingsMethods.SupportsVersion3Override(_objRef_global__WindowsUdk_UI_Input_Text_ITextServicesSettings, inputProcessorId);
+        public bool IsVersion3OverrideActive(string inputProcessorId) => global::ABI.WindowsUdk.UI.Input.Text.ITextServicesSettingsMethods.IsVersion3OverrideActive(_objRef_global__WindowsUdk_UI_Input_Text_ITextServicesSettings, inputProcessorId);
+        public void SetVersion3OverrideActive(string inputProcessorId, bool value) => global::ABI.WindowsUdk.UI.Input.Text.ITextServicesSettingsMethods.SetVersion3OverrideActive(_objRef_global__WindowsUdk_UI_Input_Text_ITextServicesSettings, inputProcessorId, value);
+        public event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextServicesSettings, global::WindowsUdk.UI.Input.Text.IsVersion3OverrideActiveChangedEventArgs> IsVersion3OverrideActiveChanged { add => global::ABI.WindowsUdk.UI.Input.Text.ITextServicesSettingsMethods.Get_IsVersion3OverrideActiveChanged2(_objRef_global__WindowsUdk_UI_Input_Text_ITextServicesSettings, this).Subscribe(value); remove => global::ABI.WindowsUdk.UI.Input.Text.ITextServicesSettingsMethods.Get_IsVersion3OverrideActiveChanged2(_objRef_global__WindowsUdk_UI_Input_Text_ITextServicesSettings, this).Unsubscribe(value); }
+        private bool IsOverridableInterface(in global::System.Guid iid)
+        {
+            return false;
+        }
+        /// <summary>Decides whether an implemented interface is returned to a caller</summary>
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = default;
+            bool isOverridableInterface = IsOverridableInterface(iid);
+            if (isOverridableInterface || global::WinRT.Interop.IID.IID_IInspectable == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            var isAggregated = ((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0;
+            return (isAggregated && !isOverridableInterface) ?
+                global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled :
+                global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.WindowsUdk.Health.TestInProduction
+{
+    public static class IDynamicTipTest3Methods
+    {
+        public static global::System.IntPtr AbiToProjectionVftablePtr { get => global::ABI.WindowsUdk.Health.TestInProduction.IDynamicTipTest3.AbiToProjectionVftablePtr; }
+    }
+
+    [Guid("2BE18C52-07B6-5904-989E-4D42B3F66916")]
+    internal interface IDynamicTipTest3 : global::WindowsUdk.Health.TestInProduction.IDynamicTipTest3
+    {
+        static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        unsafe private static int Do_Abi_put_FailOnProcessSuspend_1(global::System.IntPtr thisPtr, byte value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::WindowsUdk.Health.TestInProduction.IDynamicTipTest3>(thisPtr).FailOnProcessSuspend = value != 0;
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        unsafe private static int Do_Abi_get_FailOnProcessSuspend_0(global::System.IntPtr thisPtr, byte* value)
+        {
+            bool __value = default(bool);
+            *value = default(byte);
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.Health.TestInProduction.IDynamicTipTest3>(thisPtr).FailOnProcessSuspend;
+                *value = (byte)(__value ? 1 : 0);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.WindowsUdk.Health.TestInProduction
+{
+    public static class ITestInProductionManagerStaticsMethods
+    {
+        public static global::System.IntPtr AbiToProjectionVftablePtr { get => global::ABI.WindowsUdk.Health.TestInProduction.ITestInProductionManagerStatics.AbiToProjectionVftablePtr; }
+    }
+
+    [Guid("DA06BC37-79B3-5E36-A0AA-FE3A5C843277")]
+    internal interface ITestInProductionManagerStatics : global::WindowsUdk.Health.TestInProduction.ITestInProductionManagerStatics
+    {
+        static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        unsafe private static int Do_Abi_PersistCachedTestResults_0(global::System.IntPtr thisPtr)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::WindowsUdk.Health.TestInProduction.ITestInProductionManagerStatics>(thisPtr).PersistCachedTestResults();
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,69 @@
+using ABI.WindowsUdk.ApplicationModel.OnScreenInput;
+using global::System;
+using global::System.Collections.Concurrent;
+using global::System.Runtime.InteropServices;
+using global::System.Runtime.InteropServices.Marshalling;
+using static global::WinRT.Projections;
+
+namespace WindowsUdk.ApplicationModel.OnScreenInput
+{
+    [global::WinRT.WindowsRuntimeTypeAttribute("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperTypeAttribute(typeof(global::ABI.WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputChangeRequestedEventArgs))]
+    [global::ABI.WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputChangeRequestedEventArgsRcwFactory]
+    [global::WinRT.ProjectedRuntimeClassAttribute(typeof(global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputChangeRequestedEventArgs))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputContract), 65536u)]
+    public sealed partial class OnScreenInputChangeRequestedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    {
+        private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private WinRT.IObjectReference _objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IOnScreenInputChangeRequestedEventArgs => _inner;
+        public static global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputChangeRequestedEventArgs FromAbi(IntPtr thisPtr)
+        {
+            if (thisPtr == global::System.IntPtr.Zero)
+            {
+                return null;
+            }
+            return global::WinRT.MarshalInspectable<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputChangeRequestedEventArgs>.FromAbi(thisPtr);
+        }
+        internal OnScreenInputChangeRequestedEventArgs(WinRT.IObjectReference objRef) => _inner = objRef.As(ABI.WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputChangeRequestedEventArgsMethods.IID);
+        public static bool operator ==(global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputChangeRequestedEventArgs x, global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputChangeRequestedEventArgs y) => (x is not null ? x.ThisPtr : global::System.IntPtr.Zero) == (y is not null ? y.ThisPtr : global::System.IntPtr.Zero);
+        public static bool operator !=(global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputChangeRequestedEventArgs x, global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputChangeRequestedEventArgs y) => !(x == y);
+        public bool Equals(global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputChangeRequestedEventArgs other) => this == other;
+        public override bool Equals(object obj) => obj is OnScreenInputChangeRequestedEventArgs other && this == other;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            return _queryInterfaceCache;
+        }
+        ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            return _additionalTypeData;
+        }
+        ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        public uint ApplicationViewId => ABI.WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputChangeRequestedEventArgsMethods.get_ApplicationViewId(_objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IOnScreenInputChangeRequestedEventArgs);
+        public global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputViewChangeRequestKind RequestKind => ABI.WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputChangeRequestedEventArgsMethods.get_RequestKind(_objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IOnScreenInputChangeRequestedEventArgs);
+        public global::WindowsUdk.ApplicationModel.OnScreenInput.InputSource RequestSource => ABI.WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputChangeRequestedEventArgsMethods.get_RequestSource(_objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IOnScreenInputChangeRequestedEventArgs);
+        private bool IsOverridableInterface(global::System.Guid iid)
+        {
+            return false
+                ;
+        }
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = default;
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

@@ -1,0 +1,91 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using WinRT;
+using WinRT.Interop;
+using System.Collections.Concurrent;
+using System.Threading;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+
+namespace WindowsUdk.UI.StartScreen
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.StartScreen.RecentFilesListenerEventSource))]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.StartScreen.IRecentFilesListenerEventSource))]
+    [global::ABI.WindowsUdk.UI.StartScreen.RecentFilesListenerEventSourceRcwFactory]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(JumpListContract), 131072u)]
+    public sealed partial class RecentFilesListenerEventSource :
+        global::System.Runtime.InteropServices.ICustomQueryInterface,
+        global::WinRT.IWinRTObject,
+        IDynamicInterfaceCastable,
+        IUnmanagedVirtualMethodTableProvider
+    {
+        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_StartScreen_IRecentFilesListenerEventSource => _inner;
+        /// <summary>
+        /// Returns the native pointer of the underlying object.
+        /// </summary>
+        private nint ThisPtr => _inner?.ThisPtr ?? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        public static RecentFilesListenerEventSource FromAbi(nint thisPtr) => thisPtr is not 0 ? WinRT.MarshalInspectable<RecentFilesListenerEventSource>.FromAbi(thisPtr) : null;
+
+        /// <summary>
+        /// Creates a <see cref="RecentFilesListenerEventSource"/> from the provided <see cref="WinRT.IObjectReference"/>.
+        /// </summary>
+        /// <param name="objRef">The object reference to create a <see cref="RecentFilesListenerEventSource"/> from.</param>
+        internal RecentFilesListenerEventSource(WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::ABI.WindowsUdk.UI.StartScreen.IRecentFilesListenerEventSourceMethods.IID);
+        }
+        /// <summary>
+        /// Returns a value indicating whether the left value is equal to the right value.
+        /// </summary>
+        public static bool operator ==(RecentFilesListenerEventSource x, RecentFilesListenerEventSource y) => (x?.ThisPtr ?? nint.Zero) == (y?.ThisPtr ?? nint.Zero);
+
+        /// <summary>
+        /// Returns a value indicating whether the left value is not equal to the right value.
+        /// </summary>
+        public static bool operator !=(RecentFilesListenerEventSource x, RecentFilesListenerEventSource y) => !(x == y);
+
+        /// <inheritdoc/>
+        public bool Equals(RecentFilesListenerEventSource other) => this == other;
+
+        /// <inheritdoc/>
+        public override bool Equals(object obj) => obj is RecentFilesListenerEventSource other && this == other;
+
+        /// <inheritdoc/>
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
+        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
+
+        private global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache() => System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new ConcurrentDictionary<RuntimeTypeHandle, WinRT.IObjectReference>(), null) ?? _queryInterfaceCache;
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>  WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() => System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new ConcurrentDictionary<RuntimeTypeHandle, object>(), null) ?? _additionalTypeData;
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+
+        private bool IsOverridableInterface(in Guid iid) => false;
+
+        public event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.StartScreen.RecentFilesListenerEventSource, global::WindowsUdk.UI.StartScreen.RecentFilesListenerActionInvokedEventArgs> ActionInvoked
+        {
+            add => global::ABI.WindowsUdk.UI.StartScreen.IRecentFilesListenerEventSourceMethods.Get_ActionInvoked2(_objRef_global__WindowsUdk_UI_StartScreen_IRecentFilesListenerEventSource, this).Subscribe(value);
+            remove => global::ABI.WindowsUdk.UI.StartScreen.IRecentFilesListenerEventSourceMethods.Get_ActionInvoked2(_objRef_global__WindowsUdk_UI_StartScreen_IRecentFilesListenerEventSource, this).Unsubscribe(value);
+        }
+
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = default;
+            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+
+            if (((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

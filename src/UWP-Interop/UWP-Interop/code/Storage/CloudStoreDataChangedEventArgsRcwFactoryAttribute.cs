@@ -1,0 +1,13 @@
+using WinRT;
+
+namespace ABI.WindowsUdk.Storage
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class CloudStoreDataChangedEventArgsRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
+        {
+            return new global::WindowsUdk.Storage.CloudStoreDataChangedEventArgs(inspectable.ObjRef);
+        }
+    }
+}

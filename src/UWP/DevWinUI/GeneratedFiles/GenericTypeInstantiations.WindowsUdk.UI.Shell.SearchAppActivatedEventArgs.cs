@@ -1,0 +1,69 @@
+using ABI.WindowsUdk.UI.Shell;
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WinRT;
+
+#pragma warning disable CS0169 // The field is never used
+#pragma warning disable CS0649 // Field is never assigned to, and will always have its default value null
+#pragma warning disable CS1574
+#pragma warning disable CS1584
+#pragma warning disable CS1591
+#pragma warning disable CS1658
+namespace WinRT
+{
+    internal sealed class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_SearchAppHost__global__WindowsUdk_UI_Shell_SearchAppActivatedEventArgs_ : ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.SearchAppHost, global::WindowsUdk.UI.Shell.SearchAppActivatedEventArgs>>
+    {
+        private static readonly bool initialized;
+
+        internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_SearchAppHost__global__WindowsUdk_UI_Shell_SearchAppActivatedEventArgs_(global::WinRT.IObjectReference obj,
+            delegate* unmanaged[Stdcall]<IntPtr, IntPtr, EventRegistrationToken*, int> addHandler,
+            delegate* unmanaged[Stdcall]<IntPtr, EventRegistrationToken, int> removeHandler,
+            int index) : base(obj, addHandler, removeHandler, index)
+        {
+            _ = initialized;
+        }
+
+        protected override global::WinRT.ObjectReferenceValue CreateMarshaler(global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.SearchAppHost, global::WindowsUdk.UI.Shell.SearchAppActivatedEventArgs> handler)
+        {
+            return global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.SearchAppHost, global::WindowsUdk.UI.Shell.SearchAppActivatedEventArgs>.CreateMarshaler2(handler);
+        }
+
+        protected override global::ABI.WinRT.Interop.EventSourceState<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.SearchAppHost, global::WindowsUdk.UI.Shell.SearchAppActivatedEventArgs>> CreateEventSourceState()
+        {
+            return new EventState(ObjectReference.ThisPtr, Index);
+        }
+
+        static _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_SearchAppHost__global__WindowsUdk_UI_Shell_SearchAppActivatedEventArgs_()
+        {
+            initialized = GenericTypeInstantiations.Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_SearchAppHost__WindowsUdk_UI_Shell_SearchAppActivatedEventArgs.EnsureInitialized();
+        }
+
+        private sealed class EventState : global::ABI.WinRT.Interop.EventSourceState<Windows.Foundation.TypedEventHandler<WindowsUdk.UI.Shell.SearchAppHost, WindowsUdk.UI.Shell.SearchAppActivatedEventArgs>>
+        {
+            public EventState(nint obj, int index) : base(obj, index)
+            {
+            }
+
+            protected override global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.SearchAppHost, global::WindowsUdk.UI.Shell.SearchAppActivatedEventArgs> GetEventInvoke()
+            {
+                return new global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.SearchAppHost, global::WindowsUdk.UI.Shell.SearchAppActivatedEventArgs>((sender, args) =>
+                {
+                    global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.SearchAppHost, global::WindowsUdk.UI.Shell.SearchAppActivatedEventArgs> del = TargetDelegate;
+                    if (del != null)
+                    {
+                        del((WindowsUdk.UI.Shell.SearchAppHost) sender,args);
+                    }
+                });
+            }
+            private void InvokeHandler(WindowsUdk.UI.Shell.SearchAppHost sender, WindowsUdk.UI.Shell.SearchAppActivatedEventArgs args)
+            {
+                global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.SearchAppHost, global::WindowsUdk.UI.Shell.SearchAppActivatedEventArgs> del = TargetDelegate;
+                if (del != null)
+                {
+                    del(sender,args);
+                }
+            }
+        }
+    }
+}

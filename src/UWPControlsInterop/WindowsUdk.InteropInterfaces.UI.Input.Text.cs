@@ -1,0 +1,500 @@
+using System.Collections.Concurrent;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using System.Diagnostics.CodeAnalysis;
+
+#nullable enable
+
+namespace ABI.WindowsUdk.UI.Input.Text
+{
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Runtime.InteropServices;
+    using global::Windows.Foundation;
+    using global::WinRT;
+    using global::WinRT.Interop;
+    using global::WindowsUdk.UI.Input.Text;
+
+    public static class IDictatedTextInputSession2Methods
+    {
+        public static nint AbiToProjectionVftablePtr => IDictatedTextInputSession2.AbiToProjectionVftablePtr;
+    }
+
+    [Guid("49967FA6-23FC-5EF3-AD8E-72D49EB8260F")]
+    internal unsafe interface IDictatedTextInputSession2 : global::WindowsUdk.UI.Input.Text.IDictatedTextInputSession2
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(CallConvStdcall)})]
+        private static int Do_Abi_GetImpliedSelectionAsync_0(nint thisPtr, IntPtr* operation)
+        {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_String.EnsureInitialized();
+
+            global::Windows.Foundation.IAsyncOperation<string> __operation = default;
+            *operation = default;
+            try
+            {
+                __operation = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.IDictatedTextInputSession2>(thisPtr).GetImpliedSelectionAsync();
+                *operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<string>>.FromManaged(__operation);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(CallConvStdcall)})]
+        private static int Do_Abi_ReplaceImpliedSelectionAsync_1(nint thisPtr, nint text, IntPtr* operation)
+        {
+            global::Windows.Foundation.IAsyncAction __operation = default;
+            *operation = default;
+            try
+            {
+                __operation = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.IDictatedTextInputSession2>(thisPtr).ReplaceImpliedSelectionAsync(global::WinRT.MarshalString.FromAbi(text));
+                *operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromManaged(__operation);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+
+    public static class IDictatedTextInputSession3Methods
+    {
+        public static nint AbiToProjectionVftablePtr => IDictatedTextInputSession3.AbiToProjectionVftablePtr;
+    }
+
+    [Guid("429DDF71-9F6A-5B2C-A30E-945E89F093EC")]
+    internal unsafe interface IDictatedTextInputSession3 : global::WindowsUdk.UI.Input.Text.IDictatedTextInputSession3
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(CallConvStdcall)})]
+        private static int Do_Abi_ShowCorrectionCandidatesForImpliedSelectionAsync_0(nint thisPtr, nint actionCandidates, IntPtr* operation)
+        {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Input_Text_SpeechActionCandidate.EnsureInitialized();
+
+            global::Windows.Foundation.IAsyncAction __operation = default;
+            *operation = default;
+            try
+            {
+                __operation = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.IDictatedTextInputSession3>(thisPtr).ShowCorrectionCandidatesForImpliedSelectionAsync(global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Input.Text.SpeechActionCandidate>>.FromAbi(actionCandidates));
+                *operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromManaged(__operation);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(CallConvStdcall)})]
+        private static int Do_Abi_HideCorrectionCandidatesAsync_1(nint thisPtr, IntPtr* operation)
+        {
+            global::Windows.Foundation.IAsyncAction __operation = default;
+            *operation = default;
+            try
+            {
+                __operation = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.IDictatedTextInputSession3>(thisPtr).HideCorrectionCandidatesAsync();
+                *operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromManaged(__operation);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+
+    }
+
+    public static class IDictatedTextInputSessionStaticsMethods
+    {
+        public static nint AbiToProjectionVftablePtr => IDictatedTextInputSessionStatics.AbiToProjectionVftablePtr;
+    }
+
+    [Guid("DE1B6D40-7388-5C96-A6AA-A3CE75957F7C")]
+    internal unsafe interface IDictatedTextInputSessionStatics : global::WindowsUdk.UI.Input.Text.IDictatedTextInputSessionStatics
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(CallConvStdcall)})]
+        private static int Do_Abi_GetCurrentAsync_0(nint thisPtr, IntPtr* operation)
+        {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_WindowsUdk_UI_Input_Text_DictatedTextInputSession.EnsureInitialized();
+
+            global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.UI.Input.Text.DictatedTextInputSession> __operation = default;
+            *operation = default;
+            try
+            {
+                __operation = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.IDictatedTextInputSessionStatics>(thisPtr).GetCurrentAsync();
+                *operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.UI.Input.Text.DictatedTextInputSession>>.FromManaged(__operation);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+
+    }
+    public static class IHardwareKeyboardSettingsMethods
+    {
+        public static nint AbiToProjectionVftablePtr => IHardwareKeyboardSettings.AbiToProjectionVftablePtr;
+    }
+
+    [Guid("0D866AF8-EE63-5B06-B111-50D1FA3B5D7A")]
+    internal unsafe interface IHardwareKeyboardSettings : global::WindowsUdk.UI.Input.Text.IHardwareKeyboardSettings
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(CallConvStdcall)})]
+        private static int Do_Abi_put_IsPredictionEnabled_1(nint thisPtr, byte value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.IHardwareKeyboardSettings>(thisPtr).IsPredictionEnabled = value != 0;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_IsPredictionEnabled_0(nint thisPtr, byte* value)
+        {
+            bool __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.IHardwareKeyboardSettings>(thisPtr).IsPredictionEnabled;
+                *value = (byte)(__value ? 1 : 0);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+    public static class IInjectedInputKeyboardInfoMethods
+    {
+        public static nint AbiToProjectionVftablePtr => IInjectedInputKeyboardInfo.AbiToProjectionVftablePtr;
+    }
+
+    [Guid("A27DCA45-EC58-59E6-9473-8E3830D8B895")]
+    internal unsafe interface IInjectedInputKeyboardInfo : global::WindowsUdk.UI.Input.Text.IInjectedInputKeyboardInfo
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(CallConvStdcall)})]
+        private static int Do_Abi_put_Character_7(nint thisPtr, ushort value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.IInjectedInputKeyboardInfo>(thisPtr).Character = (char)value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_Character_6(nint thisPtr, ushort* value)
+        {
+            char __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.IInjectedInputKeyboardInfo>(thisPtr).Character;
+                *value = __value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(CallConvStdcall)})]
+        private static int Do_Abi_put_KeyOptions_1(nint thisPtr, global::WindowsUdk.UI.Input.Text.InjectedInputKeyOptions value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.IInjectedInputKeyboardInfo>(thisPtr).KeyOptions = value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_KeyOptions_0(nint thisPtr, global::WindowsUdk.UI.Input.Text.InjectedInputKeyOptions* value)
+        {
+            global::WindowsUdk.UI.Input.Text.InjectedInputKeyOptions __value = default;
+            *(int*)value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.IInjectedInputKeyboardInfo>(thisPtr).KeyOptions;
+                *(int*)value = (int)__value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(CallConvStdcall)})]
+        private static int Do_Abi_put_ScanCode_3(nint thisPtr, ushort value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.IInjectedInputKeyboardInfo>(thisPtr).ScanCode = value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_ScanCode_2(nint thisPtr, ushort* value)
+        {
+            ushort __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.IInjectedInputKeyboardInfo>(thisPtr).ScanCode;
+                *value = __value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(CallConvStdcall)})]
+        private static int Do_Abi_put_VirtualKey_5(nint thisPtr, global::Windows.System.VirtualKey value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.IInjectedInputKeyboardInfo>(thisPtr).VirtualKey = value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_VirtualKey_4(nint thisPtr, global::Windows.System.VirtualKey* value)
+        {
+            global::Windows.System.VirtualKey __value = default;
+            *(int*)value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.IInjectedInputKeyboardInfo>(thisPtr).VirtualKey;
+                *(int*)value = (int)__value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+    public static class IInputFontInfoMethods
+    {
+        public static nint AbiToProjectionVftablePtr => IInputFontInfo.AbiToProjectionVftablePtr;
+    }
+
+    [Guid("79618CEE-F872-535B-B2AD-A3024D850DC0")]
+    internal unsafe interface IInputFontInfo : global::WindowsUdk.UI.Input.Text.IInputFontInfo
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(CallConvStdcall)})]
+        private static int Do_Abi_put_FontFamily_1(nint thisPtr, nint value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.IInputFontInfo>(thisPtr).FontFamily = global::WinRT.MarshalString.FromAbi(value);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_FontFamily_0(nint thisPtr, nint* value)
+        {
+            string __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.IInputFontInfo>(thisPtr).FontFamily;
+                *value = global::WinRT.MarshalString.FromManaged(__value);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(CallConvStdcall)})]
+        private static int Do_Abi_put_FontSize_3(nint thisPtr, nint value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.IInputFontInfo>(thisPtr).FontSize = global::WinRT.MarshalString.FromAbi(value);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_FontSize_2(nint thisPtr, nint* value)
+        {
+            string __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.IInputFontInfo>(thisPtr).FontSize;
+                *value = global::WinRT.MarshalString.FromManaged(__value);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(CallConvStdcall)})]
+        private static int Do_Abi_put_FontStyle_5(nint thisPtr, global::Windows.UI.Text.FontStyle value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.IInputFontInfo>(thisPtr).FontStyle = value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_FontStyle_4(nint thisPtr, global::Windows.UI.Text.FontStyle* value)
+        {
+            global::Windows.UI.Text.FontStyle __value = default;
+            *(int*)value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.IInputFontInfo>(thisPtr).FontStyle;
+                *(int*)value = (int)__value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(CallConvStdcall)})]
+        private static int Do_Abi_put_FontWeight_7(nint thisPtr, global::Windows.UI.Text.FontWeight value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.IInputFontInfo>(thisPtr).FontWeight = value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+
+    }
+    public static partial class IInputMethodConversionIndicatorMethods
+    {
+        static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<TypedEventHandler<global::WindowsUdk.UI.Input.Text.InputMethodConversionIndicator, object>>> MakeChangedTable()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _Changed_, new ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<TypedEventHandler<global::WindowsUdk.UI.Input.Text.InputMethodConversionIndicator, object>>>(), null);
+            return _Changed_;
+        }
+
+        static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<TypedEventHandler<global::WindowsUdk.UI.Input.Text.InputMethodConversionIndicator, object>>> _Changed
+        { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => _Changed_ ?? MakeChangedTable(); }
+        internal static unsafe global::ABI.WinRT.Interop.EventSource<TypedEventHandler<global::WindowsUdk.UI.Input.Text.InputMethodConversionIndicator, object>> Get_Changed2(global::WinRT.IObjectReference _obj, object _thisObj)
+            => _Changed.GetValue(_thisObj, (key) =>
+            {
+                nint thisPtr = _obj.ThisPtr;
+                void** vftbl = *(void***)thisPtr;
+                return new _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Input_Text_InputMethodConversionIndicator__object_(_obj, (delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>)vftbl[13], (delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>)vftbl[14], 0);
+            });
+        public static nint AbiToProjectionVftablePtr => IInputMethodConversionIndicator.AbiToProjectionVftablePtr;
+    }
+}

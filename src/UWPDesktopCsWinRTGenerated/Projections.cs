@@ -1,0 +1,248 @@
+using System;
+using System.Collections.Concurrent;
+using System.Diagnostics.CodeAnalysis;
+using System.Numerics;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Threading;
+using Windows.Foundation.Collections;
+using WinRT;
+using WinRT.Interop;
+
+#pragma warning disable CS0169, CS0649, CS1734, CS0108, CS0114
+
+namespace ABI.WindowsUdk.UI.Shell
+{
+    using global::Windows.Foundation;
+    [Guid("9DA4FB4C-3584-59C7-9637-D34C3B394588")]
+    internal interface ITaskbarPinnableObject : global::WindowsUdk.UI.Shell.ITaskbarPinnableObject
+    {
+        public static readonly new IntPtr AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_IsPinnableToTaskGroup_0(IntPtr thisPtr, IntPtr group, byte* result)
+        {
+            bool __result = default;
+            *result = default;
+            try
+            {
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarPinnableObject>(thisPtr).IsPinnableToTaskGroup(TaskGroup.FromAbi(group));
+                *result = (byte)(__result ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_PinAtIndex_1(IntPtr thisPtr, uint index)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarPinnableObject>(thisPtr).PinAtIndex(index);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_PinToTaskGroup_2(IntPtr thisPtr, IntPtr group)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarPinnableObject>(thisPtr).PinToTaskGroup(TaskGroup.FromAbi(group));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_AppId_4(IntPtr thisPtr, IntPtr* value)
+        {
+            string __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarPinnableObject>(thisPtr).AppId;
+                *value = MarshalString.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_DisplayName_5(IntPtr thisPtr, IntPtr* value)
+        {
+            string __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarPinnableObject>(thisPtr).DisplayName;
+                *value = MarshalString.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Kind_3(IntPtr thisPtr, global::WindowsUdk.UI.Shell.TaskbarPinnableObjectKind* value)
+        {
+            global::WindowsUdk.UI.Shell.TaskbarPinnableObjectKind __value = default;
+            *(int*)value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarPinnableObject>(thisPtr).Kind;
+                *(int*)value = (int)__value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+    public static class ITaskbarSearchBoxAppearanceMethods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => ITaskbarSearchBoxAppearance.AbiToProjectionVftablePtr;
+    }
+    [Guid("75105407-9966-5D30-BBF3-15B17F051CF4")]
+    internal interface ITaskbarSearchBoxAppearance : global::WindowsUdk.UI.Shell.ITaskbarSearchBoxAppearance
+    {
+        public static readonly new IntPtr AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_GleamAppearance_0(IntPtr thisPtr, IntPtr* value)
+        {
+            global::WindowsUdk.UI.Shell.SearchGleamAppearance __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarSearchBoxAppearance>(thisPtr).GleamAppearance;
+                *value = SearchGleamAppearance.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_InputAppearance_1(IntPtr thisPtr, IntPtr* value)
+        {
+            global::WindowsUdk.UI.Shell.TaskbarSearchBoxInputAppearance __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarSearchBoxAppearance>(thisPtr).InputAppearance;
+                *value = TaskbarSearchBoxInputAppearance.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+    public static class ITaskbarSearchBoxAppearanceFactoryMethods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => ITaskbarSearchBoxAppearanceFactory.AbiToProjectionVftablePtr;
+    }
+    [Guid("C23B6A90-7172-59B3-8CF0-DB86615A2964")]
+    internal unsafe interface ITaskbarSearchBoxAppearanceFactory : global::WindowsUdk.UI.Shell.ITaskbarSearchBoxAppearanceFactory
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+        static unsafe ITaskbarSearchBoxAppearanceFactory()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ITaskbarSearchBoxAppearanceFactory), sizeof(global::WinRT.IInspectable.Vftbl));
+            *((global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr) = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        }
+    }
+    public static class ITaskbarSearchBoxInputAppearanceMethods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => ITaskbarSearchBoxInputAppearance.AbiToProjectionVftablePtr;
+    }
+    [Guid("A3909FDF-1D01-5086-8187-CFE852075A93")]
+    internal interface ITaskbarSearchBoxInputAppearance : global::WindowsUdk.UI.Shell.ITaskbarSearchBoxInputAppearance
+    {
+        public static readonly new IntPtr AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_PlaceholderText_0(IntPtr thisPtr, IntPtr* value)
+        {
+            string __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarSearchBoxInputAppearance>(thisPtr).PlaceholderText;
+                *value = MarshalString.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+    public static class ITaskbarSearchBoxInputAppearanceFactoryMethods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => ITaskbarSearchBoxInputAppearanceFactory.AbiToProjectionVftablePtr;
+    }
+    [Guid("DF7783EA-AFB0-56A1-818E-94733B211594")]
+    internal unsafe interface ITaskbarSearchBoxInputAppearanceFactory : global::WindowsUdk.UI.Shell.ITaskbarSearchBoxInputAppearanceFactory
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+        static unsafe ITaskbarSearchBoxInputAppearanceFactory()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ITaskbarSearchBoxInputAppearanceFactory), sizeof(global::WinRT.IInspectable.Vftbl));
+            *((global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr) = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        }
+    }
+    public static partial class ITaskbarSettingsMethods
+    {
+        private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarSettings, object>>> MakeChangedTable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _Changed_, new ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarSettings, object>>>(), null);
+            return _Changed_;
+        }
+
+        private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarSettings, object>>> _Changed => _Changed_ ?? MakeChangedTable();
+
+        internal static unsafe global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarSettings, object>> Get_Changed2(global::WinRT.IObjectReference _obj, object _thisObj)
+        {
+            return _Changed.GetValue(_thisObj, (key) =>
+            {
+                var ptr = _obj.ThisPtr;
+                return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_TaskbarSettings__object_(_obj,
+                    (*(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>**)ptr)[32],
+                    (*(delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>**)ptr)[33],
+                    0);
+            });
+        }
+        public static IntPtr AbiToProjectionVftablePtr => ITaskbarSettings.AbiToProjectionVftablePtr;
+    }
+}
+#pragma warning restore CS0169, CS0649, CS1734, CS0108, CS0114

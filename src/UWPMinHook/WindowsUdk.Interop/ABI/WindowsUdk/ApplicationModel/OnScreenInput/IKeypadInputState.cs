@@ -1,0 +1,42 @@
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+#pragma warning disable CS0169
+#pragma warning disable CS0649
+#pragma warning disable CS1734
+
+namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [StructLayout(LayoutKind.Sequential)]
+    public struct KeypadInputState
+    {
+        public static unsafe global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.ApplicationModel.OnScreenInput.IKeypadInputStateMethods.IID);
+
+        public static unsafe global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.ApplicationModel.OnScreenInput.IKeypadInputStateMethods.IID);
+
+        public static unsafe nint GetAbi(global::WinRT.IObjectReference value) => value is null ? IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+
+        public static global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState FromAbi(IntPtr thisPtr) => global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState.FromAbi(thisPtr);
+
+        public static unsafe IntPtr FromManaged(global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState obj) => obj is null ? IntPtr.Zero : CreateMarshaler2(obj).Detach();
+
+        public static global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, IntPtr data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState>.GetAbiArray(box);
+        public static unsafe global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, IntPtr data) FromManagedArray(global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(IntPtr abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class KeypadInputStateRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable) => new global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState(inspectable.ObjRef);
+    }
+}

@@ -1,0 +1,56 @@
+namespace ABI.WindowsUdk.Services.UnifiedConsent
+{
+    using global::Windows.Foundation;
+    using global::WindowsUdk.Services.UnifiedConsent;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::WinRT;
+
+    using global::ABI.Windows.Security.Credentials;
+
+    [Guid("1135477A-EA4C-58B8-A0DF-3B9074A6EAF1")]
+    internal interface IWindowsAccountSyncConsentCoordinator : global::WindowsUdk.Services.UnifiedConsent.IWindowsAccountSyncConsentCoordinator
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetConsentState_0(nint thisPtr, nint categoryName, nint* result)
+        {
+            object __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::WindowsUdk.Services.UnifiedConsent.IWindowsAccountSyncConsentCoordinator>(thisPtr).GetConsentState(MarshalString.FromAbi(categoryName));
+                *result = WindowsAccountSyncConsentState.FromManaged((global::WindowsUdk.Services.UnifiedConsent.WindowsAccountSyncConsentState)__result);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_SetConsentState_1(nint thisPtr, nint consentResponseJson)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::WindowsUdk.Services.UnifiedConsent.IWindowsAccountSyncConsentCoordinator>(thisPtr).SetConsentState(MarshalString.FromAbi(consentResponseJson));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+    public static class IWindowsAccountSyncConsentCoordinatorMethods
+    {
+        public static nint AbiToProjectionVftablePtr => IWindowsAccountSyncConsentCoordinator.AbiToProjectionVftablePtr;
+    }
+}

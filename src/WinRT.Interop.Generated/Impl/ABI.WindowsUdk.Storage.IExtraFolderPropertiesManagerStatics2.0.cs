@@ -1,0 +1,52 @@
+#pragma warning disable 0169 // The field 'xxx' is never used
+#pragma warning disable 0649 // Field 'xxx' is never assigned to, and will always have its default value
+#pragma warning disable 8305 // Type is for evaluation purposes only and is subject to change or removal in future updates.
+
+namespace ABI.WindowsUdk.Storage
+{
+    using global::System;
+    using global::System.Runtime.InteropServices;
+
+    [Guid("576A5C68-5FE5-5920-831D-3958B89D4328")]
+    internal interface IExtraFolderPropertiesManagerStatics2 : global::WindowsUdk.Storage.IExtraFolderPropertiesManagerStatics2
+    {
+        public static unsafe readonly nint AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static unsafe int Do_Abi_IsSupported_0(nint thisPtr, byte* result)
+        {
+            *result = default;
+            try
+            {
+                bool __result = default;
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Storage.IExtraFolderPropertiesManagerStatics2>(thisPtr).IsSupported();
+                *result = (byte)(__result ? 1 : 0);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        static unsafe IExtraFolderPropertiesManagerStatics2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IExtraFolderPropertiesManagerStatics2), sizeof(global::WinRT.IInspectable.Vftbl) + 1 * sizeof(void*));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_IsSupported_0;
+        }
+    }
+
+    public static class IExtraFolderPropertiesRegistrationResultMethods
+    {
+        public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Storage.IExtraFolderPropertiesRegistrationResult.AbiToProjectionVftablePtr;
+    }
+
+    #region Interface IID constants
+    #endregion
+    #region Interface implementation types
+    #endregion
+    #region Exclusive interface implementation types
+    #endregion
+}

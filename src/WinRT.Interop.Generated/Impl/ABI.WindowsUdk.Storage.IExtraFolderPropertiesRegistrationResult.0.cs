@@ -1,0 +1,71 @@
+#pragma warning disable 0169 // The field 'xxx' is never used
+#pragma warning disable 0649 // Field 'xxx' is never assigned to, and will always have its default value
+#pragma warning disable 8305 // Type is for evaluation purposes only and is subject to change or removal in future updates.
+
+namespace ABI.WindowsUdk.Storage
+{
+    using global::System;
+    using global::System.Runtime.InteropServices;
+
+    [Guid("8F945686-5702-5FF4-91E6-A3F148F09277")]
+    internal interface IExtraFolderPropertiesRegistrationResult : global::WindowsUdk.Storage.IExtraFolderPropertiesRegistrationResult
+    {
+        public static unsafe readonly nint AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static unsafe int Do_Abi_get_PreviousRegistration_2(nint thisPtr, nint* value)
+        {
+            *value = default;
+            try
+            {
+                global::WindowsUdk.Storage.ExtraFolderPropertiesInfo __value = default;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Storage.IExtraFolderPropertiesRegistrationResult>(thisPtr).PreviousRegistration;
+                *value = global::ABI.WindowsUdk.Storage.ExtraFolderPropertiesInfo.FromManaged(__value);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static unsafe int Do_Abi_get_Succeeded_0(nint thisPtr, byte* value)
+        {
+            *value = default;
+            try
+            {
+                bool __value = default;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Storage.IExtraFolderPropertiesRegistrationResult>(thisPtr).Succeeded;
+                *value = (byte)(__value ? 1 : 0);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        static unsafe IExtraFolderPropertiesRegistrationResult()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IExtraFolderPropertiesRegistrationResult), sizeof(global::WinRT.IInspectable.Vftbl) + 2 * sizeof(void*));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Succeeded_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_PreviousRegistration_2;
+        }
+    }
+
+    public static class IFullVolumeEncryptionStatusStaticsMethods
+    {
+        public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Storage.IFullVolumeEncryptionStatusStatics.AbiToProjectionVftablePtr;
+    }
+
+    #region Interface IID constants
+    #endregion
+    #region Interface implementation types
+    #endregion
+    #region Exclusive interface implementation types
+    #endregion
+}

@@ -1,0 +1,89 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WinRT;
+using WinRT.Interop;
+namespace ABI.WindowsUdk.UI.Shell.Taskbar
+{
+    public static class ISecondaryTilesForWebSitesStaticsMethods
+    {
+        public static nint AbiToProjectionVftablePtr { get => global::ABI.WindowsUdk.UI.Shell.Taskbar.ISecondaryTilesForWebSitesStatics.AbiToProjectionVftablePtr; }
+    }
+    [Guid("1EDD3B6B-C697-5EA1-8E8E-62CBE703977B")]
+    internal interface ISecondaryTilesForWebSitesStatics : global::WindowsUdk.UI.Shell.Taskbar.ISecondaryTilesForWebSitesStatics
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_TryPinWebsiteAsync_0(nint thisPtr, nint appId, nint webAppId, nint argument, nint displayName, nint largeIconPath, nint smallIconPath, nint* operation)
+        {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_String.EnsureInitialized();
+            global::Windows.Foundation.IAsyncOperation<global::System.String> __operation = default;
+            *operation = default;
+            try
+            {
+                __operation = global::WinRT.ComWrappersSupport.FindObject<global:: WindowsUdk.UI.Shell.Taskbar.ISecondaryTilesForWebSitesStatics>(thisPtr).TryPinWebsiteAsync(global::WinRT.MarshalString.FromAbi(appId), global::WinRT.MarshalString.FromAbi(webAppId), global::WinRT.MarshalString.FromAbi(argument), global::WinRT.MarshalString.FromAbi(displayName), global::WinRT.MarshalString.FromAbi(largeIconPath), global::WinRT.MarshalString.FromAbi(smallIconPath));
+                *operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::System.String>>.FromManaged(__operation);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_TryUnpinWebsiteAsync_1(nint thisPtr, nint aumId, nint secondaryTileId, nint* operation)
+        {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Boolean.EnsureInitialized();
+            global::Windows.Foundation.IAsyncOperation<global::System.Boolean> __operation = default;
+            *operation = default;
+            try
+            {
+                __operation = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.Taskbar.ISecondaryTilesForWebSitesStatics>(thisPtr).TryUnpinWebsiteAsync(global::WinRT.MarshalString.FromAbi(aumId), global::WinRT.MarshalString.FromAbi(secondaryTileId));
+                *operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::System.Boolean>>.FromManaged(__operation);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}
+namespace ABI.WindowsUdk.UI.Shell.DesktopSpotlight
+{
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct DesktopSpotlightControlExtension
+    {
+            public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.DesktopSpotlight.DesktopSpotlightControlExtension obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.DesktopSpotlight.DesktopSpotlightControlExtension>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.UI.Shell.DesktopSpotlight.IDesktopSpotlightControlExtensionMethods.IID) : null;
+
+            public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.DesktopSpotlight.DesktopSpotlightControlExtension obj) => global::WinRT.MarshalInspectable<global::System.Object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.UI.Shell.DesktopSpotlight.IDesktopSpotlightControlExtensionMethods.IID);
+
+            public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+
+            public static global::WindowsUdk.UI.Shell.DesktopSpotlight.DesktopSpotlightControlExtension FromAbi(nint thisPtr) => global::WindowsUdk.UI.Shell.DesktopSpotlight.DesktopSpotlightControlExtension.FromAbi(thisPtr);
+
+            public static unsafe nint FromManaged(global::WindowsUdk.UI.Shell.DesktopSpotlight.DesktopSpotlightControlExtension obj) => obj is not null ? CreateMarshaler2(obj).Detach() : global::System.IntPtr.Zero;
+            public static unsafe global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.DesktopSpotlight.DesktopSpotlightControlExtension>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Shell.DesktopSpotlight.DesktopSpotlightControlExtension[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.DesktopSpotlight.DesktopSpotlightControlExtension>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+            public static unsafe (int length, global::System.IntPtr data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.DesktopSpotlight.DesktopSpotlightControlExtension>.GetAbiArray(box);
+            public static unsafe global::WindowsUdk.UI.Shell.DesktopSpotlight.DesktopSpotlightControlExtension[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.DesktopSpotlight.DesktopSpotlightControlExtension>.FromAbiArray(box, FromAbi);
+            public static unsafe void CopyAbiArray(global::WindowsUdk.UI.Shell.DesktopSpotlight.DesktopSpotlightControlExtension[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.DesktopSpotlight.DesktopSpotlightControlExtension>.CopyAbiArray(array, box, FromAbi);
+            public static unsafe (int length, global::System.IntPtr data) FromManagedArray(global::WindowsUdk.UI.Shell.DesktopSpotlight.DesktopSpotlightControlExtension[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.DesktopSpotlight.DesktopSpotlightControlExtension>.FromManagedArray(array, (o) => FromManaged(o));
+
+            public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+            public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.DesktopSpotlight.DesktopSpotlightControlExtension>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.DesktopSpotlight.DesktopSpotlightControlExtension>.DisposeMarshalerArray(array);
+            public static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+            public static unsafe void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+        }
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class DesktopSpotlightControlExtensionRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
+        {
+            return new global::WindowsUdk.UI.Shell.DesktopSpotlight.DesktopSpotlightControlExtension(inspectable.ObjRef);
+        }
+    }
+}

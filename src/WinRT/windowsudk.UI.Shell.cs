@@ -1,0 +1,234 @@
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+using WinRT.Interop;
+namespace WindowsUdk.UI.Shell
+{
+    [WinRT.WindowsRuntimeType("windowsudk")]
+    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.FileExplorerTabsExtension))]
+    [global::ABI.WindowsUdk.UI.Shell.FileExplorerTabsExtensionRcwFactory]
+    [WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.IFileExplorerTabsExtension))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.FileExplorerContract), 262144u)]
+    public partial class FileExplorerTabsExtension : ICustomQueryInterface, WinRT.IWinRTObject, IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    {
+        private IntPtr ThisPtr => _inner == null ? (((WinRT.IWinRTObject)this).NativeObject).ThisPtr : _inner.ThisPtr;
+        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension()
+        {
+            global::System.Threading.Interlocked.CompareExchange<WinRT.IObjectReference>(ref ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IFileExplorerTabsExtensionMethods.IID), null);
+            return ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension;
+        }
+        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension => ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension ?? Make___objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension();
+        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension2()
+        {
+            global::System.Threading.Interlocked.CompareExchange<WinRT.IObjectReference>(ref ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension2, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IFileExplorerTabsExtension2Methods.IID), null);
+            return ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension2;
+        }
+        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension2 => ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension2 ?? Make___objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension2();
+        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtensionFactory
+        {
+            get
+            {
+                var __objRef___WindowsUdk_UI_Shell_IFileExplorerTabsExtensionFactory = ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtensionFactory;
+                if (__objRef___WindowsUdk_UI_Shell_IFileExplorerTabsExtensionFactory is not null && __objRef___WindowsUdk_UI_Shell_IFileExplorerTabsExtensionFactory.IsInCurrentContext)
+                {
+                    return __objRef___WindowsUdk_UI_Shell_IFileExplorerTabsExtensionFactory;
+                }
+                return ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtensionFactory = WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.FileExplorerTabsExtension", global::ABI.WindowsUdk.UI.Shell.IFileExplorerTabsExtensionFactoryMethods.IID);
+            }
+        }
+        public static global::WindowsUdk.UI.Shell.FileExplorerTabsExtension FromAbi(nint thisPtr)
+        {
+            if (thisPtr == default)
+            {
+                return null;
+            }
+            return WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.FileExplorerTabsExtension>.FromAbi(thisPtr);
+        }
+        protected internal FileExplorerTabsExtension(WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::ABI.WindowsUdk.UI.Shell.IFileExplorerTabsExtensionMethods.IID);
+        }
+        public static bool operator ==(FileExplorerTabsExtension x, FileExplorerTabsExtension y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
+        public static bool operator !=(FileExplorerTabsExtension x, FileExplorerTabsExtension y) => !(x == y);
+        public bool Equals(FileExplorerTabsExtension other) => this == other;
+        public override bool Equals(object obj) => obj is FileExplorerTabsExtension other && this == other;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        // This is not a public constructor to prevent developers from accidentally using it.
+        protected FileExplorerTabsExtension(WinRT.DerivedComposed _) { }
+        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(FileExplorerTabsExtension);
+        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>(), null);
+            return _queryInterfaceCache;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            return _additionalTypeData;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        public global::Windows.UI.Xaml.FrameworkElement GetView(global::WindowsUdk.UI.Shell.FileExplorerTabsController controller) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerTabsExtensionMethods.GetView(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension, controller);
+        public uint? GetPositionForTab(global::WindowsUdk.UI.Shell.FileExplorerTab tab) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerTabsExtensionMethods.GetPositionForTab(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension, tab);
+        public global::WindowsUdk.UI.Shell.FileExplorerTab GetTabAtPosition(uint tabIndex) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerTabsExtensionMethods.GetTabAtPosition(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension, tabIndex);
+        public object GetMicrosoftUIXamlView(global::WindowsUdk.UI.Shell.FileExplorerTabsController controller) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerTabsExtension2Methods.GetMicrosoftUIXamlView(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension2, controller);
+        public void MoveTabToPosition(global::WindowsUdk.UI.Shell.FileExplorerTab tab, uint tabIndex) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerTabsExtension2Methods.MoveTabToPosition(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension2, tab, tabIndex);
+        protected virtual bool IsOverridableInterface(Guid iid) => false;
+        CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
+        {
+            ppv = default;
+            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+            var hr = ((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv);
+            if (hr >= 0)
+            {
+                return CustomQueryInterfaceResult.Handled;
+            }
+            return CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+
+    [WinRT.WindowsRuntimeType("windowsudk")]
+    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.FileExplorerTabsSettings))]
+    [global::ABI.WindowsUdk.UI.Shell.FileExplorerTabsSettingsRcwFactory]
+    [WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.IFileExplorerTabsSettings))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.FileExplorerContract), 262144u)]
+    public sealed partial class FileExplorerTabsSettings : ICustomQueryInterface, WinRT.IWinRTObject, IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    {
+        private IntPtr ThisPtr => _inner == null ? (((WinRT.IWinRTObject)this).NativeObject).ThisPtr : _inner.ThisPtr;
+        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsSettings => _inner;
+        public static global::WindowsUdk.UI.Shell.FileExplorerTabsSettings FromAbi(nint thisPtr)
+        {
+            if (thisPtr == default)
+            {
+                return null;
+            }
+            return WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.FileExplorerTabsSettings>.FromAbi(thisPtr);
+        }
+        internal FileExplorerTabsSettings(WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::ABI.WindowsUdk.UI.Shell.IFileExplorerTabsSettingsMethods.IID);
+        }
+        public static bool operator ==(FileExplorerTabsSettings x, FileExplorerTabsSettings y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
+        public static bool operator !=(FileExplorerTabsSettings x, FileExplorerTabsSettings y) => !(x == y);
+        public bool Equals(FileExplorerTabsSettings other) => this == other;
+        public override bool Equals(object obj) => obj is FileExplorerTabsSettings other && this == other;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>(), null);
+            return _queryInterfaceCache;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            return _additionalTypeData;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        public bool ShowFullPath => global::ABI.WindowsUdk.UI.Shell.IFileExplorerTabsSettingsMethods.get_ShowFullPath(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsSettings);
+        private bool IsOverridableInterface(Guid iid) => false;
+        CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
+        {
+            ppv = default;
+            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+            var hr = ((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv);
+            if (hr >= 0)
+            {
+                return CustomQueryInterfaceResult.Handled;
+            }
+            return CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+
+    [WinRT.WindowsRuntimeType("windowsudk")]
+    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.FileExplorerView))]
+    [global::ABI.WindowsUdk.UI.Shell.FileExplorerViewRcwFactory]
+    [WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.IFileExplorerView))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.FileExplorerContract), 327680u)]
+    public sealed partial class FileExplorerView : ICustomQueryInterface, WinRT.IWinRTObject, IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    {
+        private IntPtr ThisPtr => _inner == null ? (((WinRT.IWinRTObject)this).NativeObject).ThisPtr : _inner.ThisPtr;
+        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IFileExplorerView => _inner;
+        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView2()
+        {
+            global::System.Threading.Interlocked.CompareExchange<WinRT.IObjectReference>(ref ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView2, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IFileExplorerView2Methods.IID), null);
+            return ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView2;
+        }
+        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IFileExplorerView2 => ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView2 ?? Make___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView2();
+        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView3()
+        {
+            global::System.Threading.Interlocked.CompareExchange<WinRT.IObjectReference>(ref ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView3, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IFileExplorerView3Methods.IID), null);
+            return ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView3;
+        }
+        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IFileExplorerView3 => ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView3 ?? Make___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView3();
+        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView4()
+        {
+            global::System.Threading.Interlocked.CompareExchange<WinRT.IObjectReference>(ref ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView4, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IFileExplorerView4Methods.IID), null);
+            return ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView4;
+        }
+        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IFileExplorerView4 => ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView4 ?? Make___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView4();
+        public static global::WindowsUdk.UI.Shell.FileExplorerView FromAbi(nint thisPtr)
+        {
+            if (thisPtr == default)
+            {
+                return null;
+            }
+            return WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.FileExplorerView>.FromAbi(thisPtr);
+        }
+        internal FileExplorerView(WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::ABI.WindowsUdk.UI.Shell.IFileExplorerViewMethods.IID);
+        }
+        public static bool operator ==(FileExplorerView x, FileExplorerView y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
+        public static bool operator !=(FileExplorerView x, FileExplorerView y) => !(x == y);
+        public bool Equals(FileExplorerView other) => this == other;
+        public override bool Equals(object obj) => obj is FileExplorerView other && this == other;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>(), null);
+            return _queryInterfaceCache;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            return _additionalTypeData;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        public event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerView, object> LocationChanged { add => global::ABI.WindowsUdk.UI.Shell.IFileExplorerViewMethods.Get_LocationChanged2(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerView, this).Subscribe(value); remove => global::ABI.WindowsUdk.UI.Shell.IFileExplorerViewMethods.Get_LocationChanged2(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerView, this).Unsubscribe(value); }
+        public event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerView, object> LocationItemCountChanged { add => global::ABI.WindowsUdk.UI.Shell.IFileExplorerView2Methods.Get_LocationItemCountChanged2(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerView2, this).Subscribe(value); remove => global::ABI.WindowsUdk.UI.Shell.IFileExplorerView2Methods.Get_LocationItemCountChanged2(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerView2, this).Unsubscribe(value); }
+        public void MoveFocusToView() => global::ABI.WindowsUdk.UI.Shell.IFileExplorerView3Methods.MoveFocusToView(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerView3);
+        public global::System.Nullable<bool> HasSubFolders() => global::ABI.WindowsUdk.UI.Shell.IFileExplorerView4Methods.HasSubFolders(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerView4);
+        public global::WindowsUdk.UI.Shell.FileExplorerCommandSource CommandSource => global::ABI.WindowsUdk.UI.Shell.IFileExplorerViewMethods.get_CommandSource(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerView);
+        public global::Windows.Storage.IStorageItem Location => global::ABI.WindowsUdk.UI.Shell.IFileExplorerViewMethods.get_Location(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerView);
+        public uint LocationItemCount => global::ABI.WindowsUdk.UI.Shell.IFileExplorerView2Methods.get_LocationItemCount(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerView2);
+        public global::WindowsUdk.UI.Shell.FileExplorerSelectionSource SelectionSource => global::ABI.WindowsUdk.UI.Shell.IFileExplorerViewMethods.get_SelectionSource(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerView);
+        private bool IsOverridableInterface(Guid iid) => false;
+        CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
+        {
+            ppv = default;
+            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+            var hr = ((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv);
+            if (hr >= 0)
+            {
+                return CustomQueryInterfaceResult.Handled;
+            }
+            return CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

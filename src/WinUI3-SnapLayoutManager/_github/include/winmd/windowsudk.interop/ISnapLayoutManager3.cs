@@ -1,0 +1,35 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace ABI.WindowsUdk.UI.Shell
+{
+    using global::System;
+    using global::WinRT;
+    using global::Windows.Foundation;
+
+    [Guid("2DE3F20F-38AE-50D4-B853-B440353091DC")]
+    internal interface ISnapLayoutManager3 : global::WindowsUdk.UI.Shell.ISnapLayoutManager3
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        unsafe private static int Do_Abi_SnapWindows_0(IntPtr thisPtr, int __windowsSize, IntPtr windows, int __windowPositionsSize, IntPtr windowPositions)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ISnapLayoutManager3>(thisPtr).SnapWindows(MarshalBlittable<global::Windows.UI.WindowId>.FromAbiArray((__windowsSize, windows)), MarshalBlittable<global::Windows.Foundation.Rect>.FromAbiArray((__windowPositionsSize, windowPositions)));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+
+    public static class ISnapLayoutManager4Methods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ISnapLayoutManager4.AbiToProjectionVftablePtr;
+    }
+}

@@ -1,0 +1,84 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Threading;
+
+namespace ABI.WindowsUdk.UI.Shell
+{
+    using global::System;
+    using global::WinRT;
+    using global::ABI.WinRT.Interop;
+    using global::Windows.Foundation;
+
+    [Guid("CA28A09D-BAFB-5473-8CB2-AE4A273D804C")]
+    internal partial interface ISnapLayoutPickerExtension : global::WindowsUdk.UI.Shell.ISnapLayoutPickerExtension
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        unsafe private static int Do_Abi_get_View_0(IntPtr thisPtr, IntPtr* value)
+        {
+            global::Windows.UI.Xaml.FrameworkElement __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ISnapLayoutPickerExtension>(thisPtr).View;
+                *value = global::ABI.Windows.UI.Xaml.FrameworkElement.FromManaged(__value);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        static ConditionalWeakTable<global::WindowsUdk.UI.Shell.ISnapLayoutPickerExtension, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Shell.SnapLayoutPickerExtension, object>>> MakeDismissRequestedTable()
+        {
+            Interlocked.CompareExchange(ref _DismissRequested_tokenTables, new ConditionalWeakTable<global::WindowsUdk.UI.Shell.ISnapLayoutPickerExtension, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Shell.SnapLayoutPickerExtension, object>>>(), null);
+            return _DismissRequested_tokenTables;
+        }
+
+        static ConditionalWeakTable<global::WindowsUdk.UI.Shell.ISnapLayoutPickerExtension, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Shell.SnapLayoutPickerExtension, object>>> _DismissRequested_TokenTables => _DismissRequested_tokenTables ?? MakeDismissRequestedTable();
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        unsafe private static int Do_Abi_remove_DismissRequested_2(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
+        {
+            try
+            {
+                var inst = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ISnapLayoutPickerExtension>(thisPtr);
+                if (inst != null && _DismissRequested_TokenTables.TryGetValue(inst, out var table))
+                if (table.RemoveEventHandler(token, out var handler))
+                {
+                    inst.DismissRequested -= handler;
+                }
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+
+                return __exception__.HResult;
+            }
+        }
+    }
+
+    public static partial class ISnapLayoutPickerExtension2Methods
+    {
+        static ConditionalWeakTable<object, EventSource<TypedEventHandler<global::WindowsUdk.UI.Shell.SnapLayoutPickerExtension, object>>> MakeHideCompletedTable()
+        {
+            Interlocked.CompareExchange(ref _HideCompleted_, new ConditionalWeakTable<object, EventSource<TypedEventHandler<global::WindowsUdk.UI.Shell.SnapLayoutPickerExtension, object>>>(), null);
+            return _HideCompleted_;
+        }
+
+        static ConditionalWeakTable<object, EventSource<TypedEventHandler<global::WindowsUdk.UI.Shell.SnapLayoutPickerExtension, object>>> _HideCompleted => _HideCompleted_ ?? MakeHideCompletedTable();
+        internal static unsafe EventSource<TypedEventHandler<global::WindowsUdk.UI.Shell.SnapLayoutPickerExtension, object>> Get_HideCompleted2(IObjectReference _obj, object _thisObj)
+        {
+            return _HideCompleted.GetValue(_thisObj, (key) =>
+            {
+                var thisPtr = _obj.ThisPtr;
+                return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_SnapLayoutPickerExtension__object_(_obj,
+                    (delegate* unmanaged[Stdcall]<System.IntPtr, System.IntPtr, global::WinRT.EventRegistrationToken*, int>)(*(void***)thisPtr)[8],
+                    (delegate* unmanaged[Stdcall]<System.IntPtr, global::WinRT.EventRegistrationToken, int>)(*(void***)thisPtr)[9], 0);
+            });
+        }
+        public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ISnapLayoutPickerExtension2.AbiToProjectionVftablePtr;
+    }
+}

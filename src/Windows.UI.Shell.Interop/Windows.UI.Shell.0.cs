@@ -1,0 +1,682 @@
+#pragma warning disable 0108 // new keyword hiding
+#pragma warning disable 0169 // possibly unused field
+#pragma warning disable 0649 // field is never assigned
+#pragma warning disable 1591 // Missing XML comment for publicly visible type or member
+
+#nullable enable
+namespace ABI.WindowsUdk.UI.Shell
+{
+    [global::System.Runtime.InteropServices.GuidAttribute("A152E779-93DF-5BE2-AF2C-D342452B0CE0")]
+    internal interface ITaskGroup : global::WindowsUdk.UI.Shell.ITaskGroup
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_ReportClicked_16(global::System.IntPtr thisPtr, global::System.IntPtr options)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskGroup>(thisPtr).ReportClicked(global::ABI.Windows.System.LauncherOptions.FromAbi(options));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_ReportContextRequested_17(global::System.IntPtr thisPtr)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskGroup>(thisPtr).ReportContextRequested();
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_AccessibleName_3(global::System.IntPtr thisPtr, global::System.IntPtr* value)
+        {
+            string _value = default;
+            *value = default;
+
+            try
+            {
+                _value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskGroup>(thisPtr).AccessibleName;
+                *value = global::WinRT.MarshalString.FromManaged(_value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_AppId_0(global::System.IntPtr thisPtr, global::System.IntPtr* value)
+        {
+            string _value = default;
+            *value = default;
+
+            try
+            {
+                _value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskGroup>(thisPtr).AppId;
+                *value = global::WinRT.MarshalString.FromManaged(_value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Badge_7(global::System.IntPtr thisPtr, global::System.IntPtr* value)
+        {
+            global::WindowsUdk.UI.StartScreen.Badge _value = default;
+            *value = default;
+
+            try
+            {
+                _value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskGroup>(thisPtr).Badge;
+                *value = global::ABI.WindowsUdk.UI.StartScreen.Badge.FromManaged(_value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_put_Bounds_13(global::System.IntPtr thisPtr, global::Windows.Foundation.Rect value)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskGroup>(thisPtr).Bounds = value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_DisplayName_2(global::System.IntPtr thisPtr, global::System.IntPtr* value)
+        {
+            string _value = default;
+            *value = default;
+
+            try
+            {
+                _value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskGroup>(thisPtr).DisplayName;
+                *value = global::WinRT.MarshalString.FromManaged(_value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Icon_4(global::System.IntPtr thisPtr, global::System.IntPtr* value)
+        {
+            global::Windows.Storage.Streams.IRandomAccessStream _value = default;
+            *value = default;
+
+            try
+            {
+                _value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskGroup>(thisPtr).Icon;
+                *value = global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IRandomAccessStream>.FromManaged(_value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_IsJumpListVisible_18(global::System.IntPtr thisPtr, byte* value)
+        {
+            bool _value = default;
+            *value = default;
+
+            try
+            {
+                _value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskGroup>(thisPtr).IsJumpListVisible;
+                *value = (byte)(_value ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_IsPinned_20(global::System.IntPtr thisPtr, byte* value)
+        {
+            bool _value = default;
+            *value = default;
+
+            try
+            {
+                _value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskGroup>(thisPtr).IsPinned;
+                *value = (byte)(_value ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_IsRequestingAttention_8(global::System.IntPtr thisPtr, byte* value)
+        {
+            bool _value = default;
+            *value = default;
+
+            try
+            {
+                _value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskGroup>(thisPtr).IsRequestingAttention;
+                *value = (byte)(_value ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_IsRunning_15(global::System.IntPtr thisPtr, byte* value)
+        {
+            bool _value = default;
+            *value = default;
+
+            try
+            {
+                _value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskGroup>(thisPtr).IsRunning;
+                *value = (byte)(_value ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_IsScreenCaptureActive_19(global::System.IntPtr thisPtr, byte* value)
+        {
+            bool _value = default;
+            *value = default;
+
+            try
+            {
+                _value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskGroup>(thisPtr).IsScreenCaptureActive;
+                *value = (byte)(_value ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Items_14(global::System.IntPtr thisPtr, global::System.IntPtr* value)
+        {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Shell_TaskItem.EnsureInitialized();
+            global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Shell.TaskItem> _value = default;
+            *value = default;
+
+            try
+            {
+                _value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskGroup>(thisPtr).Items;
+                *value = global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Shell.TaskItem>>.FromManaged(_value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_OverlayIcon_5(global::System.IntPtr thisPtr, global::System.IntPtr* value)
+        {
+            global::Windows.Storage.Streams.IRandomAccessStream _value = default;
+            *value = default;
+
+            try
+            {
+                _value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskGroup>(thisPtr).OverlayIcon;
+                *value = global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IRandomAccessStream>.FromManaged(_value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_OverlayIconDescription_6(global::System.IntPtr thisPtr, global::System.IntPtr* value)
+        {
+            string _value = default;
+            *value = default;
+
+            try
+            {
+                _value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskGroup>(thisPtr).OverlayIconDescription;
+                *value = global::WinRT.MarshalString.FromManaged(_value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Progress_9(global::System.IntPtr thisPtr, global::System.IntPtr* value)
+        {
+            global::WindowsUdk.UI.Shell.TaskItemProgress _value = default;
+            *value = default;
+
+            try
+            {
+                _value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskGroup>(thisPtr).Progress;
+                *value = global::ABI.WindowsUdk.UI.Shell.TaskItemProgress.FromManaged(_value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_UniqueId_1(global::System.IntPtr thisPtr, ulong* value)
+        {
+            ulong _value = default;
+            *value = default;
+
+            try
+            {
+                _value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskGroup>(thisPtr).UniqueId;
+                *value = (ulong)_value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_put_VisualState_11(global::System.IntPtr thisPtr, global::WindowsUdk.UI.Shell.TaskItemVisualState value)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskGroup>(thisPtr).VisualState = value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_VisualState_10(global::System.IntPtr thisPtr, global::WindowsUdk.UI.Shell.TaskItemVisualState* value)
+        {
+            global::WindowsUdk.UI.Shell.TaskItemVisualState _value = default;
+            *value = default;
+
+            try
+            {
+                _value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskGroup>(thisPtr).VisualState;
+                *value = (global::WindowsUdk.UI.Shell.TaskItemVisualState)_value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+    public static class ITaskGroup2Methods
+    {
+        public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ITaskGroup2.AbiToProjectionVftablePtr;
+    }
+
+    [global::System.Runtime.InteropServices.GuidAttribute("2F21C3DA-712D-54C4-82B6-A14E8ACC700F")]
+    internal interface ITaskGroup2 : global::WindowsUdk.UI.Shell.ITaskGroup2
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_IsWindowSharing_0(global::System.IntPtr thisPtr, byte* value)
+        {
+            bool _value = default;
+            *value = default;
+
+            try
+            {
+                _value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskGroup2>(thisPtr).IsWindowSharing;
+                *value = (byte)(_value ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+    public static class ITaskGroup3Methods
+    {
+        public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ITaskGroup3.AbiToProjectionVftablePtr;
+    }
+
+    [global::System.Runtime.InteropServices.GuidAttribute("A30B9CA4-3C17-57D4-BD28-F7D08DDDD05A")]
+    internal interface ITaskGroup3 : global::WindowsUdk.UI.Shell.ITaskGroup3
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_put_IsExpanded_1(global::System.IntPtr thisPtr, byte value)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskGroup3>(thisPtr).IsExpanded = value != 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_IsExpanded_0(global::System.IntPtr thisPtr, byte* value)
+        {
+            bool _value = default;
+            *value = default;
+
+            try
+            {
+                _value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskGroup3>(thisPtr).IsExpanded;
+                *value = (byte)(_value ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+    public static class ITaskGroup4Methods
+    {
+        public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ITaskGroup4.AbiToProjectionVftablePtr;
+    }
+
+    [global::System.Runtime.InteropServices.GuidAttribute("0BFB633E-280A-53A5-A64C-90866BC54660")]
+    internal interface ITaskGroup4 : global::WindowsUdk.UI.Shell.ITaskGroup4
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_InstallProgress_1(global::System.IntPtr thisPtr, global::System.IntPtr* value)
+        {
+            global::WindowsUdk.UI.Shell.InstallProgress _value = default;
+            *value = default;
+
+            try
+            {
+                _value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskGroup4>(thisPtr).InstallProgress;
+                *value = global::ABI.WindowsUdk.UI.Shell.InstallProgress.FromManaged(_value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_IsPlaceholder_0(global::System.IntPtr thisPtr, byte* value)
+        {
+            bool _value = default;
+            *value = default;
+
+            try
+            {
+                _value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskGroup4>(thisPtr).IsPlaceholder;
+                *value = (byte)(_value ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+    public static class ITaskGroup5Methods
+    {
+        public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ITaskGroup5.AbiToProjectionVftablePtr;
+    }
+
+    [global::System.Runtime.InteropServices.GuidAttribute("9709EF26-ADCA-5D7E-AF4B-7897FACF6181")]
+    internal interface ITaskGroup5 : global::WindowsUdk.UI.Shell.ITaskGroup5
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Thumbnails_0(global::System.IntPtr thisPtr, global::System.IntPtr* value)
+        {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IObservableVector_1_WindowsUdk_UI_Shell_TaskItemThumbnail.EnsureInitialized();
+            global::Windows.Foundation.Collections.IObservableVector<global::WindowsUdk.UI.Shell.TaskItemThumbnail> _value = default;
+            *value = default;
+
+            try
+            {
+                _value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskGroup5>(thisPtr).Thumbnails;
+                *value = global::WinRT.MarshalInterface<global::Windows.Foundation.Collections.IObservableVector<global::WindowsUdk.UI.Shell.TaskItemThumbnail>>.FromManaged(_value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+    public static class ITaskGroupCollectionChangedEventArgsMethods
+    {
+        public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ITaskGroupCollectionChangedEventArgs.AbiToProjectionVftablePtr;
+    }
+
+    [global::System.Runtime.InteropServices.GuidAttribute("1E8A0767-4051-5EFD-AB95-4EC3D44A591D")]
+    internal interface ITaskGroupCollectionChangedEventArgs : global::WindowsUdk.UI.Shell.ITaskGroupCollectionChangedEventArgs
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Group_0(global::System.IntPtr thisPtr, global::System.IntPtr* value)
+        {
+            global::WindowsUdk.UI.Shell.TaskGroup _value = default;
+            *value = default;
+
+            try
+            {
+                _value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskGroupCollectionChangedEventArgs>(thisPtr).Group;
+                *value = global::ABI.WindowsUdk.UI.Shell.TaskGroup.FromManaged(_value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+    public static class ITaskGroupMovedEventArgsMethods
+    {
+        public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ITaskGroupMovedEventArgs.AbiToProjectionVftablePtr;
+    }
+
+    [global::System.Runtime.InteropServices.GuidAttribute("213786AD-4760-51BA-9E29-E1964F8EA628")]
+    internal interface ITaskGroupMovedEventArgs : global::WindowsUdk.UI.Shell.ITaskGroupMovedEventArgs
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Group_0(global::System.IntPtr thisPtr, global::System.IntPtr* value)
+        {
+            global::WindowsUdk.UI.Shell.TaskGroup _value = default;
+            *value = default;
+
+            try
+            {
+                _value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskGroupMovedEventArgs>(thisPtr).Group;
+                *value = global::ABI.WindowsUdk.UI.Shell.TaskGroup.FromManaged(_value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_NewIndex_2(global::System.IntPtr thisPtr, uint* value)
+        {
+            uint _value = default;
+            *value = default;
+
+            try
+            {
+                _value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskGroupMovedEventArgs>(thisPtr).NewIndex;
+                *value = (uint)_value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_OldIndex_1(global::System.IntPtr thisPtr, uint* value)
+        {
+            uint _value = default;
+            *value = default;
+
+            try
+            {
+                _value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskGroupMovedEventArgs>(thisPtr).OldIndex;
+                *value = (uint)_value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+    public static class ITaskGroupPropertyChangedEventArgsMethods
+    {
+        public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ITaskGroupPropertyChangedEventArgs.AbiToProjectionVftablePtr;
+    }
+
+    [global::System.Runtime.InteropServices.GuidAttribute("9BE4EF80-97B6-5F7C-B75D-DC5AF191C1CA")]
+    internal interface ITaskGroupPropertyChangedEventArgs : global::WindowsUdk.UI.Shell.ITaskGroupPropertyChangedEventArgs
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Group_0(global::System.IntPtr thisPtr, global::System.IntPtr* value)
+        {
+            global::WindowsUdk.UI.Shell.TaskGroup _value = default;
+            *value = default;
+
+            try
+            {
+                _value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskGroupPropertyChangedEventArgs>(thisPtr).Group;
+                *value = global::ABI.WindowsUdk.UI.Shell.TaskGroup.FromManaged(_value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Property_1(global::System.IntPtr thisPtr, global::WindowsUdk.UI.Shell.TaskGroupProperty* value)
+        {
+            global::WindowsUdk.UI.Shell.TaskGroupProperty _value = default;
+            *value = default;
+
+            try
+            {
+                _value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskGroupPropertyChangedEventArgs>(thisPtr).Property;
+                *value = (global::WindowsUdk.UI.Shell.TaskGroupProperty)_value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+    public static class ITaskItemMethods
+    {
+        public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ITaskItem.AbiToProjectionVftablePtr;
+    }
+}
+#pragma warning restore 0108
+#pragma warning restore 0169
+#pragma warning restore 0649
+#pragma warning restore 1591

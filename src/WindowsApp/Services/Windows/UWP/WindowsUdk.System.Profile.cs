@@ -1,0 +1,52 @@
+namespace WindowsUdk.System.Profile;
+
+[WinRT.WindowsRuntimeType("windowsudk")]
+[global::System.Runtime.InteropServices.Guid("0A6662AC-A148-5EDD-A315-E73E399EEB1C")]
+[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.Profile.ISystemSettingEntryPointIndex))]
+[Windows.Foundation.Metadata.ContractVersion(typeof(SystemSettingsProfileContract), 131072u)]
+public interface ISystemSettingEntryPointIndex
+{
+    global::Windows.Foundation.IAsyncAction SetSynonymsAndRanksAsync(global::WindowsUdk.System.Profile.SystemSettingEntryPointSynonym[] synonym, global::WindowsUdk.System.Profile.SystemSettingEntryPointRank[] ranks);
+    global::WindowsUdk.System.Profile.SynonymsAndRanksIndexState SynonymsAndRanksIndexState { get; }
+};
+
+[WinRT.WindowsRuntimeType("windowsudk")]
+[global::System.Runtime.InteropServices.Guid("C1EC743C-4B23-5D1E-A169-9356A5697E50")]
+[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.Profile.ISystemSetupManagerStatics))]
+[Windows.Foundation.Metadata.ContractVersion(typeof(SystemSetupContract), 65536u)]
+public interface ISystemSetupManagerStatics
+{
+    bool IsFeatureEnabled(string featureName);
+    string GetFeatureVariant(string featureName);
+    bool TryGetFeatureVariantData(string featureName, out uint data);
+    global::System.DateTimeOffset? GetOutOfBoxExperienceCompleteTime();
+    string ProductActivationId { get; }
+    string ProductKey { get; }
+};
+
+[WinRT.WindowsRuntimeType("windowsudk")]
+[WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.Profile.SynonymsAndRanksIndexState>))]
+[Windows.Foundation.Metadata.ContractVersion(typeof(SystemSettingsProfileContract), 131072u)]
+public enum SynonymsAndRanksIndexState
+{
+    Empty = 0,
+    Populating = 1,
+    Populated = 2,
+};
+
+[WinRT.WindowsRuntimeType("windowsudk")]
+[WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.Profile.SystemSettingValueKind>))]
+[Windows.Foundation.Metadata.ContractVersion(typeof(SystemSettingsProfileContract), 196608u)]
+public enum SystemSettingValueKind
+{
+    Plugin = -1,
+    Custom = 0,
+    StringReadOnly = 1,
+    StringReadOnlyDescriptionLabel = 2,
+    Boolean = 3,
+    Range = 4,
+    String = 5,
+    OptionList = 6,
+    Action = 7,
+    StringCollection = 8,
+};

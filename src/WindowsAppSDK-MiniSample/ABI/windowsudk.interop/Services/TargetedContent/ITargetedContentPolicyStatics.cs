@@ -1,0 +1,34 @@
+using System.Runtime.InteropServices;
+
+namespace ABI.WindowsUdk.Services.TargetedContent
+{
+    public static class ITargetedContentPolicyStaticsMethods
+    {
+        public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Services.TargetedContent.ITargetedContentPolicyStatics.AbiToProjectionVftablePtr;
+    }
+
+    [Guid("916CC711-951A-5F3D-BCDC-EBC834C5056D")]
+    interface ITargetedContentPolicyStatics : global::WindowsUdk.Services.TargetedContent.ITargetedContentPolicyStatics
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static unsafe int Do_Abi_get_IsBusinessUser_0(global::System.IntPtr thisPtr, byte* value)
+        {
+            var __value = default(global::System.Boolean);
+            *value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Services.TargetedContent.ITargetedContentPolicyStatics>(thisPtr).IsBusinessUser;
+                *value = (byte)(__value ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WinRT;
+using WinRT.Interop;
+namespace ABI.WindowsUdk.UI.Shell
+{
+    public static class IIdealStateFeatureExtensionStaticsMethods
+    {
+        public static global::System.IntPtr AbiToProjectionVftablePtr => ABI.WindowsUdk.UI.Shell.IIdealStateFeatureExtensionStatics.AbiToProjectionVftablePtr;
+    }
+
+    [Guid("F8775826-FC73-57A0-8153-9A7CF9E5FE02")]
+    internal interface IIdealStateFeatureExtensionStatics : global::WindowsUdk.UI.Shell.IIdealStateFeatureExtensionStatics
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private unsafe static int Do_Abi_GetDefault_0(IntPtr thisPtr, IntPtr featureName, IntPtr* result)
+        {
+            global::WindowsUdk.UI.Shell.IdealStateFeatureExtension __result = default(global::WindowsUdk.UI.Shell.IdealStateFeatureExtension);
+            *result = default;
+
+            try
+            {
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IIdealStateFeatureExtensionStatics>(thisPtr).GetDefault(MarshalString.FromAbi(featureName));
+                *result = (IdealStateFeatureExtension.FromManaged(__result));
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WindowsUdk.Storage.Provider;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+using Windows.Security.Credentials;
+using WinRT;
+
+namespace ABI.WindowsUdk.Storage.Provider
+{
+    public static class IMicrosoftGraphRecentItemsManagerExtensionStaticsMethods
+    {
+        public static nint AbiToProjectionVftablePtr => IMicrosoftGraphRecentItemsManagerExtensionStatics.AbiToProjectionVftablePtr;
+    }
+
+    [Guid("D2D4A57A-ABDE-518C-979F-1EF768BE2E14")]
+    internal interface IMicrosoftGraphRecentItemsManagerExtensionStatics : global::WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsManagerExtensionStatics
+    {
+        public static readonly unsafe nint AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetDefault_0(nint thisPtr, nint userAgent, nint* result)
+        {
+            global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerExtension __result = default;
+            *result = default;
+
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsManagerExtensionStatics>(thisPtr).GetDefault(global::WinRT.MarshalString.FromAbi(userAgent));
+                *result = MicrosoftGraphRecentItemsManagerExtension.FromManaged(__result);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}

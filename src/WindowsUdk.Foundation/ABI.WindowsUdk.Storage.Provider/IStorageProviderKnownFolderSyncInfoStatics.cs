@@ -1,0 +1,41 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WindowsUdk.Storage.Provider;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+using Windows.Security.Credentials;
+using WinRT;
+
+namespace ABI.WindowsUdk.Storage.Provider
+{
+    public static class IStorageProviderKnownFolderSyncInfoStaticsMethods
+    {
+        public static nint AbiToProjectionVftablePtr => IStorageProviderKnownFolderSyncInfoStatics.AbiToProjectionVftablePtr;
+    }
+
+    [Guid("E6D69971-8393-5A5B-89DE-03DF1325B626")]
+    internal interface IStorageProviderKnownFolderSyncInfoStatics : global::WindowsUdk.Storage.Provider.IStorageProviderKnownFolderSyncInfoStatics
+    {
+        public static readonly unsafe nint AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateInfoSourceFactory_0(nint thisPtr, Guid factoryId, nint* result)
+        {
+            object __result = default;
+            *result = default;
+
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::WindowsUdk.Storage.Provider.IStorageProviderKnownFolderSyncInfoStatics>(thisPtr).CreateInfoSourceFactory(factoryId);
+                *result = MarshalInspectable<object>.FromManaged(__result, true);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using WinRT;
+using WinRT.Interop;
+using global::Windows.Foundation;
+using Windows.Foundation.Metadata;
+
+#pragma warning disable
+namespace ABI.WindowsUdk.ApplicationModel.Resources
+{
+    public static class ISystemResourceManagerStaticsMethods
+    {
+        public static unsafe nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.ApplicationModel.Resources.ISystemResourceManagerStatics.AbiToProjectionVftablePtr;
+    }
+
+    [Guid("7243A57C-1E9D-5CD7-8D5B-F2C1948E0942")]
+    internal unsafe interface ISystemResourceManagerStatics : global::WindowsUdk.ApplicationModel.Resources.ISystemResourceManagerStatics
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetMicrosoftResourceManager_0(IntPtr thisPtr, IntPtr* result)
+        {
+            object __result = default;
+            *result = default;
+
+            try
+            {
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.ApplicationModel.Resources.ISystemResourceManagerStatics>(thisPtr).GetMicrosoftResourceManager();
+                *result = MarshalInspectable<object>.FromManaged(__result);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}

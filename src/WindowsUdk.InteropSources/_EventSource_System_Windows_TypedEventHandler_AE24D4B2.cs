@@ -1,0 +1,47 @@
+using System;
+using WindowsUdk.UI.Shell;
+using WindowsUdk.UI.Input.Text;
+using WindowsUdk.UI;
+using WindowsUdk.System.ConnectedDevices;
+using WindowsUdk.Media.Devices;
+
+#pragma warning disable CS0169
+
+namespace WinRT
+{
+    internal sealed partial class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_MenuItem__global__WindowsUdk_UI_MenuItemInvokedArgs_ : ABI.WinRT.Interop.EventSource<Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.MenuItem, global::WindowsUdk.UI.MenuItemInvokedArgs>>
+    {
+        internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_MenuItem__global__WindowsUdk_UI_MenuItemInvokedArgs_(global::WinRT.IObjectReference obj, delegate* unmanaged[Stdcall]<System.IntPtr, nint, global::WinRT.EventRegistrationToken*, int> addHandler, delegate* unmanaged[Stdcall]<System.IntPtr, global::WinRT.EventRegistrationToken, int> removeHandler, int index) : base(obj, addHandler, removeHandler, index)
+        {
+            _ = initialized;
+        }
+
+        protected override global::WinRT.ObjectReferenceValue CreateMarshaler(Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.MenuItem, global::WindowsUdk.UI.MenuItemInvokedArgs> handler) => ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.MenuItem, global::WindowsUdk.UI.MenuItemInvokedArgs>.CreateMarshaler2(handler);
+
+        protected override global::ABI.WinRT.Interop.EventSourceState<Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.MenuItem, global::WindowsUdk.UI.MenuItemInvokedArgs>> CreateEventSourceState() => new EventState(ObjectReference.ThisPtr, Index);
+
+        static _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_MenuItem__global__WindowsUdk_UI_MenuItemInvokedArgs_()
+        {
+            initialized = global::WinRT.GenericTypeInstantiations.Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_MenuItem__WindowsUdk_UI_MenuItemInvokedArgs.EnsureInitialized();
+        }
+
+        private sealed class EventState : global::ABI.WinRT.Interop.EventSourceState<Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.MenuItem, global::WindowsUdk.UI.MenuItemInvokedArgs>>
+        {
+            public EventState(System.IntPtr obj, int index) : base(obj, index)
+            {
+            }
+
+            protected override Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.MenuItem, global::WindowsUdk.UI.MenuItemInvokedArgs> GetEventInvoke()
+            {
+                void InvokeHandler(global::WindowsUdk.UI.MenuItem sender, global::WindowsUdk.UI.MenuItemInvokedArgs args)
+                {
+                    var __target = TargetDelegate;
+                    if (__target == null) return;
+                    __target(sender, args);
+                }
+
+                return InvokeHandler;
+            }
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using global::System;
+using global::System.Collections.Generic;
+using global::System.Diagnostics.CodeAnalysis;
+using global::System.Runtime.InteropServices;
+
+namespace ABI.WindowsUdk.System.UserProfile
+{
+    #nullable enable
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WinRT.Interop.Generator", "1.1.1.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Style", "IDE0008")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Usage", "CA2243:Attribute string literals should parse correctly", Justification = "Incorrect attribute parameter generated from CsWinRT.")]
+    [Guid("540AD360-EB73-5B23-A956-F6A94B06C6FC")]
+    internal interface IUserStateMigrationFileInfo : global::WindowsUdk.System.UserProfile.IUserStateMigrationFileInfo
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        unsafe private static int Do_Abi_get_FilePath_0(IntPtr thisPtr, IntPtr* value)
+        {
+            string? __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationFileInfo>(thisPtr).FilePath;
+                *value = global::WinRT.MarshalString.FromManaged(__value);
+            }
+            catch (Exception __exception)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        unsafe private static int Do_Abi_get_SizeInBytes_1(IntPtr thisPtr, ulong* value)
+        {
+            ulong __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationFileInfo>(thisPtr).SizeInBytes;
+                *value = (ulong)(__value);
+            }
+            catch (Exception __exception)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception);
+            }
+            return 0;
+        }
+    }
+    public static class IUserStateMigrationFileInfoMethods
+    {
+        public static IntPtr AbiToProjectionVftablePtr { get => IUserStateMigrationFileInfo.AbiToProjectionVftablePtr; }
+    }
+    #nullable restore
+}

@@ -1,0 +1,97 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using ABI.WinRT.Interop;
+using Windows.Foundation.Metadata;
+using WinRT;
+using Windows.Foundation;
+
+#pragma warning disable CS0618
+#pragma warning disable CSWINRT3001
+
+namespace ABI.WindowsUdk.UI.Input.Text
+{
+    public static partial class ITextInputListenerMethods
+    {
+        private static ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputListener, global::WindowsUdk.UI.Input.Text.TextInputKeyReceivedEventArgs>>> MakeKeyReceivedTable()
+            => global::System.Threading.Interlocked.CompareExchange(ref _KeyReceived_, new(), null) ?? _KeyReceived_!;
+        private static ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputListener, global::WindowsUdk.UI.Input.Text.TextInputKeyReceivedEventArgs>>> _KeyReceived => _KeyReceived_ ?? MakeKeyReceivedTable();
+
+        internal static unsafe EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputListener, global::WindowsUdk.UI.Input.Text.TextInputKeyReceivedEventArgs>> Get_KeyReceived2(global::WinRT.IObjectReference _obj, object _thisObj)
+        {
+            return _KeyReceived.GetValue(_thisObj, (key) =>
+            {
+                global::WinRT.IObjectReference objRef = _obj;
+                IntPtr thisPtr = objRef.ThisPtr;
+                return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Input_Text_TextInputListener__global__WindowsUdk_UI_Input_Text_TextInputKeyReceivedEventArgs_(objRef, (delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>)((*(void***)thisPtr)[8]), (delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)((*(void***)thisPtr)[9]), 0);
+            });
+        }
+
+        public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.Text.ITextInputListener.AbiToProjectionVftablePtr;
+    }
+}
+
+namespace ABI.WindowsUdk.UI.Input.Text
+{
+    [Guid("D90359F3-A2EB-5000-B082-37F17F917F60")]
+    internal unsafe partial interface ITextInputListener : global::WindowsUdk.UI.Input.Text.ITextInputListener
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_KeysNotForApp_0(IntPtr thisPtr, IntPtr* value)
+        {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVector_1_Windows_System_VirtualKey.EnsureInitialized();
+            global::System.Collections.Generic.IList<global::Windows.System.VirtualKey> __value = default;
+            *value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputListener>(thisPtr).KeysNotForApp;
+                *value = global::WinRT.MarshalInterface<global::System.Collections.Generic.IList<global::Windows.System.VirtualKey>>.FromManaged(__value);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_put_KeysNotForApp_1(IntPtr thisPtr, IntPtr value)
+        {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVector_1_Windows_System_VirtualKey.EnsureInitialized();
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputListener>(thisPtr).KeysNotForApp = global::WinRT.MarshalInterface<global::System.Collections.Generic.IList<global::Windows.System.VirtualKey>>.FromAbi(value);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputListener, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputListener, global::WindowsUdk.UI.Input.Text.TextInputKeyReceivedEventArgs>>> MakeKeyReceivedTable()
+            => global::System.Threading.Interlocked.CompareExchange(ref _KeyReceived_tokenTables, new(), null) ?? _KeyReceived_tokenTables!;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputListener, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputListener, global::WindowsUdk.UI.Input.Text.TextInputKeyReceivedEventArgs>>> _KeyReceived_TokenTables => _KeyReceived_tokenTables ?? MakeKeyReceivedTable();
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_remove_KeyReceived_3(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
+        {
+            try
+            {
+                var _this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputListener>(thisPtr);
+                if (_this is not null && _KeyReceived_TokenTables.TryGetValue(_this, out var tokenTable) && tokenTable.RemoveEventHandler(token, out var handler))
+                {
+                    _this.KeyReceived -= handler;
+                }
+            }
+            catch (Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,103 @@
+#pragma warning disable 0108 // new keyword hiding
+#pragma warning disable 0169 // never used member
+#nullable enable
+namespace WindowsUdk.UI.Shell
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.FileExplorerProgressIndicatorSource))]
+    [global::ABI.WindowsUdk.UI.Shell.FileExplorerProgressIndicatorSourceRcwFactory]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.IFileExplorerProgressIndicatorSource))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.FileExplorerContract), 327680u)]
+    public sealed unsafe partial class FileExplorerProgressIndicatorSource : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    {
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IFileExplorerProgressIndicatorSource
+        {
+            get
+            {
+                return _inner;
+            }
+        }
+
+        private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        public static global::WindowsUdk.UI.Shell.FileExplorerProgressIndicatorSource FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.FileExplorerProgressIndicatorSource>.FromAbi(thisPtr);
+
+        internal FileExplorerProgressIndicatorSource(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::ABI.WindowsUdk.UI.Shell.IFileExplorerProgressIndicatorSourceMethods.IID);
+        }
+
+        public static bool operator ==(FileExplorerProgressIndicatorSource x, FileExplorerProgressIndicatorSource y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
+        public static bool operator !=(FileExplorerProgressIndicatorSource x, FileExplorerProgressIndicatorSource y) => !(x == y);
+        public bool Equals(FileExplorerProgressIndicatorSource other) => this == other;
+        public override bool Equals(object obj) => obj is FileExplorerProgressIndicatorSource that && this == that;
+
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            return _queryInterfaceCache;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            return _additionalTypeData;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+
+        public event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerProgressIndicatorSource, global::System.Object> Changed
+        {
+            add
+            {
+                var __this = _objRef_global__WindowsUdk_UI_Shell_IFileExplorerProgressIndicatorSource;
+                global::ABI.WindowsUdk.UI.Shell.IFileExplorerProgressIndicatorSourceMethods.Get_Changed2(__this, this).Subscribe(value);
+            }
+            remove
+            {
+                var __this = _objRef_global__WindowsUdk_UI_Shell_IFileExplorerProgressIndicatorSource;
+                global::ABI.WindowsUdk.UI.Shell.IFileExplorerProgressIndicatorSourceMethods.Get_Changed2(__this, this).Unsubscribe(value);
+            }
+        }
+
+        public double PercentComplete
+        {
+            get
+            {
+                var __this = _objRef_global__WindowsUdk_UI_Shell_IFileExplorerProgressIndicatorSource;
+                return global::ABI.WindowsUdk.UI.Shell.IFileExplorerProgressIndicatorSourceMethods.get_PercentComplete(__this);
+            }
+        }
+
+        public global::WindowsUdk.UI.Shell.FileExplorerProgressIndicatorStatus Status
+        {
+            get
+            {
+                var __this = _objRef_global__WindowsUdk_UI_Shell_IFileExplorerProgressIndicatorSource;
+                return global::ABI.WindowsUdk.UI.Shell.IFileExplorerProgressIndicatorSourceMethods.get_Status(__this);
+            }
+        }
+
+        bool IsOverridableInterface(in global::System.Guid iid)
+        {
+            return false;
+        }
+
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = default;
+            if (IsOverridableInterface(iid)) { return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled; }
+            if (global::WinRT.Interop.IID.IID_IInspectable == iid) { return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled; }
+
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

@@ -1,0 +1,40 @@
+namespace ABI.WindowsUdk.UI.Shell
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct WindowTabIcon
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.WindowTabIcon obj)
+        {
+            if (!(obj is null))
+            {
+                return global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.WindowTabIcon>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IWindowTabIconMethods.IID, true);
+            }
+            return null;
+        }
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.WindowTabIcon obj)
+        {
+            return global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, IWindowTabIconMethods.IID, true);
+        }
+        public static nint GetAbi(WinRT.IObjectReference value)
+            => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
+        public static global::WindowsUdk.UI.Shell.WindowTabIcon FromAbi(nint thisPtr)
+        {
+            return global::WindowsUdk.UI.Shell.WindowTabIcon.FromAbi(thisPtr);
+        }
+        public static nint FromManaged(global::WindowsUdk.UI.Shell.WindowTabIcon obj) => obj is not null ? CreateMarshaler2(obj).Detach() : default;
+        public static global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabIcon>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Shell.WindowTabIcon[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabIcon>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, global::System.IntPtr data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabIcon>.GetAbiArray(box);
+        public static global::WindowsUdk.UI.Shell.WindowTabIcon[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabIcon>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::WindowsUdk.UI.Shell.WindowTabIcon[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabIcon>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, global::System.IntPtr data) FromManagedArray(global::WindowsUdk.UI.Shell.WindowTabIcon[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabIcon>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) { WinRT.MarshalInspectable<object>.DisposeMarshaler(value); }
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabIcon>.MarshalerArray array) { WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabIcon>.DisposeMarshalerArray(array); }
+        public static void DisposeAbi(global::System.IntPtr abi) { WinRT.MarshalInspectable<object>.DisposeAbi(abi); }
+        public static void DisposeAbiArray(object box) { WinRT.MarshalInspectable<object>.DisposeAbiArray(box); }
+    }
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class WindowTabIconRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable) => new global::WindowsUdk.UI.Shell.WindowTabIcon(inspectable.ObjRef);
+    }
+}

@@ -1,0 +1,40 @@
+namespace ABI.WindowsUdk.UI.Shell
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct WindowTabManager
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.WindowTabManager obj)
+        {
+            if (!(obj is null))
+            {
+                return global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.WindowTabManager>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IWindowTabManagerMethods.IID, true);
+            }
+            return null;
+        }
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.WindowTabManager obj)
+        {
+            return global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, IWindowTabManagerMethods.IID, true);
+        }
+        public static nint GetAbi(WinRT.IObjectReference value)
+            => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
+        public static global::WindowsUdk.UI.Shell.WindowTabManager FromAbi(nint thisPtr)
+        {
+            return global::WindowsUdk.UI.Shell.WindowTabManager.FromAbi(thisPtr);
+        }
+        public static nint FromManaged(global::WindowsUdk.UI.Shell.WindowTabManager obj) => obj is not null ? CreateMarshaler2(obj).Detach() : default;
+        public static global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabManager>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Shell.WindowTabManager[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabManager>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, global::System.IntPtr data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabManager>.GetAbiArray(box);
+        public static global::WindowsUdk.UI.Shell.WindowTabManager[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabManager>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::WindowsUdk.UI.Shell.WindowTabManager[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabManager>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, global::System.IntPtr data) FromManagedArray(global::WindowsUdk.UI.Shell.WindowTabManager[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabManager>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) { WinRT.MarshalInspectable<object>.DisposeMarshaler(value); }
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabManager>.MarshalerArray array) { WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabManager>.DisposeMarshalerArray(array); }
+        public static void DisposeAbi(global::System.IntPtr abi) { WinRT.MarshalInspectable<object>.DisposeAbi(abi); }
+        public static void DisposeAbiArray(object box) { WinRT.MarshalInspectable<object>.DisposeAbiArray(box); }
+    }
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class WindowTabManagerRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable) => new global::WindowsUdk.UI.Shell.WindowTabManager(inspectable.ObjRef);
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Runtime.InteropServices;
+
+#pragma warning disable CS0649
+
+namespace ABI.WindowsUdk.Media.Devices
+{
+#pragma warning disable CA2283
+    [global::System.Runtime.InteropServices.Guid("06D8C331-0E5C-53B7-BCBE-39BB36D2AC26")]
+    internal interface IVirtualAudioPnpInfoFactory : global::WindowsUdk.Media.Devices.IVirtualAudioPnpInfoFactory
+    {
+            public static readonly IntPtr AbiToProjectionVftablePtr;
+            [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+            private unsafe static int Do_Abi_CreateInstance_0(IntPtr thisPtr, System.UInt16 pciVendorId, System.UInt16 pciDeviceId, System.UInt32 pciSsubsystemId, System.UInt16 pciRevision, IntPtr* value)
+            {
+                global::WindowsUdk.Media.Devices.VirtualAudioPnpInfo __value = default;
+                *value = default;
+
+                try
+                {
+                    __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Media.Devices.IVirtualAudioPnpInfoFactory>(thisPtr).CreateInstance(pciVendorId, pciDeviceId, pciSsubsystemId, pciRevision);
+                    *value = global::ABI.WindowsUdk.Media.Devices.VirtualAudioPnpInfo.FromManaged(__value);
+                }
+                catch (Exception __exception__)
+                {
+                    global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                    return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+                }
+
+                return 0;
+            }
+    }
+
+}

@@ -1,0 +1,161 @@
+using System;
+using System.Collections.Concurrent;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Windows.Foundation;
+using Windows.Media;
+using WinRT;
+
+
+#pragma warning disable CS0109 // Member does not hide an inherited member; new keyword is not required
+#pragma warning disable CS0649
+
+namespace ABI.WindowsUdk.Media.Devices
+{
+#pragma warning disable CA2283
+    [global::System.Runtime.InteropServices.Guid("2E372883-64FD-5FB6-A6D9-06A6D420A4BC")]
+    internal partial interface IVirtualAudioStream : global::WindowsUdk.Media.Devices.IVirtualAudioStream
+    {
+            public static readonly IntPtr AbiToProjectionVftablePtr;
+
+            [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+            private unsafe static int Do_Abi_get_Output_8(IntPtr thisPtr, IntPtr* value)
+            {
+                global::Windows.Storage.Streams.IOutputStream __value = default;
+                *value = default;
+
+                try
+                {
+                    __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Media.Devices.IVirtualAudioStream>(thisPtr).Output;
+                    *value = global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IOutputStream>.FromManaged(__value);
+                }
+                catch (Exception __exception__)
+                {
+                    global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                    return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+                }
+
+                return 0;
+            }
+
+        private static ConditionalWeakTable<global::WindowsUdk.Media.Devices.IVirtualAudioStream, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Media.Devices.VirtualAudioStream, global::System.Object>>> MakePausingTable()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _Pausing_tokenTables, new ConditionalWeakTable<global::WindowsUdk.Media.Devices.IVirtualAudioStream, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Media.Devices.VirtualAudioStream, global::System.Object>>>(), null);
+            return _Pausing_tokenTables;
+        }
+
+        private static ConditionalWeakTable<global::WindowsUdk.Media.Devices.IVirtualAudioStream, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Media.Devices.VirtualAudioStream, global::System.Object>>> _Pausing_TokenTables => _Pausing_tokenTables ?? MakePausingTable();
+
+            [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+            private static unsafe int Do_Abi_remove_Pausing_5(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
+            {
+                try
+                {
+                    global::WindowsUdk.Media.Devices.IVirtualAudioStream __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Media.Devices.IVirtualAudioStream>(thisPtr);
+                    global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Media.Devices.VirtualAudioStream, global::System.Object>> __table;
+                    global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Media.Devices.VirtualAudioStream, global::System.Object> __handler;
+
+                    if (__this != null && _Pausing_TokenTables.TryGetValue(__this, out __table) && __table.RemoveEventHandler(token, out __handler))
+                    {
+                        __this.Pausing -= __handler;
+                    }
+
+                    return 0;
+                }
+                catch (Exception __exception__)
+                {
+                    return __exception__.HResult;
+                }
+            }
+
+        private static ConditionalWeakTable<global::WindowsUdk.Media.Devices.IVirtualAudioStream, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Media.Devices.VirtualAudioStream, global::System.Object>>> MakePreparingHardwareTable()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _PreparingHardware_tokenTables, new ConditionalWeakTable<global::WindowsUdk.Media.Devices.IVirtualAudioStream, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Media.Devices.VirtualAudioStream, global::System.Object>>>(), null);
+            return _PreparingHardware_tokenTables;
+        }
+
+        private static ConditionalWeakTable<global::WindowsUdk.Media.Devices.IVirtualAudioStream, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Media.Devices.VirtualAudioStream, global::System.Object>>> _PreparingHardware_TokenTables => _PreparingHardware_tokenTables ?? MakePreparingHardwareTable();
+
+            [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+            private static unsafe int Do_Abi_remove_PreparingHardware_1(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
+            {
+                try
+                {
+                    global::WindowsUdk.Media.Devices.IVirtualAudioStream __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Media.Devices.IVirtualAudioStream>(thisPtr);
+                    global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Media.Devices.VirtualAudioStream, global::System.Object>> __table;
+                    global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Media.Devices.VirtualAudioStream, global::System.Object> __handler;
+
+                    if (__this != null && _PreparingHardware_TokenTables.TryGetValue(__this, out __table) && __table.RemoveEventHandler(token, out __handler))
+                    {
+                        __this.PreparingHardware -= __handler;
+                    }
+
+                    return 0;
+                }
+                catch (Exception __exception__)
+                {
+                    return __exception__.HResult;
+                }
+            }
+
+        private static ConditionalWeakTable<global::WindowsUdk.Media.Devices.IVirtualAudioStream, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Media.Devices.VirtualAudioStream, global::System.Object>>> MakeReleasingHardwareTable()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _ReleasingHardware_tokenTables, new ConditionalWeakTable<global::WindowsUdk.Media.Devices.IVirtualAudioStream, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Media.Devices.VirtualAudioStream, global::System.Object>>>(), null);
+            return _ReleasingHardware_tokenTables;
+        }
+
+        private static ConditionalWeakTable<global::WindowsUdk.Media.Devices.IVirtualAudioStream, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Media.Devices.VirtualAudioStream, global::System.Object>>> _ReleasingHardware_TokenTables => _ReleasingHardware_tokenTables ?? MakeReleasingHardwareTable();
+
+            [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+            private static unsafe int Do_Abi_remove_ReleasingHardware_7(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
+            {
+                try
+                {
+                    global::WindowsUdk.Media.Devices.IVirtualAudioStream __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Media.Devices.IVirtualAudioStream>(thisPtr);
+                    global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Media.Devices.VirtualAudioStream, global::System.Object>> __table;
+                    global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Media.Devices.VirtualAudioStream, global::System.Object> __handler;
+
+                    if (__this != null && _ReleasingHardware_TokenTables.TryGetValue(__this, out __table) && __table.RemoveEventHandler(token, out __handler))
+                    {
+                        __this.ReleasingHardware -= __handler;
+                    }
+
+                    return 0;
+                }
+                catch (Exception __exception__)
+                {
+                    return __exception__.HResult;
+                }
+            }
+
+        private static ConditionalWeakTable<global::WindowsUdk.Media.Devices.IVirtualAudioStream, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Media.Devices.VirtualAudioStream, global::System.Object>>> MakeRunningTable()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _Running_tokenTables, new ConditionalWeakTable<global::WindowsUdk.Media.Devices.IVirtualAudioStream, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Media.Devices.VirtualAudioStream, global::System.Object>>>(), null);
+            return _Running_tokenTables;
+        }
+
+        private static ConditionalWeakTable<global::WindowsUdk.Media.Devices.IVirtualAudioStream, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Media.Devices.VirtualAudioStream, global::System.Object>>> _Running_TokenTables => _Running_tokenTables ?? MakeRunningTable();
+
+            [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+            private static unsafe int Do_Abi_remove_Running_3(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
+            {
+                try
+                {
+                    global::WindowsUdk.Media.Devices.IVirtualAudioStream __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Media.Devices.IVirtualAudioStream>(thisPtr);
+                    global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Media.Devices.VirtualAudioStream, global::System.Object>> __table;
+                    global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Media.Devices.VirtualAudioStream, global::System.Object> __handler;
+
+                    if (__this != null && _Running_TokenTables.TryGetValue(__this, out __table) && __table.RemoveEventHandler(token, out __handler))
+                    {
+                        __this.Running -= __handler;
+                    }
+
+                    return 0;
+                }
+                catch (Exception __exception__)
+                {
+                    return __exception__.HResult;
+                }
+            }
+    }
+}

@@ -1,0 +1,16 @@
+using WinRT;
+using Windows.Foundation.Metadata;
+
+namespace WindowsUdk.ApplicationModel.OnScreenInput
+{
+#pragma warning disable CA1416 // Validate platform compatibility
+    [WindowsRuntimeType("windowsudk")]
+    [WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.ApplicationModel.OnScreenInput.CandidateViewSize>))]
+    [ContractVersion(typeof(OnScreenInputCandidateWindowContract), 65536u)]
+    public enum CandidateViewSize
+    {
+        Default = 0,
+        Expanded = 1,
+    }
+#pragma warning restore CA1416 // Validate platform compatibility
+}

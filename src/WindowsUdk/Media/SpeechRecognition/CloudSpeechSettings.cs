@@ -1,0 +1,89 @@
+using ABI.WindowsUdk.Media.SpeechRecognition;
+using System;
+using System.Collections.Concurrent;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using System.Threading;
+using WindowsUdk.Media.SpeechRecognition;
+using Windows.Foundation.Metadata;
+using WinRT;
+
+namespace WindowsUdk.Media.SpeechRecognition
+{
+#pragma warning disable CS0436
+    [WindowsRuntimeType("windowsudk")]
+    [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Media.SpeechRecognition.CloudSpeechSettings))]
+    [ABI.WindowsUdk.Media.SpeechRecognition.CloudSpeechSettingsRcwFactory]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.Media.SpeechRecognition.ICloudSpeechSettings))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(SpeechRecognitionContract), 65536u)]
+    public sealed partial class CloudSpeechSettings : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    {
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            return _queryInterfaceCache;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            return _additionalTypeData;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Media_SpeechRecognition_ICloudSpeechSettings => _inner;
+        public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.Media.SpeechRecognition.CloudSpeechSettings").AsInterface<I>();
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Media_SpeechRecognition_ICloudSpeechSettingsStatics => ___objRef_global__WindowsUdk_Media_SpeechRecognition_ICloudSpeechSettingsStatics is { } objRef && objRef.IsInCurrentContext ? objRef : ___objRef_global__WindowsUdk_Media_SpeechRecognition_ICloudSpeechSettingsStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.Media.SpeechRecognition.CloudSpeechSettings", global::ABI.WindowsUdk.Media.SpeechRecognition.ICloudSpeechSettingsStaticsMethods.IID);
+        public static global::WindowsUdk.Media.SpeechRecognition.CloudSpeechSettings GetDefault() => global::ABI.WindowsUdk.Media.SpeechRecognition.ICloudSpeechSettingsStaticsMethods.GetDefault(_objRef_global__WindowsUdk_Media_SpeechRecognition_ICloudSpeechSettingsStatics);
+        public static global::WindowsUdk.Media.SpeechRecognition.CloudSpeechSettings FromAbi(nint thisPtr)
+        {
+            if (thisPtr == (nint)0)
+            {
+                return null;
+            }
+
+            return global::WinRT.MarshalInspectable<global::WindowsUdk.Media.SpeechRecognition.CloudSpeechSettings>.FromAbi(thisPtr);
+        }
+
+        internal CloudSpeechSettings(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::ABI.WindowsUdk.Media.SpeechRecognition.ICloudSpeechSettingsMethods.IID);
+        }
+        public static bool operator==(CloudSpeechSettings x, CloudSpeechSettings y) => (x?.ThisPtr ?? (nint)0) == (y?.ThisPtr ?? (nint)0);
+        public static bool operator!=(CloudSpeechSettings x, CloudSpeechSettings y) => !(x == y);
+        public bool Equals(CloudSpeechSettings other) => this == other;
+        public override bool Equals(object obj) => obj is CloudSpeechSettings that && this == that;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        public global::WindowsUdk.Media.SpeechRecognition.CloudSpeechAccessStatus GetAccessStatus()
+        {
+            return global::ABI.WindowsUdk.Media.SpeechRecognition.ICloudSpeechSettingsMethods.GetAccessStatus(_objRef_global__WindowsUdk_Media_SpeechRecognition_ICloudSpeechSettings);
+        }
+
+        public bool TrySetAllowedByUser(bool cloudSpeechAccess)
+        {
+            return global::ABI.WindowsUdk.Media.SpeechRecognition.ICloudSpeechSettingsMethods.TrySetAllowedByUser(_objRef_global__WindowsUdk_Media_SpeechRecognition_ICloudSpeechSettings, cloudSpeechAccess);
+        }
+
+        private bool IsOverridableInterface(global::System.Guid iid) =>
+            false;
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = (nint)0;
+            if (IsOverridableInterface(iid) || (global::WinRT.Interop.IID.IID_IInspectable == iid))
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+#pragma warning restore CS0436
+}

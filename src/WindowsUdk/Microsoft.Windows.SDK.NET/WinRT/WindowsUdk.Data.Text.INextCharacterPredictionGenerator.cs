@@ -1,0 +1,33 @@
+namespace ABI.WindowsUdk.Data.Text
+{
+    using global::System;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::WinRT;
+
+    [global::System.Runtime.InteropServices.Guid("94D5BCBC-EBA6-5637-81E5-FD339204A3F4")]
+    internal interface INextCharacterPredictionGenerator : global::WindowsUdk.Data.Text.INextCharacterPredictionGenerator
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static unsafe int Do_Abi_GetPredictions_0(System.IntPtr thisPtr, global::System.IntPtr partialSentence, global::System.IntPtr* result)
+        {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_WindowsUdk_Data_Text_CharAndProbability.EnsureInitialized();
+            *result = default;
+            try
+            {
+                *result = global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.Data.Text.CharAndProbability>>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Data.Text.INextCharacterPredictionGenerator>(thisPtr).GetPredictions(global::WinRT.MarshalString.FromAbi(partialSentence)));
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
+    }
+    public static class INextCharacterPredictionGeneratorMethods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Data.Text.INextCharacterPredictionGenerator.AbiToProjectionVftablePtr;
+    }
+}

@@ -1,0 +1,33 @@
+namespace ABI.WindowsUdk.Data.Text
+{
+    using global::System;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::WinRT;
+
+    [global::System.Runtime.InteropServices.Guid("DEEADDAD-56C3-52C3-BA97-11E70F6A8335")]
+    internal interface INextCharacterPredictionGeneratorFactory : global::WindowsUdk.Data.Text.INextCharacterPredictionGeneratorFactory
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static unsafe int Do_Abi_CreateInstance_0(System.IntPtr thisPtr, global::System.IntPtr languageTag, global::System.IntPtr charsToIncludeInPrediction, global::System.IntPtr* value)
+        {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IIterable_1_Char.EnsureInitialized();
+            *value = default;
+            try
+            {
+                *value = NextCharacterPredictionGenerator.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Data.Text.INextCharacterPredictionGeneratorFactory>(thisPtr).CreateInstance(global::WinRT.MarshalString.FromAbi(languageTag), global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<char>>.FromAbi(charsToIncludeInPrediction)));
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
+    }
+    public static class INextCharacterPredictionGeneratorFactoryMethods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Data.Text.INextCharacterPredictionGeneratorFactory.AbiToProjectionVftablePtr;
+    }
+}

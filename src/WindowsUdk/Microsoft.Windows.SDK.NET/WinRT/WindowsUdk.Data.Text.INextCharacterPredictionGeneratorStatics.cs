@@ -1,0 +1,32 @@
+namespace ABI.WindowsUdk.Data.Text
+{
+    using global::System;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::WinRT;
+
+    [global::System.Runtime.InteropServices.Guid("B592AB99-217D-5BA2-8802-0E64AE0A4C06")]
+    internal interface INextCharacterPredictionGeneratorStatics : global::WindowsUdk.Data.Text.INextCharacterPredictionGeneratorStatics
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static unsafe int Do_Abi_IsSupported_0(System.IntPtr thisPtr, global::System.IntPtr languageTag, byte* result)
+        {
+            *result = default;
+            try
+            {
+                *result = (byte)(global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Data.Text.INextCharacterPredictionGeneratorStatics>(thisPtr).IsSupported(global::WinRT.MarshalString.FromAbi(languageTag)) ? 1 : 0);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
+    }
+    public static class INextCharacterPredictionGeneratorStaticsMethods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Data.Text.INextCharacterPredictionGeneratorStatics.AbiToProjectionVftablePtr;
+    }
+}

@@ -1,0 +1,62 @@
+namespace ABI.WindowsUdk.Data.Text
+{
+    using global::System;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::WinRT;
+
+    [global::System.Runtime.InteropServices.Guid("4ED9C76D-B64E-5DA8-935D-77B84E75A537")]
+    internal interface ITextSuggestionCandidate : global::WindowsUdk.Data.Text.ITextSuggestionCandidate
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static int Do_Abi_put_Description_3(System.IntPtr thisPtr, global::System.IntPtr value)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Data.Text.ITextSuggestionCandidate>(thisPtr).Description = global::WinRT.MarshalString.FromAbi(value);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
+
+        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static unsafe int Do_Abi_get_Description_2(System.IntPtr thisPtr, global::System.IntPtr* value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Data.Text.ITextSuggestionCandidate>(thisPtr).Description);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
+
+        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static int Do_Abi_put_DisplayAndReading_1(System.IntPtr thisPtr, global::ABI.WindowsUdk.Data.Text.DisplayAndReading value)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Data.Text.ITextSuggestionCandidate>(thisPtr).DisplayAndReading = global::ABI.WindowsUdk.Data.Text.DisplayAndReading.FromAbi(value);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
+    }
+    public static class ITextSuggestionCandidateMethods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Data.Text.ITextSuggestionCandidate.AbiToProjectionVftablePtr;
+    }
+}

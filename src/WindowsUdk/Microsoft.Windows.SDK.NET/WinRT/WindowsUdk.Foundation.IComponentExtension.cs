@@ -1,0 +1,24 @@
+namespace ABI.WindowsUdk.Foundation
+{
+    using global::System;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::WinRT;
+
+    [global::System.Runtime.InteropServices.Guid("6E0E35F6-DEFF-5402-A556-3B52D967E4E9")]
+    internal interface IComponentExtension : global::WindowsUdk.Foundation.IComponentExtension
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+        static unsafe IComponentExtension()
+        {
+            var nativeVftbl = (IInspectable.Vftbl*)ComWrappersSupport.AllocateVtableMemory(typeof(IComponentExtension), sizeof(IInspectable.Vftbl) + 0);
+            *nativeVftbl = IInspectable.Vftbl.AbiToProjectionVftable;
+            AbiToProjectionVftablePtr =  (IntPtr)nativeVftbl;
+        }
+    }
+
+    public static class IComponentExtensionMethods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Foundation.IComponentExtension.AbiToProjectionVftablePtr;
+    }
+}

@@ -1,0 +1,24 @@
+namespace ABI.WindowsUdk.Foundation
+{
+    using global::System;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::WinRT;
+
+    [global::System.Runtime.InteropServices.Guid("A1BCD932-F686-5865-8911-6082932DB0BF")]
+    internal interface IComponentExtensionFactory : global::WindowsUdk.Foundation.IComponentExtensionFactory
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+        static unsafe IComponentExtensionFactory()
+        {
+            var nativeVftbl = (IInspectable.Vftbl*)ComWrappersSupport.AllocateVtableMemory(typeof(IComponentExtensionFactory), sizeof(IInspectable.Vftbl) + 0);
+            *nativeVftbl = IInspectable.Vftbl.AbiToProjectionVftable;
+            AbiToProjectionVftablePtr = (IntPtr)nativeVftbl;
+        }
+    }
+
+    public static class IComponentExtensionFactoryMethods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Foundation.IComponentExtensionFactory.AbiToProjectionVftablePtr;
+    }
+}

@@ -1,0 +1,32 @@
+namespace ABI.WindowsUdk.Foundation
+{
+    using global::System;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::WinRT;
+
+    [global::System.Runtime.InteropServices.Guid("A1416291-52FE-565E-B928-ABBE4DE22AF9")]
+    internal interface IComponentExtensionStatics : global::WindowsUdk.Foundation.IComponentExtensionStatics
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static int Do_Abi_Configure_0(IntPtr thisPtr, uint uniqueId, IntPtr uniqueInterface)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Foundation.IComponentExtensionStatics>(thisPtr).Configure(uniqueId, global::WinRT.MarshalInspectable<object>.FromAbi(uniqueInterface));
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
+    }
+
+    public static class IComponentExtensionStaticsMethods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Foundation.IComponentExtensionStatics.AbiToProjectionVftablePtr;
+    }
+}

@@ -1,0 +1,48 @@
+namespace ABI.WindowsUdk.Foundation.Metadata
+{
+    using global::System;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::WinRT;
+
+    [global::System.Runtime.InteropServices.Guid("D2E08F22-7CD3-5B2E-B34F-2774E504B772")]
+    internal interface IApiInformationStatics : global::WindowsUdk.Foundation.Metadata.IApiInformationStatics
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static unsafe int Do_Abi_IsApiContractPresent_0(System.IntPtr thisPtr, global::System.IntPtr contractName, ushort majorVersion, byte* result)
+        {
+            *result = default;
+            try
+            {
+                *result = (byte)(global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Foundation.Metadata.IApiInformationStatics>(thisPtr).IsApiContractPresent(global::WinRT.MarshalString.FromAbi(contractName), majorVersion) ? 1 : 0);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
+
+        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static unsafe int Do_Abi_IsApiContractPresent_1(System.IntPtr thisPtr, global::System.IntPtr contractName, ushort majorVersion, ushort breakingChangeVersion, byte* result)
+        {
+            *result = default;
+            try
+            {
+                *result = (byte)(global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Foundation.Metadata.IApiInformationStatics>(thisPtr).IsApiContractPresent(global::WinRT.MarshalString.FromAbi(contractName), majorVersion, breakingChangeVersion) ? 1 : 0);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
+    }
+    public static class IApiInformationStaticsMethods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Foundation.Metadata.IApiInformationStatics.AbiToProjectionVftablePtr;
+    }
+}

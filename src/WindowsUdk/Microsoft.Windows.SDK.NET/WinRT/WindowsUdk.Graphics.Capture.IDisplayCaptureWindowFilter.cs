@@ -1,0 +1,42 @@
+namespace ABI.WindowsUdk.Graphics.Capture
+{
+    using global::System;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::WinRT;
+
+    [global::System.Runtime.InteropServices.Guid("606787EF-0EB2-5967-841D-86890494F6B2")]
+    internal interface IDisplayCaptureWindowFilter : global::WindowsUdk.Graphics.Capture.IDisplayCaptureWindowFilter
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static int Do_Abi_AddWindow_0(System.IntPtr thisPtr, global::Windows.UI.WindowId windowId)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Graphics.Capture.IDisplayCaptureWindowFilter>(thisPtr).AddWindow(windowId);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
+
+        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static int Do_Abi_RemoveWindow_1(System.IntPtr thisPtr, global::Windows.UI.WindowId windowId)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Graphics.Capture.IDisplayCaptureWindowFilter>(thisPtr).RemoveWindow(windowId);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using ABI.WindowsUdk.System.Profile;
+
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.InteropServices.Marshalling;
+using System.Runtime.CompilerServices;
+using Windows.Foundation.Metadata;
+using WinRT;
+
+
+namespace WindowsUdk.System.Profile
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.Profile.FeatureEnablementState>))]
+    [ContractVersionAttribute(typeof(global::WindowsUdk.System.Profile.FeatureStagingProfileContract), 65536u)]
+    public enum FeatureEnablementState
+    {
+        Default = 0,
+        Disabled = 1,
+        Enabled = 2,
+    }
+}

@@ -1,0 +1,21 @@
+using ABI.WindowsUdk.System.Profile;
+
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.InteropServices.Marshalling;
+using System.Runtime.CompilerServices;
+using Windows.Foundation.Metadata;
+using WinRT;
+
+
+namespace WindowsUdk.System.Profile
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.Profile.FeatureUsageReportingMode>))]
+    [ContractVersionAttribute(typeof(global::WindowsUdk.System.Profile.FeatureStagingProfileContract), 65536u)]
+    public enum FeatureUsageReportingMode
+    {
+        Default = 0,
+        SuppressPotential = 1,
+        SuppressImplicit = 2,
+    }
+}

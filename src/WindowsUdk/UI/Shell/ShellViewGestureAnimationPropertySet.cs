@@ -1,0 +1,39 @@
+#pragma warning disable CS0169, CS0649
+#pragma warning disable CA1416
+
+namespace ABI.WindowsUdk.UI.Shell
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct ShellViewGestureAnimationPropertySet
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.ShellViewGestureAnimationPropertySet obj) =>
+            obj is null ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.ShellViewGestureAnimationPropertySet>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.UI.Shell.IShellViewGestureAnimationPropertySetMethods.IID);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.ShellViewGestureAnimationPropertySet obj) =>
+            global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.UI.Shell.IShellViewGestureAnimationPropertySetMethods.IID);
+        
+        public static nint GetAbi(global::WinRT.IObjectReference value) =>
+            value is null ? default : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+        public static global::WindowsUdk.UI.Shell.ShellViewGestureAnimationPropertySet FromAbi(nint thisPtr) => global::WindowsUdk.UI.Shell.ShellViewGestureAnimationPropertySet.FromAbi(thisPtr);
+        public static nint FromManaged(global::WindowsUdk.UI.Shell.ShellViewGestureAnimationPropertySet obj) => obj is null ? default : CreateMarshaler2(obj).Detach();
+        public static global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.ShellViewGestureAnimationPropertySet>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Shell.ShellViewGestureAnimationPropertySet[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.ShellViewGestureAnimationPropertySet>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.ShellViewGestureAnimationPropertySet>.GetAbiArray(box);
+        public static global::WindowsUdk.UI.Shell.ShellViewGestureAnimationPropertySet[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.ShellViewGestureAnimationPropertySet>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::WindowsUdk.UI.Shell.ShellViewGestureAnimationPropertySet[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.ShellViewGestureAnimationPropertySet>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, nint data) FromManagedArray(global::WindowsUdk.UI.Shell.ShellViewGestureAnimationPropertySet[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.ShellViewGestureAnimationPropertySet>.FromManagedArray(array, (o) => FromManaged(o));
+
+        public static unsafe void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.ShellViewGestureAnimationPropertySet>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.ShellViewGestureAnimationPropertySet>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class ShellViewGestureAnimationPropertySetRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable) => new global::WindowsUdk.UI.Shell.ShellViewGestureAnimationPropertySet(inspectable.ObjRef);
+    }
+}
+
+#pragma warning restore CA1416
+#pragma warning restore CS0169, CS0649

@@ -1,0 +1,30 @@
+namespace ABI.WindowsUdk.UI.Shell
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct SearchBoxPlaceholder
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.SearchBoxPlaceholder obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.SearchBoxPlaceholder>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.UI.Shell.ISearchBoxPlaceholderMethods.IID, true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.SearchBoxPlaceholder obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2((object)obj, global::ABI.WindowsUdk.UI.Shell.ISearchBoxPlaceholderMethods.IID, true);
+        public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? default : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+        public static global::WindowsUdk.UI.Shell.SearchBoxPlaceholder FromAbi(nint thisPtr) => global::WindowsUdk.UI.Shell.SearchBoxPlaceholder.FromAbi(thisPtr);
+        public static nint FromManaged(global::WindowsUdk.UI.Shell.SearchBoxPlaceholder obj) => obj is null ? default : CreateMarshaler2(obj).Detach();
+        public static global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.SearchBoxPlaceholder>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Shell.SearchBoxPlaceholder[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.SearchBoxPlaceholder>.CreateMarshalerArray2(array, o => CreateMarshaler2(o));
+        public static (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.SearchBoxPlaceholder>.GetAbiArray(box);
+        public static global::WindowsUdk.UI.Shell.SearchBoxPlaceholder[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.SearchBoxPlaceholder>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::WindowsUdk.UI.Shell.SearchBoxPlaceholder[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.SearchBoxPlaceholder>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, nint data) FromManagedArray(global::WindowsUdk.UI.Shell.SearchBoxPlaceholder[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.SearchBoxPlaceholder>.FromManagedArray(array, o => FromManaged(o));
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.SearchBoxPlaceholder>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.SearchBoxPlaceholder>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class SearchBoxPlaceholderRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
+        {
+            return new global::WindowsUdk.UI.Shell.SearchBoxPlaceholder(inspectable.ObjRef);
+        }
+    }
+}

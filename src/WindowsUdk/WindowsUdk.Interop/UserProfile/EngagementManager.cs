@@ -1,0 +1,89 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using Windows.Foundation.Metadata;
+
+namespace WindowsUdk.System.UserProfile
+{
+    [global::WinRT.WindowsRuntimeTypeAttribute("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperTypeAttribute(typeof(global::ABI.WindowsUdk.System.UserProfile.EngagementManager))]
+    [global::ABI.WindowsUdk.System.UserProfile.EngagementManagerRcwFactory]
+    [global::WinRT.ProjectedRuntimeClassAttribute(typeof(global::WindowsUdk.System.UserProfile.IEngagementManager))]
+    [ContractVersion(typeof(global::WindowsUdk.System.UserProfile.EngagementUserProfileContract), 65536u)]
+    public sealed unsafe partial class EngagementManager : ICustomQueryInterface, global::WinRT.IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
+    {
+        private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_System_UserProfile_IEngagementManager => _inner;
+
+        public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.System.UserProfile.EngagementManager").AsInterface<I>();
+
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_System_UserProfile_IEngagementManagerStatics
+        {
+            get
+            {
+                var objRef = ___objRef_global__WindowsUdk_System_UserProfile_IEngagementManagerStatics;
+                if (objRef is not null && objRef.IsInCurrentContext)
+                    return objRef;
+
+                return ___objRef_global__WindowsUdk_System_UserProfile_IEngagementManagerStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.System.UserProfile.EngagementManager", global::ABI.WindowsUdk.System.UserProfile.IEngagementManagerStaticsMethods.IID);
+            }
+        }
+
+        public static global::WindowsUdk.System.UserProfile.EngagementManager GetDefault() => global::ABI.WindowsUdk.System.UserProfile.IEngagementManagerStaticsMethods.GetDefault(_objRef_global__WindowsUdk_System_UserProfile_IEngagementManagerStatics);
+        public static global::WindowsUdk.System.UserProfile.EngagementManager GetForUser(global::Windows.System.User user) => global::ABI.WindowsUdk.System.UserProfile.IEngagementManagerStaticsMethods.GetForUser(_objRef_global__WindowsUdk_System_UserProfile_IEngagementManagerStatics, user);
+
+        public static global::WindowsUdk.System.UserProfile.EngagementManager FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.System.UserProfile.EngagementManager>.FromAbi(thisPtr);
+        internal EngagementManager(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.WindowsUdk.System.UserProfile.IEngagementManagerMethods.IID);
+
+        public static bool operator ==(global::WindowsUdk.System.UserProfile.EngagementManager x, global::WindowsUdk.System.UserProfile.EngagementManager y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
+        public static bool operator !=(global::WindowsUdk.System.UserProfile.EngagementManager x, global::WindowsUdk.System.UserProfile.EngagementManager y) => !(x == y);
+        public bool Equals(global::WindowsUdk.System.UserProfile.EngagementManager other) => this == other;
+        public override bool Equals(object obj) => obj is global::WindowsUdk.System.UserProfile.EngagementManager that && this == that;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            return _queryInterfaceCache;
+        }
+
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            return _additionalTypeData;
+        }
+
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+
+        public global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.System.UserProfile.EngagementStatus> GetEngagementStatusAsync(global::WindowsUdk.System.UserProfile.EngagementFeature feature)
+        {
+            return global::ABI.WindowsUdk.System.UserProfile.IEngagementManagerMethods.GetEngagementStatusAsync(_objRef_global__WindowsUdk_System_UserProfile_IEngagementManager, feature);
+        }
+
+        bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = default;
+
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

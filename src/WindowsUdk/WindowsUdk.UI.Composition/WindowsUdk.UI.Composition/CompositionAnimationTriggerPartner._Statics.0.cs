@@ -1,0 +1,25 @@
+namespace WindowsUdk.UI.Composition
+{
+    public sealed partial class CompositionAnimationTriggerPartner : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
+    {
+        public static I As<I>() => WinRT.ActivationFactory.Get("WindowsUdk.UI.Composition.CompositionAnimationTriggerPartner").AsInterface<I>();
+
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Composition_ICompositionAnimationTriggerPartnerStatics
+        {
+            get
+            {
+                var workingObjRef = ___objRef_global__WindowsUdk_UI_Composition_ICompositionAnimationTriggerPartnerStatics;
+                if (workingObjRef is null || !workingObjRef.IsInCurrentContext)
+                {
+                    return ___objRef_global__WindowsUdk_UI_Composition_ICompositionAnimationTriggerPartnerStatics = WinRT.ActivationFactory.Get("WindowsUdk.UI.Composition.CompositionAnimationTriggerPartner", ABI.WindowsUdk.UI.Composition.ICompositionAnimationTriggerPartnerStaticsMethods.IID);
+                }
+                return workingObjRef;
+            }
+        }
+
+        public static global::WindowsUdk.UI.Composition.CompositionAnimationTriggerPartner Create(global::Windows.UI.Composition.Compositor compositor, global::Windows.UI.Composition.ExpressionAnimation trigger, global::System.Collections.Generic.IEnumerable<global::WindowsUdk.UI.Composition.CompositionAnimationTriggerValuePartner> triggerValues)
+        {
+            return ABI.WindowsUdk.UI.Composition.ICompositionAnimationTriggerPartnerStaticsMethods.Create(_objRef_global__WindowsUdk_UI_Composition_ICompositionAnimationTriggerPartnerStatics, compositor, trigger, triggerValues);
+        }
+    }
+}

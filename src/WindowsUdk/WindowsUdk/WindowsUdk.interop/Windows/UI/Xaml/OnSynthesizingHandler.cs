@@ -1,0 +1,45 @@
+#pragma warning disable
+using global::System;
+using global::System.Collections.Concurrent;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
+using global::System.Runtime.InteropServices.Marshalling;
+using global::System.Threading;
+using global::WinRT;
+using global::WinRT.Interop;
+using global::Windows.UI.Xaml;
+
+namespace ABI.WindowsUdk.Speech
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [Guid("4F3BE50F-C7F8-5DFF-A6BC-1C7606F09E55")]
+    public static partial class OnSynthesizingHandler
+    {
+        private sealed partial class NativeDelegateWrapper : IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
+        {
+            public NativeDelegateWrapper(ObjectReference<IUnknownVftbl> nativeDelegate)
+            {
+                _nativeDelegate = nativeDelegate;
+            }
+
+            IObjectReference IWinRTObject.NativeObject => _nativeDelegate;
+            bool IWinRTObject.HasUnwrappableNativeObject => true;
+
+            private ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> MakeQueryInterfaceCache()
+            {
+                _ = Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+                return _queryInterfaceCache;
+            }
+
+            ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+
+            private ConcurrentDictionary<RuntimeTypeHandle, object> MakeAdditionalTypeData()
+            {
+                _ = Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+                return _additionalTypeData;
+            }
+
+            ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        }
+    }
+}

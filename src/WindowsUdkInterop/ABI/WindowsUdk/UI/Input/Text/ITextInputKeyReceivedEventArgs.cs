@@ -1,0 +1,186 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WinRT;
+
+#pragma warning disable CS0618
+
+namespace ABI.WindowsUdk.UI.Input.Text
+{
+    public static class ITextInputKeyReceivedEventArgsMethods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.Text.ITextInputKeyReceivedEventArgs.AbiToProjectionVftablePtr;
+    }
+}
+
+namespace ABI.WindowsUdk.UI.Input.Text
+{
+    [Guid("AC80DB77-90A8-570A-8D5C-90668D3D60B4")]
+    internal unsafe interface ITextInputKeyReceivedEventArgs : global::WindowsUdk.UI.Input.Text.ITextInputKeyReceivedEventArgs
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_Character_2(IntPtr thisPtr, char* value)
+        {
+            char __value = default;
+            *value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputKeyReceivedEventArgs>(thisPtr).Character;
+                *value = __value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_DeadCharacter_6(IntPtr thisPtr, char* value)
+        {
+            char __value = default;
+            *value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputKeyReceivedEventArgs>(thisPtr).DeadCharacter;
+                *value = __value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_HasCharacter_7(IntPtr thisPtr, byte* value)
+        {
+            bool __value = default;
+            *value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputKeyReceivedEventArgs>(thisPtr).HasCharacter;
+                *value = (byte)(__value ? 1 : 0);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_IsFromHardwareKeyboard_8(IntPtr thisPtr, byte* value)
+        {
+            bool __value = default;
+            *value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputKeyReceivedEventArgs>(thisPtr).IsFromHardwareKeyboard;
+                *value = (byte)(__value ? 1 : 0);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_Modifiers_3(IntPtr thisPtr, global::WindowsUdk.UI.Input.Text.ExtendedVirtualKeyModifiers* value)
+        {
+            global::WindowsUdk.UI.Input.Text.ExtendedVirtualKeyModifiers __value = default;
+            *(int*)value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputKeyReceivedEventArgs>(thisPtr).Modifiers;
+                *(int*)value = (int)(uint)__value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_Qualifiers_4(IntPtr thisPtr, global::WindowsUdk.UI.Input.Text.InputEventQualifiers* value)
+        {
+            global::WindowsUdk.UI.Input.Text.InputEventQualifiers __value = default;
+            *(int*)value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputKeyReceivedEventArgs>(thisPtr).Qualifiers;
+                *(int*)value = (int)(uint)__value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_SourceDeviceId_9(IntPtr thisPtr, ulong* value)
+        {
+            ulong __value = default;
+            *value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputKeyReceivedEventArgs>(thisPtr).SourceDeviceId;
+                *value = __value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_Translations_5(IntPtr thisPtr, global::WindowsUdk.UI.Input.Text.KeyTranslations* value)
+        {
+            global::WindowsUdk.UI.Input.Text.KeyTranslations __value = default;
+            *(int*)value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputKeyReceivedEventArgs>(thisPtr).Translations;
+                *(int*)value = (int)(uint)__value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_VirtualKey_0(IntPtr thisPtr, global::Windows.System.VirtualKey* value)
+        {
+            global::Windows.System.VirtualKey __value = default;
+            *(int*)value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputKeyReceivedEventArgs>(thisPtr).VirtualKey;
+                *(int*)value = (int)__value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,361 @@
+#pragma warning disable 0108 // new keyword hiding
+#pragma warning disable 0169 // 'field is never used'
+#pragma warning disable 0649 // 'field is never assigned'
+
+namespace WindowsUdk.UI.Shell
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ShellHostManagerExtension))]
+    [global::ABI.WindowsUdk.UI.Shell.ShellHostManagerExtensionRcwFactory]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.IShellHostManagerExtension))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.ShellHostManagerContract), 1u)]
+    public partial class ShellHostManagerExtension : global::WindowsUdk.UI.Shell.IShellHostServices, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    {
+        private nint ThisPtr
+        {
+            get
+            {
+                if (_inner is not null)
+                    return _inner.ThisPtr;
+
+                return ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+            }
+        }
+        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IShellHostManagerExtension()
+        {
+            global::System.Threading.Interlocked.CompareExchange(
+                ref ___objRef_global__WindowsUdk_UI_Shell_IShellHostManagerExtension, (WinRT.IObjectReference)((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IShellHostManagerExtensionMethods.IID), null);
+            return ___objRef_global__WindowsUdk_UI_Shell_IShellHostManagerExtension;
+        }
+        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShellHostManagerExtension => ___objRef_global__WindowsUdk_UI_Shell_IShellHostManagerExtension ?? Make___objRef_global__WindowsUdk_UI_Shell_IShellHostManagerExtension();
+        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IShellHostServices()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_IShellHostServices, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IShellHostServicesMethods.IID), null);
+            return ___objRef_global__WindowsUdk_UI_Shell_IShellHostServices;
+        }
+        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShellHostServices => ___objRef_global__WindowsUdk_UI_Shell_IShellHostServices ?? Make___objRef_global__WindowsUdk_UI_Shell_IShellHostServices();
+        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShellHostManagerExtensionFactory
+        {
+            get
+            {
+                var _obj = ___objRef_global__WindowsUdk_UI_Shell_IShellHostManagerExtensionFactory;
+                if (_obj is null || !_obj.IsInCurrentContext)
+                {
+                    return ___objRef_global__WindowsUdk_UI_Shell_IShellHostManagerExtensionFactory
+                        = WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.ShellHostManagerExtension", global::ABI.WindowsUdk.UI.Shell.IShellHostManagerExtensionFactoryMethods.IID);
+                }
+
+                return _obj;
+            }
+        }
+
+        public static I As<I>()
+        {
+            return WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.ShellHostManagerExtension").AsInterface<I>();
+        }
+
+        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShellHostManagerExtensionStatics
+        {
+            get
+            {
+                var _obj = ___objRef_global__WindowsUdk_UI_Shell_IShellHostManagerExtensionStatics;
+                if (_obj is null || !_obj.IsInCurrentContext)
+                {
+                    return ___objRef_global__WindowsUdk_UI_Shell_IShellHostManagerExtensionStatics
+                        = WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.ShellHostManagerExtension", global::ABI.WindowsUdk.UI.Shell.IShellHostManagerExtensionStaticsMethods.IID);
+                }
+
+                return _obj;
+            }
+        }
+
+        /// <summary> Class static methods. </summary>
+        public static global::WindowsUdk.UI.Shell.ShellHostManagerExtension GetDefault() => global::ABI.WindowsUdk.UI.Shell.IShellHostManagerExtensionStaticsMethods.GetDefault(_objRef_global__WindowsUdk_UI_Shell_IShellHostManagerExtensionStatics);
+
+        public static global::WindowsUdk.UI.Shell.ShellHostManagerExtension FromAbi(global::System.IntPtr thisPtr)
+        {
+            if (thisPtr == global::System.IntPtr.Zero)
+            {
+                return null;
+            }
+
+            return global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.ShellHostManagerExtension>.FromAbi(thisPtr);
+        }
+
+        protected internal ShellHostManagerExtension(WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::ABI.WindowsUdk.UI.Shell.IShellHostManagerExtensionMethods.IID);
+        }
+        public static bool operator ==(ShellHostManagerExtension x, ShellHostManagerExtension y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator !=(ShellHostManagerExtension x, ShellHostManagerExtension y) => !(x == y);
+
+        public bool Equals(ShellHostManagerExtension other) => this == other;
+        public override bool Equals(object obj) => obj is ShellHostManagerExtension other && this == other;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        // Used by ABI implementations to create the RCW
+        protected ShellHostManagerExtension(WinRT.DerivedComposed _)
+        {
+        }
+
+        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => this.GetType() == typeof(ShellHostManagerExtension);
+
+        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
+
+        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            return _queryInterfaceCache;
+        }
+        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+
+        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            return _additionalTypeData;
+        }
+        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+
+        public void AddControllers(System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Shell.IShellHostViewController> controllers)
+        {
+            global::ABI.WindowsUdk.UI.Shell.IShellHostManagerExtensionMethods.AddControllers(_objRef_global__WindowsUdk_UI_Shell_IShellHostManagerExtension, controllers);
+        }
+        public void Start()
+        {
+            global::ABI.WindowsUdk.UI.Shell.IShellHostManagerExtensionMethods.Start(_objRef_global__WindowsUdk_UI_Shell_IShellHostManagerExtension);
+        }
+        public void ReportVisibilityChange(string viewId, global::WindowsUdk.UI.Shell.ShellHostViewVisibilityState state)
+        {
+            global::ABI.WindowsUdk.UI.Shell.IShellHostServicesMethods.ReportVisibilityChange(_objRef_global__WindowsUdk_UI_Shell_IShellHostServices, viewId, state);
+        }
+        public global::WindowsUdk.UI.Shell.ShellHostUIThreadServices GetUIThreadServicesForView(global::WindowsUdk.UI.Shell.ViewThreadingProperties threadingProperties)
+        {
+            return global::ABI.WindowsUdk.UI.Shell.IShellHostServicesMethods.GetUIThreadServicesForView(_objRef_global__WindowsUdk_UI_Shell_IShellHostServices, threadingProperties);
+        }
+
+        protected virtual bool IsOverridableInterface(global::System.Guid iid)
+            => false;
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            if (IsOverridableInterface(iid) || (global::WinRT.Interop.IID.IID_IInspectable == iid))
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ShellHostUIThreadServices))]
+    [global::ABI.WindowsUdk.UI.Shell.ShellHostUIThreadServicesRcwFactory]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.IShellHostUIThreadServices))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.ShellHostManagerContract), 1u)]
+    public partial class ShellHostUIThreadServices : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    {
+        private nint ThisPtr
+        {
+            get
+            {
+                if (_inner is not null)
+                    return _inner.ThisPtr;
+
+                return ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+            }
+        }
+        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IShellHostUIThreadServices()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_IShellHostUIThreadServices, (WinRT.IObjectReference)((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IShellHostUIThreadServicesMethods.IID), null);
+            return ___objRef_global__WindowsUdk_UI_Shell_IShellHostUIThreadServices;
+        }
+        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShellHostUIThreadServices => ___objRef_global__WindowsUdk_UI_Shell_IShellHostUIThreadServices ?? Make___objRef_global__WindowsUdk_UI_Shell_IShellHostUIThreadServices();
+        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShellHostUIThreadServicesFactory
+        {
+            get
+            {
+                var _obj = ___objRef_global__WindowsUdk_UI_Shell_IShellHostUIThreadServicesFactory;
+                if (_obj is null || !_obj.IsInCurrentContext)
+                {
+                    return ___objRef_global__WindowsUdk_UI_Shell_IShellHostUIThreadServicesFactory
+                        = WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.ShellHostUIThreadServices", global::ABI.WindowsUdk.UI.Shell.IShellHostUIThreadServicesFactoryMethods.IID);
+                }
+
+                return _obj;
+            }
+        }
+        public static global::WindowsUdk.UI.Shell.ShellHostUIThreadServices FromAbi(global::System.IntPtr thisPtr)
+        {
+            if (thisPtr == global::System.IntPtr.Zero)
+            {
+                return null;
+            }
+
+            return global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.ShellHostUIThreadServices>.FromAbi(thisPtr);
+        }
+
+        protected internal ShellHostUIThreadServices(WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::ABI.WindowsUdk.UI.Shell.IShellHostUIThreadServicesMethods.IID);
+        }
+        public static bool operator ==(ShellHostUIThreadServices x, ShellHostUIThreadServices y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator !=(ShellHostUIThreadServices x, ShellHostUIThreadServices y) => !(x == y);
+
+        public bool Equals(ShellHostUIThreadServices other) => this == other;
+        public override bool Equals(object obj) => obj is ShellHostUIThreadServices other && this == other;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        // Used by ABI implementations to create the RCW
+        protected ShellHostUIThreadServices(WinRT.DerivedComposed _)
+        {
+        }
+
+        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => this.GetType() == typeof(ShellHostUIThreadServices);
+
+        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
+
+        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            return _queryInterfaceCache;
+        }
+        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+
+        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            return _additionalTypeData;
+        }
+        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+
+        public global::Windows.System.DispatcherQueue Dispatcher => global::ABI.WindowsUdk.UI.Shell.IShellHostUIThreadServicesMethods.get_Dispatcher(_objRef_global__WindowsUdk_UI_Shell_IShellHostUIThreadServices);
+
+
+        protected virtual bool IsOverridableInterface(global::System.Guid iid)
+            => false;
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            if (IsOverridableInterface(iid) || (global::WinRT.Interop.IID.IID_IInspectable == iid))
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ShellViewAnimationProperties))]
+    [global::ABI.WindowsUdk.UI.Shell.ShellViewAnimationPropertiesRcwFactory]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.IShellViewAnimationProperties))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.ShellContract), 327680u)]
+    public sealed partial class ShellViewAnimationProperties : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    {
+        private nint ThisPtr
+        {
+            get
+            {
+                if (_inner is not null)
+                    return _inner.ThisPtr;
+
+                return ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+            }
+        }
+        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShellViewAnimationProperties { get => _inner; }
+        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShellViewAnimationPropertiesFactory
+        {
+            get
+            {
+                var _obj = ___objRef_global__WindowsUdk_UI_Shell_IShellViewAnimationPropertiesFactory;
+                if (_obj is null || !_obj.IsInCurrentContext)
+                {
+                    return ___objRef_global__WindowsUdk_UI_Shell_IShellViewAnimationPropertiesFactory
+                        = WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.ShellViewAnimationProperties", global::ABI.WindowsUdk.UI.Shell.IShellViewAnimationPropertiesFactoryMethods.IID);
+                }
+
+                return _obj;
+            }
+        }
+        public ShellViewAnimationProperties(ulong edgeGestureOffset, global::WindowsUdk.UI.Input.GestureAnimationData animationData)
+        {
+            nint ptr = _IShellViewAnimationPropertiesFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_UI_Shell_IShellViewAnimationPropertiesFactory, edgeGestureOffset, animationData);
+            try
+            {
+                _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(ptr, global::ABI.WindowsUdk.UI.Shell.IShellViewAnimationPropertiesMethods.IID, false);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(ptr);
+            }
+            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
+            WinRT.ComWrappersHelper.Init(_inner, false);
+        }
+        public static global::WindowsUdk.UI.Shell.ShellViewAnimationProperties FromAbi(global::System.IntPtr thisPtr)
+        {
+            if (thisPtr == global::System.IntPtr.Zero)
+            {
+                return null;
+            }
+
+            return global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.ShellViewAnimationProperties>.FromAbi(thisPtr);
+        }
+
+        internal ShellViewAnimationProperties(WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::ABI.WindowsUdk.UI.Shell.IShellViewAnimationPropertiesMethods.IID);
+        }
+        public static bool operator ==(ShellViewAnimationProperties x, ShellViewAnimationProperties y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator !=(ShellViewAnimationProperties x, ShellViewAnimationProperties y) => !(x == y);
+
+        public bool Equals(ShellViewAnimationProperties other) => this == other;
+        public override bool Equals(object obj) => obj is ShellViewAnimationProperties other && this == other;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
+        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
+
+        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            return _queryInterfaceCache;
+        }
+        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+
+        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            return _additionalTypeData;
+        }
+        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+
+        public global::WindowsUdk.UI.Input.GestureAnimationData AnimationData => global::ABI.WindowsUdk.UI.Shell.IShellViewAnimationPropertiesMethods.get_AnimationData(_objRef_global__WindowsUdk_UI_Shell_IShellViewAnimationProperties);
+        public ulong EdgeGestureOffset => global::ABI.WindowsUdk.UI.Shell.IShellViewAnimationPropertiesMethods.get_EdgeGestureOffset(_objRef_global__WindowsUdk_UI_Shell_IShellViewAnimationProperties);
+
+        private bool IsOverridableInterface(global::System.Guid iid)
+            => false;
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            if (IsOverridableInterface(iid) || (global::WinRT.Interop.IID.IID_IInspectable == iid))
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

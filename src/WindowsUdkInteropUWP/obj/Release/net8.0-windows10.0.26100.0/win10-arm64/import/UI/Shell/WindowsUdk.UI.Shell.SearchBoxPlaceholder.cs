@@ -1,0 +1,37 @@
+namespace WinRT.GenericTypeInstantiations
+{
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Reflection;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.CompilerServices;
+    using WinRT;
+
+    internal static partial class Windows_Foundation_AsyncOperationCompletedHandler_1_WindowsUdk_UI_Shell_SearchBoxPlaceholder
+    {
+        public static bool EnsureInitialized() => Initialized;
+
+        private static bool Initialized { get; } = Init();
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private unsafe static int Do_Abi_Invoke(IntPtr thisPtr, IntPtr asyncInfo, global::Windows.Foundation.AsyncStatus asyncStatus)
+        {
+            Windows_Foundation_IAsyncOperation_1_WindowsUdk_UI_Shell_SearchBoxPlaceholder.EnsureInitialized();
+            try
+            {
+                ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::WindowsUdk.UI.Shell.SearchBoxPlaceholder, IntPtr>.
+                    Abi_Invoke(
+                    thisPtr,
+                    MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.UI.Shell.SearchBoxPlaceholder>>.FromAbi(asyncInfo),
+                    asyncStatus);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+    }
+}

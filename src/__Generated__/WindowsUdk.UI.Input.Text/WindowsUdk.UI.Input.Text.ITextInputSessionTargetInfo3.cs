@@ -1,0 +1,62 @@
+#pragma warning disable 0169 // The field 'xxx' is never used
+#pragma warning disable 0649 // Field 'xxx' is never assigned to, and will always have its default value
+#nullable enable
+
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using WinRT;
+using WinRT.Interop;
+
+namespace ABI.WindowsUdk.UI.Input.Text
+{
+    public static unsafe class ITextInputSessionTargetInfo3Methods
+    {
+        public static nint AbiToProjectionVftablePtr => ITextInputSessionTargetInfo3.AbiToProjectionVftablePtr;
+    }
+
+    [global::System.Runtime.InteropServices.Guid("9F94DECE-65F3-5AF7-9A44-CB83AA0FDD28")]
+    internal interface ITextInputSessionTargetInfo3 : global::WindowsUdk.UI.Input.Text.ITextInputSessionTargetInfo3
+    {
+        public static readonly unsafe nint AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_IsRemoteApplication_0(nint thisPtr, byte* value)
+        {
+            var __return_value__ = default(bool);
+            *value = default;
+
+            try
+            {
+                __return_value__ = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputSessionTargetInfo3>(thisPtr).IsRemoteApplication;
+                *value = (byte)(__return_value__ ? 1 : 0);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_IsRemoteTextFrameworkChannelAvailable_1(nint thisPtr, byte* value)
+        {
+            var __return_value__ = default(bool);
+            *value = default;
+
+            try
+            {
+                __return_value__ = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputSessionTargetInfo3>(thisPtr).IsRemoteTextFrameworkChannelAvailable;
+                *value = (byte)(__return_value__ ? 1 : 0);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}

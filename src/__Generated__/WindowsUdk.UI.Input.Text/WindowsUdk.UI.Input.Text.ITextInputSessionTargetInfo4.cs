@@ -1,0 +1,17 @@
+#pragma warning disable 0169 // The field 'xxx' is never used
+#pragma warning disable 0649 // Field 'xxx' is never assigned to, and will always have its default value
+#nullable enable
+
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices.Marshalling;
+using WinRT;
+using WinRT.Interop;
+
+namespace ABI.WindowsUdk.UI.Input.Text
+{
+    public static unsafe class ITextInputSessionTargetInfo4Methods
+    {
+        public static nint AbiToProjectionVftablePtr => ITextInputSessionTargetInfo4.AbiToProjectionVftablePtr;
+    }
+}

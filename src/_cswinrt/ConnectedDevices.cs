@@ -1,0 +1,392 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WinRT;
+using WindowsUdk.System.ConnectedDevices;
+namespace ABI.WindowsUdk.System.ConnectedDevices
+{
+    public static partial class IConnectedDevicesExperienceExtensionMethods 
+    {
+        private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ConnectedDevices.ConnectedDevicesExperienceExtension,object>>> MakeChangedTable() =>
+            global::System.Threading.Interlocked.CompareExchange(ref _Changed_, new (), null) ?? _Changed_;
+        private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ConnectedDevices.ConnectedDevicesExperienceExtension,object>>> _Changed => _Changed_ ?? MakeChangedTable();
+        internal static unsafe ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ConnectedDevices.ConnectedDevicesExperienceExtension,object>> Get_Changed2(global::WinRT.IObjectReference _obj, object _thisObj)
+        {
+            return _Changed.GetValue(_thisObj, (key) =>
+            {
+                global::System.IntPtr thisPtr = _obj.ThisPtr;
+                return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_ConnectedDevices_ConnectedDevicesExperienceExtension__object_(_obj,
+                    (*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>**)thisPtr)[6],
+                    (*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>**)thisPtr)[7],
+                    0);
+            });
+        }
+        public static unsafe global::System.IntPtr AbiToProjectionVftablePtr => WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtension.AbiToProjectionVftablePtr;
+    }
+    [global::System.Runtime.InteropServices.Guid("64274464-42C5-5CE3-B28A-AEC7B16E3327")]
+    internal partial interface IConnectedDevicesExperienceExtension : global::WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtension
+    {
+        public static new readonly unsafe global::System.IntPtr AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static unsafe int Do_Abi_GetAccountsAsync_2(global::System.IntPtr thisPtr, global::System.IntPtr* operation)
+        {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Foundation_Collections_IVectorView_1_Windows_Security_Credentials_WebAccount_.EnsureInitialized();
+            *operation = default;
+            global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.Security.Credentials.WebAccount>> __operation = default;
+            try
+            {
+
+                __operation = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtension>(thisPtr)
+                    .GetAccountsAsync();
+                *operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.Security.Credentials.WebAccount>>>.FromManaged(__operation);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static unsafe int Do_Abi_GetShareDevicesForAccountAsync_3(global::System.IntPtr thisPtr, global::System.IntPtr account, global::System.IntPtr* operation)
+        {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Foundation_Collections_IVectorView_1_WindowsUdk_System_ConnectedDevices_ShareDevice_.EnsureInitialized();
+            *operation = default;
+            global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.ConnectedDevices.ShareDevice>> __operation = default;
+            try
+            {
+
+                __operation = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtension>(thisPtr)
+                    .GetShareDevicesForAccountAsync(global::ABI.Windows.Security.Credentials.WebAccount.FromAbi(account));
+                *operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.ConnectedDevices.ShareDevice>>>.FromManaged(__operation);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ConnectedDevices.ConnectedDevicesExperienceExtension, object>>> MakeChangedTable() =>
+            global::System.Threading.Interlocked.CompareExchange(ref _Changed_tokenTables, new (), null) ?? _Changed_tokenTables;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ConnectedDevices.ConnectedDevicesExperienceExtension, object>>> _Changed_TokenTables => _Changed_tokenTables ?? MakeChangedTable();
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_remove_Changed_1(global::System.IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
+        {
+            try
+            {
+                var __target = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtension>(thisPtr);
+                if (__target is not null)
+                    if (_Changed_TokenTables.TryGetValue(__target, out var __table) && __table.RemoveEventHandler(token, out var __handler))
+                        __target.Changed -= __handler;
+            }
+            catch (Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+            return 0x0;
+        }
+    }
+
+    public static class IConnectedDevicesExperienceExtension2Methods 
+    {
+        public static unsafe global::System.IntPtr AbiToProjectionVftablePtr => WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtension2.AbiToProjectionVftablePtr;
+    }
+    [global::System.Runtime.InteropServices.Guid("0412E04E-2405-5311-99BC-96DF2793002C")]
+    internal interface IConnectedDevicesExperienceExtension2 : global::WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtension2
+    {
+        public static new readonly unsafe global::System.IntPtr AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static unsafe int Do_Abi_GetContinuityDevicesForAccountAsync_0(global::System.IntPtr thisPtr, global::System.IntPtr account, global::System.IntPtr* operation)
+        {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Foundation_Collections_IVectorView_1_WindowsUdk_System_ConnectedDevices_ContinuityDevice_.EnsureInitialized();
+            *operation = default;
+            global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.ConnectedDevices.ContinuityDevice>> __operation = default;
+            try
+            {
+
+                __operation = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtension2>(thisPtr)
+                    .GetContinuityDevicesForAccountAsync(global::ABI.Windows.Security.Credentials.WebAccount.FromAbi(account));
+                *operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.ConnectedDevices.ContinuityDevice>>>.FromManaged(__operation);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+    }
+    public static class IConnectedDevicesExperienceExtensionFactoryMethods 
+    {
+        public static unsafe global::System.IntPtr AbiToProjectionVftablePtr => WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtensionFactory.AbiToProjectionVftablePtr;
+    }
+    [global::System.Runtime.InteropServices.Guid("BD68A53E-E127-5C2B-89D4-201AE1B1828B")]
+    internal interface IConnectedDevicesExperienceExtensionFactory : global::WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtensionFactory
+    {
+        public static new readonly unsafe global::System.IntPtr AbiToProjectionVftablePtr;
+
+        static unsafe IConnectedDevicesExperienceExtensionFactory()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IConnectedDevicesExperienceExtensionFactory), (sizeof(global::WinRT.IInspectable.Vftbl) + 0));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        }
+
+    }
+    public static class IConnectedDevicesExperienceExtensionStaticsMethods 
+    {
+        public static unsafe global::System.IntPtr AbiToProjectionVftablePtr => WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtensionStatics.AbiToProjectionVftablePtr;
+    }
+    [global::System.Runtime.InteropServices.Guid("2978A621-2AE3-5CD7-9BB9-E35FEB1F57C9")]
+    internal interface IConnectedDevicesExperienceExtensionStatics : global::WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtensionStatics
+    {
+        public static new readonly unsafe global::System.IntPtr AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static unsafe int Do_Abi_GetDefault_0(global::System.IntPtr thisPtr, global::System.IntPtr* result)
+        {
+            *result = default;
+            global::WindowsUdk.System.ConnectedDevices.ConnectedDevicesExperienceExtension __result = default;
+            try
+            {
+
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtensionStatics>(thisPtr)
+                    .GetDefault();
+                *result = global::ABI.WindowsUdk.System.ConnectedDevices.ConnectedDevicesExperienceExtension.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+    }
+    public static class IConnectedDevicesExperienceManagerStaticsMethods 
+    {
+        public static unsafe global::System.IntPtr AbiToProjectionVftablePtr => WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceManagerStatics.AbiToProjectionVftablePtr;
+    }
+    [global::System.Runtime.InteropServices.Guid("FE7DE0BE-4F57-5EFA-928E-0316B60ECA90")]
+    internal interface IConnectedDevicesExperienceManagerStatics : global::WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceManagerStatics
+    {
+        public static new readonly unsafe global::System.IntPtr AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static unsafe int Do_Abi_GetDefault_0(global::System.IntPtr thisPtr, global::System.IntPtr* result)
+        {
+            *result = default;
+            global::WindowsUdk.System.ConnectedDevices.ConnectedDevicesExperienceExtension __result = default;
+            try
+            {
+
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceManagerStatics>(thisPtr)
+                    .GetDefault();
+                *result = global::ABI.WindowsUdk.System.ConnectedDevices.ConnectedDevicesExperienceExtension.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static unsafe int Do_Abi_IsSupported_1(global::System.IntPtr thisPtr, byte* result)
+        {
+            *result = default;
+            bool __result = default;
+            try
+            {
+
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceManagerStatics>(thisPtr)
+                    .IsSupported();
+                *result = (byte)(__result ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static unsafe int Do_Abi_ShowSettingsUI_2(global::System.IntPtr thisPtr, global::Windows.UI.WindowId parentWindowId, global::System.IntPtr callerId, global::System.IntPtr* operation)
+        {
+            *operation = default;
+            global::Windows.Foundation.IAsyncAction __operation = default;
+            try
+            {
+
+                __operation = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceManagerStatics>(thisPtr)
+                    .ShowSettingsUI(parentWindowId, global::WinRT.MarshalString.FromAbi(callerId));
+                *operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromManaged(__operation);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+    }
+    public static partial class IContinuityDeviceMethods 
+    {
+        private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ConnectedDevices.ContinuityDevice,object>>> MakeContinuityItemsChangedTable() =>
+            global::System.Threading.Interlocked.CompareExchange(ref _ContinuityItemsChanged_, new (), null) ?? _ContinuityItemsChanged_;
+        private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ConnectedDevices.ContinuityDevice,object>>> _ContinuityItemsChanged => _ContinuityItemsChanged_ ?? MakeContinuityItemsChangedTable();
+        internal static unsafe ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ConnectedDevices.ContinuityDevice,object>> Get_ContinuityItemsChanged2(global::WinRT.IObjectReference _obj, object _thisObj)
+        {
+            return _ContinuityItemsChanged.GetValue(_thisObj, (key) =>
+            {
+                global::System.IntPtr thisPtr = _obj.ThisPtr;
+                return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_ConnectedDevices_ContinuityDevice__object_(_obj,
+                    (*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>**)thisPtr)[10],
+                    (*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>**)thisPtr)[11],
+                    0);
+            });
+        }
+        public static unsafe global::System.IntPtr AbiToProjectionVftablePtr => WindowsUdk.System.ConnectedDevices.IContinuityDevice.AbiToProjectionVftablePtr;
+    }
+    [global::System.Runtime.InteropServices.Guid("F28E0252-6FCB-52EE-9AA0-306A3BF67A25")]
+    internal partial interface IContinuityDevice : global::WindowsUdk.System.ConnectedDevices.IContinuityDevice
+    {
+        public static new readonly unsafe global::System.IntPtr AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static unsafe int Do_Abi_GetPictureAsync_3(global::System.IntPtr thisPtr, global::System.IntPtr* operation)
+        {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Storage_Streams_IRandomAccessStream.EnsureInitialized();
+            *operation = default;
+            global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.Streams.IRandomAccessStream> __operation = default;
+            try
+            {
+
+                __operation = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.ConnectedDevices.IContinuityDevice>(thisPtr)
+                    .GetPictureAsync();
+                *operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.Streams.IRandomAccessStream>>.FromManaged(__operation);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static unsafe int Do_Abi_GetContinuityItemsAsync_6(global::System.IntPtr thisPtr, global::System.IntPtr* operation)
+        {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Foundation_Collections_IVectorView_1_WindowsUdk_System_ConnectedDevices_ContinuityItem_.EnsureInitialized();
+            *operation = default;
+            global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.ConnectedDevices.ContinuityItem>> __operation = default;
+            try
+            {
+
+                __operation = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.ConnectedDevices.IContinuityDevice>(thisPtr)
+                    .GetContinuityItemsAsync();
+                *operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.ConnectedDevices.ContinuityItem>>>.FromManaged(__operation);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static unsafe int Do_Abi_get_DisplayName_1(global::System.IntPtr thisPtr, global::System.IntPtr* value)
+        {
+            *value = default;
+            string __value = default;
+            try
+            {
+
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.ConnectedDevices.IContinuityDevice>(thisPtr)
+                    .DisplayName;
+                *value = global::WinRT.MarshalString.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static unsafe int Do_Abi_get_Id_0(global::System.IntPtr thisPtr, global::System.IntPtr* value)
+        {
+            *value = default;
+            string __value = default;
+            try
+            {
+
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.ConnectedDevices.IContinuityDevice>(thisPtr)
+                    .Id;
+                *value = global::WinRT.MarshalString.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private static unsafe int Do_Abi_get_IsConnectable_2(global::System.IntPtr thisPtr, byte* value)
+        {
+            *value = default;
+            bool __value = default;
+            try
+            {
+
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.ConnectedDevices.IContinuityDevice>(thisPtr)
+                    .IsConnectable;
+                *value = (byte)(__value ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.ConnectedDevices.IContinuityDevice, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ConnectedDevices.ContinuityDevice, object>>> MakeContinuityItemsChangedTable() =>
+            global::System.Threading.Interlocked.CompareExchange(ref _ContinuityItemsChanged_tokenTables, new (), null) ?? _ContinuityItemsChanged_tokenTables;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.ConnectedDevices.IContinuityDevice, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ConnectedDevices.ContinuityDevice, object>>> _ContinuityItemsChanged_TokenTables => _ContinuityItemsChanged_tokenTables ?? MakeContinuityItemsChangedTable();
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_remove_ContinuityItemsChanged_5(global::System.IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
+        {
+            try
+            {
+                var __target = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.ConnectedDevices.IContinuityDevice>(thisPtr);
+                if (__target is not null)
+                    if (_ContinuityItemsChanged_TokenTables.TryGetValue(__target, out var __table) && __table.RemoveEventHandler(token, out var __handler))
+                        __target.ContinuityItemsChanged -= __handler;
+            }
+            catch (Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+            return 0x0;
+        }
+    }
+}

@@ -1,0 +1,103 @@
+#pragma warning disable CS0169 // The field is never used
+#pragma warning disable CS0649 // The field is never assigned to
+#nullable enable
+
+
+namespace ABI.WindowsUdk.System.UserProfile
+{
+    public static class IUserOnboardingExtensionMethods
+    {
+        public static global::System.IntPtr AbiToProjectionVftablePtr
+        {
+            get => IUserOnboardingExtension.AbiToProjectionVftablePtr;
+        }
+    }
+
+    [global::System.Runtime.InteropServices.Guid("1148DE9D-34FF-5B2B-A9DA-08AF6EEF4DE4")]
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
+    internal unsafe interface IUserOnboardingExtension : global::WindowsUdk.System.UserProfile.IUserOnboardingExtension
+    {
+        static readonly nint AbiToProjectionVftablePtr = default;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_Navigate_1(nint thisPtr, global::WindowsUdk.System.UserProfile.ExtensionNavigationAction action, nint target)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserOnboardingExtension>(thisPtr).Navigate(action, global::WinRT.MarshalString.FromAbi(target));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_View_0(nint thisPtr, nint* value)
+        {
+            global::Windows.UI.Xaml.UIElement? __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserOnboardingExtension>(thisPtr).View;
+                *value = ABI.Windows.UI.Xaml.UIElement.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        void global::WindowsUdk.System.UserProfile.IUserOnboardingExtension.Navigate(global::WindowsUdk.System.UserProfile.ExtensionNavigationAction action, string target)
+        {
+            global::ABI.WindowsUdk.System.UserProfile.IUserOnboardingExtensionMethods.Navigate(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::WindowsUdk.System.UserProfile.IUserOnboardingExtension).TypeHandle), action, target);
+        }
+
+        global::Windows.UI.Xaml.UIElement global::WindowsUdk.System.UserProfile.IUserOnboardingExtension.View
+        {
+            get => global::ABI.WindowsUdk.System.UserProfile.IUserOnboardingExtensionMethods.get_View(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::WindowsUdk.System.UserProfile.IUserOnboardingExtension).TypeHandle));
+        }
+    }
+
+    public static class IUserOnboardingExtensionFactoryMethods
+    {
+        public static global::System.IntPtr AbiToProjectionVftablePtr
+        {
+            get => IUserOnboardingExtensionFactory.AbiToProjectionVftablePtr;
+        }
+    }
+
+    [global::System.Runtime.InteropServices.Guid("6CC336AD-A5AC-57F7-8AA5-C42218FE173C")]
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
+    internal unsafe interface IUserOnboardingExtensionFactory : global::WindowsUdk.System.UserProfile.IUserOnboardingExtensionFactory
+    {
+        static readonly nint AbiToProjectionVftablePtr = default;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateExtension_0(nint thisPtr, nint host, nint* result)
+        {
+            global::WindowsUdk.System.UserProfile.IUserOnboardingExtension? __result = default;
+            *result = default;
+            try
+            {
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserOnboardingExtensionFactory>(thisPtr).CreateExtension(UserOnboardingHost.FromAbi(host));
+                *result = global::WinRT.MarshalInterface<global::WindowsUdk.System.UserProfile.IUserOnboardingExtension>.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        global::WindowsUdk.System.UserProfile.IUserOnboardingExtension global::WindowsUdk.System.UserProfile.IUserOnboardingExtensionFactory.CreateExtension(global::WindowsUdk.System.UserProfile.UserOnboardingHost host)
+        {
+            return global::ABI.WindowsUdk.System.UserProfile.IUserOnboardingExtensionFactoryMethods.CreateExtension(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::WindowsUdk.System.UserProfile.IUserOnboardingExtensionFactory).TypeHandle), host);
+        }
+    }
+}

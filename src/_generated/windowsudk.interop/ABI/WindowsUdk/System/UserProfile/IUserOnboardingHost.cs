@@ -1,0 +1,111 @@
+#pragma warning disable CS0169 // The field is never used
+#pragma warning disable CS0649 // The field is never assigned to
+#nullable enable
+
+
+namespace ABI.WindowsUdk.System.UserProfile
+{
+    public static class IUserOnboardingHostMethods
+    {
+        public static global::System.IntPtr AbiToProjectionVftablePtr
+        {
+            get => IUserOnboardingHost.AbiToProjectionVftablePtr;
+        }
+    }
+
+    [global::System.Runtime.InteropServices.Guid("67FD66AE-68DE-5288-A1ED-CC518DB2230F")]
+    internal interface IUserOnboardingHost : global::WindowsUdk.System.UserProfile.IUserOnboardingHost
+    {
+        static readonly nint AbiToProjectionVftablePtr = default;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_EnableNavigationButtons_1(nint thisPtr, global::WindowsUdk.System.UserProfile.UserOnboardingNavigationButtons buttons)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserOnboardingHost>(thisPtr).EnableNavigationButtons(buttons);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_LogBusinessResult_2(nint thisPtr, byte isSuccess, global::WindowsUdk.System.UserProfile.UserOnboardingBusinessResult businessResult)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserOnboardingHost>(thisPtr).LogBusinessResult(isSuccess != 0, businessResult);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_LogEvent_3(nint thisPtr, nint name, nint data)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserOnboardingHost>(thisPtr).LogEvent(global::WinRT.MarshalString.FromAbi(name), global::WinRT.MarshalString.FromAbi(data));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_ReportWebAppState_4(nint thisPtr, global::WindowsUdk.System.UserProfile.UserOnboardingWebAppState state)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserOnboardingHost>(thisPtr).ReportWebAppState(state);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_ReportPageProgress_5(nint thisPtr, uint progress)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserOnboardingHost>(thisPtr).ReportPageProgress(progress);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+
+    public static class IUserOnboardingHostFactoryMethods
+    {
+        public static global::System.IntPtr AbiToProjectionVftablePtr
+        {
+            get => IUserOnboardingHostFactory.AbiToProjectionVftablePtr;
+        }
+    }
+
+    [global::System.Runtime.InteropServices.Guid("4DE454EC-B24E-5DF4-A256-D47D100693AC")]
+    internal unsafe interface IUserOnboardingHostFactory : global::WindowsUdk.System.UserProfile.IUserOnboardingHostFactory
+    {
+        static readonly nint AbiToProjectionVftablePtr = default;
+        static IUserOnboardingHostFactory() { AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IUserOnboardingHostFactory), sizeof(global::WinRT.IInspectable.Vftbl) + 0); *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable; }
+    }
+}

@@ -1,0 +1,111 @@
+#pragma warning disable 0169
+#pragma warning disable 0649
+#nullable enable
+using System;
+
+namespace WindowsUdk.UI.Shell
+{
+    [global::WinRT.WindowsRuntimeTypeAttribute("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperTypeAttribute(typeof(ABI.WindowsUdk.UI.Shell.NotificationAreaControllerExtension))]
+    [global::ABI.WindowsUdk.UI.Shell.NotificationAreaControllerExtensionRcwFactory]
+    [global::WinRT.ProjectedRuntimeClassAttribute(typeof(global::WindowsUdk.UI.Shell.INotificationAreaControllerExtension))]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(NotificationAreaContract), 65536u)]
+    public partial class NotificationAreaControllerExtension : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
+    {
+        private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_INotificationAreaControllerExtension()
+        {
+            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_INotificationAreaControllerExtension, ((global::WinRT.IWinRTObject)this).NativeObject.As(ABI.WindowsUdk.UI.Shell.INotificationAreaControllerExtensionMethods.IID), null);
+            return ___objRef_global__WindowsUdk_UI_Shell_INotificationAreaControllerExtension;
+        }
+        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_INotificationAreaControllerExtension => ___objRef_global__WindowsUdk_UI_Shell_INotificationAreaControllerExtension ?? Make___objRef_global__WindowsUdk_UI_Shell_INotificationAreaControllerExtension();
+        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_INotificationAreaControllerExtensionFactory 
+        { 
+            get
+            {
+                if (___objRef_global__WindowsUdk_UI_Shell_INotificationAreaControllerExtensionFactory?.IsInCurrentContext is true)
+                {
+                    return ___objRef_global__WindowsUdk_UI_Shell_INotificationAreaControllerExtensionFactory;
+                }
+                return ___objRef_global__WindowsUdk_UI_Shell_INotificationAreaControllerExtensionFactory = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.NotificationAreaControllerExtension", ABI.WindowsUdk.UI.Shell.INotificationAreaControllerExtensionFactoryMethods.IID);
+            }
+        } 
+        public NotificationAreaControllerExtension(global::WindowsUdk.UI.Shell.TaskbarModel model)
+        {
+            bool isAggregation = GetType() != typeof(global::WindowsUdk.UI.Shell.NotificationAreaControllerExtension);
+            object? baseInspectable = isAggregation ? this : null;
+            nint composed = _INotificationAreaControllerExtensionFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_UI_Shell_INotificationAreaControllerExtensionFactory, model, baseInspectable, out nint __innerInterface);
+            try
+            {
+                global::WinRT.ComWrappersHelper.Init(isAggregation, this, composed, __innerInterface, ABI.WindowsUdk.UI.Shell.INotificationAreaControllerExtensionMethods.IID, out _inner);
+            }
+            finally
+            {
+                global::System.Runtime.InteropServices.Marshal.Release(__innerInterface);
+            }
+        }
+        public static global::WindowsUdk.UI.Shell.NotificationAreaControllerExtension FromAbi(nint thisPtr)
+        {
+            if (thisPtr == global::System.IntPtr.Zero) return null;
+            return global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.NotificationAreaControllerExtension>.FromAbi(thisPtr);
+        }
+        /// <summary>
+        /// Creates a projection for the given COM object, querying for the default interface.
+        /// </summary>
+        /// <param name="objRef">Reference to the COM object.</param>
+        protected internal NotificationAreaControllerExtension(WinRT.IObjectReference objRef) { _inner = objRef.As(ABI.WindowsUdk.UI.Shell.INotificationAreaControllerExtensionMethods.IID); }
+        /// <summary>
+        /// Returns true if the underlying RCW for the two objects are the same.
+        /// </summary>
+        public static bool operator ==(global::WindowsUdk.UI.Shell.NotificationAreaControllerExtension x, global::WindowsUdk.UI.Shell.NotificationAreaControllerExtension y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        /// <summary>
+        /// Returns true if the underlying RCW for the two objects are not the same.
+        /// </summary>
+        public static bool operator !=(global::WindowsUdk.UI.Shell.NotificationAreaControllerExtension x, global::WindowsUdk.UI.Shell.NotificationAreaControllerExtension y) => !(x == y);
+        /// <summary>
+        /// Returns true if the underlying RCW for the two objects are the same.
+        /// </summary>
+        public bool Equals(global::WindowsUdk.UI.Shell.NotificationAreaControllerExtension other) => this == other;
+        public override bool Equals(object obj) => obj is global::WindowsUdk.UI.Shell.NotificationAreaControllerExtension that && this == that;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        protected NotificationAreaControllerExtension(WinRT.DerivedComposed _) { }
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(global::WindowsUdk.UI.Shell.NotificationAreaControllerExtension);
+        WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            return _queryInterfaceCache;
+        }
+        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            return _additionalTypeData;
+        }
+        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        public global::Windows.UI.Xaml.FrameworkElement View
+        {
+            get
+            {
+                return global::ABI.WindowsUdk.UI.Shell.INotificationAreaControllerExtensionMethods.get_View(_objRef_global__WindowsUdk_UI_Shell_INotificationAreaControllerExtension);
+            }
+        }
+        /// <summary>
+        /// Returns true if the interface is overridable (has corresponding *Overrides type and not sealed).
+        /// </summary>
+        protected virtual bool IsOverridableInterface(global::System.Guid iid) => false;
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out IntPtr ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            if (this.IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

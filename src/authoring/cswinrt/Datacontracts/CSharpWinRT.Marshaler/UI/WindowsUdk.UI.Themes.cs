@@ -1,0 +1,164 @@
+namespace ABI.WindowsUdk.UI.Themes
+{
+    using global::System;
+    using global::System.ComponentModel;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::WinRT;
+    using global::WindowsUdk.UI.Themes;
+
+    /// <summary>
+    /// Pointer for ABI marshalling for type WindowsUdk.UI.Themes.IThemeColorsStatics.
+    /// Represents the vtable and other interop details of the WindowsUdk.UI.Themes.IThemeColorsStatics type in the Windows Runtime.
+    /// </summary>
+    [Guid("F4833C66-899A-5BB6-B903-C0283030AFF5")]
+    [SuppressMessage("Style", "IDE0008,IDE1006")]
+    internal interface IThemeColorsStatics : global::WindowsUdk.UI.Themes.IThemeColorsStatics
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_IsThemeColorsDisabledByPolicy_0(nint thisPtr, byte* result)
+        {
+            bool __result = default;
+            *result = default;
+
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Themes.IThemeColorsStatics>(thisPtr).IsThemeColorsDisabledByPolicy();
+
+                *result = (byte)(__result ? 1 : 0);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_put_Source_2(nint thisPtr, global::WindowsUdk.UI.Themes.AccentColorSource value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::WindowsUdk.UI.Themes.IThemeColorsStatics>(thisPtr).Source = value;
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Source_1(nint thisPtr, AccentColorSource* value)
+        {
+            global::WindowsUdk.UI.Themes.AccentColorSource __value = default;
+            *value = default;
+
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Themes.IThemeColorsStatics>(thisPtr).Source;
+
+                *value = __value;
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_put_ManualAccentColor_4(nint thisPtr, global::Windows.UI.Color value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::WindowsUdk.UI.Themes.IThemeColorsStatics>(thisPtr).ManualAccentColor = value;
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetFailingConstraints_5(nint thisPtr, global::Windows.UI.Color color, global::WindowsUdk.UI.Themes.AccentColorConstraints* result)
+        {
+            global::WindowsUdk.UI.Themes.AccentColorConstraints __result = default;
+            *(int*)result = default;
+
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Themes.IThemeColorsStatics>(thisPtr).GetFailingConstraints(color);
+
+                *(int*)result = (int)__result;
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+
+    /// <summary>
+    /// ABI Implementation of event handler 'WindowsUdk.UI.Themes.VisualThemeChangedHandler'.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [Guid("8B48DF3A-4B2C-560E-AD21-5F061E72BA2B")]
+    public static partial class VisualThemeChangedHandler
+    {
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_Invoke(nint thisPtr, global::WindowsUdk.UI.Themes.VisualTheme theme)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::WindowsUdk.UI.Themes.VisualThemeChangedHandler>(thisPtr).Invoke(theme);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        public static readonly nint AbiToProjectionVftablePtr;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Themes.VisualThemeChangedHandler managedDelegate) => managedDelegate is not null ? global::WinRT.MarshalDelegate.CreateMarshaler(managedDelegate, IID, true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Themes.VisualThemeChangedHandler managedDelegate) => global::WinRT.MarshalDelegate.CreateMarshaler2(managedDelegate, IID, true);
+        public static nint GetAbi(global::WinRT.IObjectReference value) => MarshalInterfaceHelper<global::WindowsUdk.UI.Themes.VisualThemeChangedHandler>.GetAbi(value);
+        public static global::WindowsUdk.UI.Themes.VisualThemeChangedHandler FromAbi(nint nativeDelegate) => global::WinRT.MarshalDelegate.FromAbi<global::WindowsUdk.UI.Themes.VisualThemeChangedHandler>(nativeDelegate);
+        public static global::WindowsUdk.UI.Themes.VisualThemeChangedHandler CreateRcw(nint ptr) => new NativeDelegateWrapper(global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface<global::WinRT.Interop.IUnknownVftbl>(ptr, IID)).Invoke;
+        public static nint FromManaged(global::WindowsUdk.UI.Themes.VisualThemeChangedHandler managedDelegate) => CreateMarshaler2(managedDelegate).Detach();
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => MarshalInterfaceHelper<global::WindowsUdk.UI.Themes.VisualThemeChangedHandler>.DisposeMarshaler(value);
+        public static void DisposeAbi(nint abi) => MarshalInterfaceHelper<global::WindowsUdk.UI.Themes.VisualThemeChangedHandler>.DisposeAbi(abi);
+        public static unsafe MarshalInterfaceHelper<global::WindowsUdk.UI.Themes.VisualThemeChangedHandler>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Themes.VisualThemeChangedHandler[] array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Themes.VisualThemeChangedHandler>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static unsafe (int length, nint data) GetAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Themes.VisualThemeChangedHandler>.GetAbiArray(box);
+        public static unsafe global::WindowsUdk.UI.Themes.VisualThemeChangedHandler[] FromAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Themes.VisualThemeChangedHandler>.FromAbiArray(box, FromAbi);
+        public static unsafe void CopyAbiArray(global::WindowsUdk.UI.Themes.VisualThemeChangedHandler[] array, object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Themes.VisualThemeChangedHandler>.CopyAbiArray(array, box, FromAbi);
+        public static unsafe (int length, nint data) FromManagedArray(global::WindowsUdk.UI.Themes.VisualThemeChangedHandler[] array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Themes.VisualThemeChangedHandler>.FromManagedArray(array, (o) => FromManaged(o));
+        public static unsafe void DisposeMarshalerArray(MarshalInterfaceHelper<global::WindowsUdk.UI.Themes.VisualThemeChangedHandler>.MarshalerArray array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Themes.VisualThemeChangedHandler>.DisposeMarshalerArray(array);
+        public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+    internal sealed class VisualThemeChangedHandlerWinRTTypeDetails : global::WinRT.DelegateTypeDetails<global::WindowsUdk.UI.Themes.VisualThemeChangedHandler>
+    {
+        public override global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry GetDelegateInterface()
+        {
+            return new global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry
+            {
+                IID = global::ABI.WindowsUdk.UI.Themes.VisualThemeChangedHandler.IID,
+                Vtable = global::ABI.WindowsUdk.UI.Themes.VisualThemeChangedHandler.AbiToProjectionVftablePtr
+            };
+        }
+    }
+}

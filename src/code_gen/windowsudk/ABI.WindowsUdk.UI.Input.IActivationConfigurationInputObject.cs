@@ -1,0 +1,7 @@
+namespace ABI.WindowsUdk.UI.Input
+{
+    public static unsafe class IActivationConfigurationInputObjectMethods
+    {
+        public static nint AbiToProjectionVftablePtr => IActivationConfigurationInputObject.AbiToProjectionVftablePtr;
+    }
+}

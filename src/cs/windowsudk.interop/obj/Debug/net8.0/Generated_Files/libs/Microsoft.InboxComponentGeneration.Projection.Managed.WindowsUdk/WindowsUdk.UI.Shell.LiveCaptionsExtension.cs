@@ -1,0 +1,110 @@
+namespace WindowsUdk.UI.Shell
+{
+    [global::WinRT.WindowsRuntimeTypeAttribute(@"windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.LiveCaptionsExtension))]
+    [global::ABI.WindowsUdk.UI.Shell.LiveCaptionsExtensionRcwFactory()]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.ILiveCaptionsExtension))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.LiveCaptionsContract), 65536u)]
+    public partial class LiveCaptionsExtension : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    {
+        private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_ILiveCaptionsExtension() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ILiveCaptionsExtension, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.ILiveCaptionsExtensionMethods.IID), null) ?? ___objRef_global__WindowsUdk_UI_Shell_ILiveCaptionsExtension;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ILiveCaptionsExtension => ___objRef_global__WindowsUdk_UI_Shell_ILiveCaptionsExtension ?? Make___objRef_global__WindowsUdk_UI_Shell_ILiveCaptionsExtension();
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ILiveCaptionsExtensionFactory
+        {
+            get
+            {
+                var inCurrentContext = ___objRef_global__WindowsUdk_UI_Shell_ILiveCaptionsExtensionFactory;
+                if (inCurrentContext?.IsInCurrentContext == true)
+                {
+                    return inCurrentContext;
+                }
+
+                return ___objRef_global__WindowsUdk_UI_Shell_ILiveCaptionsExtensionFactory = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.LiveCaptionsExtension", global::ABI.WindowsUdk.UI.Shell.ILiveCaptionsExtensionFactoryMethods.IID);
+            }
+        }
+
+        public static I As<I>()
+        {
+
+            return global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.LiveCaptionsExtension").AsInterface<I>();
+        }
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ILiveCaptionsExtensionStatics
+        {
+            get
+            {
+                var inCurrentContext = ___objRef_global__WindowsUdk_UI_Shell_ILiveCaptionsExtensionStatics;
+                if (inCurrentContext?.IsInCurrentContext == true)
+                {
+                    return inCurrentContext;
+                }
+
+                return ___objRef_global__WindowsUdk_UI_Shell_ILiveCaptionsExtensionStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.LiveCaptionsExtension", global::ABI.WindowsUdk.UI.Shell.ILiveCaptionsExtensionStaticsMethods.IID);
+            }
+        }
+        public static global::System.Exception RunLiveCaptions(int showCommand)
+        {
+            return global::ABI.WindowsUdk.UI.Shell.ILiveCaptionsExtensionStaticsMethods.RunLiveCaptions(_objRef_global__WindowsUdk_UI_Shell_ILiveCaptionsExtensionStatics, showCommand);
+        }
+        public static global::System.Exception CloseLiveCaptions()
+        {
+            return global::ABI.WindowsUdk.UI.Shell.ILiveCaptionsExtensionStaticsMethods.CloseLiveCaptions(_objRef_global__WindowsUdk_UI_Shell_ILiveCaptionsExtensionStatics);
+        }
+        public static global::WindowsUdk.UI.Shell.LiveCaptionsExtension FromAbi(global::System.IntPtr thisPtr)
+        {
+            if (thisPtr == global::System.IntPtr.Zero)
+            {
+                return null;
+            }
+
+            return global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.LiveCaptionsExtension>.FromAbi(thisPtr);
+        }
+
+        protected internal LiveCaptionsExtension(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.WindowsUdk.UI.Shell.ILiveCaptionsExtensionMethods.IID);
+        public static bool operator ==(global::WindowsUdk.UI.Shell.LiveCaptionsExtension x, global::WindowsUdk.UI.Shell.LiveCaptionsExtension y)
+        {
+            return (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        }
+        public static bool operator !=(global::WindowsUdk.UI.Shell.LiveCaptionsExtension x, global::WindowsUdk.UI.Shell.LiveCaptionsExtension y) => !(x == y);
+        public bool Equals(global::WindowsUdk.UI.Shell.LiveCaptionsExtension other) => this == other;
+        public override bool Equals(object obj) => obj is global::WindowsUdk.UI.Shell.LiveCaptionsExtension that && this == that;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        protected LiveCaptionsExtension(global::WinRT.DerivedComposed _) {}
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(LiveCaptionsExtension);
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        // N.B. Accessing _queryInterfaceCache directly is important to avoid re-entrancy here
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            return _queryInterfaceCache;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        // N.B. Accessing _additionalTypeData directly is important to avoid re-entrancy here
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            return _additionalTypeData;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        protected virtual bool IsOverridableInterface(global::System.Guid iid)
+        {
+            return
+                false;
+        }
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            if ((IsOverridableInterface(iid)) || iid == global::WinRT.Interop.IID.IID_IInspectable)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

@@ -1,0 +1,132 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Threading;
+using WinRT;
+using WinRT.Interop;
+
+#pragma warning disable 0169 // The field is never used
+#pragma warning disable 0414 // The field is assinged but its value is never used
+#pragma warning disable 0649 // Field is never assigned to
+#pragma warning disable 8305 // Type is for evaluation purposes only and is subject to change or removal in future updates.
+
+namespace ABI.WindowsUdk.UI.Shell
+{
+    [global::System.Runtime.InteropServices.Guid("BC2C123F-B0A5-5EF6-8F8F-5F7FF6B2F3E0")]
+    internal partial interface IDesktopVisualExtension2 : global::WindowsUdk.UI.Shell.IDesktopVisualExtension2
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_put_Enabled_1(nint thisPtr, byte value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IDesktopVisualExtension2>(thisPtr).Enabled = value != 0;
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Enabled_0(nint thisPtr, byte* value)
+        {
+            bool __retval = default;
+            *value = default;
+            try
+            {
+                __retval = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IDesktopVisualExtension2>(thisPtr).Enabled;
+                *value = (byte)(__retval ? 1 : 0);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_ReadyStatus_2(nint thisPtr, nint* value)
+        {
+            string __retval = default;
+            *value = default;
+            try
+            {
+                __retval = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IDesktopVisualExtension2>(thisPtr).ReadyStatus;
+                *value = MarshalString.FromManaged(__retval);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_SettingDisplayName_3(nint thisPtr, nint* value)
+        {
+            string __retval = default;
+            *value = default;
+            try
+            {
+                __retval = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IDesktopVisualExtension2>(thisPtr).SettingDisplayName;
+                *value = MarshalString.FromManaged(__retval);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Shell.IDesktopVisualExtension2, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.DesktopVisualExtension, object>>> MakeEnabledChangedTable() =>
+            Interlocked.CompareExchange(ref _EnabledChanged_tokenTables, [], null) ?? _EnabledChanged_tokenTables;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Shell.IDesktopVisualExtension2, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.DesktopVisualExtension, object>>> _EnabledChanged_TokenTables => _EnabledChanged_tokenTables ?? MakeEnabledChangedTable();
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_remove_EnabledChanged_5(nint thisPtr, global::WinRT.EventRegistrationToken token)
+        {
+            try
+            {
+                if (ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IDesktopVisualExtension2>(thisPtr) is { } __this
+                    && _EnabledChanged_TokenTables.TryGetValue(__this, out var __table)
+                    && __table.RemoveEventHandler(token, out var handler))
+                {
+                    __this.EnabledChanged -= handler;
+                }
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+        }
+    }
+}
+namespace ABI.WindowsUdk.UI.Shell
+{
+    /// <summary>
+    /// Provides projection helpers for authoring <see cref="global::WindowsUdk.UI.Shell.IDesktopVisualExtension2"/> implementations.
+    /// </summary>
+    public static partial class IDesktopVisualExtension2Methods
+    {
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.DesktopVisualExtension, object>>> MakeEnabledChangedTable() =>
+            Interlocked.CompareExchange(ref _EnabledChanged_, [], null) ?? _EnabledChanged_;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.DesktopVisualExtension, object>>> _EnabledChanged => _EnabledChanged_ ?? MakeEnabledChangedTable();
+
+        // If managed code implements this interface and returns an instance, then a ConditionalWeakTable will cache this instance
+        // so we don't create multiple event sources per IDesktopVisualExtension2 instance.
+        internal static unsafe ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.DesktopVisualExtension, object>> Get_EnabledChanged2(global::WinRT.IObjectReference _obj, object _thisObj) => _EnabledChanged.GetValue(_thisObj, key => new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_DesktopVisualExtension__object_(_obj,
+            (delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>)(*(*(IntPtr**)_obj.ThisPtr + 10)) /* IDesktopVisualExtension2.add_EnabledChanged */,
+            (delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)(*(*(IntPtr**)_obj.ThisPtr + 11)) /* IDesktopVisualExtension2.remove_EnabledChanged */, 0));
+
+        public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.IDesktopVisualExtension2.AbiToProjectionVftablePtr;
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WinRT;
+using WinRT.Interop;
+
+#pragma warning disable 0169 // The field is never used
+#pragma warning disable 0414 // The field is assinged but its value is never used
+#pragma warning disable 0649 // Field is never assigned to
+#pragma warning disable 8305 // Type is for evaluation purposes only and is subject to change or removal in future updates.
+
+namespace ABI.WindowsUdk.UI.Shell
+{
+    [global::System.Runtime.InteropServices.Guid("CC9291FE-FB68-5BF7-AA9E-B3A8F0D2BFFB")]
+    internal interface IDismissShellViewOptions2 : global::WindowsUdk.UI.Shell.IDismissShellViewOptions2
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_AnimationProperties_0(nint thisPtr, nint* value)
+        {
+            global::WindowsUdk.UI.Shell.ShellViewAnimationProperties __retval = default;
+            *value = default;
+            try
+            {
+                __retval = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IDismissShellViewOptions2>(thisPtr).AnimationProperties;
+                *value = (global::ABI.WindowsUdk.UI.Shell.ShellViewAnimationProperties.FromManaged(__retval));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_put_AnimationProperties_1(nint thisPtr, nint value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IDismissShellViewOptions2>(thisPtr).AnimationProperties = (global::ABI.WindowsUdk.UI.Shell.ShellViewAnimationProperties.FromAbi(value));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}
+namespace ABI.WindowsUdk.UI.Shell
+{
+    /// <summary>
+    /// Provides projection helpers for authoring <see cref="global::WindowsUdk.UI.Shell.IDismissShellViewOptions2"/> implementations.
+    /// </summary>
+    public static class IDismissShellViewOptions2Methods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.IDismissShellViewOptions2.AbiToProjectionVftablePtr;
+    }
+}

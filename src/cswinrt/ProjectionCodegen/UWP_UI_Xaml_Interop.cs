@@ -1,0 +1,556 @@
+using System;
+
+namespace ABI.WindowsUdk.UI.Shell.DesktopSpotlight
+{
+    [global::System.Runtime.InteropServices.Guid("E985C9B1-F96C-5E32-AC3A-02291415AEBE")]
+    internal partial interface IDesktopSpotlightExtension : global::WindowsUdk.UI.Shell.DesktopSpotlight.IDesktopSpotlightExtension
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static unsafe int Do_Abi_get_WallpaperCount_0(nint thisPtr, uint* value)
+        {
+            uint __value = default;
+            *value = default;
+
+            try 
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.DesktopSpotlight.IDesktopSpotlightExtension>(thisPtr).WallpaperCount;
+                *value = __value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static unsafe int Do_Abi_get_ActiveWallpaperIndex_1(nint thisPtr, uint* value)
+        {
+            uint __value = default;
+            *value = default;
+
+            try 
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.DesktopSpotlight.IDesktopSpotlightExtension>(thisPtr).ActiveWallpaperIndex;
+                *value = __value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static int Do_Abi_SetActiveWallpaperIndex_2(nint thisPtr, uint index)
+        {
+
+            try 
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.DesktopSpotlight.IDesktopSpotlightExtension>(thisPtr).SetActiveWallpaperIndex(index);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static unsafe int Do_Abi_GetSpotlightCreativesJson_3(nint thisPtr, nint* result)
+        {
+            string __result = default;
+            *result = default;
+
+            try 
+            {
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.DesktopSpotlight.IDesktopSpotlightExtension>(thisPtr).GetSpotlightCreativesJson();
+                *result = global::WinRT.MarshalString.FromManaged(__result);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static unsafe int Do_Abi_GetWallpaperAttributes_4(nint thisPtr, uint index, nint* result)
+        {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IMapView_2_WindowsUdk_UI_Shell_DesktopSpotlight_WallpaperAttribute__String.EnsureInitialized();
+            global::System.Collections.Generic.IReadOnlyDictionary<global::WindowsUdk.UI.Shell.DesktopSpotlight.WallpaperAttribute, string> __result = default;
+            *result = default;
+
+            try 
+            {
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.DesktopSpotlight.IDesktopSpotlightExtension>(thisPtr).GetWallpaperAttributes(index);
+                *result = global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyDictionary<global::WindowsUdk.UI.Shell.DesktopSpotlight.WallpaperAttribute, string>>.FromManaged(__result);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static unsafe int Do_Abi_GetWallpaperVote_5(nint thisPtr, uint index, global::WindowsUdk.UI.Shell.DesktopSpotlight.DesktopWallpaperVote* result)
+        {
+            global::WindowsUdk.UI.Shell.DesktopSpotlight.DesktopWallpaperVote __result = default;
+            *(int*)result = default;
+
+            try 
+            {
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.DesktopSpotlight.IDesktopSpotlightExtension>(thisPtr).GetWallpaperVote(index);
+                *(int*)result = (int)__result;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static int Do_Abi_SetWallpaperVote_6(nint thisPtr, uint index, global::WindowsUdk.UI.Shell.DesktopSpotlight.DesktopWallpaperVote vote)
+        {
+
+            try 
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.DesktopSpotlight.IDesktopSpotlightExtension>(thisPtr).SetWallpaperVote(index, vote);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static unsafe int Do_Abi_RefreshAsync_7(nint thisPtr, nint* operation)
+        {
+            global::Windows.Foundation.IAsyncAction __operation = default;
+            *operation = default;
+
+            try 
+            {
+                __operation = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.DesktopSpotlight.IDesktopSpotlightExtension>(thisPtr).RefreshAsync();
+                *operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromManaged(__operation);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static unsafe int Do_Abi_ReportActionAsync_8(nint thisPtr, uint index, nint action, nint* operation)
+        {
+            global::Windows.Foundation.IAsyncAction __operation = default;
+            *operation = default;
+
+            try 
+            {
+                __operation = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.DesktopSpotlight.IDesktopSpotlightExtension>(thisPtr).ReportActionAsync(index, global::WinRT.MarshalString.FromAbi(action));
+                *operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromManaged(__operation);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Shell.DesktopSpotlight.IDesktopSpotlightExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.DesktopSpotlight.DesktopSpotlightExtension, object>>> MakeChangedTable() =>
+            global::System.Threading.Interlocked.CompareExchange(ref _Changed_tokenTables, new(), null) ?? _Changed_tokenTables;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Shell.DesktopSpotlight.IDesktopSpotlightExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.DesktopSpotlight.DesktopSpotlightExtension, object>>> _Changed_TokenTables =>
+            _Changed_tokenTables ?? MakeChangedTable();
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static int Do_Abi_remove_Changed_10(nint thisPtr, global::WinRT.EventRegistrationToken token)
+        {
+            try
+            {
+                global::WindowsUdk.UI.Shell.DesktopSpotlight.IDesktopSpotlightExtension __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.DesktopSpotlight.IDesktopSpotlightExtension>(thisPtr);
+                if (__this is not null &&
+                    _Changed_TokenTables.TryGetValue(__this, out var __table) &&
+                    __table.RemoveEventHandler(token, out var __handler))
+                {
+#pragma warning disable CA1416 // Validate platform compatibility
+
+                    __this.Changed -= __handler;
+
+#pragma warning restore CA1416
+                }
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+        }
+    }
+
+    public static class IDesktopSpotlightExtensionFactoryMethods
+    {
+        public static System.IntPtr AbiToProjectionVftablePtr => IDesktopSpotlightExtensionFactory.AbiToProjectionVftablePtr;
+    }
+
+    [global::System.Runtime.InteropServices.Guid("42CE21EA-0CF6-5156-B535-7413D25C507A")]
+    internal interface IDesktopSpotlightExtensionFactory : global::WindowsUdk.UI.Shell.DesktopSpotlight.IDesktopSpotlightExtensionFactory
+    {
+        public static readonly unsafe nint AbiToProjectionVftablePtr;
+        static unsafe IDesktopSpotlightExtensionFactory()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IDesktopSpotlightExtensionFactory), sizeof(global::WinRT.IInspectable.Vftbl) + 0);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        }
+    }
+
+    public static class IDesktopSpotlightExtensionStaticsMethods
+    {
+        public static System.IntPtr AbiToProjectionVftablePtr => IDesktopSpotlightExtensionStatics.AbiToProjectionVftablePtr;
+    }
+
+    [global::System.Runtime.InteropServices.Guid("151A5F2B-906B-5417-BC0B-2D84FB193A15")]
+    internal interface IDesktopSpotlightExtensionStatics : global::WindowsUdk.UI.Shell.DesktopSpotlight.IDesktopSpotlightExtensionStatics
+    {
+
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static unsafe int Do_Abi_GetDefault_0(nint thisPtr, nint* result)
+        {
+            global::WindowsUdk.UI.Shell.DesktopSpotlight.DesktopSpotlightExtension __result = default;
+            *result = default;
+
+            try 
+            {
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.DesktopSpotlight.IDesktopSpotlightExtensionStatics>(thisPtr).GetDefault();
+                *result = global::ABI.WindowsUdk.UI.Shell.DesktopSpotlight.DesktopSpotlightExtension.FromManaged(__result);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+    }
+}
+
+namespace ABI.WindowsUdk.UI.Shell.Dashboard
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct DashboardExtension
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.Dashboard.DashboardExtension obj) => 
+            obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.Dashboard.DashboardExtension>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.UI.Shell.Dashboard.IDashboardExtensionMethods.IID) : null;
+
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.Dashboard.DashboardExtension obj) => 
+            global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.Dashboard.DashboardExtension>.CreateMarshaler2(obj, global::ABI.WindowsUdk.UI.Shell.Dashboard.IDashboardExtensionMethods.IID);
+
+        public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
+
+        public static global::WindowsUdk.UI.Shell.Dashboard.DashboardExtension FromAbi(nint thisPtr) 
+        {
+            return global::WindowsUdk.UI.Shell.Dashboard.DashboardExtension.FromAbi(thisPtr);
+        }
+        
+        public static nint FromManaged(global::WindowsUdk.UI.Shell.Dashboard.DashboardExtension obj) => 
+            obj is not null ? global::ABI.WindowsUdk.UI.Shell.Dashboard.DashboardExtension.CreateMarshaler2(obj).Detach() : default;
+
+        public static global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.Dashboard.DashboardExtension>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Shell.Dashboard.DashboardExtension[] array) => 
+            global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.Dashboard.DashboardExtension>.CreateMarshalerArray2(array, (o) => global::ABI.WindowsUdk.UI.Shell.Dashboard.DashboardExtension.CreateMarshaler2(o));
+        public static (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.Dashboard.DashboardExtension>.GetAbiArray(box);
+        public static global::WindowsUdk.UI.Shell.Dashboard.DashboardExtension[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.Dashboard.DashboardExtension>.FromAbiArray(box, Dashboard.DashboardExtension.FromAbi);
+        public static void CopyAbiArray(global::WindowsUdk.UI.Shell.Dashboard.DashboardExtension[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.Dashboard.DashboardExtension>.CopyAbiArray(array, box, Dashboard.DashboardExtension.FromAbi);
+        public static (int length, nint data) FromManagedArray(global::WindowsUdk.UI.Shell.Dashboard.DashboardExtension[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.Dashboard.DashboardExtension>.FromManagedArray(array, (o) => global::ABI.WindowsUdk.UI.Shell.Dashboard.DashboardExtension.FromManaged(o));
+
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.Dashboard.DashboardExtension>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.Dashboard.DashboardExtension>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static unsafe void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class DashboardExtensionRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable) => new global::WindowsUdk.UI.Shell.Dashboard.DashboardExtension(inspectable.ObjRef);
+    }
+
+    public static partial class IDashboardExtensionMethods
+    {
+        public static System.IntPtr AbiToProjectionVftablePtr => IDashboardExtension.AbiToProjectionVftablePtr;
+    }
+
+    [global::System.Runtime.InteropServices.Guid("0348C283-361B-50FB-905B-4D0BEA3A4A03")]
+    internal interface IDashboardExtension : global::WindowsUdk.UI.Shell.Dashboard.IDashboardExtension
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static int Do_Abi_ToggleVisibility_0(nint thisPtr, global::System.Guid sessionID, global::WindowsUdk.UI.Shell.Dashboard.DashboardInvokeType invokeType, global::Windows.Foundation.Rect monitor)
+        {
+
+            try 
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.Dashboard.IDashboardExtension>(thisPtr).ToggleVisibility(sessionID, invokeType, monitor);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static int Do_Abi_Show_1(nint thisPtr, global::System.Guid sessionID, global::WindowsUdk.UI.Shell.Dashboard.DashboardInvokeType invokeType, global::Windows.Foundation.Rect monitor)
+        {
+
+            try 
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.Dashboard.IDashboardExtension>(thisPtr).Show(sessionID, invokeType, monitor);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static int Do_Abi_Dismiss_2(nint thisPtr, global::System.Guid sessionID, global::WindowsUdk.UI.Shell.Dashboard.DashboardInvokeType invokeType)
+        {
+
+            try 
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.Dashboard.IDashboardExtension>(thisPtr).Dismiss(sessionID, invokeType);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static int Do_Abi_StartSwipe_3(nint thisPtr, global::System.Guid sessionID, global::Windows.Foundation.Point position)
+        {
+
+            try 
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.Dashboard.IDashboardExtension>(thisPtr).StartSwipe(sessionID, position);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static int Do_Abi_ContinueSwipe_4(nint thisPtr, global::Windows.Foundation.Point position)
+        {
+
+            try 
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.Dashboard.IDashboardExtension>(thisPtr).ContinueSwipe(position);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static int Do_Abi_CommitSwipe_5(nint thisPtr, global::Windows.Foundation.Point position)
+        {
+
+            try 
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.Dashboard.IDashboardExtension>(thisPtr).CommitSwipe(position);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static int Do_Abi_CancelSwipe_6(nint thisPtr)
+        {
+
+            try 
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.Dashboard.IDashboardExtension>(thisPtr).CancelSwipe();
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static int Do_Abi_SetStartUpEvent_7(nint thisPtr, global::System.Guid sessionID, global::WindowsUdk.UI.Shell.Dashboard.StartUpEvent startUpEvent)
+        {
+
+            try 
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.Dashboard.IDashboardExtension>(thisPtr).SetStartUpEvent(sessionID, startUpEvent);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static unsafe int Do_Abi_IsSupported_8(nint thisPtr, byte* result)
+        {
+            bool __result = default;
+            *result = default;
+
+            try 
+            {
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.Dashboard.IDashboardExtension>(thisPtr).IsSupported();
+                *result = (byte)(__result ? 1 : 0);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+    }
+
+    public static class IDashboardExtension2Methods
+    {
+        public static System.IntPtr AbiToProjectionVftablePtr => IDashboardExtension2.AbiToProjectionVftablePtr;
+    }
+
+    [global::System.Runtime.InteropServices.Guid("DB51F583-609C-5A0B-AE25-36B12D9B0001")]
+    internal interface IDashboardExtension2 : global::WindowsUdk.UI.Shell.Dashboard.IDashboardExtension2
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static unsafe int Do_Abi_get_IsPrelaunchEnabled_1(nint thisPtr, byte* value)
+        {
+            bool __value = default;
+            *value = default;
+
+            try 
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.Dashboard.IDashboardExtension2>(thisPtr).IsPrelaunchEnabled;
+                *value = (byte)(__value ? 1 : 0);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+    }
+
+    public static class IDashboardExtension3Methods
+    {
+        public static System.IntPtr AbiToProjectionVftablePtr => IDashboardExtension3.AbiToProjectionVftablePtr;
+    }
+
+    [global::System.Runtime.InteropServices.Guid("BE209D5D-8ABC-53B1-9C35-F096E3B76321")]
+    internal interface IDashboardExtension3 : global::WindowsUdk.UI.Shell.Dashboard.IDashboardExtension3
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static unsafe int Do_Abi_get_PrelaunchOptions_0(nint thisPtr, global::WindowsUdk.UI.Shell.Dashboard.DashboardPrelaunchOptions* value)
+        {
+            global::WindowsUdk.UI.Shell.Dashboard.DashboardPrelaunchOptions __value = default;
+            *(int*)value = default;
+
+            try 
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.Dashboard.IDashboardExtension3>(thisPtr).PrelaunchOptions;
+                *(int*)value = (int)__value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static int Do_Abi_put_PrelaunchOptions_1(nint thisPtr, global::WindowsUdk.UI.Shell.Dashboard.DashboardPrelaunchOptions value)
+        {
+
+            try 
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.Dashboard.IDashboardExtension3>(thisPtr).PrelaunchOptions = value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+    }
+
+    public static class IDashboardExtension4Methods
+    {
+        public static System.IntPtr AbiToProjectionVftablePtr => IDashboardExtension4.AbiToProjectionVftablePtr;
+    }
+}

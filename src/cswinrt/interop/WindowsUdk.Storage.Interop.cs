@@ -1,0 +1,489 @@
+using global::System;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
+using global::System.Runtime.InteropServices.Marshalling;
+using global::System.Collections.Generic;
+using global::WinRT;
+using global::WinRT.Interop;
+namespace ABI.WindowsUdk.Storage
+{
+    [global::System.Runtime.InteropServices.Guid("02D00461-4011-5A05-8E13-F53246706077")]
+    internal partial interface ICloudStoreDataNotifier : global::WindowsUdk.Storage.ICloudStoreDataNotifier
+    {
+        public unsafe static readonly nint AbiToProjectionVftablePtr;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Storage.ICloudStoreDataNotifier, WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Storage.CloudStoreDataNotifier, global::WindowsUdk.Storage.CloudStoreDataChangedEventArgs>>> MakeChangedTable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _Changed_tokenTables, new(), null);
+            return _Changed_tokenTables;
+        }
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Storage.ICloudStoreDataNotifier, WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Storage.CloudStoreDataNotifier, global::WindowsUdk.Storage.CloudStoreDataChangedEventArgs>>> _Changed_TokenTables
+            => _Changed_tokenTables ?? MakeChangedTable();
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_remove_Changed_1(void* thisPtr, global::WinRT.EventRegistrationToken token)
+        {
+            try
+            {
+                if (ComWrappersSupport.FindObject<global::WindowsUdk.Storage.ICloudStoreDataNotifier>((nint)thisPtr) is { } __this &&
+                    _Changed_TokenTables.TryGetValue(__this, out var __table) &&
+                    __table.RemoveEventHandler(token, out var __handler))
+                {
+                    __this.Changed -= __handler;
+                }
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+            return 0;
+        }
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Storage.ICloudStoreDataNotifier, WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Storage.CloudStoreDataNotifier, global::WindowsUdk.Storage.CloudStoreDataEventArgs>>> MakeDownloadFailedTable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _DownloadFailed_tokenTables, new(), null);
+            return _DownloadFailed_tokenTables;
+        }
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Storage.ICloudStoreDataNotifier, WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Storage.CloudStoreDataNotifier, global::WindowsUdk.Storage.CloudStoreDataEventArgs>>> _DownloadFailed_TokenTables
+            => _DownloadFailed_tokenTables ?? MakeDownloadFailedTable();
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_remove_DownloadFailed_5(void* thisPtr, global::WinRT.EventRegistrationToken token)
+        {
+            try
+            {
+                if (ComWrappersSupport.FindObject<global::WindowsUdk.Storage.ICloudStoreDataNotifier>((nint)thisPtr) is { } __this &&
+                    _DownloadFailed_TokenTables.TryGetValue(__this, out var __table) &&
+                    __table.RemoveEventHandler(token, out var __handler))
+                {
+                    __this.DownloadFailed -= __handler;
+                }
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+            return 0;
+        }
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Storage.ICloudStoreDataNotifier, WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Storage.CloudStoreDataNotifier, global::WindowsUdk.Storage.CloudStoreDataEventArgs>>> MakeDownloadStartingTable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _DownloadStarting_tokenTables, new(), null);
+            return _DownloadStarting_tokenTables;
+        }
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Storage.ICloudStoreDataNotifier, WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Storage.CloudStoreDataNotifier, global::WindowsUdk.Storage.CloudStoreDataEventArgs>>> _DownloadStarting_TokenTables
+            => _DownloadStarting_tokenTables ?? MakeDownloadStartingTable();
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_remove_DownloadStarting_3(void* thisPtr, global::WinRT.EventRegistrationToken token)
+        {
+            try
+            {
+                if (ComWrappersSupport.FindObject<global::WindowsUdk.Storage.ICloudStoreDataNotifier>((nint)thisPtr) is { } __this &&
+                    _DownloadStarting_TokenTables.TryGetValue(__this, out var __table) &&
+                    __table.RemoveEventHandler(token, out var __handler))
+                {
+                    __this.DownloadStarting -= __handler;
+                }
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+            return 0;
+        }
+    }
+}
+namespace ABI.WindowsUdk.Storage
+{
+    [global::System.Runtime.InteropServices.Guid("D649DF0A-292D-5041-96D8-D49F592E2656")]
+    internal interface ICloudStoreDataSaveResult : global::WindowsUdk.Storage.ICloudStoreDataSaveResult
+    {
+        public unsafe static readonly nint AbiToProjectionVftablePtr;
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_MergedData_0(void* thisPtr, void** value)
+        {
+            global::WindowsUdk.Storage.CloudStoreData __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.Storage.ICloudStoreDataSaveResult>((nint)thisPtr).MergedData;
+                *value = (void*)ABI.WindowsUdk.Storage.CloudStoreData.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}
+namespace ABI.WindowsUdk.Storage
+{
+    [global::System.Runtime.InteropServices.Guid("94630A4F-1E91-5B93-9192-49EA4DB0FA72")]
+    internal interface ICloudStoreDataSaveResult2 : global::WindowsUdk.Storage.ICloudStoreDataSaveResult2
+    {
+        public unsafe static readonly nint AbiToProjectionVftablePtr;
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Status_0(void* thisPtr, global::WindowsUdk.Storage.CloudStoreStatus* value)
+        {
+            global::WindowsUdk.Storage.CloudStoreStatus __value = default;
+            *(int*)value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.Storage.ICloudStoreDataSaveResult2>((nint)thisPtr).Status;
+                *(int*)value = (int)__value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}
+namespace ABI.WindowsUdk.Storage
+{
+    [global::System.Runtime.InteropServices.Guid("F435C196-62E8-5FA7-9228-4170D87E9494")]
+    internal interface ICloudStoreDataStatics : global::WindowsUdk.Storage.ICloudStoreDataStatics
+    {
+        public unsafe static readonly nint AbiToProjectionVftablePtr;
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_Create_0(void* thisPtr, ABI.WindowsUdk.Storage.CloudStoreDataId dataId, void* jsonData, void** result)
+        {
+            global::WindowsUdk.Storage.CloudStoreData __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::WindowsUdk.Storage.ICloudStoreDataStatics>((nint)thisPtr).Create(ABI.WindowsUdk.Storage.CloudStoreDataId.FromAbi(dataId), global::ABI.Windows.Data.Json.JsonObject.FromAbi((nint)jsonData));
+                *result = (void*)ABI.WindowsUdk.Storage.CloudStoreData.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_Create_1(void* thisPtr, ABI.WindowsUdk.Storage.CloudStoreDataId dataId, void* jsonData, ulong version, void** result)
+        {
+            global::WindowsUdk.Storage.CloudStoreData __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::WindowsUdk.Storage.ICloudStoreDataStatics>((nint)thisPtr).Create(ABI.WindowsUdk.Storage.CloudStoreDataId.FromAbi(dataId), global::ABI.Windows.Data.Json.JsonObject.FromAbi((nint)jsonData), version);
+                *result = (void*)ABI.WindowsUdk.Storage.CloudStoreData.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateForJsonString_2(void* thisPtr, ABI.WindowsUdk.Storage.CloudStoreDataId dataId, void* jsonString, void** result)
+        {
+            global::WindowsUdk.Storage.CloudStoreData __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::WindowsUdk.Storage.ICloudStoreDataStatics>((nint)thisPtr).CreateForJsonString(ABI.WindowsUdk.Storage.CloudStoreDataId.FromAbi(dataId), MarshalString.FromAbi((nint)jsonString));
+                *result = (void*)ABI.WindowsUdk.Storage.CloudStoreData.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateForJsonString_3(void* thisPtr, ABI.WindowsUdk.Storage.CloudStoreDataId dataId, void* jsonString, ulong version, void** result)
+        {
+            global::WindowsUdk.Storage.CloudStoreData __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::WindowsUdk.Storage.ICloudStoreDataStatics>((nint)thisPtr).CreateForJsonString(ABI.WindowsUdk.Storage.CloudStoreDataId.FromAbi(dataId), MarshalString.FromAbi((nint)jsonString), version);
+                *result = (void*)ABI.WindowsUdk.Storage.CloudStoreData.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}
+namespace ABI.WindowsUdk.Storage
+{
+    [global::System.Runtime.InteropServices.Guid("D274568A-F5EE-5FBB-83A8-DD86577E09AB")]
+    internal interface ICloudStoreStatics : global::WindowsUdk.Storage.ICloudStoreStatics
+    {
+        public unsafe static readonly nint AbiToProjectionVftablePtr;
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetDefault_0(void* thisPtr, void** result)
+        {
+            global::WindowsUdk.Storage.CloudStore __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::WindowsUdk.Storage.ICloudStoreStatics>((nint)thisPtr).GetDefault();
+                *result = (void*)ABI.WindowsUdk.Storage.CloudStore.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetForUser_1(void* thisPtr, void* user, void** result)
+        {
+            global::WindowsUdk.Storage.CloudStore __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::WindowsUdk.Storage.ICloudStoreStatics>((nint)thisPtr).GetForUser(global::ABI.Windows.System.User.FromAbi((nint)user));
+                *result = (void*)ABI.WindowsUdk.Storage.CloudStore.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}
+namespace ABI.WindowsUdk.Storage
+{
+    [global::System.Runtime.InteropServices.Guid("FC447EB5-4665-5A8E-9014-FC914A5A9F1F")]
+    internal interface ICloudStoreStatics2 : global::WindowsUdk.Storage.ICloudStoreStatics2
+    {
+        public unsafe static readonly nint AbiToProjectionVftablePtr;
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetDefaultWithWaitTime_0(void* thisPtr, uint initWaitTimeMilliSeconds, uint operationWaitTimeMilliSeconds, void** result)
+        {
+            global::WindowsUdk.Storage.CloudStore __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::WindowsUdk.Storage.ICloudStoreStatics2>((nint)thisPtr).GetDefaultWithWaitTime(initWaitTimeMilliSeconds, operationWaitTimeMilliSeconds);
+                *result = (void*)ABI.WindowsUdk.Storage.CloudStore.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetForUserWithWaitTime_1(void* thisPtr, void* user, uint initWaitTimeMilliSeconds, uint operationWaitTimeMilliSeconds, void** result)
+        {
+            global::WindowsUdk.Storage.CloudStore __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::WindowsUdk.Storage.ICloudStoreStatics2>((nint)thisPtr).GetForUserWithWaitTime(global::ABI.Windows.System.User.FromAbi((nint)user), initWaitTimeMilliSeconds, operationWaitTimeMilliSeconds);
+                *result = (void*)ABI.WindowsUdk.Storage.CloudStore.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}
+namespace ABI.WindowsUdk.Storage
+{
+    [global::System.Runtime.InteropServices.GuidAttribute("2BAD396A-6641-50B7-993A-FF0E8754431F")]
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
+    internal interface IExtraFolderPropertiesHandler : global::WindowsUdk.Storage.IExtraFolderPropertiesHandler
+    {
+        public unsafe static readonly nint AbiToProjectionVftablePtr;
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetProperties_0(void* thisPtr, int __propertyStringsSize, void* propertyStrings, void* rootFolderPath, void* relativePath, void** result)
+        {
+            WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IMap_2_String__object.EnsureInitialized();
+            global::System.Collections.Generic.IDictionary<string, object> __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::WindowsUdk.Storage.IExtraFolderPropertiesHandler>((nint)thisPtr).GetProperties(MarshalString.FromAbiArray(((int)__propertyStringsSize, (nint)propertyStrings)), MarshalString.FromAbi((nint)rootFolderPath), MarshalString.FromAbi((nint)relativePath));
+                *result = (void*)MarshalInterface<global::System.Collections.Generic.IDictionary<string, object>>.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        unsafe global::System.Collections.Generic.IDictionary<string, object> global::WindowsUdk.Storage.IExtraFolderPropertiesHandler.GetProperties(string[] propertyStrings, string rootFolderPath, string relativePath)
+        {
+            return global::ABI.WindowsUdk.Storage.IExtraFolderPropertiesHandlerMethods.GetProperties(((global::WinRT.IWinRTObject)(object)this).GetObjectReferenceForType(typeof(global::WindowsUdk.Storage.IExtraFolderPropertiesHandler).TypeHandle), propertyStrings, rootFolderPath, relativePath);
+        }
+    }
+}
+namespace ABI.WindowsUdk.Storage
+{
+    [global::System.Runtime.InteropServices.Guid("2D57F2D3-CFF2-5B45-BE64-A56552A42076")]
+    internal interface IExtraFolderPropertiesInfo : global::WindowsUdk.Storage.IExtraFolderPropertiesInfo
+    {
+        public unsafe static readonly nint AbiToProjectionVftablePtr;
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_AppId_1(void* thisPtr, void** value)
+        {
+            string __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.Storage.IExtraFolderPropertiesInfo>((nint)thisPtr).AppId;
+                *value = (void*)MarshalString.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_put_FolderType_5(void* thisPtr, global::System.Guid value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::WindowsUdk.Storage.IExtraFolderPropertiesInfo>((nint)thisPtr).FolderType = value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_put_HandlerClsid_3(void* thisPtr, global::System.Guid value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::WindowsUdk.Storage.IExtraFolderPropertiesInfo>((nint)thisPtr).HandlerClsid = value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_RootFolderPath_0(void* thisPtr, void** value)
+        {
+            string __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.Storage.IExtraFolderPropertiesInfo>((nint)thisPtr).RootFolderPath;
+                *value = (void*)MarshalString.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}
+namespace ABI.WindowsUdk.Storage
+{
+    [global::System.Runtime.InteropServices.Guid("92FB1245-3AB9-5E4F-9BBE-CB6FD06582BF")]
+    internal interface IExtraFolderPropertiesInfoFactory : global::WindowsUdk.Storage.IExtraFolderPropertiesInfoFactory
+    {
+        public unsafe static readonly nint AbiToProjectionVftablePtr;
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateInstance_0(void* thisPtr, void* rootFolderPath, void** value)
+        {
+            global::WindowsUdk.Storage.ExtraFolderPropertiesInfo __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.Storage.IExtraFolderPropertiesInfoFactory>((nint)thisPtr).CreateInstance(MarshalString.FromAbi((nint)rootFolderPath));
+                *value = (void*)ABI.WindowsUdk.Storage.ExtraFolderPropertiesInfo.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}
+namespace ABI.WindowsUdk.Storage
+{
+    public static class ICloudStoreDataSaveResultMethods
+    {
+        public static unsafe nint AbiToProjectionVftablePtr => ABI.WindowsUdk.Storage.ICloudStoreDataSaveResult.AbiToProjectionVftablePtr;
+    }
+}
+namespace ABI.WindowsUdk.Storage
+{
+    public static class ICloudStoreDataSaveResult2Methods
+    {
+        public static unsafe nint AbiToProjectionVftablePtr => ABI.WindowsUdk.Storage.ICloudStoreDataSaveResult2.AbiToProjectionVftablePtr;
+    }
+}
+namespace ABI.WindowsUdk.Storage
+{
+    public static class ICloudStoreDataStaticsMethods
+    {
+        public static unsafe nint AbiToProjectionVftablePtr => ABI.WindowsUdk.Storage.ICloudStoreDataStatics.AbiToProjectionVftablePtr;
+    }
+}
+namespace ABI.WindowsUdk.Storage
+{
+    public static class ICloudStoreStaticsMethods
+    {
+        public static unsafe nint AbiToProjectionVftablePtr => ABI.WindowsUdk.Storage.ICloudStoreStatics.AbiToProjectionVftablePtr;
+    }
+}
+namespace ABI.WindowsUdk.Storage
+{
+    public static class ICloudStoreStatics2Methods
+    {
+        public static unsafe nint AbiToProjectionVftablePtr => ABI.WindowsUdk.Storage.ICloudStoreStatics2.AbiToProjectionVftablePtr;
+    }
+}
+namespace ABI.WindowsUdk.Storage
+{
+    public static class IExtraFolderPropertiesHandlerMethods
+    {
+        public static unsafe nint AbiToProjectionVftablePtr => ABI.WindowsUdk.Storage.IExtraFolderPropertiesHandler.AbiToProjectionVftablePtr;
+    }
+}
+namespace ABI.WindowsUdk.Storage
+{
+    public static class IExtraFolderPropertiesInfoMethods
+    {
+        public static unsafe nint AbiToProjectionVftablePtr => ABI.WindowsUdk.Storage.IExtraFolderPropertiesInfo.AbiToProjectionVftablePtr;
+    }
+}
+namespace ABI.WindowsUdk.Storage
+{
+    public static class IExtraFolderPropertiesInfoFactoryMethods
+    {
+        public static unsafe nint AbiToProjectionVftablePtr => ABI.WindowsUdk.Storage.IExtraFolderPropertiesInfoFactory.AbiToProjectionVftablePtr;
+    }
+}
+namespace ABI.WindowsUdk.Storage
+{
+    public static class IExtraFolderPropertiesManagerStaticsMethods
+    {
+        public static unsafe nint AbiToProjectionVftablePtr => ABI.WindowsUdk.Storage.IExtraFolderPropertiesManagerStatics.AbiToProjectionVftablePtr;
+    }
+}

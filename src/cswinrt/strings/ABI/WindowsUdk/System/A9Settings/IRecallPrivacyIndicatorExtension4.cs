@@ -1,0 +1,50 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using WinRT;
+#pragma warning disable CS0419
+#nullable enable
+
+namespace ABI.WindowsUdk.System.A9Settings
+{
+    public static class IRecallPrivacyIndicatorExtension4Methods
+    {
+        public static nint AbiToProjectionVftablePtr => IRecallPrivacyIndicatorExtension4.AbiToProjectionVftablePtr;
+    }
+
+    [Guid("2174EF6E-D110-568F-8AB0-9311FE48AC89")]
+    internal interface IRecallPrivacyIndicatorExtension4 : global::WindowsUdk.System.A9Settings.IRecallPrivacyIndicatorExtension4
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_Pause_0(nint thisPtr, global::Windows.UI.WindowId windowId)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.A9Settings.IRecallPrivacyIndicatorExtension4>(thisPtr).Pause(windowId);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_PauseUntil_1(nint thisPtr, global::Windows.UI.WindowId windowId, global::ABI.System.DateTimeOffset time)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.A9Settings.IRecallPrivacyIndicatorExtension4>(thisPtr).PauseUntil(windowId, global::ABI.System.DateTimeOffset.FromAbi(time));
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using WinRT;
+#pragma warning disable CS0419
+#nullable enable
+
+namespace ABI.WindowsUdk.System.A9Settings
+{
+    public static class IRecallPrivacyIndicatorExtensionFactoryMethods
+    {
+        public static nint AbiToProjectionVftablePtr => IRecallPrivacyIndicatorExtensionFactory.AbiToProjectionVftablePtr;
+    }
+
+    [Guid("F850C331-CE3C-5FF4-8145-1F309472591C")]
+    internal interface IRecallPrivacyIndicatorExtensionFactory : global::WindowsUdk.System.A9Settings.IRecallPrivacyIndicatorExtensionFactory
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+        static unsafe IRecallPrivacyIndicatorExtensionFactory()
+        {
+            AbiToProjectionVftablePtr = ComWrappersSupport.AllocateVtableMemory(typeof(IRecallPrivacyIndicatorExtensionFactory), sizeof(global::WinRT.IInspectable.Vftbl) + 0);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        }
+    }
+}

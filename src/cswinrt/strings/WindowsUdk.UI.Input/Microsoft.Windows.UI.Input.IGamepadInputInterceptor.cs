@@ -1,0 +1,164 @@
+using System;
+using System.Collections.Concurrent;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using System.Threading;
+using WinRT;
+using WinRT.Interop;
+
+#pragma warning disable CS0169
+#pragma warning disable CS0649
+#pragma warning disable CS1734
+namespace ABI.WindowsUdk.UI.Input
+{
+    using global::System;
+    using global::System.Collections.Concurrent;
+    using global::System.ComponentModel;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::System.Threading;
+    using global::WinRT;
+    using global::WinRT.Interop;
+    using global::ABI.WinRT.Interop;
+    public static partial class IGamepadInputInterceptorMethods
+    {
+        private static ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.GamepadInputInterceptor, global::WindowsUdk.UI.Input.GamepadInputReceivedEventArgs>>> MakeInputReceivedTable()
+        {
+            Interlocked.CompareExchange(ref _InputReceived_, new ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.GamepadInputInterceptor, global::WindowsUdk.UI.Input.GamepadInputReceivedEventArgs>>>(), null);
+            return _InputReceived_;
+        }
+
+        private static ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.GamepadInputInterceptor, global::WindowsUdk.UI.Input.GamepadInputReceivedEventArgs>>> _InputReceived => _InputReceived_ ?? MakeInputReceivedTable();
+
+        internal static unsafe EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.GamepadInputInterceptor, global::WindowsUdk.UI.Input.GamepadInputReceivedEventArgs>> Get_InputReceived2(IObjectReference _obj, object _thisObj)
+        {
+            return _InputReceived.GetValue(_thisObj, (key) =>
+            {
+                var _thisPtr = _obj.ThisPtr;
+                return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Input_GamepadInputInterceptor__global__WindowsUdk_UI_Input_GamepadInputReceivedEventArgs_(_obj,
+                (delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>)(*(void***)((IntPtr)_thisPtr))[10],
+                (delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)(*(void***)((IntPtr)_thisPtr))[11], false);
+            });
+        }
+
+        private static ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.GamepadInputInterceptor, object>>> MakeInterceptionStartedTable()
+        {
+            Interlocked.CompareExchange(ref _InterceptionStarted_, new ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.GamepadInputInterceptor, object>>>(), null);
+            return _InterceptionStarted_;
+        }
+
+        private static ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.GamepadInputInterceptor, object>>> _InterceptionStarted => _InterceptionStarted_ ?? MakeInterceptionStartedTable();
+
+        internal static unsafe EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.GamepadInputInterceptor, object>> Get_InterceptionStarted2(IObjectReference _obj, object _thisObj)
+        {
+            return _InterceptionStarted.GetValue(_thisObj, (key) =>
+            {
+                var _thisPtr = _obj.ThisPtr;
+                return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Input_GamepadInputInterceptor__object_(_obj,
+                (delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>)(*(void***)((IntPtr)_thisPtr))[8],
+                (delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)(*(void***)((IntPtr)_thisPtr))[9], true);
+            });
+        }
+
+        public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.IGamepadInputInterceptor.AbiToProjectionVftablePtr;
+    }
+}
+namespace ABI.WindowsUdk.UI.Input
+{
+    [global::System.Runtime.InteropServices.Guid("02F60D82-E9D4-5F7E-AD1F-65BD1D4731E2")]
+    internal partial interface IGamepadInputInterceptor : global::WindowsUdk.UI.Input.IGamepadInputInterceptor
+    {
+        public static readonly new nint AbiToProjectionVftablePtr;
+        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        private unsafe static int Do_Abi_EnableInterception_0(nint thisPtr)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.IGamepadInputInterceptor>(thisPtr)
+                .EnableInterception();
+                return 0;
+            }
+            catch (Exception __exception)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        private unsafe static int Do_Abi_DisableInterception_1(nint thisPtr)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.IGamepadInputInterceptor>(thisPtr)
+                .DisableInterception();
+                return 0;
+            }
+            catch (Exception __exception)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception);
+            }
+        }
+
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.IGamepadInputInterceptor, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.GamepadInputInterceptor, global::WindowsUdk.UI.Input.GamepadInputReceivedEventArgs>>> MakeInputReceivedTable()
+        {
+            Interlocked.CompareExchange(ref _InputReceived_tokenTables, new ConditionalWeakTable<global::WindowsUdk.UI.Input.IGamepadInputInterceptor, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.GamepadInputInterceptor, global::WindowsUdk.UI.Input.GamepadInputReceivedEventArgs>>>(), null);
+            return _InputReceived_tokenTables;
+        }
+
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.IGamepadInputInterceptor, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.GamepadInputInterceptor, global::WindowsUdk.UI.Input.GamepadInputReceivedEventArgs>>> _InputReceived_TokenTables => _InputReceived_tokenTables ?? MakeInputReceivedTable();
+
+        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        private unsafe static int Do_Abi_remove_InputReceived_5(nint thisPtr, global::WinRT.EventRegistrationToken token)
+        {
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.IGamepadInputInterceptor>(thisPtr);
+                if (__this is not null &&
+                    _InputReceived_TokenTables.TryGetValue(__this, out var tokenTable) &&
+                    tokenTable.RemoveEventHandler(token, out var handler))
+                {
+                    __this.InputReceived -= handler;
+                }
+
+                return 0;
+            }
+            catch (Exception __exception)
+            {
+                return __exception.HResult;
+            }
+        }
+
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.IGamepadInputInterceptor, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.GamepadInputInterceptor, object>>> MakeInterceptionStartedTable()
+        {
+            Interlocked.CompareExchange(ref _InterceptionStarted_tokenTables, new ConditionalWeakTable<global::WindowsUdk.UI.Input.IGamepadInputInterceptor, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.GamepadInputInterceptor, object>>>(), null);
+            return _InterceptionStarted_tokenTables;
+        }
+
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.IGamepadInputInterceptor, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.GamepadInputInterceptor, object>>> _InterceptionStarted_TokenTables => _InterceptionStarted_tokenTables ?? MakeInterceptionStartedTable();
+
+        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        private unsafe static int Do_Abi_remove_InterceptionStarted_3(nint thisPtr, global::WinRT.EventRegistrationToken token)
+        {
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.IGamepadInputInterceptor>(thisPtr);
+                if (__this is not null &&
+                    _InterceptionStarted_TokenTables.TryGetValue(__this, out var tokenTable) &&
+                    tokenTable.RemoveEventHandler(token, out var handler))
+                {
+                    __this.InterceptionStarted -= handler;
+                }
+
+                return 0;
+            }
+            catch (Exception __exception)
+            {
+                return __exception.HResult;
+            }
+        }
+    }
+}

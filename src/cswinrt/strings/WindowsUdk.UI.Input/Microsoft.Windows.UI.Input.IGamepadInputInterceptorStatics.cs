@@ -1,0 +1,50 @@
+using System;
+using System.Collections.Concurrent;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using WinRT;
+using WinRT.Interop;
+
+#pragma warning disable CS0169
+#pragma warning disable CS0649
+#pragma warning disable CS1734
+namespace ABI.WindowsUdk.UI.Input
+{
+    using global::System;
+    using global::System.Collections.Concurrent;
+    using global::System.ComponentModel;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::System.Threading;
+    using global::WinRT;
+    using global::WinRT.Interop;
+    public static class IGamepadInputInterceptorStaticsMethods
+    {
+        public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.IGamepadInputInterceptorStatics.AbiToProjectionVftablePtr;
+    }
+
+    [global::System.Runtime.InteropServices.Guid("7436CC0C-516A-5413-BA4B-94AF5D8653ED")]
+    internal interface IGamepadInputInterceptorStatics : global::WindowsUdk.UI.Input.IGamepadInputInterceptorStatics
+    {
+        public static readonly new nint AbiToProjectionVftablePtr;
+        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        private unsafe static int Do_Abi_get_Current_0(nint thisPtr, nint* value)
+        {
+            global::WindowsUdk.UI.Input.GamepadInputInterceptor __value = default;
+            *value = default;
+            try
+            {
+                *value = global::ABI.WindowsUdk.UI.Input.GamepadInputInterceptor.FromManaged(__value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.IGamepadInputInterceptorStatics>(thisPtr)
+                .Current);
+                return 0;
+            }
+            catch (Exception __exception)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception);
+            }
+        }
+    }
+}

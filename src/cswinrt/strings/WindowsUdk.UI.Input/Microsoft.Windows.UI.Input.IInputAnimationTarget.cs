@@ -1,0 +1,68 @@
+using System;
+using System.Collections.Concurrent;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using WinRT;
+using WinRT.Interop;
+
+#pragma warning disable CS0169
+#pragma warning disable CS0649
+#pragma warning disable CS1734
+namespace ABI.WindowsUdk.UI.Input
+{
+    using global::System;
+    using global::System.Collections.Concurrent;
+    using global::System.ComponentModel;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::System.Threading;
+    using global::WinRT;
+    using global::WinRT.Interop;
+    public static class IInputAnimationTargetMethods
+    {
+        public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.IInputAnimationTarget.AbiToProjectionVftablePtr;
+    }
+}
+namespace ABI.WindowsUdk.UI.Input
+{
+    [global::System.Runtime.InteropServices.Guid("07B268B3-E5D7-5BA6-BAA6-4A88F7B8C2F7")]
+    internal interface IInputAnimationTarget : global::WindowsUdk.UI.Input.IInputAnimationTarget
+    {
+        public static readonly new nint AbiToProjectionVftablePtr;
+        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        private unsafe static int Do_Abi_put_Id_1(nint thisPtr, ulong value)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.IInputAnimationTarget>(thisPtr)
+                .Id = value;
+                return 0;
+            }
+            catch (Exception __exception)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception);
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        private unsafe static int Do_Abi_get_Id_0(nint thisPtr, ulong* value)
+        {
+            ulong __value = default;
+            *value = default;
+            try
+            {
+                *value = (__value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.IInputAnimationTarget>(thisPtr)
+                .Id);
+                return 0;
+            }
+            catch (Exception __exception)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception);
+            }
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using System;
+using System.Collections.Concurrent;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using WinRT;
+using WinRT.Interop;
+
+#pragma warning disable CS0169
+#pragma warning disable CS0649
+#pragma warning disable CS1734
+namespace ABI.WindowsUdk.UI.Input
+{
+    using global::System;
+    using global::System.Collections.Concurrent;
+    using global::System.ComponentModel;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::System.Threading;
+    using global::WinRT;
+    using global::WinRT.Interop;
+    public static class IInputAnimationTargetStaticsMethods
+    {
+        public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.IInputAnimationTargetStatics.AbiToProjectionVftablePtr;
+    }
+
+    [global::System.Runtime.InteropServices.Guid("8BB24176-7F51-5334-96CF-82D3288BDE3D")]
+    internal interface IInputAnimationTargetStatics : global::WindowsUdk.UI.Input.IInputAnimationTargetStatics
+    {
+        public static readonly new nint AbiToProjectionVftablePtr;
+        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        private unsafe static int Do_Abi_GetForVisual_0(nint thisPtr, global::System.IntPtr visual, nint* result)
+        {
+            global::WindowsUdk.UI.Input.InputAnimationTarget __result = default;
+            *result = default;
+            try
+            {
+                *result = global::ABI.WindowsUdk.UI.Input.InputAnimationTarget.FromManaged(__result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.IInputAnimationTargetStatics>(thisPtr)
+                .GetForVisual(ABI.Windows.UI.Composition.Visual.FromAbi(visual)));
+                return 0;
+            }
+            catch (Exception __exception)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception);
+            }
+        }
+    }
+}

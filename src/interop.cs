@@ -1,0 +1,354 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Threading;
+using WinRT;
+namespace ABI.WindowsUdk.UI.Input.Text
+{
+#nullable enable
+    [global::System.Runtime.InteropServices.Guid("9E0B456A-09D0-5306-AC26-4204F9E7F989")]
+    internal partial interface ITextServicesSettings : global::WindowsUdk.UI.Input.Text.ITextServicesSettings
+    {
+        public static readonly new nint AbiToProjectionVftablePtr;
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_SupportsVersion3Override_2(nint thisPtr, nint inputProcessorId, byte* result)
+        {
+            bool __result = default;
+            *result = default;
+            try
+            {
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextServicesSettings>(thisPtr).SupportsVersion3Override(global::WinRT.MarshalString.FromAbi(inputProcessorId));
+                *result = (byte)(__result ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_IsVersion3OverrideActive_3(nint thisPtr, nint inputProcessorId, byte* result)
+        {
+            bool __result = default;
+            *result = default;
+            try
+            {
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextServicesSettings>(thisPtr).IsVersion3OverrideActive(global::WinRT.MarshalString.FromAbi(inputProcessorId));
+                *result = (byte)(__result ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_SetVersion3OverrideActive_4(nint thisPtr, nint inputProcessorId, byte value)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextServicesSettings>(thisPtr).SetVersion3OverrideActive(global::WinRT.MarshalString.FromAbi(inputProcessorId), value != 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextServicesSettings, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextServicesSettings, global::WindowsUdk.UI.Input.Text.IsVersion3OverrideActiveChangedEventArgs>>> MakeIsVersion3OverrideActiveChangedTable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _IsVersion3OverrideActiveChanged_tokenTables, new(), null);
+            return _IsVersion3OverrideActiveChanged_tokenTables;
+        }
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextServicesSettings, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextServicesSettings, global::WindowsUdk.UI.Input.Text.IsVersion3OverrideActiveChangedEventArgs>>> _IsVersion3OverrideActiveChanged_TokenTables => _IsVersion3OverrideActiveChanged_tokenTables ?? MakeIsVersion3OverrideActiveChangedTable();
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_remove_IsVersion3OverrideActiveChanged_1(nint thisPtr, global::WinRT.EventRegistrationToken token)
+        {
+            try
+            {
+                global::WindowsUdk.UI.Input.Text.ITextServicesSettings __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextServicesSettings>(thisPtr);
+                if (__this is not null &&
+                    _IsVersion3OverrideActiveChanged_TokenTables.TryGetValue(__this, out var tokenTable) &&
+                    tokenTable.RemoveEventHandler(token, out var __handler))
+                {
+                    __this.IsVersion3OverrideActiveChanged -= __handler;
+                }
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+
+            return 0;
+        }
+    }
+
+    public static partial class ITextServicesSettingsMethods
+    {
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextServicesSettings, global::WindowsUdk.UI.Input.Text.IsVersion3OverrideActiveChangedEventArgs>>> MakeIsVersion3OverrideActiveChangedTable()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _IsVersion3OverrideActiveChanged_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextServicesSettings, global::WindowsUdk.UI.Input.Text.IsVersion3OverrideActiveChangedEventArgs>>>(), null);
+            return _IsVersion3OverrideActiveChanged_;
+        }
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextServicesSettings, global::WindowsUdk.UI.Input.Text.IsVersion3OverrideActiveChangedEventArgs>>> _IsVersion3OverrideActiveChanged => _IsVersion3OverrideActiveChanged_ ?? MakeIsVersion3OverrideActiveChangedTable();
+
+        public static nint AbiToProjectionVftablePtr => ITextServicesSettings.AbiToProjectionVftablePtr;
+        internal static unsafe ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextServicesSettings, global::WindowsUdk.UI.Input.Text.IsVersion3OverrideActiveChangedEventArgs>> Get_IsVersion3OverrideActiveChanged2(global::WinRT.IObjectReference _obj, object _thisObj)
+        {
+            return _IsVersion3OverrideActiveChanged.GetValue(_thisObj, (key) =>
+            {
+                nint thisPtr = _obj.ThisPtr;
+                return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Input_Text_TextServicesSettings__global__WindowsUdk_UI_Input_Text_IsVersion3OverrideActiveChangedEventArgs_(
+                    _obj,
+                    (*(delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>**)thisPtr)[6],
+                    (*(delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>**)thisPtr)[7],
+                    0);
+            });
+        }
+    }
+    [global::System.Runtime.InteropServices.Guid("18566047-884D-5A18-88F6-C34A007235B6")]
+    internal interface ITextServicesSettingsStatics : global::WindowsUdk.UI.Input.Text.ITextServicesSettingsStatics
+    {
+        public static readonly new nint AbiToProjectionVftablePtr;
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Current_0(nint thisPtr, nint* value)
+        {
+            global::WindowsUdk.UI.Input.Text.TextServicesSettings __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextServicesSettingsStatics>(thisPtr).Current;
+                *value = global::ABI.WindowsUdk.UI.Input.Text.TextServicesSettings.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+    }
+
+    public static class ITextServicesSettingsStaticsMethods
+    {
+        public static nint AbiToProjectionVftablePtr => ITextServicesSettingsStatics.AbiToProjectionVftablePtr;
+    }
+    [Guid("57DD7BFF-198B-5E08-B354-48396A77CE4A")]
+    internal interface ITextInputSettingsStatics : global::WindowsUdk.UI.Input.Text.ITextInputSettingsStatics
+    {
+        public static readonly new nint AbiToProjectionVftablePtr;
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetDefault_0(nint thisPtr, nint* result)
+        {
+            global::WindowsUdk.UI.Input.Text.TextInputSettings __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputSettingsStatics>(thisPtr).GetDefault();
+                *result = global::ABI.WindowsUdk.UI.Input.Text.TextInputSettings.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetForUser_1(nint thisPtr, nint user, nint* result)
+        {
+            global::WindowsUdk.UI.Input.Text.TextInputSettings __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputSettingsStatics>(thisPtr).GetForUser(global::ABI.Windows.System.User.FromAbi(user));
+                *result = global::ABI.WindowsUdk.UI.Input.Text.TextInputSettings.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+    }
+
+    public static class ITextInputSettingsStaticsMethods
+    {
+        public static nint AbiToProjectionVftablePtr => ITextInputSettingsStatics.AbiToProjectionVftablePtr;
+    }
+    [Guid("35C5D5DA-8AA4-5D93-BDDE-6593F207CEEF")]
+    internal partial interface ITextInputSettings : global::WindowsUdk.UI.Input.Text.ITextInputSettings
+    {
+        public static readonly new nint AbiToProjectionVftablePtr;
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_HardwareKeyboard_4(nint thisPtr, nint* value)
+        {
+            global::WindowsUdk.UI.Input.Text.HardwareKeyboardSettings __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputSettings>(thisPtr).HardwareKeyboard;
+                *value = global::ABI.WindowsUdk.UI.Input.Text.HardwareKeyboardSettings.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Japanese_0(nint thisPtr, nint* value)
+        {
+            global::WindowsUdk.UI.Input.Text.JapaneseSettings __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputSettings>(thisPtr).Japanese;
+                *value = global::ABI.WindowsUdk.UI.Input.Text.JapaneseSettings.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_SimplifiedChinesePinyin_1(nint thisPtr, nint* value)
+        {
+            global::WindowsUdk.UI.Input.Text.SimplifiedChinesePinyinSettings __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputSettings>(thisPtr).SimplifiedChinesePinyin;
+                *value = global::ABI.WindowsUdk.UI.Input.Text.SimplifiedChinesePinyinSettings.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_SimplifiedChineseWubi_2(nint thisPtr, nint* value)
+        {
+            global::WindowsUdk.UI.Input.Text.SimplifiedChineseWubiSettings __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputSettings>(thisPtr).SimplifiedChineseWubi;
+                *value = global::ABI.WindowsUdk.UI.Input.Text.SimplifiedChineseWubiSettings.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_TouchKeyboard_5(nint thisPtr, nint* value)
+        {
+            global::WindowsUdk.UI.Input.Text.TouchKeyboardSettings __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputSettings>(thisPtr).TouchKeyboard;
+                *value = global::ABI.WindowsUdk.UI.Input.Text.TouchKeyboardSettings.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_TraditionalChineseBopomofo_3(nint thisPtr, nint* value)
+        {
+            global::WindowsUdk.UI.Input.Text.TraditionalChineseBopomofoSettings __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputSettings>(thisPtr).TraditionalChineseBopomofo;
+                *value = global::ABI.WindowsUdk.UI.Input.Text.TraditionalChineseBopomofoSettings.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputSettings, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSettings, global::System.Object>>> MakeChangedTable()
+        {
+            _ = Interlocked.CompareExchange(ref _Changed_tokenTables, new(), null);
+            return _Changed_tokenTables;
+        }
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputSettings, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSettings, global::System.Object>>> _Changed_TokenTables => _Changed_tokenTables ?? MakeChangedTable();
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_remove_Changed_7(nint thisPtr, global::WinRT.EventRegistrationToken token)
+        {
+            try
+            {
+                global::WindowsUdk.UI.Input.Text.ITextInputSettings __this = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputSettings>(thisPtr);
+                if (__this is not null &&
+                    _Changed_TokenTables.TryGetValue(__this, out var tokenTable) &&
+                    tokenTable.RemoveEventHandler(token, out var __handler))
+                {
+                    __this.Changed -= __handler;
+                }
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+
+            return 0;
+        }
+
+    }
+
+    public static partial class ITextServicesWindowContentInfoMethods
+    {
+        private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextServicesWindowContentInfo, global::WindowsUdk.UI.Input.Text.WindowContentInfoChangedEventArgs>>> MakeWindowContentInfoChangedTable()
+        {
+            _ = Interlocked.CompareExchange(ref _WindowContentInfoChanged_, new ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextServicesWindowContentInfo, global::WindowsUdk.UI.Input.Text.WindowContentInfoChangedEventArgs>>>(), null);
+            return _WindowContentInfoChanged_;
+        }
+        private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextServicesWindowContentInfo, global::WindowsUdk.UI.Input.Text.WindowContentInfoChangedEventArgs>>> _WindowContentInfoChanged => _WindowContentInfoChanged_ ?? MakeWindowContentInfoChangedTable();
+
+        public static nint AbiToProjectionVftablePtr => ITextServicesWindowContentInfo.AbiToProjectionVftablePtr;
+        internal static unsafe global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextServicesWindowContentInfo, global::WindowsUdk.UI.Input.Text.WindowContentInfoChangedEventArgs>> Get_WindowContentInfoChanged2(global::WinRT.IObjectReference _obj, object _thisObj)
+        {
+            return _WindowContentInfoChanged.GetValue(_thisObj, (key) =>
+            {
+                nint thisPtr = _obj.ThisPtr;
+                return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Input_Text_TextServicesWindowContentInfo__global__WindowsUdk_UI_Input_Text_WindowContentInfoChangedEventArgs_(
+                    _obj,
+                    (*(delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>**)thisPtr)[7],
+                    (*(delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>**)thisPtr)[8],
+                    0);
+            });
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+using System.ComponentModel;
+using System.Collections.Concurrent;
+using WinRT;
+using WinRT.Interop;
+using WindowsUdk.UI.StartScreen;
+#pragma warning disable 0169 // The field 'xxx' is never used
+
+namespace ABI.WindowsUdk.UI.StartScreen
+{
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public unsafe struct JumpListItem
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.StartScreen.JumpListItem obj) => obj is null ? null : MarshalInspectable<global::WindowsUdk.UI.StartScreen.JumpListItem>.CreateMarshaler<IUnknownVftbl>(obj, IJumpListItemMethods.IID, true);
+
+        public static ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.StartScreen.JumpListItem obj) => MarshalInspectable<object>.CreateMarshaler2(obj is null ? null : obj, IJumpListItemMethods.IID, true);
+
+        public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
+
+        public static global::WindowsUdk.UI.StartScreen.JumpListItem FromAbi(IntPtr thisPtr) => global::WindowsUdk.UI.StartScreen.JumpListItem.FromAbi(thisPtr);
+
+        public static IntPtr FromManaged(global::WindowsUdk.UI.StartScreen.JumpListItem obj) => obj is null ? IntPtr.Zero : CreateMarshaler2(obj).Detach();
+
+        public static MarshalInterfaceHelper<global::WindowsUdk.UI.StartScreen.JumpListItem>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.StartScreen.JumpListItem[] array) => MarshalInterfaceHelper<global::WindowsUdk.UI.StartScreen.JumpListItem>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+
+        public static (int length, IntPtr data) GetAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.StartScreen.JumpListItem>.GetAbiArray(box);
+
+        public static global::WindowsUdk.UI.StartScreen.JumpListItem[] FromAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.StartScreen.JumpListItem>.FromAbiArray(box, (p) => FromAbi(p));
+
+        public static void CopyAbiArray(global::WindowsUdk.UI.StartScreen.JumpListItem[] array, object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.StartScreen.JumpListItem>.CopyAbiArray(array, box, (p) => FromAbi(p));
+
+        public static (int length, IntPtr data) FromManagedArray(global::WindowsUdk.UI.StartScreen.JumpListItem[] array) => MarshalInterfaceHelper<global::WindowsUdk.UI.StartScreen.JumpListItem>.FromManagedArray(array, (o) => FromManaged(o));
+
+        public static void DisposeMarshaler(IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
+
+        public static void DisposeMarshalerArray(MarshalInterfaceHelper<global::WindowsUdk.UI.StartScreen.JumpListItem>.MarshalerArray array) => MarshalInterfaceHelper<global::WindowsUdk.UI.StartScreen.JumpListItem>.DisposeMarshalerArray(array);
+
+        public static void DisposeAbi(IntPtr abi) => MarshalInspectable<object>.DisposeAbi(abi);
+
+        public static unsafe void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    internal sealed unsafe class JumpListItemRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(IInspectable inspectable) => new global::WindowsUdk.UI.StartScreen.JumpListItem(inspectable.ObjRef);
+    }
+}

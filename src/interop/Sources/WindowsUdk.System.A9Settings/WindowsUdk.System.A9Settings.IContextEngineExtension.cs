@@ -1,0 +1,12 @@
+namespace ABI.WindowsUdk.System.A9Settings
+{
+#pragma warning disable CA1416
+    public static class IContextEngineExtensionMethods
+    {
+        /// <summary>
+        /// Returns the WinRT ABI extension vtable pointer.
+        /// </summary>
+        public static nint AbiToProjectionVftablePtr => IContextEngineExtension.AbiToProjectionVftablePtr;
+    }
+}
+#pragma warning restore CA1416

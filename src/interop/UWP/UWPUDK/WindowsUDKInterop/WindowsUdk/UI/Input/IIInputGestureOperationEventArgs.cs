@@ -1,0 +1,102 @@
+#pragma warning disable 0108 // new keyword hiding
+#pragma warning disable 0169 // re-interpret cast for workaround
+
+
+namespace ABI.WindowsUdk.UI.Input
+{
+    using global::Windows.Foundation;
+    using global::Windows.System;
+    using global::System.Collections.Generic;
+    using global::System;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::WinRT;
+
+    public static class IInputGestureOperationEventArgsMethods
+    {
+        public unsafe static IntPtr AbiToProjectionVftablePtr => IInputGestureOperationEventArgs.AbiToProjectionVftablePtr;
+    }
+    [Guid("59DB3E58-F066-53E3-80ED-C11080402EDA")]
+    internal interface IInputGestureOperationEventArgs : global::WindowsUdk.UI.Input.IInputGestureOperationEventArgs
+    {
+        public unsafe static readonly IntPtr AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_TargetId_0(global::System.IntPtr thisPtr, ulong* value)
+        {
+            ulong __value = default;
+            *value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.IInputGestureOperationEventArgs>((IntPtr)thisPtr).TargetId;
+                *value = __value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_GesturePoints_2(global::System.IntPtr thisPtr, global::System.IntPtr* value)
+        {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVector_1_Windows_Foundation_Point.EnsureInitialized();
+
+            global::System.Collections.Generic.IList<global::Windows.Foundation.Point> __value = default;
+            *value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.IInputGestureOperationEventArgs>((IntPtr)thisPtr).GesturePoints;
+                *value = global::WinRT.MarshalInterface<global::System.Collections.Generic.IList<global::Windows.Foundation.Point>>.FromManaged(__value);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_KeyModifier_3(global::System.IntPtr thisPtr, global::Windows.System.VirtualKeyModifiers* value)
+        {
+            global::Windows.System.VirtualKeyModifiers __value = default;
+            *(int*)value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.IInputGestureOperationEventArgs>((IntPtr)thisPtr).KeyModifier;
+                *(int*)value = (int)__value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_GestureState_4(global::System.IntPtr thisPtr, global::WindowsUdk.UI.Input.InputGestureState* value)
+        {
+            global::WindowsUdk.UI.Input.InputGestureState __value = default;
+            *(int*)value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.IInputGestureOperationEventArgs>((IntPtr)thisPtr).GestureState;
+                *(int*)value = (int)__value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}

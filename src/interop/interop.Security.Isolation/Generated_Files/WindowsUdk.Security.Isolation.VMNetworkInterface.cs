@@ -1,0 +1,109 @@
+#pragma warning disable already_defined
+#pragma warning disable 1591
+
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using WinRT;
+using WinRT.Interop;
+using Windows.Foundation.Metadata;
+
+namespace WindowsUdk.Security.Isolation
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [ABI.WindowsUdk.Security.Isolation.VMNetworkInterfaceRcwFactory]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Security.Isolation.VMNetworkInterface))]
+    [ProjectedRuntimeClass(typeof(global::WindowsUdk.Security.Isolation.IVMNetworkInterface))]
+        [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Security.Isolation.IsolationContract), 131072u)]
+    public sealed partial class VMNetworkInterface : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    {
+        private nint ThisPtr => _inner?.ThisPtr ?? ((IWinRTObject)this).NativeObject.ThisPtr;
+        private WinRT.IObjectReference _objRef_global__WindowsUdk_Security_Isolation_IVMNetworkInterface => _inner;
+        
+        public static global::WindowsUdk.Security.Isolation.VMNetworkInterface FromAbi(nint thisPtr) => 
+            thisPtr == default ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.Security.Isolation.VMNetworkInterface>.FromAbi(thisPtr);
+
+        internal VMNetworkInterface(IObjectReference objRef)
+        {
+            _inner = objRef.As(global::ABI.WindowsUdk.Security.Isolation.IVMNetworkInterfaceMethods.IID);
+        }
+
+        public static bool operator ==(VMNetworkInterface x, VMNetworkInterface y)
+        {
+            return (x is object ? x.ThisPtr : global::System.IntPtr.Zero) == (y is object ? y.ThisPtr : global::System.IntPtr.Zero);
+        }
+
+        public static bool operator !=(VMNetworkInterface x, VMNetworkInterface y)
+        {
+            return !(x == y);
+        }
+
+        public bool Equals(VMNetworkInterface other)
+        {
+            return this == other;
+        }
+
+        public override bool Equals(object obj)
+        {
+            return obj is VMNetworkInterface other && this == other;
+        }
+
+        public override int GetHashCode()
+        {
+            return ThisPtr.GetHashCode();
+        }
+
+        bool IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference IWinRTObject.NativeObject => _inner;
+
+        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            return _queryInterfaceCache;
+        }
+
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => 
+            _queryInterfaceCache ?? MakeQueryInterfaceCache();
+
+        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            return _additionalTypeData;
+        }
+
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData =>
+            _additionalTypeData ?? MakeAdditionalTypeData();
+
+        // Start overload IVMNetworkInterface.get_IPAddresses
+        public global::System.Collections.Generic.IReadOnlyList<string> IPAddresses
+        {
+            get => global::ABI.WindowsUdk.Security.Isolation.IVMNetworkInterfaceMethods.get_IPAddresses(_objRef_global__WindowsUdk_Security_Isolation_IVMNetworkInterface);
+        }
+        // End overload IVMNetworkInterface.get_IPAddresses
+        // Start overload IVMNetworkInterface.get_Id
+        public global::System.Guid Id
+        {
+            get => global::ABI.WindowsUdk.Security.Isolation.IVMNetworkInterfaceMethods.get_Id(_objRef_global__WindowsUdk_Security_Isolation_IVMNetworkInterface);
+        }
+        // End overload IVMNetworkInterface.get_Id
+
+        bool IsOverridableInterface(in Guid iid)
+        {
+            // VMNetworkInterface is sealed. Therefore, all calls have to be non-virtual calls.
+            return false;
+        }
+
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
+        {
+            ppv = IntPtr.Zero;
+            if (IsOverridableInterface(in iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+
+            if (((IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

@@ -1,0 +1,121 @@
+#pragma warning disable already_defined
+#pragma warning disable 1591
+
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using WinRT;
+using WinRT.Interop;
+using Windows.Foundation.Metadata;
+
+namespace WindowsUdk.Security.Isolation
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [ABI.WindowsUdk.Security.Isolation.VMProcessRcwFactory]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Security.Isolation.VMProcess))]
+    [ProjectedRuntimeClass(typeof(global::WindowsUdk.Security.Isolation.IVMProcess))]
+        [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Security.Isolation.IsolationContract), 131072u)]
+    public sealed partial class VMProcess : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    {
+        private nint ThisPtr => _inner?.ThisPtr ?? ((IWinRTObject)this).NativeObject.ThisPtr;
+        private WinRT.IObjectReference _objRef_global__WindowsUdk_Security_Isolation_IVMProcess => _inner;
+        
+        public static global::WindowsUdk.Security.Isolation.VMProcess FromAbi(nint thisPtr) => 
+            thisPtr == default ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.Security.Isolation.VMProcess>.FromAbi(thisPtr);
+
+        internal VMProcess(IObjectReference objRef)
+        {
+            _inner = objRef.As(global::ABI.WindowsUdk.Security.Isolation.IVMProcessMethods.IID);
+        }
+
+        public static bool operator ==(VMProcess x, VMProcess y)
+        {
+            return (x is object ? x.ThisPtr : global::System.IntPtr.Zero) == (y is object ? y.ThisPtr : global::System.IntPtr.Zero);
+        }
+
+        public static bool operator !=(VMProcess x, VMProcess y)
+        {
+            return !(x == y);
+        }
+
+        public bool Equals(VMProcess other)
+        {
+            return this == other;
+        }
+
+        public override bool Equals(object obj)
+        {
+            return obj is VMProcess other && this == other;
+        }
+
+        public override int GetHashCode()
+        {
+            return ThisPtr.GetHashCode();
+        }
+
+        bool IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference IWinRTObject.NativeObject => _inner;
+
+        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            return _queryInterfaceCache;
+        }
+
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => 
+            _queryInterfaceCache ?? MakeQueryInterfaceCache();
+
+        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            return _additionalTypeData;
+        }
+
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData =>
+            _additionalTypeData ?? MakeAdditionalTypeData();
+
+        // Start overload IVMProcess.TryGetExitCode
+        public bool TryGetExitCode(out uint exitCode)
+        {
+            return global::ABI.WindowsUdk.Security.Isolation.IVMProcessMethods.TryGetExitCode(_objRef_global__WindowsUdk_Security_Isolation_IVMProcess, out exitCode);
+        }
+        // End overload IVMProcess.TryGetExitCode
+        // Start overload IVMProcess.WaitForExit
+        public void WaitForExit()
+        {
+            global::ABI.WindowsUdk.Security.Isolation.IVMProcessMethods.WaitForExit(_objRef_global__WindowsUdk_Security_Isolation_IVMProcess);
+        }
+        // End overload IVMProcess.WaitForExit
+        // Start overload IVMProcess.WaitForExitAsync
+        public global::Windows.Foundation.IAsyncAction WaitForExitAsync()
+        {
+            return global::ABI.WindowsUdk.Security.Isolation.IVMProcessMethods.WaitForExitAsync(_objRef_global__WindowsUdk_Security_Isolation_IVMProcess);
+        }
+        // End overload IVMProcess.WaitForExitAsync
+        // Start overload IVMProcess.StartTermination
+        public void StartTermination(global::WindowsUdk.Security.Isolation.VMRunningReference runningReference)
+        {
+            global::ABI.WindowsUdk.Security.Isolation.IVMProcessMethods.StartTermination(_objRef_global__WindowsUdk_Security_Isolation_IVMProcess, runningReference);
+        }
+        // End overload IVMProcess.StartTermination
+
+        bool IsOverridableInterface(in Guid iid)
+        {
+            // VMProcess is sealed. Therefore, all calls have to be non-virtual calls.
+            return false;
+        }
+
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
+        {
+            ppv = IntPtr.Zero;
+            if (IsOverridableInterface(in iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+
+            if (((IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

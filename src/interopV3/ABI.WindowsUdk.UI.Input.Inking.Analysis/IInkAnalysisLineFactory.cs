@@ -1,0 +1,44 @@
+#pragma warning disable 169
+#pragma warning disable 219
+#pragma warning disable 649
+#pragma warning disable 1591
+
+using System;
+using System.Runtime.InteropServices;
+
+namespace ABI.WindowsUdk.UI.Input.Inking.Analysis
+{
+    public static class IInkAnalysisLineFactoryMethods
+    {
+        public static nint AbiToProjectionVftablePtr
+        {
+            get
+            {
+                return IInkAnalysisLineFactory.AbiToProjectionVftablePtr;
+            }
+        }
+    }
+    [Guid("2E7C9B96-F149-5B08-BC11-75299383AB53")]
+    interface IInkAnalysisLineFactory : global::WindowsUdk.UI.Input.Inking.Analysis.IInkAnalysisLineFactory
+    {
+		public static readonly nint AbiToProjectionVftablePtr;
+
+		[UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+		private static unsafe int Do_Abi_CreateInstance_0(void* thisPtr, void* analysisLine, void** value)
+		{
+			global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisLine __value = default;
+			*value = default;
+			try
+			{
+				__value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Inking.Analysis.IInkAnalysisLineFactory>((nint)thisPtr).CreateInstance(global::ABI.Windows.UI.Input.Inking.Analysis.InkAnalysisLine.FromAbi((nint)analysisLine));
+				*value = (void*)global::ABI.WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisLine.FromManaged(__value);
+			}
+			catch (global::System.Exception __exception__)
+			{
+				global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+				return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+			}
+			return 0;
+		}
+    }
+}

@@ -1,0 +1,41 @@
+using ABI.WindowsUdk.System;
+using global::Windows.Foundation;
+using global::WinRT;
+using global::System;
+using global::System.Runtime.InteropServices;
+using global::System.Runtime.CompilerServices;
+#pragma warning disable CSWINRT3001 // Type or member is obsolete
+namespace ABI.WindowsUdk.System.UserProfile
+{
+    [global::System.Runtime.InteropServices.Guid("2C92B5E4-06D2-5EA5-B3E8-874B955CFEAF")]
+    internal interface IAppListBackupExtensionStatics : global::WindowsUdk.System.UserProfile.IAppListBackupExtensionStatics
+    {
+
+[global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private unsafe static int Do_Abi_BackupAsync_0(nint thisPtr, nint* operation)
+        {
+            global::Windows.Foundation.IAsyncAction __operation = default;
+            *operation = default;
+            try
+            {
+                __operation = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IAppListBackupExtensionStatics>((IntPtr)thisPtr).BackupAsync();
+                *operation = (global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromManaged(__operation));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+    }
+}
+namespace ABI.WindowsUdk.System.UserProfile
+{
+    public static class IAppListBackupExtensionStaticsMethods
+    {
+        public static global::System.IntPtr AbiToProjectionVftablePtr => IAppListBackupExtensionStatics.AbiToProjectionVftablePtr;
+    }
+}
+#pragma warning restore CSWINRT3001 // Type or member is obsolete

@@ -1,0 +1,41 @@
+using ABI.WindowsUdk.System;
+using global::Windows.Foundation;
+using global::WinRT;
+using global::System;
+using global::System.Runtime.InteropServices;
+using global::System.Runtime.CompilerServices;
+#pragma warning disable CSWINRT3001 // Type or member is obsolete
+namespace ABI.WindowsUdk.System.UserProfile
+{
+    [global::System.Runtime.InteropServices.Guid("131925F1-0BF3-597C-9935-53C42355A7EA")]
+    internal interface IAppListBackupExtensionStatics2 : global::WindowsUdk.System.UserProfile.IAppListBackupExtensionStatics2
+    {
+
+[global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private unsafe static int Do_Abi_BackupAppAsync_0(nint thisPtr, nint appId, nint deploymentOperation, nint appType, nint* operation)
+        {
+            global::Windows.Foundation.IAsyncAction __operation = default;
+            *operation = default;
+            try
+            {
+                __operation = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IAppListBackupExtensionStatics2>((IntPtr)thisPtr).BackupAppAsync(MarshalString.FromAbi(appId), MarshalString.FromAbi(deploymentOperation), MarshalString.FromAbi(appType));
+                *operation = (global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromManaged(__operation));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+    }
+}
+namespace ABI.WindowsUdk.System.UserProfile
+{
+    public static class IAppListBackupExtensionStatics2Methods
+    {
+        public static global::System.IntPtr AbiToProjectionVftablePtr => IAppListBackupExtensionStatics2.AbiToProjectionVftablePtr;
+    }
+}
+#pragma warning restore CSWINRT3001 // Type or member is obsolete

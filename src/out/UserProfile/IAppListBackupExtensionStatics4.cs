@@ -1,0 +1,41 @@
+using ABI.WindowsUdk.System;
+using global::Windows.Foundation;
+using global::WinRT;
+using global::System;
+using global::System.Runtime.InteropServices;
+using global::System.Runtime.CompilerServices;
+#pragma warning disable CSWINRT3001 // Type or member is obsolete
+namespace ABI.WindowsUdk.System.UserProfile
+{
+    [global::System.Runtime.InteropServices.Guid("37EEF34D-5E13-53E1-969D-36FD7EFA85B3")]
+    internal interface IAppListBackupExtensionStatics4 : global::WindowsUdk.System.UserProfile.IAppListBackupExtensionStatics4
+    {
+
+[global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private unsafe static int Do_Abi_BackupAppCompatInfoAsync_0(nint thisPtr, nint compatFilePath, nint* operation)
+        {
+            global::Windows.Foundation.IAsyncAction __operation = default;
+            *operation = default;
+            try
+            {
+                __operation = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IAppListBackupExtensionStatics4>((IntPtr)thisPtr).BackupAppCompatInfoAsync(MarshalString.FromAbi(compatFilePath));
+                *operation = (global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromManaged(__operation));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+    }
+}
+namespace ABI.WindowsUdk.System.UserProfile
+{
+    public static class IAppListBackupExtensionStatics4Methods
+    {
+        public static global::System.IntPtr AbiToProjectionVftablePtr => IAppListBackupExtensionStatics4.AbiToProjectionVftablePtr;
+    }
+}
+#pragma warning restore CSWINRT3001 // Type or member is obsolete

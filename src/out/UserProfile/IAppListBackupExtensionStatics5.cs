@@ -1,0 +1,41 @@
+using ABI.WindowsUdk.System;
+using global::Windows.Foundation;
+using global::WinRT;
+using global::System;
+using global::System.Runtime.InteropServices;
+using global::System.Runtime.CompilerServices;
+#pragma warning disable CSWINRT3001 // Type or member is obsolete
+namespace ABI.WindowsUdk.System.UserProfile
+{
+    [global::System.Runtime.InteropServices.Guid("A5DBF9FA-846A-542B-BF51-AF11092A1A67")]
+    internal interface IAppListBackupExtensionStatics5 : global::WindowsUdk.System.UserProfile.IAppListBackupExtensionStatics5
+    {
+
+[global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private unsafe static int Do_Abi_BackupAllTilesAsync_0(nint thisPtr, nint* operation)
+        {
+            global::Windows.Foundation.IAsyncAction __operation = default;
+            *operation = default;
+            try
+            {
+                __operation = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IAppListBackupExtensionStatics5>((IntPtr)thisPtr).BackupAllTilesAsync();
+                *operation = (global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromManaged(__operation));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+    }
+}
+namespace ABI.WindowsUdk.System.UserProfile
+{
+    public static class IAppListBackupExtensionStatics5Methods
+    {
+        public static global::System.IntPtr AbiToProjectionVftablePtr => IAppListBackupExtensionStatics5.AbiToProjectionVftablePtr;
+    }
+}
+#pragma warning restore CSWINRT3001 // Type or member is obsolete

@@ -1,0 +1,59 @@
+using ABI.WindowsUdk.System;
+using global::Windows.Foundation;
+using global::WinRT;
+using global::System;
+using global::System.Runtime.InteropServices;
+using global::System.Runtime.CompilerServices;
+#pragma warning disable CSWINRT3001 // Type or member is obsolete
+namespace ABI.WindowsUdk.System.UserProfile
+{
+    [global::System.Runtime.InteropServices.Guid("9227FD0E-3B8C-593B-AA62-3481106326CD")]
+    internal interface IAppListBackupExtensionStatics7 : global::WindowsUdk.System.UserProfile.IAppListBackupExtensionStatics7
+    {
+
+[global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private unsafe static int Do_Abi_BackupUserIntentAsync_0(nint thisPtr, nint* operation)
+        {
+            global::Windows.Foundation.IAsyncAction __operation = default;
+            *operation = default;
+            try
+            {
+                __operation = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IAppListBackupExtensionStatics7>((IntPtr)thisPtr).BackupUserIntentAsync();
+                *operation = (global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromManaged(__operation));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+[global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private unsafe static int Do_Abi_BackupDeveloperModeAsync_1(nint thisPtr, nint* operation)
+        {
+            global::Windows.Foundation.IAsyncAction __operation = default;
+            *operation = default;
+            try
+            {
+                __operation = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IAppListBackupExtensionStatics7>((IntPtr)thisPtr).BackupDeveloperModeAsync();
+                *operation = (global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromManaged(__operation));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+    }
+}
+namespace ABI.WindowsUdk.System.UserProfile
+{
+    public static class IAppListBackupExtensionStatics7Methods
+    {
+        public static global::System.IntPtr AbiToProjectionVftablePtr => IAppListBackupExtensionStatics7.AbiToProjectionVftablePtr;
+    }
+}
+#pragma warning restore CSWINRT3001 // Type or member is obsolete

@@ -1,0 +1,58 @@
+using ABI.WindowsUdk.System;
+using global::WinRT;
+using global::System;
+using global::System.Runtime.InteropServices;
+using global::System.Runtime.CompilerServices;
+#pragma warning disable CSWINRT3001 // Type or member is obsolete
+namespace ABI.WindowsUdk.System.UserProfile
+{
+    [global::System.Runtime.InteropServices.Guid("CA83B89A-4131-559F-BE11-25CA8C126539")]
+    internal interface IBrowserEngagementManagerStatics : global::WindowsUdk.System.UserProfile.IBrowserEngagementManagerStatics
+    {
+
+[global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private unsafe static int Do_Abi_GetDefault_0(nint thisPtr, nint* result)
+        {
+            global::WindowsUdk.System.UserProfile.BrowserEngagementManager __result = default;
+            *result = default;
+            try
+            {
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IBrowserEngagementManagerStatics>((IntPtr)thisPtr).GetDefault();
+                *result = (global::ABI.WindowsUdk.System.UserProfile.BrowserEngagementManager.FromManaged(__result));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+[global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private unsafe static int Do_Abi_GetForUser_1(nint thisPtr, nint user, nint* result)
+        {
+            global::WindowsUdk.System.UserProfile.BrowserEngagementManager __result = default;
+            *result = default;
+            try
+            {
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IBrowserEngagementManagerStatics>((IntPtr)thisPtr).GetForUser(ABI.Windows.System.User.FromAbi(user));
+                *result = (global::ABI.WindowsUdk.System.UserProfile.BrowserEngagementManager.FromManaged(__result));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+    }
+}
+namespace ABI.WindowsUdk.System.UserProfile
+{
+    public static class IBrowserEngagementManagerStaticsMethods
+    {
+        public static global::System.IntPtr AbiToProjectionVftablePtr => IBrowserEngagementManagerStatics.AbiToProjectionVftablePtr;
+    }
+}
+#pragma warning restore CSWINRT3001 // Type or member is obsolete

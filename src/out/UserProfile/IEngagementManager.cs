@@ -1,0 +1,42 @@
+using ABI.WindowsUdk.System;
+using global::Windows.Foundation;
+using global::WinRT;
+using global::System;
+using global::System.Runtime.InteropServices;
+using global::System.Runtime.CompilerServices;
+#pragma warning disable CSWINRT3001 // Type or member is obsolete
+namespace ABI.WindowsUdk.System.UserProfile
+{
+    [global::System.Runtime.InteropServices.Guid("37BFEA15-7AFC-51D6-B816-2E19245E28F2")]
+    internal interface IEngagementManager : global::WindowsUdk.System.UserProfile.IEngagementManager
+    {
+
+[global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private unsafe static int Do_Abi_GetEngagementStatusAsync_0(nint thisPtr, global::WindowsUdk.System.UserProfile.EngagementFeature feature, nint* operation)
+        {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_WindowsUdk_System_UserProfile_EngagementStatus.EnsureInitialized();
+            global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.System.UserProfile.EngagementStatus> __operation = default;
+            *operation = default;
+            try
+            {
+                __operation = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IEngagementManager>((IntPtr)thisPtr).GetEngagementStatusAsync(feature);
+                *operation = (global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.System.UserProfile.EngagementStatus>>.FromManaged(__operation));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+    }
+}
+namespace ABI.WindowsUdk.System.UserProfile
+{
+    public static class IEngagementManagerMethods
+    {
+        public static global::System.IntPtr AbiToProjectionVftablePtr => IEngagementManager.AbiToProjectionVftablePtr;
+    }
+}
+#pragma warning restore CSWINRT3001 // Type or member is obsolete

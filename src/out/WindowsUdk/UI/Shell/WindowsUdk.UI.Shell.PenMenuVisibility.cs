@@ -1,0 +1,15 @@
+#pragma warning disable 0108 // new keyword hiding
+#pragma warning disable 0114 // new keyword hiding
+namespace WindowsUdk.UI.Shell
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.UI.Shell.PenMenuVisibility>))]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::WindowsUdk.UI.Shell.PenMenuContract), 65536u)]
+    public enum PenMenuVisibility
+    {
+        Hidden = 0,
+        Automatic = 1,
+    }
+}
+#pragma warning restore 0108
+#pragma warning restore 0114

@@ -1,0 +1,44 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using global::System.Runtime.InteropServices.Marshalling;
+using global::System.Diagnostics.CodeAnalysis;
+using WinRT;
+namespace ABI.WindowsUdk.System.Profile
+{
+    using global::WindowsUdk.System.Profile;
+
+#if EMBED
+    internal
+#else
+    public
+#endif
+    static unsafe class IIntegratedServicesGeographicRegionPoliciesStatics5Methods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => IIntegratedServicesGeographicRegionPoliciesStatics5.AbiToProjectionVftablePtr;
+    }
+
+    [Guid("0A052916-C4A7-5D89-9CDF-74FDDD20D3F8")]
+    internal
+    interface IIntegratedServicesGeographicRegionPoliciesStatics5 : global::WindowsUdk.System.Profile.IIntegratedServicesGeographicRegionPoliciesStatics5
+    {
+        public static readonly new IntPtr AbiToProjectionVftablePtr;
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_IsCopilotChatProviderExtensibilityEnabled_0(IntPtr thisPtr, byte* value)
+        {
+            bool __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.System.Profile.IIntegratedServicesGeographicRegionPoliciesStatics5>(thisPtr).IsCopilotChatProviderExtensibilityEnabled;
+                *value = (byte)(__value ? 1 : 0);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}

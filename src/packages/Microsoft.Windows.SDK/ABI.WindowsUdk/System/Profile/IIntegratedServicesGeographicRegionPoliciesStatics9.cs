@@ -1,0 +1,44 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using global::System.Runtime.InteropServices.Marshalling;
+using global::System.Diagnostics.CodeAnalysis;
+using WinRT;
+namespace ABI.WindowsUdk.System.Profile
+{
+    using global::WindowsUdk.System.Profile;
+
+#if EMBED
+    internal
+#else
+    public
+#endif
+    static unsafe class IIntegratedServicesGeographicRegionPoliciesStatics9Methods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => IIntegratedServicesGeographicRegionPoliciesStatics9.AbiToProjectionVftablePtr;
+    }
+
+    [Guid("0DF710D1-6883-5934-9EFD-49D2D5001842")]
+    internal
+    interface IIntegratedServicesGeographicRegionPoliciesStatics9 : global::WindowsUdk.System.Profile.IIntegratedServicesGeographicRegionPoliciesStatics9
+    {
+        public static readonly new IntPtr AbiToProjectionVftablePtr;
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_IsOneDriveBasedResumeEnabled_0(IntPtr thisPtr, byte* value)
+        {
+            bool __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.System.Profile.IIntegratedServicesGeographicRegionPoliciesStatics9>(thisPtr).IsOneDriveBasedResumeEnabled;
+                *value = (byte)(__value ? 1 : 0);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using global::System;
+using global::System.Collections.Generic;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
+using global::System.Runtime.InteropServices.Marshalling;
+using global::WinRT;
+using global::WindowsUdk.Security.Authorization.Capabilities;
+
+#pragma warning disable 0169 // The field 'xxx' is never used
+#pragma warning disable 0414 // The field 'xxx' is assigned but its value is never used
+#pragma warning disable 0649 // Field 'xxx' is never assigned to, and will always have its default value null
+#pragma warning disable CS8305 // Type is for evaluation purposes only and is subject to change or removal in future updates.
+
+namespace ABI.WindowsUdk.Security.Authorization.Capabilities
+{
+    public static class ICapabilityCheckerStaticsMethods
+    {
+        public static unsafe IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Security.Authorization.Capabilities.ICapabilityCheckerStatics.AbiToProjectionVftablePtr;
+    }
+    [Guid("2F2EEE5F-1C0C-5239-896D-438E2DB5CC9B")]
+    internal interface ICapabilityCheckerStatics : global::WindowsUdk.Security.Authorization.Capabilities.ICapabilityCheckerStatics
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_CheckPackageAccess_0(IntPtr thisPtr, IntPtr packageFullName, IntPtr capabilityName, byte* result)
+        {
+            bool __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::WindowsUdk.Security.Authorization.Capabilities.ICapabilityCheckerStatics>(thisPtr).CheckPackageAccess(global::WinRT.MarshalString.FromAbi(packageFullName), global::WinRT.MarshalString.FromAbi(capabilityName));
+                *result = __result ? (byte)1 : (byte)0;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,63 @@
+using global::System;
+using global::System.Collections.Generic;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
+using global::System.Runtime.InteropServices.Marshalling;
+using global::WinRT;
+using global::WindowsUdk.Security.Authentication.Web;
+
+#pragma warning disable 0169 // The field 'xxx' is never used
+#pragma warning disable 0414 // The field 'xxx' is assigned but its value is never used
+#pragma warning disable 0649 // Field 'xxx' is never assigned to, and will always have its default value null
+#pragma warning disable CS8305 // Type is for evaluation purposes only and is subject to change or removal in future updates.
+
+namespace ABI.WindowsUdk.Security.Authentication.Web
+{
+    public static class IWebHostPolicyStaticsMethods
+    {
+        public static unsafe IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Security.Authentication.Web.IWebHostPolicyStatics.AbiToProjectionVftablePtr;
+    }
+    [Guid("FB5A72B7-3D03-5D77-9CEF-1DF0304A8E97")]
+    internal interface IWebHostPolicyStatics : global::WindowsUdk.Security.Authentication.Web.IWebHostPolicyStatics
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_IsNavigationAllowed_0(IntPtr thisPtr, IntPtr uri, byte* result)
+        {
+            bool __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::WindowsUdk.Security.Authentication.Web.IWebHostPolicyStatics>(thisPtr).IsNavigationAllowed(global::WinRT.MarshalString.FromAbi(uri));
+                *result = __result ? (byte)1 : (byte)0;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_IsWebcamAccessAllowed_1(IntPtr thisPtr, IntPtr uri, byte* result)
+        {
+            bool __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::WindowsUdk.Security.Authentication.Web.IWebHostPolicyStatics>(thisPtr).IsWebcamAccessAllowed(global::WinRT.MarshalString.FromAbi(uri));
+                *result = __result ? (byte)1 : (byte)0;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+    }
+}

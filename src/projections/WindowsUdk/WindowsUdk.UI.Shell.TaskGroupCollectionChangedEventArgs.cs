@@ -1,0 +1,69 @@
+#pragma warning disable 0105
+using System;
+using WinRT;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Interop;
+#pragma warning restore 0105
+namespace WindowsUdk.UI.Shell
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.TaskGroupCollectionChangedEventArgs))]
+    [global::ABI.WindowsUdk.UI.Shell.TaskGroupCollectionChangedEventArgsRcwFactory]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.ITaskGroupCollectionChangedEventArgs))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.TaskbarContract), 65536u)]
+    public sealed partial class TaskGroupCollectionChangedEventArgs : global::Windows.Foundation.Collections.IVectorChangedEventArgs, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    {
+        private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ITaskGroupCollectionChangedEventArgs => _inner;
+        private global::WinRT.IObjectReference Make___objRef_global__Windows_Foundation_Collections_IVectorChangedEventArgs()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Foundation_Collections_IVectorChangedEventArgs, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.Windows.Foundation.Collections.IVectorChangedEventArgsMethods.IID), null);
+            return ___objRef_global__Windows_Foundation_Collections_IVectorChangedEventArgs;
+        }
+        private global::WinRT.IObjectReference _objRef_global__Windows_Foundation_Collections_IVectorChangedEventArgs => ___objRef_global__Windows_Foundation_Collections_IVectorChangedEventArgs ?? Make___objRef_global__Windows_Foundation_Collections_IVectorChangedEventArgs();
+        public static global::WindowsUdk.UI.Shell.TaskGroupCollectionChangedEventArgs FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.TaskGroupCollectionChangedEventArgs>.FromAbi(thisPtr);
+        internal TaskGroupCollectionChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::ABI.WindowsUdk.UI.Shell.ITaskGroupCollectionChangedEventArgsMethods.IID);
+        }
+        public static bool operator ==(global::WindowsUdk.UI.Shell.TaskGroupCollectionChangedEventArgs x, global::WindowsUdk.UI.Shell.TaskGroupCollectionChangedEventArgs y) => (x is null ? IntPtr.Zero : x.ThisPtr) == (y is null ? IntPtr.Zero : y.ThisPtr);
+        public static bool operator !=(global::WindowsUdk.UI.Shell.TaskGroupCollectionChangedEventArgs x, global::WindowsUdk.UI.Shell.TaskGroupCollectionChangedEventArgs y) => !(x == y);
+        public bool Equals(TaskGroupCollectionChangedEventArgs other) => this == other;
+        public override bool Equals(object obj) => obj is TaskGroupCollectionChangedEventArgs that && this == that;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref this._queryInterfaceCache, new(), null);
+            return _queryInterfaceCache;
+        }
+        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref this._additionalTypeData, new(), null);
+            return _additionalTypeData;
+        }
+        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+        public global::Windows.Foundation.Collections.CollectionChange CollectionChange => global::ABI.Windows.Foundation.Collections.IVectorChangedEventArgsMethods.get_CollectionChange(_objRef_global__Windows_Foundation_Collections_IVectorChangedEventArgs);
+        public global::WindowsUdk.UI.Shell.TaskGroup Group => global::ABI.WindowsUdk.UI.Shell.ITaskGroupCollectionChangedEventArgsMethods.get_Group(_objRef_global__WindowsUdk_UI_Shell_ITaskGroupCollectionChangedEventArgs);
+        [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+        public System.UInt32 Index => global::ABI.Windows.Foundation.Collections.IVectorChangedEventArgsMethods.get_Index(_objRef_global__Windows_Foundation_Collections_IVectorChangedEventArgs);
+        private bool IsOverridableInterface(in Guid iid) => false;
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
+        {
+            ppv = default;
+            if (IsOverridableInterface(in iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

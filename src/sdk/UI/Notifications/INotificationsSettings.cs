@@ -1,0 +1,127 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.ComponentModel;
+using WinRT;
+
+
+using WindowsUdk.UI.Notifications;
+
+namespace ABI.WindowsUdk.UI.Notifications
+{
+    public static class INotificationsSettingsMethods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Notifications.INotificationsSettings.AbiToProjectionVftablePtr;
+    }
+
+    [global::System.Runtime.InteropServices.Guid("38AAD93F-A811-5043-821B-DDEB2AEF4002")]
+    internal interface INotificationsSettings : global::WindowsUdk.UI.Notifications.INotificationsSettings
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static unsafe int Do_Abi_GetEffectiveDoNotDisturbSetting_2(IntPtr thisPtr, global::WindowsUdk.UI.Notifications.DoNotDisturbSetting* result)
+        {
+            global::WindowsUdk.UI.Notifications.DoNotDisturbSetting __result = default;
+            *(int*)result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Notifications.INotificationsSettings>(thisPtr).GetEffectiveDoNotDisturbSetting();
+                *(int*)result = (int)__result;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static int Do_Abi_put_DoNotDisturbEnabled_1(IntPtr thisPtr, byte value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::WindowsUdk.UI.Notifications.INotificationsSettings>(thisPtr).DoNotDisturbEnabled = value != 0;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static unsafe int Do_Abi_get_DoNotDisturbEnabled_0(IntPtr thisPtr, byte* value)
+        {
+            bool __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Notifications.INotificationsSettings>(thisPtr).DoNotDisturbEnabled;
+                *value = (byte)(__value ? 1 : 0);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+
+    public static class INotificationsSettingsStaticsMethods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Notifications.INotificationsSettingsStatics.AbiToProjectionVftablePtr;
+    }
+
+    [global::System.Runtime.InteropServices.Guid("26C4BB4D-2F73-52EA-8490-C057C507DB1D")]
+    internal interface INotificationsSettingsStatics : global::WindowsUdk.UI.Notifications.INotificationsSettingsStatics
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static unsafe int Do_Abi_GetDefault_0(IntPtr thisPtr, IntPtr* result)
+        {
+            global::WindowsUdk.UI.Notifications.NotificationsSettings __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Notifications.INotificationsSettingsStatics>(thisPtr).GetDefault();
+                *result = global::ABI.WindowsUdk.UI.Notifications.NotificationsSettings.FromManaged(__result);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public struct NotificationsSettings
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Notifications.NotificationsSettings obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Notifications.NotificationsSettings>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, typeof(global::ABI.WindowsUdk.UI.Notifications.INotificationsSettings).GUID, true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Notifications.NotificationsSettings obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, typeof(global::ABI.WindowsUdk.UI.Notifications.INotificationsSettings).GUID, true);
+        public static IntPtr GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
+        public static global::WindowsUdk.UI.Notifications.NotificationsSettings FromAbi(IntPtr thisPtr) => global::WindowsUdk.UI.Notifications.NotificationsSettings.FromAbi(thisPtr);
+        public static IntPtr FromManaged(global::WindowsUdk.UI.Notifications.NotificationsSettings obj) => obj is not null ? CreateMarshaler2(obj).Detach() : IntPtr.Zero;
+        public static global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Notifications.NotificationsSettings>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Notifications.NotificationsSettings[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Notifications.NotificationsSettings>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, IntPtr data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Notifications.NotificationsSettings>.GetAbiArray(box);
+        public static global::WindowsUdk.UI.Notifications.NotificationsSettings[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Notifications.NotificationsSettings>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::WindowsUdk.UI.Notifications.NotificationsSettings[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Notifications.NotificationsSettings>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, IntPtr data) FromManagedArray(global::WindowsUdk.UI.Notifications.NotificationsSettings[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Notifications.NotificationsSettings>.FromManagedArray(array, (o) => FromManaged(o));
+
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Notifications.NotificationsSettings>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Notifications.NotificationsSettings>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(IntPtr abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    internal sealed class NotificationsSettingsRcwFactoryAttribute : WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(IInspectable inspectable)
+        {
+            return new global::WindowsUdk.UI.Notifications.NotificationsSettings(inspectable.ObjRef);
+        }
+    }
+}

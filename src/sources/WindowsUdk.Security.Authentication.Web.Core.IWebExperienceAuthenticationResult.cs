@@ -1,0 +1,25 @@
+#pragma warning disable 0169 // The field 'xxx' is never used
+#pragma warning disable 0649 // Field 'xxx' is never assigned to, and will always have its default value null
+#pragma warning disable 1591 // Missing XML comment for publicly visible type or member 'Type_or_Member'
+#pragma warning disable 8305 // Type is for evaluation purposes only and is subject to change or removal in future updates.
+#nullable enable
+
+namespace WindowsUdk.Security.Authentication.Web.Core
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("EA0C3E31-A143-53D8-9207-33218D783520")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Security.Authentication.Web.Core.IWebExperienceAuthenticationResult))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Security.Authentication.Web.Core.WebCoreContract), 65536u)]
+    public interface IWebExperienceAuthenticationResult
+    {
+
+        // Properties
+
+        global::System.Exception ExtendedError { get; }
+        string ResultUrl { get; }
+        bool Succeeded { get; }
+
+    }
+}
+#pragma warning restore 0108
+#pragma warning restore 0105

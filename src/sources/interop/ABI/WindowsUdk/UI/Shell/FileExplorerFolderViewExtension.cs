@@ -1,0 +1,43 @@
+using System;
+using System.Runtime.CompilerServices;
+using WinRT;
+
+#pragma warning disable
+namespace ABI.WindowsUdk.UI.Shell
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public unsafe struct FileExplorerFolderViewExtension
+    {
+        public static IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.FileExplorerFolderViewExtension obj) =>
+            obj is not null ? MarshalInspectable<global::WindowsUdk.UI.Shell.FileExplorerFolderViewExtension>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IFileExplorerFolderViewExtensionMethods.IID, true) : null;
+        public static ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.FileExplorerFolderViewExtension obj) =>
+            MarshalInspectable<object>.CreateMarshaler2((object)obj, IFileExplorerFolderViewExtensionMethods.IID, true);
+
+        public static IntPtr GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
+
+        public static global::WindowsUdk.UI.Shell.FileExplorerFolderViewExtension FromAbi(IntPtr thisPtr) => global::WindowsUdk.UI.Shell.FileExplorerFolderViewExtension.FromAbi(thisPtr);
+
+        public static IntPtr FromManaged(global::WindowsUdk.UI.Shell.FileExplorerFolderViewExtension obj) => obj is not null ? CreateMarshaler2(obj).Detach() : IntPtr.Zero;
+
+        public static MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.FileExplorerFolderViewExtension>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Shell.FileExplorerFolderViewExtension[] array) =>
+            MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.FileExplorerFolderViewExtension>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, IntPtr data) GetAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.FileExplorerFolderViewExtension>.GetAbiArray(box);
+        public static global::WindowsUdk.UI.Shell.FileExplorerFolderViewExtension[] FromAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.FileExplorerFolderViewExtension>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::WindowsUdk.UI.Shell.FileExplorerFolderViewExtension[] array, object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.FileExplorerFolderViewExtension>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, IntPtr data) FromManagedArray(global::WindowsUdk.UI.Shell.FileExplorerFolderViewExtension[] array) =>
+            MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.FileExplorerFolderViewExtension>.FromManagedArray(array, (o) => FromManaged(o));
+
+        public static void DisposeMarshaler(IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.FileExplorerFolderViewExtension>.MarshalerArray array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.FileExplorerFolderViewExtension>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(IntPtr abi) => MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}
+namespace ABI.WindowsUdk.UI.Shell
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class FileExplorerFolderViewExtensionRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(IInspectable inspectable) => new global::WindowsUdk.UI.Shell.FileExplorerFolderViewExtension(inspectable.ObjRef);
+    }
+}

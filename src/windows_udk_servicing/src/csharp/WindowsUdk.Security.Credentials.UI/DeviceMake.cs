@@ -1,0 +1,20 @@
+using System.Runtime.CompilerServices;
+
+#pragma warning disable CS0649
+
+#nullable enable
+
+namespace WindowsUdk.Security.Credentials.UI
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.Security.Credentials.UI.DeviceMake>))]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::WindowsUdk.Security.Credentials.UI.PasskeyOneTimeSetupUIContract), 262144u)]
+    public enum DeviceMake
+    {
+        Android = 0,
+        IPhoneOrIPad = 1,
+        Laptop = 2,
+        SecurityKey = 3,
+        None = 4,
+    }
+}

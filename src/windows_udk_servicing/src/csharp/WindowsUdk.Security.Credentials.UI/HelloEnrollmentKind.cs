@@ -1,0 +1,19 @@
+using System.Runtime.CompilerServices;
+
+#pragma warning disable CS0649
+
+#nullable enable
+
+namespace WindowsUdk.Security.Credentials.UI
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.Security.Credentials.UI.HelloEnrollmentKind>))]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::WindowsUdk.Security.Credentials.UI.CredentialsUIContract), 65536u)]
+    public enum HelloEnrollmentKind
+    {
+        Invalid = 0,
+        Face = 1,
+        Fingerprint = 2,
+        Iris = 4,
+    }
+}

@@ -1,0 +1,17 @@
+using System.Runtime.CompilerServices;
+
+#pragma warning disable CS0649
+
+#nullable enable
+
+namespace WindowsUdk.Security.Credentials.UI
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.Security.Credentials.UI.UserCallingContext>))]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::WindowsUdk.Security.Credentials.UI.PasskeyOneTimeSetupUIContract), 262144u)]
+    public enum UserCallingContext
+    {
+        Browser = 0,
+        Settings = 1,
+    }
+}

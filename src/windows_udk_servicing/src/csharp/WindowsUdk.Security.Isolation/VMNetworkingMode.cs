@@ -1,0 +1,17 @@
+using System.Runtime.CompilerServices;
+
+#pragma warning disable CS0649
+
+#nullable enable
+
+namespace WindowsUdk.Security.Isolation
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.Security.Isolation.VMNetworkingMode>))]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::WindowsUdk.Security.Isolation.IsolationContract), 131072u)]
+    public enum VMNetworkingMode
+    {
+        None = 0,
+        Nat = 1,
+    }
+}

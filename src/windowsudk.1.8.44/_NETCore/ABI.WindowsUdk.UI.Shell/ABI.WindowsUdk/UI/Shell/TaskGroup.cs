@@ -1,0 +1,43 @@
+namespace ABI.WindowsUdk.UI.Shell
+{
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct TaskGroup
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.TaskGroup obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.TaskGroup>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ITaskGroupMethods.IID, true);
+
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.TaskGroup obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, ITaskGroupMethods.IID, true);
+
+        public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+
+        public static global::WindowsUdk.UI.Shell.TaskGroup FromAbi(nint thisPtr) => global::WindowsUdk.UI.Shell.TaskGroup.FromAbi(thisPtr);
+
+        public static nint FromManaged(global::WindowsUdk.UI.Shell.TaskGroup obj) => obj is null ? (nint)0 : CreateMarshaler2(obj).Detach();
+
+        public static global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskGroup>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Shell.TaskGroup[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskGroup>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+
+        public static (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskGroup>.GetAbiArray(box);
+
+        public static global::WindowsUdk.UI.Shell.TaskGroup[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskGroup>.FromAbiArray(box, FromAbi);
+
+        public static void CopyAbiArray(global::WindowsUdk.UI.Shell.TaskGroup[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskGroup>.CopyAbiArray(array, box, FromAbi);
+
+        public static (int length, nint data) FromManagedArray(global::WindowsUdk.UI.Shell.TaskGroup[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskGroup>.FromManagedArray(array, (o) => FromManaged(o));
+
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskGroup>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskGroup>.DisposeMarshalerArray(array);
+
+        public static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class TaskGroupRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
+        {
+            return new global::WindowsUdk.UI.Shell.TaskGroup(inspectable.ObjRef);
+        }
+    }
+}

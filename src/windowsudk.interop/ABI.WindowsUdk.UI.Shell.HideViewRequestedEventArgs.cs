@@ -1,0 +1,27 @@
+namespace ABI.WindowsUdk.UI.Shell
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public unsafe struct HideViewRequestedEventArgs
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.HideViewRequestedEventArgs obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.HideViewRequestedEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IHideViewRequestedEventArgsMethods.IID, true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.HideViewRequestedEventArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, IHideViewRequestedEventArgsMethods.IID, true);
+        public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+        public static global::WindowsUdk.UI.Shell.HideViewRequestedEventArgs FromAbi(nint thisPtr) => (global::WindowsUdk.UI.Shell.HideViewRequestedEventArgs)global::WindowsUdk.UI.Shell.HideViewRequestedEventArgs.FromAbi(thisPtr);
+        public static nint FromManaged(global::WindowsUdk.UI.Shell.HideViewRequestedEventArgs obj) => obj is null ? default(nint) : CreateMarshaler2(obj).Detach();
+        public static global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.HideViewRequestedEventArgs>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Shell.HideViewRequestedEventArgs[] array ) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.HideViewRequestedEventArgs>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.HideViewRequestedEventArgs>.GetAbiArray(box);
+        public static global::WindowsUdk.UI.Shell.HideViewRequestedEventArgs[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.HideViewRequestedEventArgs>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::WindowsUdk.UI.Shell.HideViewRequestedEventArgs[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.HideViewRequestedEventArgs>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, nint data) FromManagedArray(global::WindowsUdk.UI.Shell.HideViewRequestedEventArgs[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.HideViewRequestedEventArgs>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) { global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value); }
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.HideViewRequestedEventArgs>.MarshalerArray array ) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.HideViewRequestedEventArgs>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class HideViewRequestedEventArgsRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable) => new global::WindowsUdk.UI.Shell.HideViewRequestedEventArgs(inspectable.ObjRef);
+    }
+}

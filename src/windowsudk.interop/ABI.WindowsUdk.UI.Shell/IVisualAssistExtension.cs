@@ -1,0 +1,58 @@
+using global::System;
+using global::System.Runtime.InteropServices;
+
+#pragma warning disable CS0169 // The field is never used
+#pragma warning disable CS0649 // Field is never assigned to, and will always have its default value
+#pragma warning disable CS1573 // Parameter has no matching param tag in the XML comment (but other parameters do)
+namespace ABI.WindowsUdk.UI.Shell
+{
+    public static class IVisualAssistExtensionMethods
+    {
+        public static nint AbiToProjectionVftablePtr => IVisualAssistExtension.AbiToProjectionVftablePtr;
+    }
+    [global::System.Runtime.InteropServices.Guid("EE804C34-2756-53D4-A8F8-0AEBA57C7A16")]
+    internal interface IVisualAssistExtension : global::WindowsUdk.UI.Shell.IVisualAssistExtension
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_ShowVisualAssistant_0(nint thisPtr, global::Windows.Foundation.Rect screenRect, global::Windows.UI.WindowId window, nint ExtraOptions)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IVisualAssistExtension>(thisPtr).ShowVisualAssistant(screenRect, window, ABI.Windows.Foundation.Collections.ValueSet.FromAbi(ExtraOptions));
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_FetchImageDescriptionAsync_1(nint thisPtr, global::Windows.Foundation.Rect screenRect, global::Windows.UI.WindowId window, nint ExtraOptions, nint* operation)
+        {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_String.EnsureInitialized();
+            global::Windows.Foundation.IAsyncOperation<string> __operation = default;
+            *operation = default;
+            try
+            {
+                __operation = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IVisualAssistExtension>(thisPtr).FetchImageDescriptionAsync(screenRect, window, ABI.Windows.Foundation.Collections.ValueSet.FromAbi(ExtraOptions));
+                *operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<string>>.FromManaged(__operation);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+    public static class IVisualAssistExtensionFactoryMethods
+    {
+        public static nint AbiToProjectionVftablePtr => IVisualAssistExtensionFactory.AbiToProjectionVftablePtr;
+    }
+}
+#pragma warning restore CS0169 // The field is never used
+#pragma warning restore CS0649 // Field is never assigned to, and will always have its default value
+#pragma warning restore CS1573 // Parameter has no matching param tag in the XML comment (but other parameters do)

@@ -1,0 +1,118 @@
+#pragma warning disable CS0169,CS0649
+#pragma warning disable CS1573
+#pragma warning disable CS0108
+#pragma warning disable CS8019
+namespace ABI.WindowsUdk.ApplicationModel.Store.Preview.InstallControl
+{
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.CompilerServices;
+    using global::WinRT;
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public struct AppInstallManager
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.AppInstallManager obj) => obj is not null ? MarshalInspectable<global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.AppInstallManager>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IAppInstallManagerMethods.IID, true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.AppInstallManager obj) => MarshalInspectable<object>.CreateMarshaler2(obj, IAppInstallManagerMethods.IID, true);
+        public static IntPtr GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
+        public static global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.AppInstallManager FromAbi(IntPtr thisPtr) => global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.AppInstallManager.FromAbi(thisPtr);
+        public static IntPtr FromManaged(global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.AppInstallManager obj) => obj is not null ? CreateMarshaler2(obj).Detach() : IntPtr.Zero;
+        public static MarshalInterfaceHelper<global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.AppInstallManager>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.AppInstallManager[] array) => MarshalInterfaceHelper<global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.AppInstallManager>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, IntPtr data) GetAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.AppInstallManager>.GetAbiArray(box);
+        public static global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.AppInstallManager[] FromAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.AppInstallManager>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.AppInstallManager[] array, object box) => MarshalInterfaceHelper<global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.AppInstallManager>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, IntPtr data) FromManagedArray(global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.AppInstallManager[] array) => MarshalInterfaceHelper<global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.AppInstallManager>.FromManagedArray(array, (o) => FromManaged(o));
+        public static unsafe void DisposeMarshaler(IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
+        public static unsafe void DisposeMarshalerArray(MarshalInterfaceHelper<global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.AppInstallManager>.MarshalerArray array) => MarshalInterfaceHelper<global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.AppInstallManager>.DisposeMarshalerArray(array);
+        public static unsafe void DisposeAbi(IntPtr abi) => MarshalInspectable<object>.DisposeAbi(abi);
+        public static unsafe void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    internal sealed class AppInstallManagerRcwFactoryAttribute : WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
+        {
+            return new global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.AppInstallManager(inspectable.ObjRef);
+        }
+    }
+    [Guid("F64DDF18-ED91-5A6F-BC9B-89FDD68E002F")]
+    internal interface IAppInstallManager : global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_SearchForUpdatesWithPausedAddAsync_0(IntPtr thisPtr, IntPtr user, IntPtr packages, byte addAsPaused, IntPtr correlationVector, IntPtr* operation)
+        {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Foundation_Collections_IVectorView_1_Windows_ApplicationModel_Store_Preview_InstallControl_AppInstallItem_.EnsureInitialized();
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_Windows_ApplicationModel_Package.EnsureInitialized();
+            global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallItem>> __operation = default;
+            *operation = default;
+            try
+            {
+                __operation = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager>(thisPtr).SearchForUpdatesWithPausedAddAsync(global::ABI.Windows.System.User.FromAbi(user), MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Package>>.FromAbi(packages), addAsPaused != 0, MarshalString.FromAbi(correlationVector));
+                *operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallItem>>>.FromManaged(__operation);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+    [Guid("2BE09291-FF61-5437-935B-11BC46A4451F")]
+    internal interface IAppInstallManager2 : global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager2
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_TryBlockLowPriorityActivity_0(IntPtr thisPtr, IntPtr correlationVector, byte* result)
+        {
+            bool __result = default;
+            *result = default;
+            try
+            {
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager2>(thisPtr).TryBlockLowPriorityActivity(MarshalString.FromAbi(correlationVector));
+                *result = (byte)(__result ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_TryUnblockLowPriorityActivity_1(IntPtr thisPtr, IntPtr correlationVector, byte* result)
+        {
+            bool __result = default;
+            *result = default;
+            try
+            {
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager2>(thisPtr).TryUnblockLowPriorityActivity(MarshalString.FromAbi(correlationVector));
+                *result = (byte)(__result ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+
+    public static partial class IAppInstallManagerMethods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => IAppInstallManager.AbiToProjectionVftablePtr;
+    }
+    public static class IAppInstallManager2Methods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => IAppInstallManager2.AbiToProjectionVftablePtr;
+    }
+    public static class IAppInstallManager3Methods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => IAppInstallManager3.AbiToProjectionVftablePtr;
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using global::Windows.Foundation;
+using global::System.Threading.Tasks;
+
+#pragma warning disable 
+
+#nullable enable
+namespace ABI.WindowsUdk.Data.Text
+{
+    public static class ITextSuggestionGeneratorFactoryMethods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Data.Text.ITextSuggestionGeneratorFactory.AbiToProjectionVftablePtr;
+    }
+
+    [global::System.Runtime.InteropServices.Guid("B1E9F08C-9DA2-50EA-A349-A813B1BEA401")]
+    internal interface ITextSuggestionGeneratorFactory : global::WindowsUdk.Data.Text.ITextSuggestionGeneratorFactory
+    {
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateInstance_0(IntPtr thisPtr, IntPtr languageTag, global::WindowsUdk.Data.Text.TextSuggestionKind suggestionKind, IntPtr* value)
+        {
+            global::WindowsUdk.Data.Text.TextSuggestionGenerator __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Data.Text.ITextSuggestionGeneratorFactory>(thisPtr).CreateInstance(global::WinRT.MarshalString.FromAbi(languageTag), suggestionKind);
+                *value = global::ABI.WindowsUdk.Data.Text.TextSuggestionGenerator.FromManaged(__value);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+    }
+}

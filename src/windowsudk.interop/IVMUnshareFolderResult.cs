@@ -1,0 +1,97 @@
+using System;
+using System.Runtime.InteropServices.Marshalling;
+
+namespace WindowsUdk.Security.Isolation
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Security.Isolation.VMUnshareFolderResult))]
+    [global::ABI.WindowsUdk.Security.Isolation.VMUnshareFolderResultRcwFactory]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.Security.Isolation.IVMUnshareFolderResult))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Security.Isolation.IsolationContract), 131072u)]
+    public sealed partial class VMUnshareFolderResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    {
+         private nint ThisPtr
+         {
+            get
+            {
+                if (_inner is not null)
+                {
+                    return _inner.ThisPtr;
+                }
+                
+                return ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+            }
+         }
+
+         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Security_Isolation_IVMUnshareFolderResult => _inner;
+
+        public static global::WindowsUdk.Security.Isolation.VMUnshareFolderResult FromAbi(nint thisPtr)
+        {
+            if (thisPtr == global::System.IntPtr.Zero)
+            {
+                return null;
+            }
+            
+            return global::WinRT.MarshalInspectable<global::WindowsUdk.Security.Isolation.VMUnshareFolderResult>.FromAbi(thisPtr);
+        }
+
+        internal VMUnshareFolderResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::ABI.WindowsUdk.Security.Isolation.IVMUnshareFolderResultMethods.IID);
+        }
+
+        public static bool operator ==(VMUnshareFolderResult x, VMUnshareFolderResult y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(VMUnshareFolderResult x, VMUnshareFolderResult y) => !(x == y);
+        public bool Equals(VMUnshareFolderResult other) => this == other;
+        public override bool Equals(object obj) => obj is VMUnshareFolderResult other && this == other;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            return _queryInterfaceCache;
+        }
+
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            return _additionalTypeData;
+        }
+
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+
+        public global::System.Exception ExtendedError
+        {
+            get => global::ABI.WindowsUdk.Security.Isolation.IVMUnshareFolderResultMethods.get_ExtendedError(_objRef_global__WindowsUdk_Security_Isolation_IVMUnshareFolderResult);
+        }
+
+        public global::WindowsUdk.Security.Isolation.VMUnshareFolderStatus Status
+        {
+            get => global::ABI.WindowsUdk.Security.Isolation.IVMUnshareFolderResultMethods.get_Status(_objRef_global__WindowsUdk_Security_Isolation_IVMUnshareFolderResult);
+        }
+
+        private bool IsOverridableInterface(Guid iid)
+        {
+            return false;
+        }
+
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out nint ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+        
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

@@ -1,0 +1,154 @@
+namespace ABI.WindowsUdk.UI.Shell
+{
+    using global::System;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
+    using global::System.Collections.Specialized;
+    using global::System.ComponentModel;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::Windows.Foundation;
+    using global::Windows.Foundation.Collections;
+    using global::WinRT;
+    using static global::WinRT.ExceptionHelpers;
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct NotificationAreaIcon
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.NotificationAreaIcon obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.NotificationAreaIcon>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.UI.Shell.INotificationAreaIconMethods.IID) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.NotificationAreaIcon obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.UI.Shell.INotificationAreaIconMethods.IID);
+        public static IntPtr GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
+        public static global::WindowsUdk.UI.Shell.NotificationAreaIcon FromAbi(IntPtr thisPtr) => global::WindowsUdk.UI.Shell.NotificationAreaIcon.FromAbi(thisPtr);
+        public static IntPtr FromManaged(global::WindowsUdk.UI.Shell.NotificationAreaIcon obj) => obj is not null ? ABI.WindowsUdk.UI.Shell.NotificationAreaIcon.CreateMarshaler2(obj).Detach() : IntPtr.Zero;
+        public static global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.NotificationAreaIcon>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Shell.NotificationAreaIcon[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.NotificationAreaIcon>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, IntPtr data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.NotificationAreaIcon>.GetAbiArray(box);
+        public static global::WindowsUdk.UI.Shell.NotificationAreaIcon[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.NotificationAreaIcon>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::WindowsUdk.UI.Shell.NotificationAreaIcon[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.NotificationAreaIcon>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, IntPtr data) FromManagedArray(global::WindowsUdk.UI.Shell.NotificationAreaIcon[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.NotificationAreaIcon>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.NotificationAreaIcon>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.NotificationAreaIcon>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(IntPtr abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static unsafe void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class NotificationAreaIconRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
+        {
+            return new global::WindowsUdk.UI.Shell.NotificationAreaIcon(inspectable.ObjRef);
+        }
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct NotificationAreaIconCollectionChangedEventArgs
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.NotificationAreaIconCollectionChangedEventArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.NotificationAreaIconCollectionChangedEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.UI.Shell.INotificationAreaIconCollectionChangedEventArgsMethods.IID) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.NotificationAreaIconCollectionChangedEventArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.UI.Shell.INotificationAreaIconCollectionChangedEventArgsMethods.IID);
+        public static IntPtr GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
+        public static global::WindowsUdk.UI.Shell.NotificationAreaIconCollectionChangedEventArgs FromAbi(IntPtr thisPtr) => global::WindowsUdk.UI.Shell.NotificationAreaIconCollectionChangedEventArgs.FromAbi(thisPtr);
+        public static IntPtr FromManaged(global::WindowsUdk.UI.Shell.NotificationAreaIconCollectionChangedEventArgs obj) => obj is not null ? ABI.WindowsUdk.UI.Shell.NotificationAreaIconCollectionChangedEventArgs.CreateMarshaler2(obj).Detach() : IntPtr.Zero;
+        public static global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.NotificationAreaIconCollectionChangedEventArgs>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Shell.NotificationAreaIconCollectionChangedEventArgs[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.NotificationAreaIconCollectionChangedEventArgs>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, IntPtr data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.NotificationAreaIconCollectionChangedEventArgs>.GetAbiArray(box);
+        public static global::WindowsUdk.UI.Shell.NotificationAreaIconCollectionChangedEventArgs[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.NotificationAreaIconCollectionChangedEventArgs>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::WindowsUdk.UI.Shell.NotificationAreaIconCollectionChangedEventArgs[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.NotificationAreaIconCollectionChangedEventArgs>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, IntPtr data) FromManagedArray(global::WindowsUdk.UI.Shell.NotificationAreaIconCollectionChangedEventArgs[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.NotificationAreaIconCollectionChangedEventArgs>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.NotificationAreaIconCollectionChangedEventArgs>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.NotificationAreaIconCollectionChangedEventArgs>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(IntPtr abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static unsafe void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class NotificationAreaIconCollectionChangedEventArgsRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
+        {
+            return new global::WindowsUdk.UI.Shell.NotificationAreaIconCollectionChangedEventArgs(inspectable.ObjRef);
+        }
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct OpenSearchHomeGleamHoverAction
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.OpenSearchHomeGleamHoverAction obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.OpenSearchHomeGleamHoverAction>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.UI.Shell.IOpenSearchHomeGleamHoverActionMethods.IID) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.OpenSearchHomeGleamHoverAction obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.UI.Shell.IOpenSearchHomeGleamHoverActionMethods.IID);
+        public static IntPtr GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
+        public static global::WindowsUdk.UI.Shell.OpenSearchHomeGleamHoverAction FromAbi(IntPtr thisPtr) => global::WindowsUdk.UI.Shell.OpenSearchHomeGleamHoverAction.FromAbi(thisPtr);
+        public static IntPtr FromManaged(global::WindowsUdk.UI.Shell.OpenSearchHomeGleamHoverAction obj) => obj is not null ? ABI.WindowsUdk.UI.Shell.OpenSearchHomeGleamHoverAction.CreateMarshaler2(obj).Detach() : IntPtr.Zero;
+        public static global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.OpenSearchHomeGleamHoverAction>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Shell.OpenSearchHomeGleamHoverAction[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.OpenSearchHomeGleamHoverAction>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, IntPtr data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.OpenSearchHomeGleamHoverAction>.GetAbiArray(box);
+        public static global::WindowsUdk.UI.Shell.OpenSearchHomeGleamHoverAction[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.OpenSearchHomeGleamHoverAction>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::WindowsUdk.UI.Shell.OpenSearchHomeGleamHoverAction[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.OpenSearchHomeGleamHoverAction>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, IntPtr data) FromManagedArray(global::WindowsUdk.UI.Shell.OpenSearchHomeGleamHoverAction[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.OpenSearchHomeGleamHoverAction>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.OpenSearchHomeGleamHoverAction>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.OpenSearchHomeGleamHoverAction>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(IntPtr abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static unsafe void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class OpenSearchHomeGleamHoverActionRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
+        {
+            return new global::WindowsUdk.UI.Shell.OpenSearchHomeGleamHoverAction(inspectable.ObjRef);
+        }
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct OpenSearchHomeGleamInvokeAction
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.OpenSearchHomeGleamInvokeAction obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.OpenSearchHomeGleamInvokeAction>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.UI.Shell.IOpenSearchHomeGleamInvokeActionMethods.IID) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.OpenSearchHomeGleamInvokeAction obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.UI.Shell.IOpenSearchHomeGleamInvokeActionMethods.IID);
+        public static IntPtr GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
+        public static global::WindowsUdk.UI.Shell.OpenSearchHomeGleamInvokeAction FromAbi(IntPtr thisPtr) => global::WindowsUdk.UI.Shell.OpenSearchHomeGleamInvokeAction.FromAbi(thisPtr);
+        public static IntPtr FromManaged(global::WindowsUdk.UI.Shell.OpenSearchHomeGleamInvokeAction obj) => obj is not null ? ABI.WindowsUdk.UI.Shell.OpenSearchHomeGleamInvokeAction.CreateMarshaler2(obj).Detach() : IntPtr.Zero;
+        public static global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.OpenSearchHomeGleamInvokeAction>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Shell.OpenSearchHomeGleamInvokeAction[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.OpenSearchHomeGleamInvokeAction>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, IntPtr data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.OpenSearchHomeGleamInvokeAction>.GetAbiArray(box);
+        public static global::WindowsUdk.UI.Shell.OpenSearchHomeGleamInvokeAction[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.OpenSearchHomeGleamInvokeAction>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::WindowsUdk.UI.Shell.OpenSearchHomeGleamInvokeAction[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.OpenSearchHomeGleamInvokeAction>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, IntPtr data) FromManagedArray(global::WindowsUdk.UI.Shell.OpenSearchHomeGleamInvokeAction[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.OpenSearchHomeGleamInvokeAction>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.OpenSearchHomeGleamInvokeAction>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.OpenSearchHomeGleamInvokeAction>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(IntPtr abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static unsafe void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class OpenSearchHomeGleamInvokeActionRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
+        {
+            return new global::WindowsUdk.UI.Shell.OpenSearchHomeGleamInvokeAction(inspectable.ObjRef);
+        }
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct PenMenuSettings
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.PenMenuSettings obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.PenMenuSettings>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.UI.Shell.IPenMenuSettingsMethods.IID) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.PenMenuSettings obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.UI.Shell.IPenMenuSettingsMethods.IID);
+        public static IntPtr GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
+        public static global::WindowsUdk.UI.Shell.PenMenuSettings FromAbi(IntPtr thisPtr) => global::WindowsUdk.UI.Shell.PenMenuSettings.FromAbi(thisPtr);
+        public static IntPtr FromManaged(global::WindowsUdk.UI.Shell.PenMenuSettings obj) => obj is not null ? ABI.WindowsUdk.UI.Shell.PenMenuSettings.CreateMarshaler2(obj).Detach() : IntPtr.Zero;
+        public static global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.PenMenuSettings>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Shell.PenMenuSettings[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.PenMenuSettings>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, IntPtr data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.PenMenuSettings>.GetAbiArray(box);
+        public static global::WindowsUdk.UI.Shell.PenMenuSettings[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.PenMenuSettings>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::WindowsUdk.UI.Shell.PenMenuSettings[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.PenMenuSettings>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, IntPtr data) FromManagedArray(global::WindowsUdk.UI.Shell.PenMenuSettings[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.PenMenuSettings>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.PenMenuSettings>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.PenMenuSettings>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(IntPtr abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static unsafe void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class PenMenuSettingsRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
+        {
+            return new global::WindowsUdk.UI.Shell.PenMenuSettings(inspectable.ObjRef);
+        }
+    }
+}

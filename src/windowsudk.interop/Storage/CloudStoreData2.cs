@@ -1,0 +1,43 @@
+namespace ABI.WindowsUdk.Storage {
+    using global::System;
+
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::WindowPrototype.WinUi;
+    using global::WindowsUdk.Storage;
+    using global::Windows.Foundation;
+    using global::WinRT;
+    using global::WinRT.Interop;
+    using global::WindowsUdk.Foundation.Collections; using global::WindowsUdk.Foundation; using global::WindowsUdk.Storage.Streams; using global::Windows.Storage.Streams; using global::Windows.Storage; using global::WindowsUdk.System; using global::Windows.System; using global::WindowsUdk.UI; using global::Windows.UI; using global::Windows.Media.Transcoding;
+    public static class ICloudStoreData2Methods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => ICloudStoreData2.AbiToProjectionVftablePtr;
+    }
+    [Guid("247420DD-9DCD-556B-8342-A06853543C69")]
+    interface ICloudStoreData2 :
+        global::WindowsUdk.Storage.ICloudStoreData2
+    {
+        new static readonly IntPtr AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        unsafe private static int Do_Abi_get_Status_0(IntPtr thisPtr, CloudStoreStatus* value)
+        {
+            global::WindowsUdk.Storage.CloudStoreStatus __value = default;
+            *(int*)value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Storage.ICloudStoreData2>(thisPtr).Status;
+                *(int*)value = (int)__value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+    }
+}

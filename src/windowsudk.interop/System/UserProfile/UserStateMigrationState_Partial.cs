@@ -1,0 +1,11 @@
+namespace ABI.WindowsUdk.System.UserProfile
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class UserStateMigrationStateRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
+        {
+            return new global::WindowsUdk.System.UserProfile.UserStateMigrationState(inspectable.ObjRef);
+        }
+    }
+}

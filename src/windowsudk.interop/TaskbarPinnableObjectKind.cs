@@ -1,0 +1,16 @@
+namespace WindowsUdk.UI.Shell
+{
+    using global::System;
+    using global::Windows.Foundation.Metadata;
+    using global::WinRT;
+
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.TaskbarContract), 0x040000)]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<TaskbarPinnableObjectKind>))]
+    public enum TaskbarPinnableObjectKind
+    {
+        App = 0,
+        File = 1,
+        Shortcut = 2,
+    };
+}

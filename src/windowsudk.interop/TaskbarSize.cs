@@ -1,0 +1,16 @@
+namespace WindowsUdk.UI.Shell
+{
+    using global::System;
+    using global::Windows.Foundation.Metadata;
+    using global::WinRT;
+
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.TaskbarContract), 0x010000)]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<TaskbarSize>))]
+    public enum TaskbarSize
+    {
+        Small = 0,
+        Medium = 1,
+        Large = 2,
+    };
+}

@@ -1,0 +1,639 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace WindowsUdk.UI.Shell
+{
+    /// <summary>
+    /// Class implementing
+    /// <see cref="global::WindowsUdk.UI.Shell.ISearchGleamAppearance" />
+    /// </summary>
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.SearchGleamAppearance))]
+    [global::ABI.WindowsUdk.UI.Shell.SearchGleamAppearanceRcwFactory]
+    [WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.ISearchGleamAppearance))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.SearchContract), 655360u)]
+    public partial class SearchGleamAppearance : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
+    {
+        private nint ThisPtr => (_inner is not null ? _inner.ThisPtr : ((WinRT.IWinRTObject)this).NativeObject.ThisPtr);
+        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_ISearchGleamAppearance()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ISearchGleamAppearance, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.WindowsUdk.UI.Shell.ISearchGleamAppearanceMethods.IID), null);
+            return ___objRef_global__WindowsUdk_UI_Shell_ISearchGleamAppearance;
+        }
+        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISearchGleamAppearance => ___objRef_global__WindowsUdk_UI_Shell_ISearchGleamAppearance ?? Make___objRef_global__WindowsUdk_UI_Shell_ISearchGleamAppearance();
+        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISearchGleamAppearanceFactory
+        {
+            get  
+            {
+                var _local = ___objRef_global__WindowsUdk_UI_Shell_ISearchGleamAppearanceFactory;
+                if (_local is not null && _local.IsInCurrentContext)
+                {
+                    return _local;
+                }
+                return ___objRef_global__WindowsUdk_UI_Shell_ISearchGleamAppearanceFactory = WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.SearchGleamAppearance", ABI.WindowsUdk.UI.Shell.ISearchGleamAppearanceFactoryMethods.IID);
+            }
+        }
+        /// <summary>
+        /// Creates a <see cref="global::WindowsUdk.UI.Shell.SearchGleamAppearance" /> from the given ABI address.
+        /// </summary>
+        /// <param name="thisPtr">The ABI address of the object.</param>
+        /// <returns>
+        /// An instance of <see cref="global::WindowsUdk.UI.Shell.SearchGleamAppearance" /> pointing to the ABI address.
+        /// </returns>
+        public static global::WindowsUdk.UI.Shell.SearchGleamAppearance FromAbi(nint thisPtr) => thisPtr == default ? default : (global::WindowsUdk.UI.Shell.SearchGleamAppearance)WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.SearchGleamAppearance>.FromAbi(thisPtr);
+        /// <summary>
+        /// Creates an instance of the class with given <see cref="WinRT.IObjectReference"/>.
+        /// </summary>
+        /// <param name="objRef">The <see cref="WinRT.IObjectReference"/> is used to communicate with the underlying object.</param>
+        protected internal SearchGleamAppearance(WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(ABI.WindowsUdk.UI.Shell.ISearchGleamAppearanceMethods.IID);
+        }
+        /// <summary>
+        /// Compares the references of two <see cref="global::WindowsUdk.UI.Shell.SearchGleamAppearance" /> instances.
+        /// </summary>
+        public static bool operator ==(SearchGleamAppearance x, SearchGleamAppearance y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
+        /// <summary>
+        /// Compares the references of two <see cref="global::WindowsUdk.UI.Shell.SearchGleamAppearance" /> instances.
+        /// </summary>
+        public static bool operator !=(SearchGleamAppearance x, SearchGleamAppearance y) => !(x == y);
+        /// <summary>
+        /// Compares the references of two <see cref="global::WindowsUdk.UI.Shell.SearchGleamAppearance" /> instances.
+        /// </summary>
+        public bool Equals(global::WindowsUdk.UI.Shell.SearchGleamAppearance other) => this == other;
+        /// <summary>
+        /// Compares the references of two <see cref="global::WindowsUdk.UI.Shell.SearchGleamAppearance" /> instances.
+        /// </summary>
+        public override bool Equals(object obj) => obj is global::WindowsUdk.UI.Shell.SearchGleamAppearance that && this == that;
+        /// <summary>
+        /// Returns a hash code value that based on the object reference.
+        /// </summary>
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        
+        protected SearchGleamAppearance(WinRT.DerivedComposed _)
+        {
+        }
+        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(SearchGleamAppearance);
+        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            return _queryInterfaceCache;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            return _additionalTypeData;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        
+        /// <summary>
+        /// Gets the value of the <c>AltText</c> property.
+        /// </summary>
+        /// <exception cref="System.Runtime.InteropServices.COMException">If the call to the underlying COM method returns an error HRESULT.</exception>
+        public string AltText
+        {
+            get => ABI.WindowsUdk.UI.Shell.ISearchGleamAppearanceMethods.get_AltText(_objRef_global__WindowsUdk_UI_Shell_ISearchGleamAppearance);
+        }
+        
+        /// <summary>
+        /// Gets the value of the <c>GleamHover</c> property.
+        /// </summary>
+        /// <exception cref="System.Runtime.InteropServices.COMException">If the call to the underlying COM method returns an error HRESULT.</exception>
+        public global::WindowsUdk.UI.Shell.IGleamHoverAction GleamHover
+        {
+            get => ABI.WindowsUdk.UI.Shell.ISearchGleamAppearanceMethods.get_GleamHover(_objRef_global__WindowsUdk_UI_Shell_ISearchGleamAppearance);
+        }
+        
+        /// <summary>
+        /// Gets the value of the <c>GleamInvoke</c> property.
+        /// </summary>
+        /// <exception cref="System.Runtime.InteropServices.COMException">If the call to the underlying COM method returns an error HRESULT.</exception>
+        public global::WindowsUdk.UI.Shell.IGleamInvokeAction GleamInvoke
+        {
+            get => ABI.WindowsUdk.UI.Shell.ISearchGleamAppearanceMethods.get_GleamInvoke(_objRef_global__WindowsUdk_UI_Shell_ISearchGleamAppearance);
+        }
+        
+        /// <summary>
+        /// Gets the value of the <c>IconContentType</c> property.
+        /// </summary>
+        /// <exception cref="System.Runtime.InteropServices.COMException">If the call to the underlying COM method returns an error HRESULT.</exception>
+        public string IconContentType
+        {
+            get => ABI.WindowsUdk.UI.Shell.ISearchGleamAppearanceMethods.get_IconContentType(_objRef_global__WindowsUdk_UI_Shell_ISearchGleamAppearance);
+        }
+        
+        /// <summary>
+        /// Gets the value of the <c>Icons</c> property.
+        /// </summary>
+        /// <exception cref="System.Runtime.InteropServices.COMException">If the call to the underlying COM method returns an error HRESULT.</exception>
+        public global::System.Collections.Generic.IReadOnlyDictionary<global::WindowsUdk.UI.Themes.VisualTheme, global::Windows.Storage.Streams.IRandomAccessStream> Icons
+        {
+            get => ABI.WindowsUdk.UI.Shell.ISearchGleamAppearanceMethods.get_Icons(_objRef_global__WindowsUdk_UI_Shell_ISearchGleamAppearance);
+        }
+        
+        /// <summary>
+        /// Gets the value of the <c>Size</c> property.
+        /// </summary>
+        /// <exception cref="System.Runtime.InteropServices.COMException">If the call to the underlying COM method returns an error HRESULT.</exception>
+        public global::WindowsUdk.UI.Shell.SearchBoxPlaceholderIconSize Size
+        {
+            get => ABI.WindowsUdk.UI.Shell.ISearchGleamAppearanceMethods.get_Size(_objRef_global__WindowsUdk_UI_Shell_ISearchGleamAppearance);
+        }
+        
+        /// <summary>
+        /// Gets the value of the <c>ToolTip</c> property.
+        /// </summary>
+        /// <exception cref="System.Runtime.InteropServices.COMException">If the call to the underlying COM method returns an error HRESULT.</exception>
+        public string ToolTip
+        {
+            get => ABI.WindowsUdk.UI.Shell.ISearchGleamAppearanceMethods.get_ToolTip(_objRef_global__WindowsUdk_UI_Shell_ISearchGleamAppearance);
+        }
+        /// <summary>
+        /// Determines whether the specified type is overridable.
+        /// </summary>
+        /// <remarks>
+        /// This method is used when a .NET type derives from a WinRT runtime class
+        /// and the .NET type provides another implementation of one of WinRT COM interfaces
+        /// that the parent WinRT class implements. The Windows Runtime treats the overridden
+        /// interface as not implemented, whereas .NET allows the interface to be re-implemented.
+        /// In this case, .NET will use the derived type's reimplementation instead of what
+        /// is provided to it via the parent's existing COM interface.
+        /// </remarks>
+        /// <param name="iid">The iid of the interface to check.</param>
+        /// <returns>Returns true if the type is overridable; otherwise, false.</returns>
+        protected virtual bool IsOverridableInterface(Guid iid) => false;
+        /// <summary>
+        /// Receives interface requests that the runtime was unable to resolve.
+        /// </summary>
+        /// <param name="iid">In <c>riid</c>, the interface identifier (IID) of the requested interface.</param>
+        /// <param name="ppv">Out <c>ppvObject</c>, the interface pointer specified by the <c>riid</c>
+        /// parameter, or NULL if the interface is not supported. </param>
+        /// <remarks>Refer to the MSDN documentation for ICustomQueryInterface.GetInterface for more details.</remarks> 
+        /// <returns>Returns <c>CustomQueryInterfaceResult</c>.</returns>
+        CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
+        {
+            ppv = default;
+            if (IsOverridableInterface(iid))
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+            if (WinRT.Interop.IID.IID_IInspectable == iid)
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+            return ((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) < 0 ? CustomQueryInterfaceResult.NotHandled : CustomQueryInterfaceResult.Handled;
+        }
+    }
+}
+
+namespace WindowsUdk.UI.Shell
+{
+    /// <summary>
+    /// Class implementing
+    /// <see cref="global::WindowsUdk.UI.Shell.IShareWindowCommandProvider" />
+    /// </summary>
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ShareWindowCommandProvider))]
+    [global::ABI.WindowsUdk.UI.Shell.ShareWindowCommandProviderRcwFactory]
+    [WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.IShareWindowCommandProvider))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.TaskbarContract), 65536u)]
+    public sealed partial class ShareWindowCommandProvider : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
+    {
+        private nint ThisPtr => (_inner is not null ? _inner.ThisPtr : ((WinRT.IWinRTObject)this).NativeObject.ThisPtr);
+        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShareWindowCommandProvider => _inner;
+        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IShareWindowCommandProvider2()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_IShareWindowCommandProvider2, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.WindowsUdk.UI.Shell.IShareWindowCommandProvider2Methods.IID), null);
+            return ___objRef_global__WindowsUdk_UI_Shell_IShareWindowCommandProvider2;
+        }
+        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShareWindowCommandProvider2 => ___objRef_global__WindowsUdk_UI_Shell_IShareWindowCommandProvider2 ?? Make___objRef_global__WindowsUdk_UI_Shell_IShareWindowCommandProvider2();
+        /// <summary>
+        /// Creates a <see cref="global::WindowsUdk.UI.Shell.ShareWindowCommandProvider" /> from the given ABI address.
+        /// </summary>
+        /// <param name="thisPtr">The ABI address of the object.</param>
+        /// <returns>
+        /// An instance of <see cref="global::WindowsUdk.UI.Shell.ShareWindowCommandProvider" /> pointing to the ABI address.
+        /// </returns>
+        public static global::WindowsUdk.UI.Shell.ShareWindowCommandProvider FromAbi(nint thisPtr) => thisPtr == default ? default : (global::WindowsUdk.UI.Shell.ShareWindowCommandProvider)WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.ShareWindowCommandProvider>.FromAbi(thisPtr);
+        /// <summary>
+        /// Creates an instance of the class with given <see cref="WinRT.IObjectReference"/>.
+        /// </summary>
+        /// <param name="objRef">The <see cref="WinRT.IObjectReference"/> is used to communicate with the underlying object.</param>
+        internal ShareWindowCommandProvider(WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(ABI.WindowsUdk.UI.Shell.IShareWindowCommandProviderMethods.IID);
+        }
+        /// <summary>
+        /// Compares the references of two <see cref="global::WindowsUdk.UI.Shell.ShareWindowCommandProvider" /> instances.
+        /// </summary>
+        public static bool operator ==(ShareWindowCommandProvider x, ShareWindowCommandProvider y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
+        /// <summary>
+        /// Compares the references of two <see cref="global::WindowsUdk.UI.Shell.ShareWindowCommandProvider" /> instances.
+        /// </summary>
+        public static bool operator !=(ShareWindowCommandProvider x, ShareWindowCommandProvider y) => !(x == y);
+        /// <summary>
+        /// Compares the references of two <see cref="global::WindowsUdk.UI.Shell.ShareWindowCommandProvider" /> instances.
+        /// </summary>
+        public bool Equals(global::WindowsUdk.UI.Shell.ShareWindowCommandProvider other) => this == other;
+        /// <summary>
+        /// Compares the references of two <see cref="global::WindowsUdk.UI.Shell.ShareWindowCommandProvider" /> instances.
+        /// </summary>
+        public override bool Equals(object obj) => obj is global::WindowsUdk.UI.Shell.ShareWindowCommandProvider that && this == that;
+        /// <summary>
+        /// Returns a hash code value that based on the object reference.
+        /// </summary>
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            return _queryInterfaceCache;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            return _additionalTypeData;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        
+        /// <summary>
+        /// Invokes the <c>GetCommandAsync</c> method.
+        /// </summary>
+        /// <exception cref="System.Runtime.InteropServices.COMException">If the call to the underlying COM method returns an error HRESULT.</exception>
+        public global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.UI.Shell.ShareWindowCommand> GetCommandAsync() => global::ABI.WindowsUdk.UI.Shell.IShareWindowCommandProviderMethods.GetCommandAsync(_objRef_global__WindowsUdk_UI_Shell_IShareWindowCommandProvider);
+        /// <summary>
+        /// Invokes the <c>InvokeCurrentCommand</c> method.
+        /// </summary>
+        /// <exception cref="System.Runtime.InteropServices.COMException">If the call to the underlying COM method returns an error HRESULT.</exception>
+        public void InvokeCurrentCommand() => global::ABI.WindowsUdk.UI.Shell.IShareWindowCommandProviderMethods.InvokeCurrentCommand(_objRef_global__WindowsUdk_UI_Shell_IShareWindowCommandProvider);
+        /// <summary>
+        /// Event handling methods for the event <see cref="global::WindowsUdk.UI.Shell.ShareWindowCommandProvider.Changed" />.
+        /// </summary>
+        public event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.ShareWindowCommandProvider, object> Changed
+        {
+            add => global::ABI.WindowsUdk.UI.Shell.IShareWindowCommandProviderMethods.Get_Changed2(_objRef_global__WindowsUdk_UI_Shell_IShareWindowCommandProvider, this).Subscribe(value);
+            remove => global::ABI.WindowsUdk.UI.Shell.IShareWindowCommandProviderMethods.Get_Changed2(_objRef_global__WindowsUdk_UI_Shell_IShareWindowCommandProvider, this).Unsubscribe(value);
+        }
+        
+        /// <summary>
+        /// Gets the value of the <c>AppSourceIcon</c> property.
+        /// </summary>
+        /// <exception cref="System.Runtime.InteropServices.COMException">If the call to the underlying COM method returns an error HRESULT.</exception>
+        public global::Windows.Storage.Streams.IRandomAccessStreamReference AppSourceIcon
+        {
+            get => global::ABI.WindowsUdk.UI.Shell.IShareWindowCommandProviderMethods.get_AppSourceIcon(_objRef_global__WindowsUdk_UI_Shell_IShareWindowCommandProvider);
+        }
+        
+        /// <summary>
+        /// Gets the value of the <c>IsShareable</c> property.
+        /// </summary>
+        /// <exception cref="System.Runtime.InteropServices.COMException">If the call to the underlying COM method returns an error HRESULT.</exception>
+        public bool IsShareable
+        {
+            get => global::ABI.WindowsUdk.UI.Shell.IShareWindowCommandProviderMethods.get_IsShareable(_objRef_global__WindowsUdk_UI_Shell_IShareWindowCommandProvider);
+        }
+        
+        /// <summary>
+        /// Gets the value of the <c>IsWindowSharing</c> property.
+        /// </summary>
+        /// <exception cref="System.Runtime.InteropServices.COMException">If the call to the underlying COM method returns an error HRESULT.</exception>
+        public bool IsWindowSharing
+        {
+            get => global::ABI.WindowsUdk.UI.Shell.IShareWindowCommandProvider2Methods.get_IsWindowSharing(_objRef_global__WindowsUdk_UI_Shell_IShareWindowCommandProvider2);
+        }
+        /// <summary>
+        /// Determines whether the specified type is overridable.
+        /// </summary>
+        /// <remarks>
+        /// This method is used when a .NET type derives from a WinRT runtime class
+        /// and the .NET type provides another implementation of one of WinRT COM interfaces
+        /// that the parent WinRT class implements. The Windows Runtime treats the overridden
+        /// interface as not implemented, whereas .NET allows the interface to be re-implemented.
+        /// In this case, .NET will use the derived type's reimplementation instead of what
+        /// is provided to it via the parent's existing COM interface.
+        /// </remarks>
+        /// <param name="iid">The iid of the interface to check.</param>
+        /// <returns>Returns true if the type is overridable; otherwise, false.</returns>
+        private bool IsOverridableInterface(Guid iid) => false;
+        /// <summary>
+        /// Receives interface requests that the runtime was unable to resolve.
+        /// </summary>
+        /// <param name="iid">In <c>riid</c>, the interface identifier (IID) of the requested interface.</param>
+        /// <param name="ppv">Out <c>ppvObject</c>, the interface pointer specified by the <c>riid</c>
+        /// parameter, or NULL if the interface is not supported. </param>
+        /// <remarks>Refer to the MSDN documentation for ICustomQueryInterface.GetInterface for more details.</remarks> 
+        /// <returns>Returns <c>CustomQueryInterfaceResult</c>.</returns>
+        CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
+        {
+            ppv = default;
+            if (IsOverridableInterface(iid))
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+            if (WinRT.Interop.IID.IID_IInspectable == iid)
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+            return ((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) < 0 ? CustomQueryInterfaceResult.NotHandled : CustomQueryInterfaceResult.Handled;
+        }
+    }
+}
+
+namespace WindowsUdk.UI.Shell
+{
+    /// <summary>
+    /// Class implementing
+    /// <see cref="global::WindowsUdk.UI.Shell.IShellContentHost" />
+    /// </summary>
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ShellContentHost))]
+    [global::ABI.WindowsUdk.UI.Shell.ShellContentHostRcwFactory]
+    [WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.IShellContentHost))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.ShellContentContract), 65536u)]
+    public sealed partial class ShellContentHost : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
+    {
+        private nint ThisPtr => (_inner is not null ? _inner.ThisPtr : ((WinRT.IWinRTObject)this).NativeObject.ThisPtr);
+        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShellContentHost => _inner;
+        /// <summary>
+        /// Creates a <see cref="global::WindowsUdk.UI.Shell.ShellContentHost" /> from the given ABI address.
+        /// </summary>
+        /// <param name="thisPtr">The ABI address of the object.</param>
+        /// <returns>
+        /// An instance of <see cref="global::WindowsUdk.UI.Shell.ShellContentHost" /> pointing to the ABI address.
+        /// </returns>
+        public static global::WindowsUdk.UI.Shell.ShellContentHost FromAbi(nint thisPtr) => thisPtr == default ? default : (global::WindowsUdk.UI.Shell.ShellContentHost)WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.ShellContentHost>.FromAbi(thisPtr);
+        /// <summary>
+        /// Creates an instance of the class with given <see cref="WinRT.IObjectReference"/>.
+        /// </summary>
+        /// <param name="objRef">The <see cref="WinRT.IObjectReference"/> is used to communicate with the underlying object.</param>
+        internal ShellContentHost(WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(ABI.WindowsUdk.UI.Shell.IShellContentHostMethods.IID);
+        }
+        /// <summary>
+        /// Compares the references of two <see cref="global::WindowsUdk.UI.Shell.ShellContentHost" /> instances.
+        /// </summary>
+        public static bool operator ==(ShellContentHost x, ShellContentHost y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
+        /// <summary>
+        /// Compares the references of two <see cref="global::WindowsUdk.UI.Shell.ShellContentHost" /> instances.
+        /// </summary>
+        public static bool operator !=(ShellContentHost x, ShellContentHost y) => !(x == y);
+        /// <summary>
+        /// Compares the references of two <see cref="global::WindowsUdk.UI.Shell.ShellContentHost" /> instances.
+        /// </summary>
+        public bool Equals(global::WindowsUdk.UI.Shell.ShellContentHost other) => this == other;
+        /// <summary>
+        /// Compares the references of two <see cref="global::WindowsUdk.UI.Shell.ShellContentHost" /> instances.
+        /// </summary>
+        public override bool Equals(object obj) => obj is global::WindowsUdk.UI.Shell.ShellContentHost that && this == that;
+        /// <summary>
+        /// Returns a hash code value that based on the object reference.
+        /// </summary>
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            return _queryInterfaceCache;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            return _additionalTypeData;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        
+        /// <summary>
+        /// Invokes the <c>TryShow</c> method.
+        /// </summary>
+        /// <exception cref="System.Runtime.InteropServices.COMException">If the call to the underlying COM method returns an error HRESULT.</exception>
+        public bool TryShow() => global::ABI.WindowsUdk.UI.Shell.IShellContentHostMethods.TryShow(_objRef_global__WindowsUdk_UI_Shell_IShellContentHost);
+        /// <summary>
+        /// Invokes the <c>TryDismiss</c> method.
+        /// </summary>
+        /// <exception cref="System.Runtime.InteropServices.COMException">If the call to the underlying COM method returns an error HRESULT.</exception>
+        public bool TryDismiss() => global::ABI.WindowsUdk.UI.Shell.IShellContentHostMethods.TryDismiss(_objRef_global__WindowsUdk_UI_Shell_IShellContentHost);
+        /// <summary>
+        /// Invokes the <c>TryDismiss</c> method.
+        /// </summary>
+        /// <exception cref="System.Runtime.InteropServices.COMException">If the call to the underlying COM method returns an error HRESULT.</exception>
+        public bool TryDismiss(global::Windows.Foundation.Collections.ValueSet dismissContext) => global::ABI.WindowsUdk.UI.Shell.IShellContentHostMethods.TryDismiss(_objRef_global__WindowsUdk_UI_Shell_IShellContentHost, dismissContext);
+        /// <summary>
+        /// Invokes the <c>PostMessageToHost</c> method.
+        /// </summary>
+        /// <exception cref="System.Runtime.InteropServices.COMException">If the call to the underlying COM method returns an error HRESULT.</exception>
+        public void PostMessageToHost(global::Windows.Foundation.Collections.ValueSet message) => global::ABI.WindowsUdk.UI.Shell.IShellContentHostMethods.PostMessageToHost(_objRef_global__WindowsUdk_UI_Shell_IShellContentHost, message);
+        /// <summary>
+        /// Event handling methods for the event <see cref="global::WindowsUdk.UI.Shell.ShellContentHost.MessageReceived" />.
+        /// </summary>
+        public event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.ShellContentHost, global::WindowsUdk.UI.Shell.MessageReceivedEventArgs> MessageReceived
+        {
+            add => global::ABI.WindowsUdk.UI.Shell.IShellContentHostMethods.Get_MessageReceived2(_objRef_global__WindowsUdk_UI_Shell_IShellContentHost, this).Subscribe(value);
+            remove => global::ABI.WindowsUdk.UI.Shell.IShellContentHostMethods.Get_MessageReceived2(_objRef_global__WindowsUdk_UI_Shell_IShellContentHost, this).Unsubscribe(value);
+        }
+        
+        /// <summary>
+        /// Gets the value of the <c>Context</c> property.
+        /// </summary>
+        /// <exception cref="System.Runtime.InteropServices.COMException">If the call to the underlying COM method returns an error HRESULT.</exception>
+        public global::System.Collections.Generic.IReadOnlyDictionary<string, object> Context
+        {
+            get => global::ABI.WindowsUdk.UI.Shell.IShellContentHostMethods.get_Context(_objRef_global__WindowsUdk_UI_Shell_IShellContentHost);
+        }
+        
+        /// <summary>
+        /// Gets the value of the <c>IsVisible</c> property.
+        /// </summary>
+        /// <exception cref="System.Runtime.InteropServices.COMException">If the call to the underlying COM method returns an error HRESULT.</exception>
+        public bool IsVisible
+        {
+            get => global::ABI.WindowsUdk.UI.Shell.IShellContentHostMethods.get_IsVisible(_objRef_global__WindowsUdk_UI_Shell_IShellContentHost);
+        }
+        
+        /// <summary>
+        /// Gets the value of the <c>TopLevelWindow</c> property.
+        /// </summary>
+        /// <exception cref="System.Runtime.InteropServices.COMException">If the call to the underlying COM method returns an error HRESULT.</exception>
+        public global::Windows.UI.WindowId TopLevelWindow
+        {
+            get => global::ABI.WindowsUdk.UI.Shell.IShellContentHostMethods.get_TopLevelWindow(_objRef_global__WindowsUdk_UI_Shell_IShellContentHost);
+        }
+        /// <summary>
+        /// Determines whether the specified type is overridable.
+        /// </summary>
+        /// <remarks>
+        /// This method is used when a .NET type derives from a WinRT runtime class
+        /// and the .NET type provides another implementation of one of WinRT COM interfaces
+        /// that the parent WinRT class implements. The Windows Runtime treats the overridden
+        /// interface as not implemented, whereas .NET allows the interface to be re-implemented.
+        /// In this case, .NET will use the derived type's reimplementation instead of what
+        /// is provided to it via the parent's existing COM interface.
+        /// </remarks>
+        /// <param name="iid">The iid of the interface to check.</param>
+        /// <returns>Returns true if the type is overridable; otherwise, false.</returns>
+        private bool IsOverridableInterface(Guid iid) => false;
+        /// <summary>
+        /// Receives interface requests that the runtime was unable to resolve.
+        /// </summary>
+        /// <param name="iid">In <c>riid</c>, the interface identifier (IID) of the requested interface.</param>
+        /// <param name="ppv">Out <c>ppvObject</c>, the interface pointer specified by the <c>riid</c>
+        /// parameter, or NULL if the interface is not supported. </param>
+        /// <remarks>Refer to the MSDN documentation for ICustomQueryInterface.GetInterface for more details.</remarks> 
+        /// <returns>Returns <c>CustomQueryInterfaceResult</c>.</returns>
+        CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
+        {
+            ppv = default;
+            if (IsOverridableInterface(iid))
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+            if (WinRT.Interop.IID.IID_IInspectable == iid)
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+            return ((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) < 0 ? CustomQueryInterfaceResult.NotHandled : CustomQueryInterfaceResult.Handled;
+        }
+    }
+}
+
+namespace WindowsUdk.UI.Shell
+{
+    /// <summary>
+    /// Class implementing
+    /// <see cref="global::WindowsUdk.UI.Shell.IShellHostComponent" />
+    /// </summary>
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ShellHostComponent))]
+    [global::ABI.WindowsUdk.UI.Shell.ShellHostComponentRcwFactory]
+    [WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.IShellHostComponent))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.ShellContentContract), 131072u)]
+    public sealed partial class ShellHostComponent : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
+    {
+        private nint ThisPtr => (_inner is not null ? _inner.ThisPtr : ((WinRT.IWinRTObject)this).NativeObject.ThisPtr);
+        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShellHostComponent => _inner;
+        /// <summary>
+        /// Gets an object that can be used to call static or constructor interface members
+        /// that are defined by the Windows Runtime type.
+        /// </summary>
+        /// <typeparam name="I">
+        /// The interface that defines the static or constructor members declared by
+        /// the Windows Runtime type.
+        /// </typeparam>
+        /// <returns>
+        /// An instance of <typeparamref name="I"/> which can be used to call
+        /// the static or constructor interface members defined by the Windows Runtime type.
+        /// </returns>
+        public static I As<I>() => WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.ShellHostComponent").AsInterface<I>();
+        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShellHostComponentStatics
+        {
+            get  
+            {
+                var _local = ___objRef_global__WindowsUdk_UI_Shell_IShellHostComponentStatics;
+                if (_local is not null && _local.IsInCurrentContext)
+                {
+                    return _local;
+                }
+                return ___objRef_global__WindowsUdk_UI_Shell_IShellHostComponentStatics = WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.ShellHostComponent", ABI.WindowsUdk.UI.Shell.IShellHostComponentStaticsMethods.IID);
+            }
+        }
+        public static global::WindowsUdk.UI.Shell.ShellHostComponent Create(string componentId) => ABI.WindowsUdk.UI.Shell.IShellHostComponentStaticsMethods.Create(_objRef_global__WindowsUdk_UI_Shell_IShellHostComponentStatics, componentId);
+        public static global::WindowsUdk.UI.Shell.ShellHostComponent CreateForXamlExtension(string extensionCategory, string extensionId, string controlName) => ABI.WindowsUdk.UI.Shell.IShellHostComponentStaticsMethods.CreateForXamlExtension(_objRef_global__WindowsUdk_UI_Shell_IShellHostComponentStatics, extensionCategory, extensionId, controlName);
+        /// <summary>
+        /// Creates a <see cref="global::WindowsUdk.UI.Shell.ShellHostComponent" /> from the given ABI address.
+        /// </summary>
+        /// <param name="thisPtr">The ABI address of the object.</param>
+        /// <returns>
+        /// An instance of <see cref="global::WindowsUdk.UI.Shell.ShellHostComponent" /> pointing to the ABI address.
+        /// </returns>
+        public static global::WindowsUdk.UI.Shell.ShellHostComponent FromAbi(nint thisPtr) => thisPtr == default ? default : (global::WindowsUdk.UI.Shell.ShellHostComponent)WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.ShellHostComponent>.FromAbi(thisPtr);
+        /// <summary>
+        /// Creates an instance of the class with given <see cref="WinRT.IObjectReference"/>.
+        /// </summary>
+        /// <param name="objRef">The <see cref="WinRT.IObjectReference"/> is used to communicate with the underlying object.</param>
+        internal ShellHostComponent(WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(ABI.WindowsUdk.UI.Shell.IShellHostComponentMethods.IID);
+        }
+        /// <summary>
+        /// Compares the references of two <see cref="global::WindowsUdk.UI.Shell.ShellHostComponent" /> instances.
+        /// </summary>
+        public static bool operator ==(ShellHostComponent x, ShellHostComponent y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
+        /// <summary>
+        /// Compares the references of two <see cref="global::WindowsUdk.UI.Shell.ShellHostComponent" /> instances.
+        /// </summary>
+        public static bool operator !=(ShellHostComponent x, ShellHostComponent y) => !(x == y);
+        /// <summary>
+        /// Compares the references of two <see cref="global::WindowsUdk.UI.Shell.ShellHostComponent" /> instances.
+        /// </summary>
+        public bool Equals(global::WindowsUdk.UI.Shell.ShellHostComponent other) => this == other;
+        /// <summary>
+        /// Compares the references of two <see cref="global::WindowsUdk.UI.Shell.ShellHostComponent" /> instances.
+        /// </summary>
+        public override bool Equals(object obj) => obj is global::WindowsUdk.UI.Shell.ShellHostComponent that && this == that;
+        /// <summary>
+        /// Returns a hash code value that based on the object reference.
+        /// </summary>
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            return _queryInterfaceCache;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            return _additionalTypeData;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        
+        /// <summary>
+        /// Invokes the <c>Launch</c> method.
+        /// </summary>
+        /// <exception cref="System.Runtime.InteropServices.COMException">If the call to the underlying COM method returns an error HRESULT.</exception>
+        public void Launch(global::Windows.Foundation.Collections.ValueSet context) => global::ABI.WindowsUdk.UI.Shell.IShellHostComponentMethods.Launch(_objRef_global__WindowsUdk_UI_Shell_IShellHostComponent, context);
+        /// <summary>
+        /// Determines whether the specified type is overridable.
+        /// </summary>
+        /// <remarks>
+        /// This method is used when a .NET type derives from a WinRT runtime class
+        /// and the .NET type provides another implementation of one of WinRT COM interfaces
+        /// that the parent WinRT class implements. The Windows Runtime treats the overridden
+        /// interface as not implemented, whereas .NET allows the interface to be re-implemented.
+        /// In this case, .NET will use the derived type's reimplementation instead of what
+        /// is provided to it via the parent's existing COM interface.
+        /// </remarks>
+        /// <param name="iid">The iid of the interface to check.</param>
+        /// <returns>Returns true if the type is overridable; otherwise, false.</returns>
+        private bool IsOverridableInterface(Guid iid) => false;
+        /// <summary>
+        /// Receives interface requests that the runtime was unable to resolve.
+        /// </summary>
+        /// <param name="iid">In <c>riid</c>, the interface identifier (IID) of the requested interface.</param>
+        /// <param name="ppv">Out <c>ppvObject</c>, the interface pointer specified by the <c>riid</c>
+        /// parameter, or NULL if the interface is not supported. </param>
+        /// <remarks>Refer to the MSDN documentation for ICustomQueryInterface.GetInterface for more details.</remarks> 
+        /// <returns>Returns <c>CustomQueryInterfaceResult</c>.</returns>
+        CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
+        {
+            ppv = default;
+            if (IsOverridableInterface(iid))
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+            if (WinRT.Interop.IID.IID_IInspectable == iid)
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+            return ((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) < 0 ? CustomQueryInterfaceResult.NotHandled : CustomQueryInterfaceResult.Handled;
+        }
+    }
+}

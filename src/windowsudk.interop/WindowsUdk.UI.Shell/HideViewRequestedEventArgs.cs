@@ -1,0 +1,81 @@
+using global::ABI.WindowsUdk.UI.Shell;
+using global::WindowsUdk.UI.Shell;
+using global::System;
+using global::System.Collections.Generic;
+using global::System.Linq;
+using global::System.Runtime.InteropServices.Marshalling;
+using global::System.Runtime.InteropServices;
+using global::System.Runtime;
+using global::WinRT;
+using global::Windows.Foundation;
+using global::Windows.Storage.Search;
+
+#pragma warning disable 0169 // The field is never used
+#pragma warning disable 0649 // The field is never assigned to, and will always have its default value
+#pragma warning disable 0628 // new protected member declared in sealed type
+
+namespace WindowsUdk.UI.Shell
+{
+    [global::WinRT.WindowsRuntimeTypeAttribute("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperTypeAttribute(typeof(global::ABI.WindowsUdk.UI.Shell.HideViewRequestedEventArgs))]
+    [global::ABI.WindowsUdk.UI.Shell.HideViewRequestedEventArgsRcwFactory]
+    [global::WinRT.ProjectedRuntimeClassAttribute(typeof(global::WindowsUdk.UI.Shell.IHideViewRequestedEventArgs))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.ShellContract), 65536u)]
+
+    public sealed partial class HideViewRequestedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    {
+        private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference ____objRef_global__WindowsUdk_UI_Shell_IHideViewRequestedEventArgs => _inner;
+        public static global::WindowsUdk.UI.Shell.HideViewRequestedEventArgs FromAbi(nint thisPtr) => thisPtr == (nint)0 ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.HideViewRequestedEventArgs>.FromAbi(thisPtr);
+        internal HideViewRequestedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::ABI.WindowsUdk.UI.Shell.IHideViewRequestedEventArgsMethods.IID);
+        }
+        public static bool operator ==(global::WindowsUdk.UI.Shell.HideViewRequestedEventArgs x, global::WindowsUdk.UI.Shell.HideViewRequestedEventArgs y) => (x is null ? (nint)0 : x.ThisPtr) == (y is null ? (nint)0 : y.ThisPtr);
+        public static bool operator !=(global::WindowsUdk.UI.Shell.HideViewRequestedEventArgs x, global::WindowsUdk.UI.Shell.HideViewRequestedEventArgs y) => !(x == y);
+        public bool Equals(global::WindowsUdk.UI.Shell.HideViewRequestedEventArgs other) => this == other;
+        public override bool Equals(object obj)
+        {
+            return obj is global::WindowsUdk.UI.Shell.HideViewRequestedEventArgs that && this == that;
+        }
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            return _queryInterfaceCache;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            return _additionalTypeData;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        public global::WindowsUdk.UI.Shell.HideViewBehaviorOptions HideViewBehavior
+        {
+            get => global::ABI.WindowsUdk.UI.Shell.IHideViewRequestedEventArgsMethods.get_HideViewBehavior(____objRef_global__WindowsUdk_UI_Shell_IHideViewRequestedEventArgs);
+        }
+
+        public global::WindowsUdk.UI.Shell.ShellView View
+        {
+            get => global::ABI.WindowsUdk.UI.Shell.IHideViewRequestedEventArgsMethods.get_View(____objRef_global__WindowsUdk_UI_Shell_IHideViewRequestedEventArgs);
+        }
+
+        private bool IsOverridableInterface(Guid iid) => false;
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out nint ppv)
+        {
+            ppv = default;
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

@@ -1,0 +1,51 @@
+#pragma warning disable 0169 // The field 'fieldname' is never used
+namespace ABI.WindowsUdk.UI.Shell
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct TaskbarSettings
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.TaskbarSettings obj)
+        {
+            if(obj is null)
+                return null;
+            return global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.TaskbarSettings>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.UI.Shell.ITaskbarSettingsMethods.IID);
+        }
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.TaskbarSettings obj)
+        {
+            return global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.UI.Shell.ITaskbarSettingsMethods.IID);
+        }
+
+        public static global::System.IntPtr GetAbi(global::WinRT.IObjectReference value)
+        {
+            if (value is null)
+                return default;
+            return global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+        }
+
+        public static global::WindowsUdk.UI.Shell.TaskbarSettings FromAbi(global::System.IntPtr thisPtr) => global::WindowsUdk.UI.Shell.TaskbarSettings.FromAbi(thisPtr);
+        public static global::System.IntPtr FromManaged(global::WindowsUdk.UI.Shell.TaskbarSettings obj)
+        {
+            if (obj is null)
+                return default;
+            return CreateMarshaler2(obj).Detach();
+        }
+        public static global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskbarSettings>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Shell.TaskbarSettings[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskbarSettings>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, global::System.IntPtr data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskbarSettings>.GetAbiArray(box);
+        public static global::WindowsUdk.UI.Shell.TaskbarSettings[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskbarSettings>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::WindowsUdk.UI.Shell.TaskbarSettings[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskbarSettings>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, global::System.IntPtr data) FromManagedArray(global::WindowsUdk.UI.Shell.TaskbarSettings[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskbarSettings>.FromManagedArray(array, (o) => FromManaged(o));
+
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value)
+        {
+            global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        }
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskbarSettings>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskbarSettings>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(global::System.IntPtr abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class TaskbarSettingsRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable) => new global::WindowsUdk.UI.Shell.TaskbarSettings(inspectable.ObjRef);
+    }
+}

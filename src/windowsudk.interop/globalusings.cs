@@ -1,0 +1,10 @@
+global using System;
+global using System.Collections.Generic;
+global using System.ComponentModel;
+global using System.Diagnostics;
+global using System.Runtime.CompilerServices;
+global using System.Runtime.InteropServices;
+global using System.Threading;
+global using System.Threading.Tasks;
+global using WinRT;
+global using EventRegistrationToken = Windows.Foundation.EventRegistrationToken;

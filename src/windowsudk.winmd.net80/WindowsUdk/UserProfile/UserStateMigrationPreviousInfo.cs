@@ -1,0 +1,39 @@
+namespace ABI.WindowsUdk.System.UserProfile
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct UserStateMigrationPreviousInfo
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.System.UserProfile.UserStateMigrationPreviousInfo obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.System.UserProfile.UserStateMigrationPreviousInfo>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationPreviousInfoMethods.IID);
+
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.System.UserProfile.UserStateMigrationPreviousInfo obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationPreviousInfoMethods.IID);
+
+        public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? (nint)0 : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+
+        public static global::WindowsUdk.System.UserProfile.UserStateMigrationPreviousInfo FromAbi(nint thisPtr) => global::WindowsUdk.System.UserProfile.UserStateMigrationPreviousInfo.FromAbi(thisPtr);
+
+        public static nint FromManaged(global::WindowsUdk.System.UserProfile.UserStateMigrationPreviousInfo obj) => obj is null ? (nint)0 : CreateMarshaler2(obj).Detach();
+
+        public static global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.System.UserProfile.UserStateMigrationPreviousInfo>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.System.UserProfile.UserStateMigrationPreviousInfo[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.System.UserProfile.UserStateMigrationPreviousInfo>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+
+        public static (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.System.UserProfile.UserStateMigrationPreviousInfo>.GetAbiArray(box);
+
+        public static global::WindowsUdk.System.UserProfile.UserStateMigrationPreviousInfo[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.System.UserProfile.UserStateMigrationPreviousInfo>.FromAbiArray(box, FromAbi);
+
+        public static void CopyAbiArray(global::WindowsUdk.System.UserProfile.UserStateMigrationPreviousInfo[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.System.UserProfile.UserStateMigrationPreviousInfo>.CopyAbiArray(array, box, FromAbi);
+
+        public static (int length, nint data) FromManagedArray(global::WindowsUdk.System.UserProfile.UserStateMigrationPreviousInfo[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.System.UserProfile.UserStateMigrationPreviousInfo>.FromManagedArray(array, (o) => FromManaged(o));
+
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.System.UserProfile.UserStateMigrationPreviousInfo>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.System.UserProfile.UserStateMigrationPreviousInfo>.DisposeMarshalerArray(array);
+
+        public static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class UserStateMigrationPreviousInfoRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable) => new global::WindowsUdk.System.UserProfile.UserStateMigrationPreviousInfo(inspectable.ObjRef);
+    }
+}

@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Concurrent;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using WinRT;
+#pragma warning disable CS0169
+#pragma warning disable CS0649
+#pragma warning disable IDE0008
+#pragma warning disable IDE0011
+namespace ABI.WindowsUdk.UI.Input
+{
+    using global::System;
+
+    [Guid("D959BE48-0D0B-5577-B747-756F1CA20055")]
+    internal partial interface IInputGestureManager : global::WindowsUdk.UI.Input.IInputGestureManager
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_TryStartGestureAsync_2(nint thisPtr, uint pointerId, ulong sourceId, nint* operation)
+        {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Boolean.EnsureInitialized();
+            global::Windows.Foundation.IAsyncOperation<bool> __operation = default;
+            *operation = default;
+
+            try
+            {
+                __operation = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.IInputGestureManager>((nint)thisPtr).TryStartGestureAsync(pointerId, sourceId);
+                *operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.FromManaged(__operation);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.IInputGestureManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.InputGestureManager, global::WindowsUdk.UI.Input.InputGestureOperation>>> MakeOperationCreatedTable() => global::System.Threading.Interlocked.CompareExchange(ref _OperationCreated_tokenTables, new(), null) ?? _OperationCreated_tokenTables;
+
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.IInputGestureManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.InputGestureManager, global::WindowsUdk.UI.Input.InputGestureOperation>>> _OperationCreated_TokenTables => _OperationCreated_tokenTables ?? MakeOperationCreatedTable();
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_remove_OperationCreated_1(nint thisPtr, global::WinRT.EventRegistrationToken token)
+        {
+            try
+            {
+                global::WindowsUdk.UI.Input.IInputGestureManager __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.IInputGestureManager>((nint)thisPtr);
+                if (__this is not null &&
+                    _OperationCreated_TokenTables.TryGetValue(__this, out var __table) &&
+                    __table.RemoveEventHandler(token, out var __handler))
+                {
+                    __this.OperationCreated -= __handler;
+                }
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+        }
+    }
+
+    public static class IInputGestureManagerStaticsMethods
+    {
+        public static nint AbiToProjectionVftablePtr => IInputGestureManagerStatics.AbiToProjectionVftablePtr;
+    }
+
+    [Guid("ED0B64E2-EDA4-50DA-A82A-65B73510330F")]
+    internal interface IInputGestureManagerStatics : global::WindowsUdk.UI.Input.IInputGestureManagerStatics
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetForVisual_0(nint thisPtr, nint visual, nint* result)
+        {
+            global::WindowsUdk.UI.Input.InputGestureManager __result = default;
+            *result = default;
+
+            try
+            {
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.IInputGestureManagerStatics>((nint)thisPtr).GetForVisual(global::ABI.Windows.UI.Composition.Visual.FromAbi(visual));
+                *result = InputGestureManager.FromManaged(__result);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}

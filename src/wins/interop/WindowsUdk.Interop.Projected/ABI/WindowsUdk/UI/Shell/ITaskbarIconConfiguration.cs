@@ -1,0 +1,201 @@
+namespace ABI.WindowsUdk.UI.Shell
+{
+    using global::System;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Diagnostics;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.CompilerServices;
+    using global::WinRT;
+
+    [Guid("514E8249-1DEE-551A-A412-D298E58A5C4A")]
+    internal interface ITaskbarIconConfiguration : global::WindowsUdk.UI.Shell.ITaskbarIconConfiguration
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_put_HeightInViewPixels_1(nint thisPtr, double value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarIconConfiguration>(thisPtr).HeightInViewPixels = value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_HeightInViewPixels_0(nint thisPtr, double* value)
+        {
+            double __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarIconConfiguration>(thisPtr).HeightInViewPixels;
+                *value = __value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_put_IsHighContrast_7(nint thisPtr, byte value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarIconConfiguration>(thisPtr).IsHighContrast = value != 0;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_IsHighContrast_6(nint thisPtr, byte* value)
+        {
+            bool __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarIconConfiguration>(thisPtr).IsHighContrast;
+                *value = (byte)(__value ? 1 : 0);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_put_PlatingProportion_9(nint thisPtr, float value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarIconConfiguration>(thisPtr).PlatingProportion = value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_PlatingProportion_8(nint thisPtr, float* value)
+        {
+            float __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarIconConfiguration>(thisPtr).PlatingProportion;
+                *value = __value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_put_RawPixelsPerViewPixel_3(nint thisPtr, double value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarIconConfiguration>(thisPtr).RawPixelsPerViewPixel = value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_RawPixelsPerViewPixel_2(nint thisPtr, double* value)
+        {
+            double __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarIconConfiguration>(thisPtr).RawPixelsPerViewPixel;
+                *value = __value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_put_Theme_11(nint thisPtr, global::WindowsUdk.UI.Themes.VisualTheme value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarIconConfiguration>(thisPtr).Theme = value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Theme_10(nint thisPtr, global::WindowsUdk.UI.Themes.VisualTheme* value)
+        {
+            global::WindowsUdk.UI.Themes.VisualTheme __value = default;
+            *(int*)value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarIconConfiguration>(thisPtr).Theme;
+                *(int*)value = (int)__value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_put_UnplatedBackgroundColor_5(nint thisPtr, global::Windows.UI.Color value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarIconConfiguration>(thisPtr).UnplatedBackgroundColor = value;
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+
+    public static class ITaskbarIconConfigurationMethods
+    {
+        public static nint AbiToProjectionVftablePtr => ITaskbarIconConfiguration.AbiToProjectionVftablePtr;
+    }
+}

@@ -1,0 +1,44 @@
+namespace ABI.WindowsUdk.UI.Shell
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+#if EMBED
+    internal
+#else
+    public
+#endif
+    unsafe struct TaskbarModel
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.TaskbarModel obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.TaskbarModel>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.UI.Shell.ITaskbarModelMethods.IID) : null;
+
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.TaskbarModel obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.UI.Shell.ITaskbarModelMethods.IID);
+
+        public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : (nint)0;
+        
+        public static global::WindowsUdk.UI.Shell.TaskbarModel FromAbi(nint thisPtr) => global::WindowsUdk.UI.Shell.TaskbarModel.FromAbi(thisPtr);
+        
+        public static nint FromManaged(global::WindowsUdk.UI.Shell.TaskbarModel obj) => obj is not null ? CreateMarshaler2(obj).Detach() : (nint)0;
+
+        public static global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskbarModel>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Shell.TaskbarModel[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskbarModel>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+
+        public static (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskbarModel>.GetAbiArray(box);
+
+        public static global::WindowsUdk.UI.Shell.TaskbarModel[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskbarModel>.FromAbiArray(box, FromAbi);
+
+        public static void CopyAbiArray(global::WindowsUdk.UI.Shell.TaskbarModel[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskbarModel>.CopyAbiArray(array, box, FromAbi);
+
+        public static (int length, nint data) FromManagedArray(global::WindowsUdk.UI.Shell.TaskbarModel[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskbarModel>.FromManagedArray(array, (o) => FromManaged(o));
+
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskbarModel>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskbarModel>.DisposeMarshalerArray(array);
+
+        public static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class TaskbarModelRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable) => new global::WindowsUdk.UI.Shell.TaskbarModel(inspectable.ObjRef);
+    }
+}
