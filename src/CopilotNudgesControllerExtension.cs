@@ -12,14 +12,14 @@ namespace WindowsUdk.UI.Shell
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_ICopilotNudgesControllerExtension()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ICopilotNudgesControllerExtension, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.ICopilotNudgesControllerExtensionMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ICopilotNudgesControllerExtension, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.ICopilotNudgesControllerExtensionMethods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Shell_ICopilotNudgesControllerExtension;
         }
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ICopilotNudgesControllerExtension => ___objRef_global__WindowsUdk_UI_Shell_ICopilotNudgesControllerExtension ?? Make___objRef_global__WindowsUdk_UI_Shell_ICopilotNudgesControllerExtension();
 
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_ICopilotNudgesControllerExtension2()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ICopilotNudgesControllerExtension2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.ICopilotNudgesControllerExtension2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ICopilotNudgesControllerExtension2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.ICopilotNudgesControllerExtension2Methods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Shell_ICopilotNudgesControllerExtension2;
         }
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ICopilotNudgesControllerExtension2 => ___objRef_global__WindowsUdk_UI_Shell_ICopilotNudgesControllerExtension2 ?? Make___objRef_global__WindowsUdk_UI_Shell_ICopilotNudgesControllerExtension2();
@@ -79,23 +79,23 @@ namespace WindowsUdk.UI.Shell
 
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
 
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, 
-                new System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, 
+                new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
 
-        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
 
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData,
-                new System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData,
+                new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
 
-        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
 
         public void TryShowSuggestions(global::WindowsUdk.UI.Shell.InputDeviceKind inputKind)
         {
@@ -126,9 +126,9 @@ namespace WindowsUdk.UI.Shell
             }
         }
 
-        protected virtual bool IsOverridableInterface(System.Guid iid) => false;
+        protected virtual bool IsOverridableInterface(global::System.Guid iid) => false;
 
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref System.Guid iid, out nint ppv)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = default;
             if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)

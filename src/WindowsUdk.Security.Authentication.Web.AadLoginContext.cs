@@ -14,7 +14,7 @@ namespace WindowsUdk.Security.Authentication.Web
             return global::WinRT.ActivationFactory.Get("WindowsUdk.Security.Authentication.Web.AadLoginContext").AsInterface<I>();
         }
 
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_Security_Authentication_Web_IAadLoginContextStatics
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Security_Authentication_Web_IAadLoginContextStatics
         {
             get
             {
@@ -26,7 +26,7 @@ namespace WindowsUdk.Security.Authentication.Web
                 return ___objRef_global__WindowsUdk_Security_Authentication_Web_IAadLoginContextStatics = ActivationFactory.Get("WindowsUdk.Security.Authentication.Web.AadLoginContext", ABI.WindowsUdk.Security.Authentication.Web.IAadLoginContextStaticsMethods.IID);
             }
         }
-        private static volatile WinRT.IObjectReference ___objRef_global__WindowsUdk_Security_Authentication_Web_IAadLoginContextStatics;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Security_Authentication_Web_IAadLoginContextStatics;
         public static global::Windows.Foundation.IAsyncAction SetUserScenarioDataAsync(string username, string refreshToken, string scenarioData) => ABI.WindowsUdk.Security.Authentication.Web.IAadLoginContextStaticsMethods.SetUserScenarioDataAsync(_objRef_global__WindowsUdk_Security_Authentication_Web_IAadLoginContextStatics, username, refreshToken, scenarioData);
         public static global::Windows.Foundation.IAsyncOperation<global::Windows.Foundation.Collections.IPropertySet> GetQueryParamsAsync() => ABI.WindowsUdk.Security.Authentication.Web.IAadLoginContextStaticsMethods.GetQueryParamsAsync(_objRef_global__WindowsUdk_Security_Authentication_Web_IAadLoginContextStatics);
     }

@@ -15,7 +15,7 @@ namespace WindowsUdk.Security.Authentication.Web.Core
             return global::WinRT.ActivationFactory.Get("WindowsUdk.Security.Authentication.Web.Core.WebAuthenticationCoreManager").AsInterface<I>();
         }
 
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_Security_Authentication_Web_Core_IWebAuthenticationCoreManagerStatics
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Security_Authentication_Web_Core_IWebAuthenticationCoreManagerStatics
         {
             get
             {
@@ -27,7 +27,7 @@ namespace WindowsUdk.Security.Authentication.Web.Core
                 return ___objRef_global__WindowsUdk_Security_Authentication_Web_Core_IWebAuthenticationCoreManagerStatics = ActivationFactory.Get("WindowsUdk.Security.Authentication.Web.Core.WebAuthenticationCoreManager", ABI.WindowsUdk.Security.Authentication.Web.Core.IWebAuthenticationCoreManagerStaticsMethods.IID);
             }
         }
-        private static volatile WinRT.IObjectReference ___objRef_global__WindowsUdk_Security_Authentication_Web_Core_IWebAuthenticationCoreManagerStatics;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Security_Authentication_Web_Core_IWebAuthenticationCoreManagerStatics;
         public static global::Windows.Foundation.IAsyncOperation<global::Windows.Security.Credentials.WebAccount> FindSignInAccountAsync() => ABI.WindowsUdk.Security.Authentication.Web.Core.IWebAuthenticationCoreManagerStaticsMethods.FindSignInAccountAsync(_objRef_global__WindowsUdk_Security_Authentication_Web_Core_IWebAuthenticationCoreManagerStatics);
         public static global::Windows.Foundation.IAsyncOperation<global::Windows.Security.Credentials.WebAccount> FindSignInAccountForUserAsync(global::Windows.System.User user) => ABI.WindowsUdk.Security.Authentication.Web.Core.IWebAuthenticationCoreManagerStaticsMethods.FindSignInAccountForUserAsync(_objRef_global__WindowsUdk_Security_Authentication_Web_Core_IWebAuthenticationCoreManagerStatics, user);
         public static bool Equals(global::Windows.Security.Credentials.WebAccount a, global::Windows.Security.Credentials.WebAccount b) => ABI.WindowsUdk.Security.Authentication.Web.Core.IWebAuthenticationCoreManagerStaticsMethods.Equals(_objRef_global__WindowsUdk_Security_Authentication_Web_Core_IWebAuthenticationCoreManagerStatics, a, b);

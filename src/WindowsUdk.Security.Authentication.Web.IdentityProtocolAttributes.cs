@@ -14,7 +14,7 @@ namespace WindowsUdk.Security.Authentication.Web
             return global::WinRT.ActivationFactory.Get("WindowsUdk.Security.Authentication.Web.IdentityProtocolAttributes").AsInterface<I>();
         }
 
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_Security_Authentication_Web_IIdentityProtocolAttributesStatics
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Security_Authentication_Web_IIdentityProtocolAttributesStatics
         {
             get
             {
@@ -26,7 +26,7 @@ namespace WindowsUdk.Security.Authentication.Web
                 return ___objRef_global__WindowsUdk_Security_Authentication_Web_IIdentityProtocolAttributesStatics = ActivationFactory.Get("WindowsUdk.Security.Authentication.Web.IdentityProtocolAttributes", ABI.WindowsUdk.Security.Authentication.Web.IIdentityProtocolAttributesStaticsMethods.IID);
             }
         }
-        private static volatile WinRT.IObjectReference ___objRef_global__WindowsUdk_Security_Authentication_Web_IIdentityProtocolAttributesStatics;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Security_Authentication_Web_IIdentityProtocolAttributesStatics;
         public static string AADRuntimeVersion => ABI.WindowsUdk.Security.Authentication.Web.IIdentityProtocolAttributesStaticsMethods.get_AADRuntimeVersion(_objRef_global__WindowsUdk_Security_Authentication_Web_IIdentityProtocolAttributesStatics);
         public static string MSARuntimeVersion => ABI.WindowsUdk.Security.Authentication.Web.IIdentityProtocolAttributesStaticsMethods.get_MSARuntimeVersion(_objRef_global__WindowsUdk_Security_Authentication_Web_IIdentityProtocolAttributesStatics);
     }

@@ -14,7 +14,7 @@ namespace WindowsUdk.Security.Authentication.Web
             return global::WinRT.ActivationFactory.Get("WindowsUdk.Security.Authentication.Web.WebHostPolicy").AsInterface<I>();
         }
 
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_Security_Authentication_Web_IWebHostPolicyStatics
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Security_Authentication_Web_IWebHostPolicyStatics
         {
             get
             {
@@ -26,7 +26,7 @@ namespace WindowsUdk.Security.Authentication.Web
                 return ___objRef_global__WindowsUdk_Security_Authentication_Web_IWebHostPolicyStatics = ActivationFactory.Get("WindowsUdk.Security.Authentication.Web.WebHostPolicy", ABI.WindowsUdk.Security.Authentication.Web.IWebHostPolicyStaticsMethods.IID);
             }
         }
-        private static volatile WinRT.IObjectReference ___objRef_global__WindowsUdk_Security_Authentication_Web_IWebHostPolicyStatics;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Security_Authentication_Web_IWebHostPolicyStatics;
         public static bool IsNavigationAllowed(string uri) => ABI.WindowsUdk.Security.Authentication.Web.IWebHostPolicyStaticsMethods.IsNavigationAllowed(_objRef_global__WindowsUdk_Security_Authentication_Web_IWebHostPolicyStatics, uri);
         public static bool IsWebcamAccessAllowed(string uri) => ABI.WindowsUdk.Security.Authentication.Web.IWebHostPolicyStaticsMethods.IsWebcamAccessAllowed(_objRef_global__WindowsUdk_Security_Authentication_Web_IWebHostPolicyStatics, uri);
     }

@@ -14,7 +14,7 @@ namespace WindowsUdk.Services.Iris
             return global::WinRT.ActivationFactory.Get("WindowsUdk.Services.Iris.IrisAssetCacheAccess").AsInterface<I>();
         }
 
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_Services_Iris_IIrisAssetCacheAccessStatics
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Services_Iris_IIrisAssetCacheAccessStatics
         {
             get
             {
@@ -26,7 +26,7 @@ namespace WindowsUdk.Services.Iris
                 return ___objRef_global__WindowsUdk_Services_Iris_IIrisAssetCacheAccessStatics = ActivationFactory.Get("WindowsUdk.Services.Iris.IrisAssetCacheAccess", ABI.WindowsUdk.Services.Iris.IIrisAssetCacheAccessStaticsMethods.IID);
             }
         }
-        private static volatile WinRT.IObjectReference ___objRef_global__WindowsUdk_Services_Iris_IIrisAssetCacheAccessStatics;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Services_Iris_IIrisAssetCacheAccessStatics;
         public static global::Windows.Foundation.IAsyncAction DeleteAssetsFolderAsync(string folder) => ABI.WindowsUdk.Services.Iris.IIrisAssetCacheAccessStaticsMethods.DeleteAssetsFolderAsync(_objRef_global__WindowsUdk_Services_Iris_IIrisAssetCacheAccessStatics, folder);
     }
 }
@@ -41,7 +41,7 @@ namespace WindowsUdk.Services.Iris
             return global::WinRT.ActivationFactory.Get("WindowsUdk.Services.Iris.SystemProvider").AsInterface<I>();
         }
 
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_Services_Iris_ISystemProviderStatics
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Services_Iris_ISystemProviderStatics
         {
             get
             {
@@ -53,7 +53,7 @@ namespace WindowsUdk.Services.Iris
                 return ___objRef_global__WindowsUdk_Services_Iris_ISystemProviderStatics = ActivationFactory.Get("WindowsUdk.Services.Iris.SystemProvider", ABI.WindowsUdk.Services.Iris.ISystemProviderStaticsMethods.IID);
             }
         }
-        private static volatile WinRT.IObjectReference ___objRef_global__WindowsUdk_Services_Iris_ISystemProviderStatics;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Services_Iris_ISystemProviderStatics;
         public static global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyDictionary<string, string>> GetSystemPropertiesAsync(global::System.Collections.Generic.IEnumerable<string> attributeNames) => ABI.WindowsUdk.Services.Iris.ISystemProviderStaticsMethods.GetSystemPropertiesAsync(_objRef_global__WindowsUdk_Services_Iris_ISystemProviderStatics, attributeNames);
     }
 }

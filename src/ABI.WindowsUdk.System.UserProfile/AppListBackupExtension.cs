@@ -18,7 +18,7 @@ namespace ABI.WindowsUdk.System.UserProfile
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct AppListBackupExtension
     {
-        public static IObjectReference CreateMarshaler(global::WindowsUdk.System.UserProfile.AppListBackupExtension obj) => obj is not null ? MarshalInspectable<global::WindowsUdk.System.UserProfile.AppListBackupExtension>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.System.UserProfile.IAppListBackupExtensionMethods.IID, true) : null;
+        public static IObjectReference CreateMarshaler(global::WindowsUdk.System.UserProfile.AppListBackupExtension obj) => obj is not null ? MarshalInspectable<global::WindowsUdk.System.UserProfile.AppListBackupExtension>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.System.UserProfile.IAppListBackupExtensionMethods.IID, true) : null;
         public static ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.System.UserProfile.AppListBackupExtension obj) => MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.System.UserProfile.IAppListBackupExtensionMethods.IID, true);
         public static nint GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : default;
 

@@ -18,7 +18,7 @@ namespace ABI.WindowsUdk.System.UserProfile
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct EngagementManager
     {
-        public static IObjectReference CreateMarshaler(global::WindowsUdk.System.UserProfile.EngagementManager obj) => obj is not null ? MarshalInspectable<global::WindowsUdk.System.UserProfile.EngagementManager>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.System.UserProfile.IEngagementManagerMethods.IID, true) : null;
+        public static IObjectReference CreateMarshaler(global::WindowsUdk.System.UserProfile.EngagementManager obj) => obj is not null ? MarshalInspectable<global::WindowsUdk.System.UserProfile.EngagementManager>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.System.UserProfile.IEngagementManagerMethods.IID, true) : null;
         public static ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.System.UserProfile.EngagementManager obj) => MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.System.UserProfile.IEngagementManagerMethods.IID, true);
         public static nint GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : default;
 

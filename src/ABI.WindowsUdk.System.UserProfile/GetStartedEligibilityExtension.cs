@@ -18,7 +18,7 @@ namespace ABI.WindowsUdk.System.UserProfile
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct GetStartedEligibilityExtension
     {
-        public static IObjectReference CreateMarshaler(global::WindowsUdk.System.UserProfile.GetStartedEligibilityExtension obj) => obj is not null ? MarshalInspectable<global::WindowsUdk.System.UserProfile.GetStartedEligibilityExtension>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.System.UserProfile.IGetStartedEligibilityExtensionMethods.IID, true) : null;
+        public static IObjectReference CreateMarshaler(global::WindowsUdk.System.UserProfile.GetStartedEligibilityExtension obj) => obj is not null ? MarshalInspectable<global::WindowsUdk.System.UserProfile.GetStartedEligibilityExtension>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.System.UserProfile.IGetStartedEligibilityExtensionMethods.IID, true) : null;
         public static ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.System.UserProfile.GetStartedEligibilityExtension obj) => MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.System.UserProfile.IGetStartedEligibilityExtensionMethods.IID, true);
         public static nint GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : default;
 

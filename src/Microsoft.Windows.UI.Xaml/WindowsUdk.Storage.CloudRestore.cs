@@ -31,7 +31,7 @@ namespace WindowsUdk.Storage
         public static global::WindowsUdk.Storage.CloudRestore GetDefault() => global::ABI.WindowsUdk.Storage.ICloudRestoreStaticsMethods.GetDefault(_objRef_global__WindowsUdk_Storage_ICloudRestoreStatics);
         public static global::WindowsUdk.Storage.CloudRestore GetForUser(global::Windows.System.User user) => global::ABI.WindowsUdk.Storage.ICloudRestoreStaticsMethods.GetForUser(_objRef_global__WindowsUdk_Storage_ICloudRestoreStatics, user);
         public static global::WindowsUdk.Storage.CloudRestore FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<CloudRestore>.FromAbi(thisPtr);
-        internal CloudRestore(WinRT.IObjectReference objRef)
+        internal CloudRestore(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.Storage.ICloudRestoreMethods.IID);
         }

@@ -59,7 +59,7 @@ namespace WindowsUdk.System.A9Settings
                 return ___objRef_global__WindowsUdk_System_A9Settings_IRecallPrivacyIndicatorExtensionStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.System.A9Settings.RecallPrivacyIndicatorExtension", global::ABI.WindowsUdk.System.A9Settings.IRecallPrivacyIndicatorExtensionStaticsMethods.IID);
             }
         }
-        protected internal RecallPrivacyIndicatorExtension(WinRT.IObjectReference objRef)
+        protected internal RecallPrivacyIndicatorExtension(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.System.A9Settings.IRecallPrivacyIndicatorExtensionMethods.IID);
         }

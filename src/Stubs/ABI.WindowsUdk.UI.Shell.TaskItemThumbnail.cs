@@ -14,10 +14,10 @@ using global::WinRT.Interop;
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 public struct TaskItemThumbnail
 {
-    public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.TaskItemThumbnail obj) => (obj is not null)?MarshalInspectable<global::WindowsUdk.UI.Shell.TaskItemThumbnail>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, ITaskItemThumbnailMethods.IID, true):null;
+    public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.TaskItemThumbnail obj) => (obj is not null)?MarshalInspectable<global::WindowsUdk.UI.Shell.TaskItemThumbnail>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ITaskItemThumbnailMethods.IID, true):null;
     public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.TaskItemThumbnail obj) => MarshalInspectable<object>.CreateMarshaler2(obj, ITaskItemThumbnailMethods.IID, true);
 
-    public static nint GetAbi(WinRT.IObjectReference value) => (value is not null)?MarshalInterfaceHelper<object>.GetAbi(value):IntPtr.Zero;
+    public static nint GetAbi(global::WinRT.IObjectReference value) => (value is not null)?MarshalInterfaceHelper<object>.GetAbi(value):IntPtr.Zero;
     public static global::WindowsUdk.UI.Shell.TaskItemThumbnail FromAbi(nint thisPtr) => global::WindowsUdk.UI.Shell.TaskItemThumbnail.FromAbi(thisPtr);
 
     public static nint FromManaged(global::WindowsUdk.UI.Shell.TaskItemThumbnail obj) => (obj is not null)?CreateMarshaler2(obj).Detach():IntPtr.Zero;
@@ -27,7 +27,7 @@ public struct TaskItemThumbnail
     public static global::WindowsUdk.UI.Shell.TaskItemThumbnail[] FromAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskItemThumbnail>.FromAbiArray(box, FromAbi);
     public static void CopyAbiArray(global::WindowsUdk.UI.Shell.TaskItemThumbnail[] array, object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskItemThumbnail>.CopyAbiArray(array, box, FromAbi);
     public static (int length, nint data) FromManagedArray(global::WindowsUdk.UI.Shell.TaskItemThumbnail[] array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskItemThumbnail>.FromManagedArray(array, (o) => FromManaged(o));
-    public static void DisposeMarshaler(WinRT.IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
+    public static void DisposeMarshaler(global::WinRT.IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
     public static void DisposeMarshalerArray(MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskItemThumbnail>.MarshalerArray array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskItemThumbnail>.DisposeMarshalerArray(array);
     public static void DisposeAbi(nint abi) => MarshalInspectable<object>.DisposeAbi(abi);
     public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);

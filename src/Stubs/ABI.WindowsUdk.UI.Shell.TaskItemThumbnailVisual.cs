@@ -14,10 +14,10 @@ using global::WinRT.Interop;
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 public struct TaskItemThumbnailVisual
 {
-    public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.TaskItemThumbnailVisual obj) => (obj is not null)?MarshalInspectable<global::WindowsUdk.UI.Shell.TaskItemThumbnailVisual>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, ITaskItemThumbnailVisualMethods.IID, true):null;
+    public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.TaskItemThumbnailVisual obj) => (obj is not null)?MarshalInspectable<global::WindowsUdk.UI.Shell.TaskItemThumbnailVisual>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ITaskItemThumbnailVisualMethods.IID, true):null;
     public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.TaskItemThumbnailVisual obj) => MarshalInspectable<object>.CreateMarshaler2(obj, ITaskItemThumbnailVisualMethods.IID, true);
 
-    public static nint GetAbi(WinRT.IObjectReference value) => (value is not null)?MarshalInterfaceHelper<object>.GetAbi(value):IntPtr.Zero;
+    public static nint GetAbi(global::WinRT.IObjectReference value) => (value is not null)?MarshalInterfaceHelper<object>.GetAbi(value):IntPtr.Zero;
     public static global::WindowsUdk.UI.Shell.TaskItemThumbnailVisual FromAbi(nint thisPtr) => global::WindowsUdk.UI.Shell.TaskItemThumbnailVisual.FromAbi(thisPtr);
 
     public static nint FromManaged(global::WindowsUdk.UI.Shell.TaskItemThumbnailVisual obj) => (obj is not null)?CreateMarshaler2(obj).Detach():IntPtr.Zero;
@@ -27,7 +27,7 @@ public struct TaskItemThumbnailVisual
     public static global::WindowsUdk.UI.Shell.TaskItemThumbnailVisual[] FromAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskItemThumbnailVisual>.FromAbiArray(box, FromAbi);
     public static void CopyAbiArray(global::WindowsUdk.UI.Shell.TaskItemThumbnailVisual[] array, object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskItemThumbnailVisual>.CopyAbiArray(array, box, FromAbi);
     public static (int length, nint data) FromManagedArray(global::WindowsUdk.UI.Shell.TaskItemThumbnailVisual[] array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskItemThumbnailVisual>.FromManagedArray(array, (o) => FromManaged(o));
-    public static void DisposeMarshaler(WinRT.IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
+    public static void DisposeMarshaler(global::WinRT.IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
     public static void DisposeMarshalerArray(MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskItemThumbnailVisual>.MarshalerArray array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskItemThumbnailVisual>.DisposeMarshalerArray(array);
     public static void DisposeAbi(nint abi) => MarshalInspectable<object>.DisposeAbi(abi);
     public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);

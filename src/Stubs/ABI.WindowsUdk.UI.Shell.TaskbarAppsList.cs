@@ -14,10 +14,10 @@ using global::WinRT.Interop;
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 public struct TaskbarAppsList
 {
-    public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.TaskbarAppsList obj) => (obj is not null)?MarshalInspectable<global::WindowsUdk.UI.Shell.TaskbarAppsList>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, ITaskbarAppsListMethods.IID, true):null;
+    public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.TaskbarAppsList obj) => (obj is not null)?MarshalInspectable<global::WindowsUdk.UI.Shell.TaskbarAppsList>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ITaskbarAppsListMethods.IID, true):null;
     public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.TaskbarAppsList obj) => MarshalInspectable<object>.CreateMarshaler2(obj, ITaskbarAppsListMethods.IID, true);
 
-    public static nint GetAbi(WinRT.IObjectReference value) => (value is not null)?MarshalInterfaceHelper<object>.GetAbi(value):IntPtr.Zero;
+    public static nint GetAbi(global::WinRT.IObjectReference value) => (value is not null)?MarshalInterfaceHelper<object>.GetAbi(value):IntPtr.Zero;
     public static global::WindowsUdk.UI.Shell.TaskbarAppsList FromAbi(nint thisPtr) => global::WindowsUdk.UI.Shell.TaskbarAppsList.FromAbi(thisPtr);
 
     public static nint FromManaged(global::WindowsUdk.UI.Shell.TaskbarAppsList obj) => (obj is not null)?CreateMarshaler2(obj).Detach():IntPtr.Zero;
@@ -27,7 +27,7 @@ public struct TaskbarAppsList
     public static global::WindowsUdk.UI.Shell.TaskbarAppsList[] FromAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskbarAppsList>.FromAbiArray(box, FromAbi);
     public static void CopyAbiArray(global::WindowsUdk.UI.Shell.TaskbarAppsList[] array, object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskbarAppsList>.CopyAbiArray(array, box, FromAbi);
     public static (int length, nint data) FromManagedArray(global::WindowsUdk.UI.Shell.TaskbarAppsList[] array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskbarAppsList>.FromManagedArray(array, (o) => FromManaged(o));
-    public static void DisposeMarshaler(WinRT.IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
+    public static void DisposeMarshaler(global::WinRT.IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
     public static void DisposeMarshalerArray(MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskbarAppsList>.MarshalerArray array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.TaskbarAppsList>.DisposeMarshalerArray(array);
     public static void DisposeAbi(nint abi) => MarshalInspectable<object>.DisposeAbi(abi);
     public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);

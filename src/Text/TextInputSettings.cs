@@ -10,14 +10,14 @@ namespace WindowsUdk.UI.Input.Text
     [global::ABI.WindowsUdk.UI.Input.Text.TextInputSettingsRcwFactory]
     [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Input.Text.ITextInputSettings))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(SettingsTextContract), 65536u)]
-    public sealed class TextInputSettings : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    public sealed class TextInputSettings : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
-        private WinRT.IObjectReference _inner;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>? _queryInterfaceCache;
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>? _queryInterfaceCache;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>? _additionalTypeData;
-        private static WinRT.IObjectReference? ___objRef_global__WindowsUdk_UI_Input_Text_ITextInputSettingsStatics;
-        private nint ThisPtr => _inner?.ThisPtr ?? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Text_ITextInputSettings => _inner;
+        private static global::WinRT.IObjectReference? ___objRef_global__WindowsUdk_UI_Input_Text_ITextInputSettingsStatics;
+        private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Text_ITextInputSettings => _inner;
         /// <summary>
         /// Provides a query for the Windows Runtime activation factory of this class.
         /// </summary>
@@ -25,9 +25,9 @@ namespace WindowsUdk.UI.Input.Text
         /// <returns>Return's the activation factory's object reference cast to the specified type I.</returns>
         public static I As<I>()
         {
-            return WinRT.ActivationFactory.Get("WindowsUdk.UI.Input.Text.TextInputSettings").AsInterface<I>();
+            return global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Input.Text.TextInputSettings").AsInterface<I>();
         }
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Text_ITextInputSettingsStatics
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Text_ITextInputSettingsStatics
         {
             get
             {
@@ -37,7 +37,7 @@ namespace WindowsUdk.UI.Input.Text
                     return objRef;
                 }
 
-                return ___objRef_global__WindowsUdk_UI_Input_Text_ITextInputSettingsStatics = WinRT.ActivationFactory.Get("WindowsUdk.UI.Input.Text.TextInputSettings", global::ABI.WindowsUdk.UI.Input.Text.ITextInputSettingsStaticsMethods.IID);
+                return ___objRef_global__WindowsUdk_UI_Input_Text_ITextInputSettingsStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Input.Text.TextInputSettings", global::ABI.WindowsUdk.UI.Input.Text.ITextInputSettingsStaticsMethods.IID);
             }
         }
         public static global::WindowsUdk.UI.Input.Text.TextInputSettings GetDefault() => global::ABI.WindowsUdk.UI.Input.Text.ITextInputSettingsStaticsMethods.GetDefault(_objRef_global__WindowsUdk_UI_Input_Text_ITextInputSettingsStatics);
@@ -77,20 +77,20 @@ namespace WindowsUdk.UI.Input.Text
         {
             return ThisPtr.GetHashCode();
         }
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             _ = global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         public event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSettings, object> Changed { add => global::ABI.WindowsUdk.UI.Input.Text.ITextInputSettingsMethods.Get_Changed2(_objRef_global__WindowsUdk_UI_Input_Text_ITextInputSettings, this).Subscribe(value); remove => global::ABI.WindowsUdk.UI.Input.Text.ITextInputSettingsMethods.Get_Changed2(_objRef_global__WindowsUdk_UI_Input_Text_ITextInputSettings, this).Unsubscribe(value); }
         public global::WindowsUdk.UI.Input.Text.HardwareKeyboardSettings HardwareKeyboard => global::ABI.WindowsUdk.UI.Input.Text.ITextInputSettingsMethods.get_HardwareKeyboard(_objRef_global__WindowsUdk_UI_Input_Text_ITextInputSettings);
         public global::WindowsUdk.UI.Input.Text.JapaneseSettings Japanese => global::ABI.WindowsUdk.UI.Input.Text.ITextInputSettingsMethods.get_Japanese(_objRef_global__WindowsUdk_UI_Input_Text_ITextInputSettings);
@@ -111,7 +111,7 @@ namespace WindowsUdk.UI.Input.Text
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
-            var isAggregated = ((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0;
+            var isAggregated = ((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0;
             return (isAggregated && !isOverridableInterface) ?
                 global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled :
                 global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;

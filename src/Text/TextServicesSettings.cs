@@ -10,14 +10,14 @@ namespace WindowsUdk.UI.Input.Text
     [global::ABI.WindowsUdk.UI.Input.Text.TextServicesSettingsRcwFactory]
     [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Input.Text.ITextServicesSettings))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(TextContract), 65536u)]
-    public sealed class TextServicesSettings : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    public sealed class TextServicesSettings : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
-        private WinRT.IObjectReference _inner;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>? _queryInterfaceCache;
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>? _queryInterfaceCache;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>? _additionalTypeData;
-        private static WinRT.IObjectReference? ___objRef_global__WindowsUdk_UI_Input_Text_ITextServicesSettingsStatics;
-        private nint ThisPtr => _inner?.ThisPtr ?? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Text_ITextServicesSettings => _inner;
+        private static global::WinRT.IObjectReference? ___objRef_global__WindowsUdk_UI_Input_Text_ITextServicesSettingsStatics;
+        private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Text_ITextServicesSettings => _inner;
         /// <summary>
         /// Provides a query for the Windows Runtime activation factory of this class.
         /// </summary>
@@ -25,9 +25,9 @@ namespace WindowsUdk.UI.Input.Text
         /// <returns>Return's the activation factory's object reference cast to the specified type I.</returns>
         public static I As<I>()
         {
-            return WinRT.ActivationFactory.Get("WindowsUdk.UI.Input.Text.TextServicesSettings").AsInterface<I>();
+            return global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Input.Text.TextServicesSettings").AsInterface<I>();
         }
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Text_ITextServicesSettingsStatics
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Text_ITextServicesSettingsStatics
         {
             get
             {
@@ -37,7 +37,7 @@ namespace WindowsUdk.UI.Input.Text
                     return objRef;
                 }
 
-                return ___objRef_global__WindowsUdk_UI_Input_Text_ITextServicesSettingsStatics = WinRT.ActivationFactory.Get("WindowsUdk.UI.Input.Text.TextServicesSettings", global::ABI.WindowsUdk.UI.Input.Text.ITextServicesSettingsStaticsMethods.IID);
+                return ___objRef_global__WindowsUdk_UI_Input_Text_ITextServicesSettingsStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Input.Text.TextServicesSettings", global::ABI.WindowsUdk.UI.Input.Text.ITextServicesSettingsStaticsMethods.IID);
             }
         }
         public static global::WindowsUdk.UI.Input.Text.TextServicesSettings Current => global::ABI.WindowsUdk.UI.Input.Text.ITextServicesSettingsStaticsMethods.get_Current(_objRef_global__WindowsUdk_UI_Input_Text_ITextServicesSettingsStatics);
@@ -76,20 +76,20 @@ namespace WindowsUdk.UI.Input.Text
         {
             return ThisPtr.GetHashCode();
         }
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             _ = global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         public bool SupportsVersion3Override(string inputProcessorId) => global::ABI.WindowsUdk.UI.Input.Text.ITextServicesSettingsMethods.SupportsVersion3Override(_objRef_global__WindowsUdk_UI_Input_Text_ITextServicesSettings, inputProcessorId);
         public bool IsVersion3OverrideActive(string inputProcessorId) => global::ABI.WindowsUdk.UI.Input.Text.ITextServicesSettingsMethods.IsVersion3OverrideActive(_objRef_global__WindowsUdk_UI_Input_Text_ITextServicesSettings, inputProcessorId);
         public void SetVersion3OverrideActive(string inputProcessorId, bool value) => global::ABI.WindowsUdk.UI.Input.Text.ITextServicesSettingsMethods.SetVersion3OverrideActive(_objRef_global__WindowsUdk_UI_Input_Text_ITextServicesSettings, inputProcessorId, value);
@@ -107,7 +107,7 @@ namespace WindowsUdk.UI.Input.Text
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
-            var isAggregated = ((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0;
+            var isAggregated = ((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0;
             return (isAggregated && !isOverridableInterface) ?
                 global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled :
                 global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;

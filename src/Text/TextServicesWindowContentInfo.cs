@@ -10,14 +10,14 @@ namespace WindowsUdk.UI.Input.Text
     [global::ABI.WindowsUdk.UI.Input.Text.TextServicesWindowContentInfoRcwFactory]
     [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Input.Text.ITextServicesWindowContentInfo))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(TextServicesWindowContentInfoContract), 65536u)]
-    public sealed class TextServicesWindowContentInfo : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    public sealed class TextServicesWindowContentInfo : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
-        private WinRT.IObjectReference _inner;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>? _queryInterfaceCache;
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>? _queryInterfaceCache;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>? _additionalTypeData;
-        private static WinRT.IObjectReference? ___objRef_global__WindowsUdk_UI_Input_Text_ITextServicesWindowContentInfoStatics;
-        private nint ThisPtr => _inner?.ThisPtr ?? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Text_ITextServicesWindowContentInfo => _inner;
+        private static global::WinRT.IObjectReference? ___objRef_global__WindowsUdk_UI_Input_Text_ITextServicesWindowContentInfoStatics;
+        private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Text_ITextServicesWindowContentInfo => _inner;
         /// <summary>
         /// Provides a query for the Windows Runtime activation factory of this class.
         /// </summary>
@@ -25,9 +25,9 @@ namespace WindowsUdk.UI.Input.Text
         /// <returns>Return's the activation factory's object reference cast to the specified type I.</returns>
         public static I As<I>()
         {
-            return WinRT.ActivationFactory.Get("WindowsUdk.UI.Input.Text.TextServicesWindowContentInfo").AsInterface<I>();
+            return global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Input.Text.TextServicesWindowContentInfo").AsInterface<I>();
         }
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Text_ITextServicesWindowContentInfoStatics
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Text_ITextServicesWindowContentInfoStatics
         {
             get
             {
@@ -37,7 +37,7 @@ namespace WindowsUdk.UI.Input.Text
                     return objRef;
                 }
 
-                return ___objRef_global__WindowsUdk_UI_Input_Text_ITextServicesWindowContentInfoStatics = WinRT.ActivationFactory.Get("WindowsUdk.UI.Input.Text.TextServicesWindowContentInfo", global::ABI.WindowsUdk.UI.Input.Text.ITextServicesWindowContentInfoStaticsMethods.IID);
+                return ___objRef_global__WindowsUdk_UI_Input_Text_ITextServicesWindowContentInfoStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Input.Text.TextServicesWindowContentInfo", global::ABI.WindowsUdk.UI.Input.Text.ITextServicesWindowContentInfoStaticsMethods.IID);
             }
         }
         public static global::WindowsUdk.UI.Input.Text.TextServicesWindowContentInfo Current => global::ABI.WindowsUdk.UI.Input.Text.ITextServicesWindowContentInfoStaticsMethods.get_Current(_objRef_global__WindowsUdk_UI_Input_Text_ITextServicesWindowContentInfoStatics);
@@ -76,20 +76,20 @@ namespace WindowsUdk.UI.Input.Text
         {
             return ThisPtr.GetHashCode();
         }
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             _ = global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         public global::WindowsUdk.UI.Input.Text.WindowContentInfo GetForWindow(global::Windows.UI.WindowId windowId) => global::ABI.WindowsUdk.UI.Input.Text.ITextServicesWindowContentInfoMethods.GetForWindow(_objRef_global__WindowsUdk_UI_Input_Text_ITextServicesWindowContentInfo, windowId);
         public event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextServicesWindowContentInfo, global::WindowsUdk.UI.Input.Text.WindowContentInfoChangedEventArgs> WindowContentInfoChanged { add => global::ABI.WindowsUdk.UI.Input.Text.ITextServicesWindowContentInfoMethods.Get_WindowContentInfoChanged2(_objRef_global__WindowsUdk_UI_Input_Text_ITextServicesWindowContentInfo, this).Subscribe(value); remove => global::ABI.WindowsUdk.UI.Input.Text.ITextServicesWindowContentInfoMethods.Get_WindowContentInfoChanged2(_objRef_global__WindowsUdk_UI_Input_Text_ITextServicesWindowContentInfo, this).Unsubscribe(value); }
         private bool IsOverridableInterface(in global::System.Guid iid)
@@ -105,7 +105,7 @@ namespace WindowsUdk.UI.Input.Text
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
-            var isAggregated = ((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0;
+            var isAggregated = ((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0;
             return (isAggregated && !isOverridableInterface) ?
                 global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled :
                 global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;

@@ -19,7 +19,7 @@ namespace ABI.WindowsUdk.UI.Shell
     {
         public static readonly new IntPtr AbiToProjectionVftablePtr;
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_IsPinnableToTaskGroup_0(IntPtr thisPtr, IntPtr group, byte* result)
         {
             bool __result = default;
@@ -37,7 +37,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_PinAtIndex_1(IntPtr thisPtr, uint index)
         {
             try
@@ -52,7 +52,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_PinToTaskGroup_2(IntPtr thisPtr, IntPtr group)
         {
             try
@@ -67,7 +67,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_AppId_4(IntPtr thisPtr, IntPtr* value)
         {
             string __value = default;
@@ -85,7 +85,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_DisplayName_5(IntPtr thisPtr, IntPtr* value)
         {
             string __value = default;
@@ -103,7 +103,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Kind_3(IntPtr thisPtr, global::WindowsUdk.UI.Shell.TaskbarPinnableObjectKind* value)
         {
             global::WindowsUdk.UI.Shell.TaskbarPinnableObjectKind __value = default;
@@ -130,7 +130,7 @@ namespace ABI.WindowsUdk.UI.Shell
     {
         public static readonly new IntPtr AbiToProjectionVftablePtr;
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_GleamAppearance_0(IntPtr thisPtr, IntPtr* value)
         {
             global::WindowsUdk.UI.Shell.SearchGleamAppearance __value = default;
@@ -148,7 +148,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_InputAppearance_1(IntPtr thisPtr, IntPtr* value)
         {
             global::WindowsUdk.UI.Shell.TaskbarSearchBoxInputAppearance __value = default;
@@ -189,7 +189,7 @@ namespace ABI.WindowsUdk.UI.Shell
     {
         public static readonly new IntPtr AbiToProjectionVftablePtr;
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_PlaceholderText_0(IntPtr thisPtr, IntPtr* value)
         {
             string __value = default;

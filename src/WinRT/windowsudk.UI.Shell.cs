@@ -4,27 +4,27 @@ using WinRT;
 using WinRT.Interop;
 namespace WindowsUdk.UI.Shell
 {
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.FileExplorerTabsExtension))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.FileExplorerTabsExtension))]
     [global::ABI.WindowsUdk.UI.Shell.FileExplorerTabsExtensionRcwFactory]
-    [WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.IFileExplorerTabsExtension))]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.IFileExplorerTabsExtension))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.FileExplorerContract), 262144u)]
-    public partial class FileExplorerTabsExtension : ICustomQueryInterface, WinRT.IWinRTObject, IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    public partial class FileExplorerTabsExtension : ICustomQueryInterface, global::WinRT.IWinRTObject, IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
-        private IntPtr ThisPtr => _inner == null ? (((WinRT.IWinRTObject)this).NativeObject).ThisPtr : _inner.ThisPtr;
-        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension()
+        private IntPtr ThisPtr => _inner == null ? (((global::WinRT.IWinRTObject)this).NativeObject).ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension()
         {
-            global::System.Threading.Interlocked.CompareExchange<WinRT.IObjectReference>(ref ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IFileExplorerTabsExtensionMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange<global::WinRT.IObjectReference>(ref ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IFileExplorerTabsExtensionMethods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension;
         }
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension => ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension ?? Make___objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension();
-        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension2()
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension => ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension ?? Make___objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension();
+        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension2()
         {
-            global::System.Threading.Interlocked.CompareExchange<WinRT.IObjectReference>(ref ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension2, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IFileExplorerTabsExtension2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange<global::WinRT.IObjectReference>(ref ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IFileExplorerTabsExtension2Methods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension2;
         }
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension2 => ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension2 ?? Make___objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension2();
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtensionFactory
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension2 => ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension2 ?? Make___objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension2();
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtensionFactory
         {
             get
             {
@@ -33,7 +33,7 @@ namespace WindowsUdk.UI.Shell
                 {
                     return __objRef___WindowsUdk_UI_Shell_IFileExplorerTabsExtensionFactory;
                 }
-                return ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtensionFactory = WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.FileExplorerTabsExtension", global::ABI.WindowsUdk.UI.Shell.IFileExplorerTabsExtensionFactoryMethods.IID);
+                return ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtensionFactory = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.FileExplorerTabsExtension", global::ABI.WindowsUdk.UI.Shell.IFileExplorerTabsExtensionFactoryMethods.IID);
             }
         }
         public static global::WindowsUdk.UI.Shell.FileExplorerTabsExtension FromAbi(nint thisPtr)
@@ -42,9 +42,9 @@ namespace WindowsUdk.UI.Shell
             {
                 return null;
             }
-            return WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.FileExplorerTabsExtension>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.FileExplorerTabsExtension>.FromAbi(thisPtr);
         }
-        protected internal FileExplorerTabsExtension(WinRT.IObjectReference objRef)
+        protected internal FileExplorerTabsExtension(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.UI.Shell.IFileExplorerTabsExtensionMethods.IID);
         }
@@ -54,21 +54,21 @@ namespace WindowsUdk.UI.Shell
         public override bool Equals(object obj) => obj is FileExplorerTabsExtension other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         // This is not a public constructor to prevent developers from accidentally using it.
-        protected FileExplorerTabsExtension(WinRT.DerivedComposed _) { }
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(FileExplorerTabsExtension);
-        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        protected FileExplorerTabsExtension(global::WinRT.DerivedComposed _) { }
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(FileExplorerTabsExtension);
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         public global::Windows.UI.Xaml.FrameworkElement GetView(global::WindowsUdk.UI.Shell.FileExplorerTabsController controller) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerTabsExtensionMethods.GetView(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension, controller);
         public uint? GetPositionForTab(global::WindowsUdk.UI.Shell.FileExplorerTab tab) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerTabsExtensionMethods.GetPositionForTab(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension, tab);
         public global::WindowsUdk.UI.Shell.FileExplorerTab GetTabAtPosition(uint tabIndex) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerTabsExtensionMethods.GetTabAtPosition(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsExtension, tabIndex);
@@ -78,11 +78,11 @@ namespace WindowsUdk.UI.Shell
         CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
         {
             ppv = default;
-            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return CustomQueryInterfaceResult.NotHandled;
             }
-            var hr = ((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv);
+            var hr = ((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv);
             if (hr >= 0)
             {
                 return CustomQueryInterfaceResult.Handled;
@@ -91,24 +91,24 @@ namespace WindowsUdk.UI.Shell
         }
     }
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.FileExplorerTabsSettings))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.FileExplorerTabsSettings))]
     [global::ABI.WindowsUdk.UI.Shell.FileExplorerTabsSettingsRcwFactory]
-    [WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.IFileExplorerTabsSettings))]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.IFileExplorerTabsSettings))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.FileExplorerContract), 262144u)]
-    public sealed partial class FileExplorerTabsSettings : ICustomQueryInterface, WinRT.IWinRTObject, IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    public sealed partial class FileExplorerTabsSettings : ICustomQueryInterface, global::WinRT.IWinRTObject, IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
-        private IntPtr ThisPtr => _inner == null ? (((WinRT.IWinRTObject)this).NativeObject).ThisPtr : _inner.ThisPtr;
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsSettings => _inner;
+        private IntPtr ThisPtr => _inner == null ? (((global::WinRT.IWinRTObject)this).NativeObject).ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsSettings => _inner;
         public static global::WindowsUdk.UI.Shell.FileExplorerTabsSettings FromAbi(nint thisPtr)
         {
             if (thisPtr == default)
             {
                 return null;
             }
-            return WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.FileExplorerTabsSettings>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.FileExplorerTabsSettings>.FromAbi(thisPtr);
         }
-        internal FileExplorerTabsSettings(WinRT.IObjectReference objRef)
+        internal FileExplorerTabsSettings(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.UI.Shell.IFileExplorerTabsSettingsMethods.IID);
         }
@@ -117,30 +117,30 @@ namespace WindowsUdk.UI.Shell
         public bool Equals(FileExplorerTabsSettings other) => this == other;
         public override bool Equals(object obj) => obj is FileExplorerTabsSettings other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         public bool ShowFullPath => global::ABI.WindowsUdk.UI.Shell.IFileExplorerTabsSettingsMethods.get_ShowFullPath(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerTabsSettings);
         private bool IsOverridableInterface(Guid iid) => false;
         CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
         {
             ppv = default;
-            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return CustomQueryInterfaceResult.NotHandled;
             }
-            var hr = ((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv);
+            var hr = ((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv);
             if (hr >= 0)
             {
                 return CustomQueryInterfaceResult.Handled;
@@ -149,42 +149,42 @@ namespace WindowsUdk.UI.Shell
         }
     }
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.FileExplorerView))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.FileExplorerView))]
     [global::ABI.WindowsUdk.UI.Shell.FileExplorerViewRcwFactory]
-    [WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.IFileExplorerView))]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.IFileExplorerView))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.FileExplorerContract), 327680u)]
-    public sealed partial class FileExplorerView : ICustomQueryInterface, WinRT.IWinRTObject, IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    public sealed partial class FileExplorerView : ICustomQueryInterface, global::WinRT.IWinRTObject, IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
-        private IntPtr ThisPtr => _inner == null ? (((WinRT.IWinRTObject)this).NativeObject).ThisPtr : _inner.ThisPtr;
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IFileExplorerView => _inner;
-        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView2()
+        private IntPtr ThisPtr => _inner == null ? (((global::WinRT.IWinRTObject)this).NativeObject).ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IFileExplorerView => _inner;
+        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView2()
         {
-            global::System.Threading.Interlocked.CompareExchange<WinRT.IObjectReference>(ref ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView2, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IFileExplorerView2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange<global::WinRT.IObjectReference>(ref ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IFileExplorerView2Methods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView2;
         }
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IFileExplorerView2 => ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView2 ?? Make___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView2();
-        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView3()
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IFileExplorerView2 => ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView2 ?? Make___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView2();
+        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView3()
         {
-            global::System.Threading.Interlocked.CompareExchange<WinRT.IObjectReference>(ref ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView3, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IFileExplorerView3Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange<global::WinRT.IObjectReference>(ref ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView3, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IFileExplorerView3Methods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView3;
         }
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IFileExplorerView3 => ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView3 ?? Make___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView3();
-        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView4()
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IFileExplorerView3 => ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView3 ?? Make___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView3();
+        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView4()
         {
-            global::System.Threading.Interlocked.CompareExchange<WinRT.IObjectReference>(ref ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView4, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IFileExplorerView4Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange<global::WinRT.IObjectReference>(ref ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView4, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IFileExplorerView4Methods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView4;
         }
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IFileExplorerView4 => ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView4 ?? Make___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView4();
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IFileExplorerView4 => ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView4 ?? Make___objRef_global__WindowsUdk_UI_Shell_IFileExplorerView4();
         public static global::WindowsUdk.UI.Shell.FileExplorerView FromAbi(nint thisPtr)
         {
             if (thisPtr == default)
             {
                 return null;
             }
-            return WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.FileExplorerView>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.FileExplorerView>.FromAbi(thisPtr);
         }
-        internal FileExplorerView(WinRT.IObjectReference objRef)
+        internal FileExplorerView(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.UI.Shell.IFileExplorerViewMethods.IID);
         }
@@ -193,20 +193,20 @@ namespace WindowsUdk.UI.Shell
         public bool Equals(FileExplorerView other) => this == other;
         public override bool Equals(object obj) => obj is FileExplorerView other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         public event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerView, object> LocationChanged { add => global::ABI.WindowsUdk.UI.Shell.IFileExplorerViewMethods.Get_LocationChanged2(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerView, this).Subscribe(value); remove => global::ABI.WindowsUdk.UI.Shell.IFileExplorerViewMethods.Get_LocationChanged2(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerView, this).Unsubscribe(value); }
         public event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerView, object> LocationItemCountChanged { add => global::ABI.WindowsUdk.UI.Shell.IFileExplorerView2Methods.Get_LocationItemCountChanged2(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerView2, this).Subscribe(value); remove => global::ABI.WindowsUdk.UI.Shell.IFileExplorerView2Methods.Get_LocationItemCountChanged2(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerView2, this).Unsubscribe(value); }
         public void MoveFocusToView() => global::ABI.WindowsUdk.UI.Shell.IFileExplorerView3Methods.MoveFocusToView(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerView3);
@@ -219,11 +219,11 @@ namespace WindowsUdk.UI.Shell
         CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
         {
             ppv = default;
-            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return CustomQueryInterfaceResult.NotHandled;
             }
-            var hr = ((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv);
+            var hr = ((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv);
             if (hr >= 0)
             {
                 return CustomQueryInterfaceResult.Handled;

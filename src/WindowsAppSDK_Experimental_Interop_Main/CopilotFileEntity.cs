@@ -52,7 +52,7 @@ namespace WindowsUdk.AI.Copilot
         public bool Equals(global::WindowsUdk.AI.Copilot.CopilotFileEntity other) => this == other;
         public override bool Equals(object obj) => obj is global::WindowsUdk.AI.Copilot.CopilotFileEntity that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
-        protected CopilotFileEntity(WinRT.DerivedComposed d) { }
+        protected CopilotFileEntity(global::WinRT.DerivedComposed d) { }
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(CopilotFileEntity);
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()

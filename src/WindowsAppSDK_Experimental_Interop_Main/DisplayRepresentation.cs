@@ -46,7 +46,7 @@ namespace WindowsUdk.AI.Copilot
         public bool Equals(global::WindowsUdk.AI.Copilot.DisplayRepresentation other) => this == other;
         public override bool Equals(object obj) => obj is global::WindowsUdk.AI.Copilot.DisplayRepresentation that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
-        protected DisplayRepresentation(WinRT.DerivedComposed d) { }
+        protected DisplayRepresentation(global::WinRT.DerivedComposed d) { }
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(DisplayRepresentation);
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()

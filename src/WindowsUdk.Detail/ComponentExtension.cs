@@ -22,7 +22,7 @@ namespace WindowsUdk.Foundation
             return ___objRef_global__WindowsUdk_Foundation_IComponentExtension;
         }
 
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_Foundation_IComponentExtension => ___objRef_global__WindowsUdk_Foundation_IComponentExtension is not null ? ___objRef_global__WindowsUdk_Foundation_IComponentExtension : Make___objRef_global__WindowsUdk_Foundation_IComponentExtension();
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Foundation_IComponentExtension => ___objRef_global__WindowsUdk_Foundation_IComponentExtension is not null ? ___objRef_global__WindowsUdk_Foundation_IComponentExtension : Make___objRef_global__WindowsUdk_Foundation_IComponentExtension();
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Foundation_IComponentExtensionFactory => ___objRef_global__WindowsUdk_Foundation_IComponentExtensionFactory is { } _obj && _obj.IsInCurrentContext ?
             _obj : ___objRef_global__WindowsUdk_Foundation_IComponentExtensionFactory = global::WinRT.ActivationFactory.Get("WindowsUdk.Foundation.ComponentExtension", global::ABI.WindowsUdk.Foundation.IComponentExtensionFactoryMethods.IID);
         public static I As<I>() => ActivationFactory.Get("WindowsUdk.Foundation.ComponentExtension").AsInterface<I>();
@@ -57,7 +57,7 @@ namespace WindowsUdk.Foundation
         public bool Equals(ComponentExtension other) => this == other;
         public override bool Equals(object obj) => obj is ComponentExtension that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
-        protected ComponentExtension(WinRT.DerivedComposed _)
+        protected ComponentExtension(global::WinRT.DerivedComposed _)
         {
         }
         bool IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(ComponentExtension);

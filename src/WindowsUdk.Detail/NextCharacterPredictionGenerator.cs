@@ -32,7 +32,7 @@ namespace WindowsUdk.Data.Text
                 global::WinRT.MarshalInspectable<object>.DisposeAbi(__nextCharacterPredictionGenerator);
             }
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
-            WinRT.ComWrappersHelper.Init(_inner, false);
+            global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
 
         public static I As<I>() => ActivationFactory.Get("WindowsUdk.Data.Text.NextCharacterPredictionGenerator").AsInterface<I>();

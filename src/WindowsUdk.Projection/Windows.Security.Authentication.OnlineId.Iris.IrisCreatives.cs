@@ -23,7 +23,7 @@ namespace ABI.WindowsUdk.Services.Iris
                 __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Services.Iris.IIrisCreative>(thisPtr).Content;
                 *value = global::WinRT.MarshalString.FromManaged(__value);
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
@@ -44,7 +44,7 @@ namespace ABI.WindowsUdk.Services.Iris
                 __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Services.Iris.IIrisCreative>(thisPtr).Id;
                 *value = global::WinRT.MarshalString.FromManaged(__value);
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
@@ -65,7 +65,7 @@ namespace ABI.WindowsUdk.Services.Iris
                 __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Services.Iris.IIrisCreative>(thisPtr).RawJson;
                 *value = global::WinRT.MarshalString.FromManaged(__value);
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);

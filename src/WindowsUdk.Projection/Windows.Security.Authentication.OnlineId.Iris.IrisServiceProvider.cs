@@ -28,7 +28,7 @@ namespace ABI.WindowsUdk.Services.Iris
                 __operation = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Services.Iris.IIrisServiceProvider>(thisPtr).GetCreativeResultsAsync(global::WinRT.MarshalString.FromAbi(placementId), creativeCount, global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyDictionary<string, string>>.FromAbi(customQueryParameters));
                 *operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Services.Iris.IrisCreativeResults>>.FromManaged(__operation);
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
@@ -51,7 +51,7 @@ namespace ABI.WindowsUdk.Services.Iris
                 __operation = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Services.Iris.IIrisServiceProvider>(thisPtr).ReportImpressionAsync(IrisCreative.FromAbi(creative));
                 *operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.Web.Http.HttpStatusCode>>.FromManaged(__operation);
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
@@ -74,7 +74,7 @@ namespace ABI.WindowsUdk.Services.Iris
                 __operation = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Services.Iris.IIrisServiceProvider>(thisPtr).ReportActionAsync(IrisCreative.FromAbi(creative), action);
                 *operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.Web.Http.HttpStatusCode>>.FromManaged(__operation);
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);

@@ -18,7 +18,7 @@ namespace ABI.WindowsUdk.Services.Iris
             {
                 global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Services.Iris.IIrisCreativeError>(thisPtr).IrisStatusCode = value;
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
@@ -39,7 +39,7 @@ namespace ABI.WindowsUdk.Services.Iris
                 __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Services.Iris.IIrisCreativeError>(thisPtr).IrisStatusCode;
                 *value = __value;
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
@@ -55,7 +55,7 @@ namespace ABI.WindowsUdk.Services.Iris
             {
                 global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Services.Iris.IIrisCreativeError>(thisPtr).IsSuccessStatusCode = value != 0;
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
@@ -76,7 +76,7 @@ namespace ABI.WindowsUdk.Services.Iris
                 __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Services.Iris.IIrisCreativeError>(thisPtr).IsSuccessStatusCode;
                 *value = (byte)(__value ? 1 : 0);
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
@@ -104,7 +104,7 @@ namespace ABI.WindowsUdk.Services.Iris
                 __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Services.Iris.IIrisCreativeFactory>(thisPtr).CreateInstance(global::WinRT.MarshalString.FromAbi(rawJson));
                 *value = IrisCreative.FromManaged(__value);
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
@@ -127,7 +127,7 @@ namespace ABI.WindowsUdk.Services.Iris
             {
                 global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Services.Iris.IIrisCreativeResults>(thisPtr).Creatives = IrisCreative.FromAbiArray((__valueSize, value));
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
@@ -143,7 +143,7 @@ namespace ABI.WindowsUdk.Services.Iris
             {
                 global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Services.Iris.IIrisCreativeResults>(thisPtr).Errors = IrisCreativeError.FromAbiArray((__valueSize, value));
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
@@ -159,7 +159,7 @@ namespace ABI.WindowsUdk.Services.Iris
             {
                 global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Services.Iris.IIrisCreativeResults>(thisPtr).IsSuccessStatusCode = value != 0;
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
@@ -180,7 +180,7 @@ namespace ABI.WindowsUdk.Services.Iris
                 __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Services.Iris.IIrisCreativeResults>(thisPtr).IsSuccessStatusCode;
                 *value = (byte)(__value ? 1 : 0);
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
@@ -196,7 +196,7 @@ namespace ABI.WindowsUdk.Services.Iris
             {
                 global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Services.Iris.IIrisCreativeResults>(thisPtr).StatusCode = value;
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
@@ -217,7 +217,7 @@ namespace ABI.WindowsUdk.Services.Iris
                 __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Services.Iris.IIrisCreativeResults>(thisPtr).StatusCode;
                 *value = (global::Windows.Web.Http.HttpStatusCode)__value;
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);

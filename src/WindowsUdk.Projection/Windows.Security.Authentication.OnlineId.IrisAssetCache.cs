@@ -23,7 +23,7 @@ namespace ABI.WindowsUdk.Services.Iris
                 __operation = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Services.Iris.IIrisAssetCacheAccessStatics>(thisPtr).DeleteAssetsFolderAsync(global::WinRT.MarshalString.FromAbi(folder));
                 *operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromManaged(__operation);
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);

@@ -19,7 +19,7 @@ namespace ABI.WindowsUdk.Services.Iris
                 __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Services.Iris.IDeviceTokenResult>(thisPtr).Status;
                 *value = (global::Windows.Security.Authentication.OnlineId.OnlineIdSystemTicketStatus)__value;
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
@@ -40,7 +40,7 @@ namespace ABI.WindowsUdk.Services.Iris
                 __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Services.Iris.IDeviceTokenResult>(thisPtr).Token;
                 *value = global::WinRT.MarshalString.FromManaged(__value);
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
@@ -70,7 +70,7 @@ namespace ABI.WindowsUdk.Services.Iris
                 __operation = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Services.Iris.IIdentityProvider>(thisPtr).GetIdentityTokensForIris(options);
                 *operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Services.Iris.IdentityTokensResult>>.FromManaged(__operation);
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
@@ -98,7 +98,7 @@ namespace ABI.WindowsUdk.Services.Iris
                 __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Services.Iris.IIdentityProviderStatics>(thisPtr).GetDefault();
                 *result = IdentityProvider.FromManaged(__result);
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
@@ -119,7 +119,7 @@ namespace ABI.WindowsUdk.Services.Iris
                 __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Services.Iris.IIdentityProviderStatics>(thisPtr).GetForUser(global::ABI.Windows.System.User.FromAbi(user));
                 *result = IdentityProvider.FromManaged(__result);
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
@@ -149,7 +149,7 @@ namespace ABI.WindowsUdk.Services.Iris
                 __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Services.Iris.IIdentityTokensResult>(thisPtr).AccountResult;
                 *value = PrimaryAccountTokenResult.FromManaged(__value);
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
@@ -170,7 +170,7 @@ namespace ABI.WindowsUdk.Services.Iris
                 __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Services.Iris.IIdentityTokensResult>(thisPtr).DeviceResult;
                 *value = DeviceTokenResult.FromManaged(__value);
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
@@ -191,7 +191,7 @@ namespace ABI.WindowsUdk.Services.Iris
                 __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Services.Iris.IIdentityTokensResult>(thisPtr).PrimaryAccountType;
                 *value = (global::WindowsUdk.Services.Iris.AccountType)__value;
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
@@ -212,7 +212,7 @@ namespace ABI.WindowsUdk.Services.Iris
                 __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Services.Iris.IIdentityTokensResult>(thisPtr).SecondaryMsaResult;
                 *value = SecondaryMsaTokenResult.FromManaged(__value);
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);

@@ -103,7 +103,7 @@ namespace WindowsUdk.Services.Iris
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
 
-            if (WinRT.Interop.IID.IID_IInspectable == iid)
+            if (global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
@@ -205,7 +205,7 @@ namespace WindowsUdk.Services.Iris
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
 
-            if (WinRT.Interop.IID.IID_IInspectable == iid)
+            if (global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
@@ -321,7 +321,7 @@ namespace WindowsUdk.Services.Iris
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
 
-            if (WinRT.Interop.IID.IID_IInspectable == iid)
+            if (global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }

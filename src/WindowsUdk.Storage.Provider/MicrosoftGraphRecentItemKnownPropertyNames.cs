@@ -1,13 +1,13 @@
 namespace WindowsUdk.Storage.Provider
 {
-    [WinRT.WindowsRuntimeTypeAttribute("windowsudk")]
+    [global::WinRT.WindowsRuntimeTypeAttribute("windowsudk")]
     [Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Storage.Provider.StorageProviderContract), 131072u)]
     public static class MicrosoftGraphRecentItemKnownPropertyNames
     {
         private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Storage_Provider_IMicrosoftGraphRecentItemKnownPropertyNamesStatics;
         private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Storage_Provider_IMicrosoftGraphRecentItemKnownPropertyNamesStatics2;
         private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Storage_Provider_IMicrosoftGraphRecentItemKnownPropertyNamesStatics3;
-        public static I As<I>() => WinRT.ActivationFactory.Get("WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemKnownPropertyNames").AsInterface<I>();
+        public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemKnownPropertyNames").AsInterface<I>();
 
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Storage_Provider_IMicrosoftGraphRecentItemKnownPropertyNamesStatics
         {
@@ -18,7 +18,7 @@ namespace WindowsUdk.Storage.Provider
                 {
                     return objRef;
                 }
-                return ___objRef_global__WindowsUdk_Storage_Provider_IMicrosoftGraphRecentItemKnownPropertyNamesStatics = WinRT.ActivationFactory.Get("WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemKnownPropertyNames", ABI.WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemKnownPropertyNamesStaticsMethods.IID);
+                return ___objRef_global__WindowsUdk_Storage_Provider_IMicrosoftGraphRecentItemKnownPropertyNamesStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemKnownPropertyNames", ABI.WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemKnownPropertyNamesStaticsMethods.IID);
             }
         }
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Storage_Provider_IMicrosoftGraphRecentItemKnownPropertyNamesStatics2
@@ -30,7 +30,7 @@ namespace WindowsUdk.Storage.Provider
                 {
                     return objRef;
                 }
-                return ___objRef_global__WindowsUdk_Storage_Provider_IMicrosoftGraphRecentItemKnownPropertyNamesStatics2 = WinRT.ActivationFactory.Get("WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemKnownPropertyNames", ABI.WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemKnownPropertyNamesStatics2Methods.IID);
+                return ___objRef_global__WindowsUdk_Storage_Provider_IMicrosoftGraphRecentItemKnownPropertyNamesStatics2 = global::WinRT.ActivationFactory.Get("WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemKnownPropertyNames", ABI.WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemKnownPropertyNamesStatics2Methods.IID);
             }
         }
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Storage_Provider_IMicrosoftGraphRecentItemKnownPropertyNamesStatics3
@@ -42,7 +42,7 @@ namespace WindowsUdk.Storage.Provider
                 {
                     return objRef;
                 }
-                return ___objRef_global__WindowsUdk_Storage_Provider_IMicrosoftGraphRecentItemKnownPropertyNamesStatics3 = WinRT.ActivationFactory.Get("WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemKnownPropertyNames", ABI.WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemKnownPropertyNamesStatics3Methods.IID);
+                return ___objRef_global__WindowsUdk_Storage_Provider_IMicrosoftGraphRecentItemKnownPropertyNamesStatics3 = global::WinRT.ActivationFactory.Get("WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemKnownPropertyNames", ABI.WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemKnownPropertyNamesStatics3Methods.IID);
             }
         }
         public static global::System.String Action

@@ -1,11 +1,11 @@
 namespace WindowsUdk.Storage.Provider
 {
-    [WinRT.WindowsRuntimeTypeAttribute("windowsudk")]
+    [global::WinRT.WindowsRuntimeTypeAttribute("windowsudk")]
     [Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Storage.Provider.StorageProviderContract), 131072u)]
     public static class MicrosoftGraphRecentItemsDestinationListKnownPropertyNames
     {
         private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Storage_Provider_IMicrosoftGraphRecentItemsDestinationListKnownPropertyNamesStatics;
-        public static I As<I>() => WinRT.ActivationFactory.Get("WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsDestinationListKnownPropertyNames").AsInterface<I>();
+        public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsDestinationListKnownPropertyNames").AsInterface<I>();
 
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Storage_Provider_IMicrosoftGraphRecentItemsDestinationListKnownPropertyNamesStatics
         {
@@ -16,7 +16,7 @@ namespace WindowsUdk.Storage.Provider
                 {
                     return objRef;
                 }
-                return ___objRef_global__WindowsUdk_Storage_Provider_IMicrosoftGraphRecentItemsDestinationListKnownPropertyNamesStatics = WinRT.ActivationFactory.Get("WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsDestinationListKnownPropertyNames", ABI.WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsDestinationListKnownPropertyNamesStaticsMethods.IID);
+                return ___objRef_global__WindowsUdk_Storage_Provider_IMicrosoftGraphRecentItemsDestinationListKnownPropertyNamesStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsDestinationListKnownPropertyNames", ABI.WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsDestinationListKnownPropertyNamesStaticsMethods.IID);
             }
         }
         public static global::System.String ETag

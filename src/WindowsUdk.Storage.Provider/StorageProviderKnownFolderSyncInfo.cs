@@ -1,11 +1,11 @@
 namespace WindowsUdk.Storage.Provider
 {
-    [WinRT.WindowsRuntimeTypeAttribute("windowsudk")]
+    [global::WinRT.WindowsRuntimeTypeAttribute("windowsudk")]
     [Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Storage.Provider.StorageProviderContract), 458752u)]
     public static class StorageProviderKnownFolderSyncInfo
     {
         private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Storage_Provider_IStorageProviderKnownFolderSyncInfoStatics;
-        public static I As<I>() => WinRT.ActivationFactory.Get("WindowsUdk.Storage.Provider.StorageProviderKnownFolderSyncInfo").AsInterface<I>();
+        public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.Storage.Provider.StorageProviderKnownFolderSyncInfo").AsInterface<I>();
 
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Storage_Provider_IStorageProviderKnownFolderSyncInfoStatics
         {
@@ -16,7 +16,7 @@ namespace WindowsUdk.Storage.Provider
                 {
                     return objRef;
                 }
-                return ___objRef_global__WindowsUdk_Storage_Provider_IStorageProviderKnownFolderSyncInfoStatics = WinRT.ActivationFactory.Get("WindowsUdk.Storage.Provider.StorageProviderKnownFolderSyncInfo", ABI.WindowsUdk.Storage.Provider.IStorageProviderKnownFolderSyncInfoStaticsMethods.IID);
+                return ___objRef_global__WindowsUdk_Storage_Provider_IStorageProviderKnownFolderSyncInfoStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.Storage.Provider.StorageProviderKnownFolderSyncInfo", ABI.WindowsUdk.Storage.Provider.IStorageProviderKnownFolderSyncInfoStaticsMethods.IID);
             }
         }
         public static object CreateInfoSourceFactory(global::System.Guid factoryId)

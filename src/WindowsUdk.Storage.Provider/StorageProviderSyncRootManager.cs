@@ -1,12 +1,12 @@
 namespace WindowsUdk.Storage.Provider
 {
-    [WinRT.WindowsRuntimeTypeAttribute("windowsudk")]
+    [global::WinRT.WindowsRuntimeTypeAttribute("windowsudk")]
     [Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Storage.Provider.StorageProviderContract), 196608u)]
     public static class StorageProviderSyncRootManager
     {
         private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Storage_Provider_IStorageProviderSyncRootManagerStatics;
         private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Storage_Provider_IStorageProviderSyncRootManagerStatics2;
-        public static I As<I>() => WinRT.ActivationFactory.Get("WindowsUdk.Storage.Provider.StorageProviderSyncRootManager").AsInterface<I>();
+        public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.Storage.Provider.StorageProviderSyncRootManager").AsInterface<I>();
 
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Storage_Provider_IStorageProviderSyncRootManagerStatics
         {
@@ -17,7 +17,7 @@ namespace WindowsUdk.Storage.Provider
                 {
                     return objRef;
                 }
-                return ___objRef_global__WindowsUdk_Storage_Provider_IStorageProviderSyncRootManagerStatics = WinRT.ActivationFactory.Get("WindowsUdk.Storage.Provider.StorageProviderSyncRootManager", ABI.WindowsUdk.Storage.Provider.IStorageProviderSyncRootManagerStaticsMethods.IID);
+                return ___objRef_global__WindowsUdk_Storage_Provider_IStorageProviderSyncRootManagerStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.Storage.Provider.StorageProviderSyncRootManager", ABI.WindowsUdk.Storage.Provider.IStorageProviderSyncRootManagerStaticsMethods.IID);
             }
         }
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Storage_Provider_IStorageProviderSyncRootManagerStatics2
@@ -29,7 +29,7 @@ namespace WindowsUdk.Storage.Provider
                 {
                     return objRef;
                 }
-                return ___objRef_global__WindowsUdk_Storage_Provider_IStorageProviderSyncRootManagerStatics2 = WinRT.ActivationFactory.Get("WindowsUdk.Storage.Provider.StorageProviderSyncRootManager", ABI.WindowsUdk.Storage.Provider.IStorageProviderSyncRootManagerStatics2Methods.IID);
+                return ___objRef_global__WindowsUdk_Storage_Provider_IStorageProviderSyncRootManagerStatics2 = global::WinRT.ActivationFactory.Get("WindowsUdk.Storage.Provider.StorageProviderSyncRootManager", ABI.WindowsUdk.Storage.Provider.IStorageProviderSyncRootManagerStatics2Methods.IID);
             }
         }
         public static Windows.System.Implementation.FileExplorer.ISysStorageProviderHttpRequestProvider CreateHttpRequestProviderForId(global::System.String syncRootId)

@@ -3,7 +3,7 @@ namespace WindowsUdk.UI.StartScreen.Implementation
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.StartScreen.Implementation.DockedStartController))]
     [global::ABI.WindowsUdk.UI.StartScreen.Implementation.DockedStartControllerRcwFactory]
-    [WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.StartScreen.Implementation.IDockedStartController))]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.StartScreen.Implementation.IDockedStartController))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.StartScreen.Implementation.StartControllerContract), 65536)]
     public partial class DockedStartController : global::WindowsUdk.UI.StartScreen.Implementation.IDockedStartControllerOverrides, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {

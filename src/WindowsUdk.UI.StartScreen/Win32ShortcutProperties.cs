@@ -3,7 +3,7 @@ namespace WindowsUdk.UI.StartScreen
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.StartScreen.Win32ShortcutProperties))]
     [global::ABI.WindowsUdk.UI.StartScreen.Win32ShortcutPropertiesRcwFactory]
-    [WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.StartScreen.IWin32ShortcutProperties))]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.StartScreen.IWin32ShortcutProperties))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.StartScreen.TilesContract), 65536)]
     public sealed partial class Win32ShortcutProperties : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {

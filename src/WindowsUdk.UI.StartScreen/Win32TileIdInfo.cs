@@ -3,7 +3,7 @@ namespace WindowsUdk.UI.StartScreen
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.StartScreen.Win32TileIdInfo))]
     [global::ABI.WindowsUdk.UI.StartScreen.Win32TileIdInfoRcwFactory]
-    [WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.StartScreen.IWin32TileIdInfo))]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.StartScreen.IWin32TileIdInfo))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.StartScreen.TilesContract), 65536)]
     public sealed partial class Win32TileIdInfo : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {

@@ -23,7 +23,7 @@ namespace WindowsUdk.UI.Input.Text
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Text_IJapaneseSettings => _inner;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Input_Text_IJapaneseSettings2()
         {
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Input_Text_IJapaneseSettings2, ((IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Input.Text.IJapaneseSettings2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Input_Text_IJapaneseSettings2, ((IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Input.Text.IJapaneseSettings2Methods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Input_Text_IJapaneseSettings2;
         }
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Text_IJapaneseSettings2 => ___objRef_global__WindowsUdk_UI_Input_Text_IJapaneseSettings2 ?? Make___objRef_global__WindowsUdk_UI_Input_Text_IJapaneseSettings2();

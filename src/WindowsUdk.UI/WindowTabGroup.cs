@@ -15,7 +15,7 @@ namespace ABI.WindowsUdk.UI.Shell
         {
             return global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, IWindowTabGroupMethods.IID, true);
         }
-        public static nint GetAbi(WinRT.IObjectReference value)
+        public static nint GetAbi(global::WinRT.IObjectReference value)
             => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static global::WindowsUdk.UI.Shell.WindowTabGroup FromAbi(nint thisPtr)
         {
@@ -27,10 +27,10 @@ namespace ABI.WindowsUdk.UI.Shell
         public static global::WindowsUdk.UI.Shell.WindowTabGroup[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabGroup>.FromAbiArray(box, FromAbi);
         public static void CopyAbiArray(global::WindowsUdk.UI.Shell.WindowTabGroup[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabGroup>.CopyAbiArray(array, box, FromAbi);
         public static (int length, global::System.IntPtr data) FromManagedArray(global::WindowsUdk.UI.Shell.WindowTabGroup[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabGroup>.FromManagedArray(array, (o) => FromManaged(o));
-        public static void DisposeMarshaler(global::WinRT.IObjectReference value) { WinRT.MarshalInspectable<object>.DisposeMarshaler(value); }
-        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabGroup>.MarshalerArray array) { WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabGroup>.DisposeMarshalerArray(array); }
-        public static void DisposeAbi(global::System.IntPtr abi) { WinRT.MarshalInspectable<object>.DisposeAbi(abi); }
-        public static void DisposeAbiArray(object box) { WinRT.MarshalInspectable<object>.DisposeAbiArray(box); }
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) { global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value); }
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabGroup>.MarshalerArray array) { global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabGroup>.DisposeMarshalerArray(array); }
+        public static void DisposeAbi(global::System.IntPtr abi) { global::WinRT.MarshalInspectable<object>.DisposeAbi(abi); }
+        public static void DisposeAbiArray(object box) { global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box); }
     }
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     internal sealed class WindowTabGroupRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute

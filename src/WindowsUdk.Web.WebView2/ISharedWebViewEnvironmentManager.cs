@@ -4,7 +4,7 @@ using WinRT;
 
 namespace WindowsUdk.Web.WebView2;
 
-[Guid("B8FD2F65-14FB-55FA-B385-267EFAADE261")]
+[global::System.Runtime.InteropServices.Guid("B8FD2F65-14FB-55FA-B385-267EFAADE261")]
 [ContractVersion(typeof(WebView2Contract), 0x10000)]
 [WindowsRuntimeType("windowsudk")]
 [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.Web.WebView2.ISharedWebViewEnvironmentManager))]

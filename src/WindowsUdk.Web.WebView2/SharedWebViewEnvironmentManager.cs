@@ -22,7 +22,7 @@ public sealed partial class SharedWebViewEnvironmentManager : global::System.IDi
             {
                 return __objRef;
             }
-            return ___objRef_global__WindowsUdk_Web_WebView2_SharedWebViewEnvironmentManager = WinRT.ActivationFactory.Get("WindowsUdk.Web.WebView2.SharedWebViewEnvironmentManager");
+            return ___objRef_global__WindowsUdk_Web_WebView2_SharedWebViewEnvironmentManager = global::WinRT.ActivationFactory.Get("WindowsUdk.Web.WebView2.SharedWebViewEnvironmentManager");
         }
     }
     public SharedWebViewEnvironmentManager()
@@ -33,7 +33,7 @@ public sealed partial class SharedWebViewEnvironmentManager : global::System.IDi
     }
     public static I As<I>()
     {
-        return WinRT.ActivationFactory.Get("WindowsUdk.Web.WebView2.SharedWebViewEnvironmentManager").AsInterface<I>();
+        return global::WinRT.ActivationFactory.Get("WindowsUdk.Web.WebView2.SharedWebViewEnvironmentManager").AsInterface<I>();
     }
     private static IObjectReference _objRef_global__WindowsUdk_Web_WebView2_ISharedWebViewEnvironmentManagerStatics
     {
@@ -44,7 +44,7 @@ public sealed partial class SharedWebViewEnvironmentManager : global::System.IDi
             {
                 return __objRef;
             }
-            return ___objRef_global__WindowsUdk_Web_WebView2_ISharedWebViewEnvironmentManagerStatics = WinRT.ActivationFactory.Get("WindowsUdk.Web.WebView2.SharedWebViewEnvironmentManager", ABI.WindowsUdk.Web.WebView2.ISharedWebViewEnvironmentManagerStaticsMethods.IID);
+            return ___objRef_global__WindowsUdk_Web_WebView2_ISharedWebViewEnvironmentManagerStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.Web.WebView2.SharedWebViewEnvironmentManager", ABI.WindowsUdk.Web.WebView2.ISharedWebViewEnvironmentManagerStaticsMethods.IID);
         }
     }
     public static bool IsSupported()
@@ -85,18 +85,18 @@ public sealed partial class SharedWebViewEnvironmentManager : global::System.IDi
     }
     bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject { get => true; }
     global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject { get => _inner; }
-    private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+    private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
     {
-        System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+        global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
         return _queryInterfaceCache;
     }
-    System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get => _queryInterfaceCache ?? MakeQueryInterfaceCache(); }
-    private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+    global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get => _queryInterfaceCache ?? MakeQueryInterfaceCache(); }
+    private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
     {
-        System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+        global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
         return _additionalTypeData;
     }
-    System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get => _additionalTypeData ?? MakeAdditionalTypeData(); }
+    global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get => _additionalTypeData ?? MakeAdditionalTypeData(); }
     IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
     public void ReportVisible(bool isVisible)

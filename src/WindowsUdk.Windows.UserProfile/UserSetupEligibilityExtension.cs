@@ -57,7 +57,7 @@ namespace WindowsUdk.System.UserProfile
         public bool Equals(UserSetupEligibilityExtension other) => this == other;
         public override bool Equals(object obj) => obj is UserSetupEligibilityExtension that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
-        protected UserSetupEligibilityExtension(WinRT.DerivedComposed _) { }
+        protected UserSetupEligibilityExtension(global::WinRT.DerivedComposed _) { }
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => this.GetType() == typeof(UserSetupEligibilityExtension);
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
@@ -154,7 +154,7 @@ namespace WindowsUdk.System.UserProfile
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = (nint)0;
-            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }

@@ -64,7 +64,7 @@ namespace WindowsUdk.System.UserProfile
         public bool Equals(UserSetupLogonManager other) => this == other;
         public override bool Equals(object obj) => obj is UserSetupLogonManager that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
-        protected UserSetupLogonManager(WinRT.DerivedComposed _) { }
+        protected UserSetupLogonManager(global::WinRT.DerivedComposed _) { }
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => this.GetType() == typeof(UserSetupLogonManager);
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
@@ -136,7 +136,7 @@ namespace WindowsUdk.System.UserProfile
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = (nint)0;
-            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }

@@ -9,7 +9,7 @@ namespace WindowsUdk.UI.Shell
     [global::ABI.WindowsUdk.UI.Shell.ShellHostManagerExtensionRcwFactory]
     [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.IShellHostManagerExtension))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.ShellHostManagerContract), 1u)]
-    public partial class ShellHostManagerExtension : global::WindowsUdk.UI.Shell.IShellHostServices, global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    public partial class ShellHostManagerExtension : global::WindowsUdk.UI.Shell.IShellHostServices, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
         private nint ThisPtr
         {
@@ -21,20 +21,20 @@ namespace WindowsUdk.UI.Shell
                 return ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
             }
         }
-        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IShellHostManagerExtension()
+        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IShellHostManagerExtension()
         {
             global::System.Threading.Interlocked.CompareExchange(
-                ref ___objRef_global__WindowsUdk_UI_Shell_IShellHostManagerExtension, (WinRT.IObjectReference)((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IShellHostManagerExtensionMethods.IID), null);
+                ref ___objRef_global__WindowsUdk_UI_Shell_IShellHostManagerExtension, (global::WinRT.IObjectReference)((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IShellHostManagerExtensionMethods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Shell_IShellHostManagerExtension;
         }
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShellHostManagerExtension => ___objRef_global__WindowsUdk_UI_Shell_IShellHostManagerExtension ?? Make___objRef_global__WindowsUdk_UI_Shell_IShellHostManagerExtension();
-        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IShellHostServices()
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShellHostManagerExtension => ___objRef_global__WindowsUdk_UI_Shell_IShellHostManagerExtension ?? Make___objRef_global__WindowsUdk_UI_Shell_IShellHostManagerExtension();
+        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IShellHostServices()
         {
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_IShellHostServices, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IShellHostServicesMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_IShellHostServices, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IShellHostServicesMethods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Shell_IShellHostServices;
         }
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShellHostServices => ___objRef_global__WindowsUdk_UI_Shell_IShellHostServices ?? Make___objRef_global__WindowsUdk_UI_Shell_IShellHostServices();
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShellHostManagerExtensionFactory
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShellHostServices => ___objRef_global__WindowsUdk_UI_Shell_IShellHostServices ?? Make___objRef_global__WindowsUdk_UI_Shell_IShellHostServices();
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShellHostManagerExtensionFactory
         {
             get
             {
@@ -42,7 +42,7 @@ namespace WindowsUdk.UI.Shell
                 if (_obj is null || !_obj.IsInCurrentContext)
                 {
                     return ___objRef_global__WindowsUdk_UI_Shell_IShellHostManagerExtensionFactory
-                        = WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.ShellHostManagerExtension", global::ABI.WindowsUdk.UI.Shell.IShellHostManagerExtensionFactoryMethods.IID);
+                        = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.ShellHostManagerExtension", global::ABI.WindowsUdk.UI.Shell.IShellHostManagerExtensionFactoryMethods.IID);
                 }
 
                 return _obj;
@@ -51,10 +51,10 @@ namespace WindowsUdk.UI.Shell
 
         public static I As<I>()
         {
-            return WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.ShellHostManagerExtension").AsInterface<I>();
+            return global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.ShellHostManagerExtension").AsInterface<I>();
         }
 
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShellHostManagerExtensionStatics
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShellHostManagerExtensionStatics
         {
             get
             {
@@ -62,7 +62,7 @@ namespace WindowsUdk.UI.Shell
                 if (_obj is null || !_obj.IsInCurrentContext)
                 {
                     return ___objRef_global__WindowsUdk_UI_Shell_IShellHostManagerExtensionStatics
-                        = WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.ShellHostManagerExtension", global::ABI.WindowsUdk.UI.Shell.IShellHostManagerExtensionStaticsMethods.IID);
+                        = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.ShellHostManagerExtension", global::ABI.WindowsUdk.UI.Shell.IShellHostManagerExtensionStaticsMethods.IID);
                 }
 
                 return _obj;
@@ -82,11 +82,11 @@ namespace WindowsUdk.UI.Shell
             return global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.ShellHostManagerExtension>.FromAbi(thisPtr);
         }
 
-        protected internal ShellHostManagerExtension(WinRT.IObjectReference objRef)
+        protected internal ShellHostManagerExtension(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.UI.Shell.IShellHostManagerExtensionMethods.IID);
         }
-        public static bool operator ==(ShellHostManagerExtension x, ShellHostManagerExtension y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(ShellHostManagerExtension x, ShellHostManagerExtension y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator !=(ShellHostManagerExtension x, ShellHostManagerExtension y) => !(x == y);
 
         public bool Equals(ShellHostManagerExtension other) => this == other;
@@ -94,29 +94,29 @@ namespace WindowsUdk.UI.Shell
         public override int GetHashCode() => ThisPtr.GetHashCode();
 
         // Used by ABI implementations to create the RCW
-        protected ShellHostManagerExtension(WinRT.DerivedComposed _)
+        protected ShellHostManagerExtension(global::WinRT.DerivedComposed _)
         {
         }
 
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => this.GetType() == typeof(ShellHostManagerExtension);
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => this.GetType() == typeof(ShellHostManagerExtension);
 
-        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
 
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
-        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
 
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
-        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
 
-        public void AddControllers(System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Shell.IShellHostViewController> controllers)
+        public void AddControllers(global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Shell.IShellHostViewController> controllers)
         {
             global::ABI.WindowsUdk.UI.Shell.IShellHostManagerExtensionMethods.AddControllers(_objRef_global__WindowsUdk_UI_Shell_IShellHostManagerExtension, controllers);
         }
@@ -156,7 +156,7 @@ namespace WindowsUdk.UI.Shell
     [global::ABI.WindowsUdk.UI.Shell.ShellHostUIThreadServicesRcwFactory]
     [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.IShellHostUIThreadServices))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.ShellHostManagerContract), 1u)]
-    public partial class ShellHostUIThreadServices : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    public partial class ShellHostUIThreadServices : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
         private nint ThisPtr
         {
@@ -168,13 +168,13 @@ namespace WindowsUdk.UI.Shell
                 return ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
             }
         }
-        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IShellHostUIThreadServices()
+        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IShellHostUIThreadServices()
         {
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_IShellHostUIThreadServices, (WinRT.IObjectReference)((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IShellHostUIThreadServicesMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_IShellHostUIThreadServices, (global::WinRT.IObjectReference)((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IShellHostUIThreadServicesMethods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Shell_IShellHostUIThreadServices;
         }
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShellHostUIThreadServices => ___objRef_global__WindowsUdk_UI_Shell_IShellHostUIThreadServices ?? Make___objRef_global__WindowsUdk_UI_Shell_IShellHostUIThreadServices();
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShellHostUIThreadServicesFactory
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShellHostUIThreadServices => ___objRef_global__WindowsUdk_UI_Shell_IShellHostUIThreadServices ?? Make___objRef_global__WindowsUdk_UI_Shell_IShellHostUIThreadServices();
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShellHostUIThreadServicesFactory
         {
             get
             {
@@ -182,7 +182,7 @@ namespace WindowsUdk.UI.Shell
                 if (_obj is null || !_obj.IsInCurrentContext)
                 {
                     return ___objRef_global__WindowsUdk_UI_Shell_IShellHostUIThreadServicesFactory
-                        = WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.ShellHostUIThreadServices", global::ABI.WindowsUdk.UI.Shell.IShellHostUIThreadServicesFactoryMethods.IID);
+                        = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.ShellHostUIThreadServices", global::ABI.WindowsUdk.UI.Shell.IShellHostUIThreadServicesFactoryMethods.IID);
                 }
 
                 return _obj;
@@ -198,11 +198,11 @@ namespace WindowsUdk.UI.Shell
             return global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.ShellHostUIThreadServices>.FromAbi(thisPtr);
         }
 
-        protected internal ShellHostUIThreadServices(WinRT.IObjectReference objRef)
+        protected internal ShellHostUIThreadServices(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.UI.Shell.IShellHostUIThreadServicesMethods.IID);
         }
-        public static bool operator ==(ShellHostUIThreadServices x, ShellHostUIThreadServices y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(ShellHostUIThreadServices x, ShellHostUIThreadServices y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator !=(ShellHostUIThreadServices x, ShellHostUIThreadServices y) => !(x == y);
 
         public bool Equals(ShellHostUIThreadServices other) => this == other;
@@ -210,27 +210,27 @@ namespace WindowsUdk.UI.Shell
         public override int GetHashCode() => ThisPtr.GetHashCode();
 
         // Used by ABI implementations to create the RCW
-        protected ShellHostUIThreadServices(WinRT.DerivedComposed _)
+        protected ShellHostUIThreadServices(global::WinRT.DerivedComposed _)
         {
         }
 
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => this.GetType() == typeof(ShellHostUIThreadServices);
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => this.GetType() == typeof(ShellHostUIThreadServices);
 
-        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
 
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
-        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
 
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
-        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
 
         public global::Windows.System.DispatcherQueue Dispatcher => global::ABI.WindowsUdk.UI.Shell.IShellHostUIThreadServicesMethods.get_Dispatcher(_objRef_global__WindowsUdk_UI_Shell_IShellHostUIThreadServices);
 
@@ -258,7 +258,7 @@ namespace WindowsUdk.UI.Shell
     [global::ABI.WindowsUdk.UI.Shell.ShellViewAnimationPropertiesRcwFactory]
     [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.IShellViewAnimationProperties))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.ShellContract), 327680u)]
-    public sealed partial class ShellViewAnimationProperties : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    public sealed partial class ShellViewAnimationProperties : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
         private nint ThisPtr
         {
@@ -270,8 +270,8 @@ namespace WindowsUdk.UI.Shell
                 return ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
             }
         }
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShellViewAnimationProperties { get => _inner; }
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShellViewAnimationPropertiesFactory
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShellViewAnimationProperties { get => _inner; }
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShellViewAnimationPropertiesFactory
         {
             get
             {
@@ -279,7 +279,7 @@ namespace WindowsUdk.UI.Shell
                 if (_obj is null || !_obj.IsInCurrentContext)
                 {
                     return ___objRef_global__WindowsUdk_UI_Shell_IShellViewAnimationPropertiesFactory
-                        = WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.ShellViewAnimationProperties", global::ABI.WindowsUdk.UI.Shell.IShellViewAnimationPropertiesFactoryMethods.IID);
+                        = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.ShellViewAnimationProperties", global::ABI.WindowsUdk.UI.Shell.IShellViewAnimationPropertiesFactoryMethods.IID);
                 }
 
                 return _obj;
@@ -297,7 +297,7 @@ namespace WindowsUdk.UI.Shell
                 global::WinRT.MarshalInspectable<object>.DisposeAbi(ptr);
             }
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
-            WinRT.ComWrappersHelper.Init(_inner, false);
+            global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
         public static global::WindowsUdk.UI.Shell.ShellViewAnimationProperties FromAbi(global::System.IntPtr thisPtr)
         {
@@ -309,33 +309,33 @@ namespace WindowsUdk.UI.Shell
             return global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.ShellViewAnimationProperties>.FromAbi(thisPtr);
         }
 
-        internal ShellViewAnimationProperties(WinRT.IObjectReference objRef)
+        internal ShellViewAnimationProperties(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.UI.Shell.IShellViewAnimationPropertiesMethods.IID);
         }
-        public static bool operator ==(ShellViewAnimationProperties x, ShellViewAnimationProperties y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(ShellViewAnimationProperties x, ShellViewAnimationProperties y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator !=(ShellViewAnimationProperties x, ShellViewAnimationProperties y) => !(x == y);
 
         public bool Equals(ShellViewAnimationProperties other) => this == other;
         public override bool Equals(object obj) => obj is ShellViewAnimationProperties other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
 
-        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
 
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
-        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
 
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
-        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
 
         public global::WindowsUdk.UI.Input.GestureAnimationData AnimationData => global::ABI.WindowsUdk.UI.Shell.IShellViewAnimationPropertiesMethods.get_AnimationData(_objRef_global__WindowsUdk_UI_Shell_IShellViewAnimationProperties);
         public ulong EdgeGestureOffset => global::ABI.WindowsUdk.UI.Shell.IShellViewAnimationPropertiesMethods.get_EdgeGestureOffset(_objRef_global__WindowsUdk_UI_Shell_IShellViewAnimationProperties);

@@ -22,13 +22,13 @@ namespace WindowsUdk.AI.Imaging
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(ImagingContract), 1u)]
     public sealed partial class SegmentationResult :
         global::System.Runtime.InteropServices.ICustomQueryInterface,
-        WinRT.IWinRTObject,
+        global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
         global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
-        private nint ThisPtr => _inner?.ThisPtr ?? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private IObjectReference _objRef_global__WindowsUdk_AI_Imaging_ISegmentationResult => _inner;
-        public static global::WindowsUdk.AI.Imaging.SegmentationResult FromAbi(global::System.IntPtr thisPtr) => thisPtr == default ? null : WinRT.MarshalInspectable<global::WindowsUdk.AI.Imaging.SegmentationResult>.FromAbi(thisPtr);
+        public static global::WindowsUdk.AI.Imaging.SegmentationResult FromAbi(global::System.IntPtr thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.AI.Imaging.SegmentationResult>.FromAbi(thisPtr);
         internal SegmentationResult(IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.AI.Imaging.ISegmentationResultMethods.IID);
@@ -39,22 +39,22 @@ namespace WindowsUdk.AI.Imaging
         public bool Equals(global::WindowsUdk.AI.Imaging.SegmentationResult other) => this == other;
         public override bool Equals(object obj) => obj is global::WindowsUdk.AI.Imaging.SegmentationResult that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-        IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
         private ConcurrentDictionary<global::System.RuntimeTypeHandle, IObjectReference> MakeQueryInterfaceCache()
         {
             Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
 
-        ConcurrentDictionary<global::System.RuntimeTypeHandle, IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
-        private ConcurrentDictionary<System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        ConcurrentDictionary<global::System.RuntimeTypeHandle, IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
 
-        ConcurrentDictionary<System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
 
         /// <summary>Represents type 'Windows.Foundation.Collections.IMapView`2&lt;String, Windows.Graphics.Imaging.SoftwareBitmap&gt;'.</summary>
         public global::System.Collections.Generic.IReadOnlyDictionary<string, global::Windows.Graphics.Imaging.SoftwareBitmap> ClassBitmaps => global::ABI.WindowsUdk.AI.Imaging.ISegmentationResultMethods.get_ClassBitmaps(_objRef_global__WindowsUdk_AI_Imaging_ISegmentationResult);
@@ -69,7 +69,7 @@ namespace WindowsUdk.AI.Imaging
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
 
-            if (((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
@@ -84,13 +84,13 @@ namespace WindowsUdk.AI.Imaging
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(ImagingContract), 1u)]
     public sealed partial class SimpleImagingResult :
         global::System.Runtime.InteropServices.ICustomQueryInterface,
-        WinRT.IWinRTObject,
+        global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
         global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
-        private nint ThisPtr => _inner?.ThisPtr ?? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private IObjectReference _objRef_global__WindowsUdk_AI_Imaging_ISimpleImagingResult => _inner;
-        public static global::WindowsUdk.AI.Imaging.SimpleImagingResult FromAbi(global::System.IntPtr thisPtr) => thisPtr == default ? null : WinRT.MarshalInspectable<global::WindowsUdk.AI.Imaging.SimpleImagingResult>.FromAbi(thisPtr);
+        public static global::WindowsUdk.AI.Imaging.SimpleImagingResult FromAbi(global::System.IntPtr thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.AI.Imaging.SimpleImagingResult>.FromAbi(thisPtr);
         internal SimpleImagingResult(IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.AI.Imaging.ISimpleImagingResultMethods.IID);
@@ -101,22 +101,22 @@ namespace WindowsUdk.AI.Imaging
         public bool Equals(global::WindowsUdk.AI.Imaging.SimpleImagingResult other) => this == other;
         public override bool Equals(object obj) => obj is global::WindowsUdk.AI.Imaging.SimpleImagingResult that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-        IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
         private ConcurrentDictionary<global::System.RuntimeTypeHandle, IObjectReference> MakeQueryInterfaceCache()
         {
             Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
 
-        ConcurrentDictionary<global::System.RuntimeTypeHandle, IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
-        private ConcurrentDictionary<System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        ConcurrentDictionary<global::System.RuntimeTypeHandle, IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
 
-        ConcurrentDictionary<System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
 
         /// <summary>Represents type 'Windows.Graphics.Imaging.SoftwareBitmap'.</summary>
         public global::Windows.Graphics.Imaging.SoftwareBitmap Bitmap => global::ABI.WindowsUdk.AI.Imaging.ISimpleImagingResultMethods.get_Bitmap(_objRef_global__WindowsUdk_AI_Imaging_ISimpleImagingResult);
@@ -131,7 +131,7 @@ namespace WindowsUdk.AI.Imaging
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
 
-            if (((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
@@ -149,14 +149,14 @@ namespace WindowsUdk.AI.Copilot
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(CopilotContract), 65536u)]
     public partial class CopilotAction :
         global::System.Runtime.InteropServices.ICustomQueryInterface,
-        WinRT.IWinRTObject,
+        global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
         global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
-        private nint ThisPtr => _inner?.ThisPtr ?? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private IObjectReference Make___objRef_global__WindowsUdk_AI_Copilot_ICopilotAction()
         {
-            Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_AI_Copilot_ICopilotAction, ((WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.AI.Copilot.ICopilotActionMethods.IID), null);
+            Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_AI_Copilot_ICopilotAction, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.AI.Copilot.ICopilotActionMethods.IID), null);
              return ___objRef_global__WindowsUdk_AI_Copilot_ICopilotAction;
         }
         private IObjectReference _objRef_global__WindowsUdk_AI_Copilot_ICopilotAction => ___objRef_global__WindowsUdk_AI_Copilot_ICopilotAction ?? Make___objRef_global__WindowsUdk_AI_Copilot_ICopilotAction();
@@ -169,10 +169,10 @@ namespace WindowsUdk.AI.Copilot
                 {
                     return local;
                 }
-                return ___objRef_global__WindowsUdk_AI_Copilot_ICopilotActionFactory = WinRT.ActivationFactory.Get("WindowsUdk.AI.Copilot.CopilotAction", global::ABI.WindowsUdk.AI.Copilot.ICopilotActionFactoryMethods.IID);
+                return ___objRef_global__WindowsUdk_AI_Copilot_ICopilotActionFactory = global::WinRT.ActivationFactory.Get("WindowsUdk.AI.Copilot.CopilotAction", global::ABI.WindowsUdk.AI.Copilot.ICopilotActionFactoryMethods.IID);
             }
         }
-        public static global::WindowsUdk.AI.Copilot.CopilotAction FromAbi(global::System.IntPtr thisPtr) => thisPtr == default ? null : WinRT.MarshalInspectable<global::WindowsUdk.AI.Copilot.CopilotAction>.FromAbi(thisPtr);
+        public static global::WindowsUdk.AI.Copilot.CopilotAction FromAbi(global::System.IntPtr thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.AI.Copilot.CopilotAction>.FromAbi(thisPtr);
         protected internal CopilotAction(IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.AI.Copilot.ICopilotActionMethods.IID);
@@ -183,23 +183,23 @@ namespace WindowsUdk.AI.Copilot
         public bool Equals(global::WindowsUdk.AI.Copilot.CopilotAction other) => this == other;
         public override bool Equals(object obj) => obj is global::WindowsUdk.AI.Copilot.CopilotAction that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
-        protected CopilotAction(WinRT.DerivedComposed _) {}
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(global::WindowsUdk.AI.Copilot.CopilotAction);
-        IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
+        protected CopilotAction(global::WinRT.DerivedComposed _) {}
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(global::WindowsUdk.AI.Copilot.CopilotAction);
+        IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
         private ConcurrentDictionary<global::System.RuntimeTypeHandle, IObjectReference> MakeQueryInterfaceCache()
         {
             Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
 
-        ConcurrentDictionary<global::System.RuntimeTypeHandle, IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
-        private ConcurrentDictionary<System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        ConcurrentDictionary<global::System.RuntimeTypeHandle, IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
 
-        ConcurrentDictionary<System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
 
         /// <summary>Represents type 'Windows.Foundation.IAsyncOperation`1&lt;WindowsUdk.AI.Copilot.CopilotActionResult&gt;'.</summary>
         public global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.AI.Copilot.CopilotActionResult> InvokeAsync()
@@ -226,7 +226,7 @@ namespace WindowsUdk.AI.Copilot
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
 
-            if (((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
@@ -241,14 +241,14 @@ namespace WindowsUdk.AI.Copilot
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(CopilotContract), 65536u)]
     public partial class CopilotActionResult :
         global::System.Runtime.InteropServices.ICustomQueryInterface,
-        WinRT.IWinRTObject,
+        global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
         global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
-        private nint ThisPtr => _inner?.ThisPtr ?? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private IObjectReference Make___objRef_global__WindowsUdk_AI_Copilot_ICopilotActionResult()
         {
-            Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_AI_Copilot_ICopilotActionResult, ((WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.AI.Copilot.ICopilotActionResultMethods.IID), null);
+            Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_AI_Copilot_ICopilotActionResult, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.AI.Copilot.ICopilotActionResultMethods.IID), null);
              return ___objRef_global__WindowsUdk_AI_Copilot_ICopilotActionResult;
         }
         private IObjectReference _objRef_global__WindowsUdk_AI_Copilot_ICopilotActionResult => ___objRef_global__WindowsUdk_AI_Copilot_ICopilotActionResult ?? Make___objRef_global__WindowsUdk_AI_Copilot_ICopilotActionResult();
@@ -261,10 +261,10 @@ namespace WindowsUdk.AI.Copilot
                 {
                     return local;
                 }
-                return ___objRef_global__WindowsUdk_AI_Copilot_ICopilotActionResultFactory = WinRT.ActivationFactory.Get("WindowsUdk.AI.Copilot.CopilotActionResult", global::ABI.WindowsUdk.AI.Copilot.ICopilotActionResultFactoryMethods.IID);
+                return ___objRef_global__WindowsUdk_AI_Copilot_ICopilotActionResultFactory = global::WinRT.ActivationFactory.Get("WindowsUdk.AI.Copilot.CopilotActionResult", global::ABI.WindowsUdk.AI.Copilot.ICopilotActionResultFactoryMethods.IID);
             }
         }
-        public static global::WindowsUdk.AI.Copilot.CopilotActionResult FromAbi(global::System.IntPtr thisPtr) => thisPtr == default ? null : WinRT.MarshalInspectable<global::WindowsUdk.AI.Copilot.CopilotActionResult>.FromAbi(thisPtr);
+        public static global::WindowsUdk.AI.Copilot.CopilotActionResult FromAbi(global::System.IntPtr thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.AI.Copilot.CopilotActionResult>.FromAbi(thisPtr);
         protected internal CopilotActionResult(IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.AI.Copilot.ICopilotActionResultMethods.IID);
@@ -275,23 +275,23 @@ namespace WindowsUdk.AI.Copilot
         public bool Equals(global::WindowsUdk.AI.Copilot.CopilotActionResult other) => this == other;
         public override bool Equals(object obj) => obj is global::WindowsUdk.AI.Copilot.CopilotActionResult that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
-        protected CopilotActionResult(WinRT.DerivedComposed _) {}
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(global::WindowsUdk.AI.Copilot.CopilotActionResult);
-        IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
+        protected CopilotActionResult(global::WinRT.DerivedComposed _) {}
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(global::WindowsUdk.AI.Copilot.CopilotActionResult);
+        IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
         private ConcurrentDictionary<global::System.RuntimeTypeHandle, IObjectReference> MakeQueryInterfaceCache()
         {
             Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
 
-        ConcurrentDictionary<global::System.RuntimeTypeHandle, IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
-        private ConcurrentDictionary<System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        ConcurrentDictionary<global::System.RuntimeTypeHandle, IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
 
-        ConcurrentDictionary<System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
 
         /// <summary>Represents type 'String'.</summary>
         public string UserFriendlyResponse => global::ABI.WindowsUdk.AI.Copilot.ICopilotActionResultMethods.get_UserFriendlyResponse(_objRef_global__WindowsUdk_AI_Copilot_ICopilotActionResult);
@@ -306,7 +306,7 @@ namespace WindowsUdk.AI.Copilot
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
 
-            if (((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }

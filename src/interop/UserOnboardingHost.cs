@@ -39,7 +39,7 @@ namespace WindowsUdk.System.UserProfile
 
         private global::System.IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr;
 
-        protected UserOnboardingHost(WinRT.DerivedComposed a)
+        protected UserOnboardingHost(global::WinRT.DerivedComposed a)
         {
         }
 

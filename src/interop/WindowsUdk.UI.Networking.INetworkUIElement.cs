@@ -336,7 +336,7 @@ namespace ABI.WindowsUdk.UI.Networking
             }
         }
 
-        void global::WindowsUdk.UI.Networking.INetworkUIElement.StartConnection(global::WindowsUdk.UI.Networking.AvailableNetwork network, global::WindowsUdk.UI.Networking.NetworkConnectMode connectMode, global::WindowsUdk.UI.Networking.NetworkRoamingMode roamingMode, System.UInt64 WindowId)
+        void global::WindowsUdk.UI.Networking.INetworkUIElement.StartConnection(global::WindowsUdk.UI.Networking.AvailableNetwork network, global::WindowsUdk.UI.Networking.NetworkConnectMode connectMode, global::WindowsUdk.UI.Networking.NetworkRoamingMode roamingMode, global::System.UInt64 WindowId)
         {
             var _obj = ((IWinRTObject)this).GetObjectReferenceForType(typeof(global::WindowsUdk.UI.Networking.INetworkUIElement).TypeHandle);
             global::ABI.WindowsUdk.UI.Networking.INetworkUIElementMethods.StartConnection(_obj, network, connectMode, roamingMode, WindowId);
@@ -348,7 +348,7 @@ namespace ABI.WindowsUdk.UI.Networking
             global::ABI.WindowsUdk.UI.Networking.INetworkUIElementMethods.CancelConnection(_obj);
         }
 
-        void global::WindowsUdk.UI.Networking.INetworkUIElement.ResumeConnection(System.UInt64 WindowId)
+        void global::WindowsUdk.UI.Networking.INetworkUIElement.ResumeConnection(global::System.UInt64 WindowId)
         {
             var _obj = ((IWinRTObject)this).GetObjectReferenceForType(typeof(global::WindowsUdk.UI.Networking.INetworkUIElement).TypeHandle);
             global::ABI.WindowsUdk.UI.Networking.INetworkUIElementMethods.ResumeConnection(_obj, WindowId);

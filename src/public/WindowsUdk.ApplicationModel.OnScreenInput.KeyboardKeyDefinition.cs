@@ -24,12 +24,12 @@ namespace WindowsUdk.ApplicationModel.OnScreenInput
     {
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IKeyboardKeyDefinition => _inner;
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IKeyboardKeyDefinitionFactory
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IKeyboardKeyDefinitionFactory
         {
             get
             {
                 var __ref = ___objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IKeyboardKeyDefinitionFactory;
-                return __ref is not null && __ref.IsInCurrentContext ? __ref : ___objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IKeyboardKeyDefinitionFactory = WinRT.ActivationFactory.Get("WindowsUdk.ApplicationModel.OnScreenInput.KeyboardKeyDefinition", global::ABI.WindowsUdk.ApplicationModel.OnScreenInput.IKeyboardKeyDefinitionFactoryMethods.IID);
+                return __ref is not null && __ref.IsInCurrentContext ? __ref : ___objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IKeyboardKeyDefinitionFactory = global::WinRT.ActivationFactory.Get("WindowsUdk.ApplicationModel.OnScreenInput.KeyboardKeyDefinition", global::ABI.WindowsUdk.ApplicationModel.OnScreenInput.IKeyboardKeyDefinitionFactoryMethods.IID);
             }
         }
         public KeyboardKeyDefinition(global::Windows.Foundation.Rect bounds, string keyFace)
@@ -37,13 +37,13 @@ namespace WindowsUdk.ApplicationModel.OnScreenInput
             IntPtr ____ctor_ptr = KeyboardKeyDefinition._IKeyboardKeyDefinitionFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IKeyboardKeyDefinitionFactory, bounds, keyFace);
             try
             {
-                _inner = WinRT.ComWrappersSupport.GetObjectReferenceForInterface(____ctor_ptr, global::ABI.WindowsUdk.ApplicationModel.OnScreenInput.IKeyboardKeyDefinitionMethods.IID, false);
+                _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(____ctor_ptr, global::ABI.WindowsUdk.ApplicationModel.OnScreenInput.IKeyboardKeyDefinitionMethods.IID, false);
             }
             finally
             {
-                WinRT.MarshalInspectable<object>.DisposeAbi(____ctor_ptr);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(____ctor_ptr);
             }
-            WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
+            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
         public static KeyboardKeyDefinition FromAbi(nint thisPtr)
@@ -54,7 +54,7 @@ namespace WindowsUdk.ApplicationModel.OnScreenInput
             }
             return global::WinRT.MarshalInspectable<KeyboardKeyDefinition>.FromAbi(thisPtr);
         }
-        internal KeyboardKeyDefinition(WinRT.IObjectReference objRef)
+        internal KeyboardKeyDefinition(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.ApplicationModel.OnScreenInput.IKeyboardKeyDefinitionMethods.IID);
         }
@@ -80,7 +80,7 @@ namespace WindowsUdk.ApplicationModel.OnScreenInput
             return this.ThisPtr.GetHashCode();
         }
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-        WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);

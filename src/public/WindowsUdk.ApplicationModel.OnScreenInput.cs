@@ -32,7 +32,7 @@ namespace WindowsUdk.ApplicationModel.OnScreenInput
             }
             return global::WinRT.MarshalInspectable<InvokeCandidateRequestedEventArgs>.FromAbi(thisPtr);
         }
-        internal InvokeCandidateRequestedEventArgs(WinRT.IObjectReference objRef)
+        internal InvokeCandidateRequestedEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.ApplicationModel.OnScreenInput.IInvokeCandidateRequestedEventArgsMethods.IID);
         }
@@ -58,7 +58,7 @@ namespace WindowsUdk.ApplicationModel.OnScreenInput
             return this.ThisPtr.GetHashCode();
         }
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-        WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);

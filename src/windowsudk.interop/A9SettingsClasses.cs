@@ -19,17 +19,17 @@ namespace WindowsUdk.System.A9Settings {
     [ContractVersion(typeof(A9SettingsContract), 917504u)]
     public sealed class A9BlockableAppInfo : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
-        private WinRT.IObjectReference _inner;
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_System_A9Settings_IA9BlockableAppInfo => _inner;
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_System_A9Settings_IA9BlockableAppInfo => _inner;
         private nint ThisPtr
         {
             get
             {
-                return _inner is not null ? _inner.ThisPtr : ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+                return _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
             }
         }
         public static A9BlockableAppInfo FromAbi(nint thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<A9BlockableAppInfo>.FromAbi(thisPtr);
-        internal A9BlockableAppInfo(WinRT.IObjectReference objRef)
+        internal A9BlockableAppInfo(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.System.A9Settings.IA9BlockableAppInfoMethods.IID);
         }
@@ -39,17 +39,17 @@ namespace WindowsUdk.System.A9Settings {
         public override bool Equals(object obj) => obj is A9BlockableAppInfo other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         bool IWinRTObject.HasUnwrappableNativeObject { get => true; }
-        WinRT.IObjectReference IWinRTObject.NativeObject { get => _inner; }
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> _queryInterfaceCache;
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ??= MakeQueryInterfaceCache();
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        global::WinRT.IObjectReference IWinRTObject.NativeObject { get => _inner; }
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ??= MakeQueryInterfaceCache();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
     
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ??= MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ??= MakeAdditionalTypeData();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
@@ -75,12 +75,12 @@ namespace WindowsUdk.System.A9Settings {
         CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out nint ppv)
         {
             ppv = default;
-            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return CustomQueryInterfaceResult.NotHandled;
             }
     
-            if (((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return CustomQueryInterfaceResult.Handled;
             }
@@ -100,17 +100,17 @@ namespace WindowsUdk.System.A9Settings {
     [ContractVersion(typeof(A9SettingsContract), 65536u)]
     public sealed class A9CaptureExclusion : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
-        private WinRT.IObjectReference _inner;
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_System_A9Settings_IA9CaptureExclusion => _inner;
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_System_A9Settings_IA9CaptureExclusion => _inner;
         private nint ThisPtr
         {
             get
             {
-                return _inner is not null ? _inner.ThisPtr : ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+                return _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
             }
         }
         public static A9CaptureExclusion FromAbi(nint thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<A9CaptureExclusion>.FromAbi(thisPtr);
-        internal A9CaptureExclusion(WinRT.IObjectReference objRef)
+        internal A9CaptureExclusion(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.System.A9Settings.IA9CaptureExclusionMethods.IID);
         }
@@ -120,17 +120,17 @@ namespace WindowsUdk.System.A9Settings {
         public override bool Equals(object obj) => obj is A9CaptureExclusion other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         bool IWinRTObject.HasUnwrappableNativeObject { get => true; }
-        WinRT.IObjectReference IWinRTObject.NativeObject { get => _inner; }
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> _queryInterfaceCache;
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ??= MakeQueryInterfaceCache();
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        global::WinRT.IObjectReference IWinRTObject.NativeObject { get => _inner; }
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ??= MakeQueryInterfaceCache();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
     
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ??= MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ??= MakeAdditionalTypeData();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
@@ -152,12 +152,12 @@ namespace WindowsUdk.System.A9Settings {
         CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out nint ppv)
         {
             ppv = default;
-            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return CustomQueryInterfaceResult.NotHandled;
             }
     
-            if (((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return CustomQueryInterfaceResult.Handled;
             }
@@ -177,17 +177,17 @@ namespace WindowsUdk.System.A9Settings {
     [ContractVersion(typeof(A9SettingsContract), 262144u)]
     public sealed class A9Snapshot : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
-        private WinRT.IObjectReference _inner;
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_System_A9Settings_IA9Snapshot => _inner;
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_System_A9Settings_IA9Snapshot => _inner;
         private nint ThisPtr
         {
             get
             {
-                return _inner is not null ? _inner.ThisPtr : ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+                return _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
             }
         }
         public static A9Snapshot FromAbi(nint thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<A9Snapshot>.FromAbi(thisPtr);
-        internal A9Snapshot(WinRT.IObjectReference objRef)
+        internal A9Snapshot(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.System.A9Settings.IA9SnapshotMethods.IID);
         }
@@ -197,17 +197,17 @@ namespace WindowsUdk.System.A9Settings {
         public override bool Equals(object obj) => obj is A9Snapshot other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         bool IWinRTObject.HasUnwrappableNativeObject { get => true; }
-        WinRT.IObjectReference IWinRTObject.NativeObject { get => _inner; }
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> _queryInterfaceCache;
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ??= MakeQueryInterfaceCache();
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        global::WinRT.IObjectReference IWinRTObject.NativeObject { get => _inner; }
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ??= MakeQueryInterfaceCache();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
     
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ??= MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ??= MakeAdditionalTypeData();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
@@ -229,12 +229,12 @@ namespace WindowsUdk.System.A9Settings {
         CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out nint ppv)
         {
             ppv = default;
-            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return CustomQueryInterfaceResult.NotHandled;
             }
     
-            if (((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return CustomQueryInterfaceResult.Handled;
             }

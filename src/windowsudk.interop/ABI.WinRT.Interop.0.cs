@@ -23,7 +23,7 @@ namespace ABI.WindowsUdk.UI.Shell
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_GetDefault_0(IntPtr thisPtr, IntPtr model, IntPtr* result)
         {
             global::WindowsUdk.UI.Shell.InputSwitcherExtension __result = default;
@@ -68,7 +68,7 @@ namespace ABI.WindowsUdk.UI.Shell
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Kind_0(global::System.IntPtr thisPtr, global::WindowsUdk.UI.Shell.ProgressKind* value)
         {
             global::WindowsUdk.UI.Shell.ProgressKind __value = default;
@@ -86,7 +86,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_State_1(global::System.IntPtr thisPtr, global::WindowsUdk.UI.StartScreen.LifecycleState* value)
         {
             global::WindowsUdk.UI.StartScreen.LifecycleState __value = default;
@@ -104,7 +104,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Value_2(global::System.IntPtr thisPtr, double* value)
         {
             double __value = default;
@@ -141,7 +141,7 @@ namespace ABI.WindowsUdk.UI.Shell
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_LaunchUriAsync_0(global::System.IntPtr thisPtr, global::System.IntPtr* operation)
         {
             global::Windows.Foundation.IAsyncAction __operation = default;
@@ -228,7 +228,7 @@ namespace ABI.WindowsUdk.UI.Shell
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_Start_0(global::System.IntPtr thisPtr)
         {
             try
@@ -243,7 +243,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_Stop_1(global::System.IntPtr thisPtr)
         {
             try
@@ -348,7 +348,7 @@ namespace ABI.WindowsUdk.UI.Shell
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_MaximumSnappedWindowsOnLongAxis_0(global::System.IntPtr thisPtr, uint* value)
         {
             uint __value = default;
@@ -366,7 +366,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_MaximumSnappedWindowsOnShortAxis_1(global::System.IntPtr thisPtr, uint* value)
         {
             uint __value = default;
@@ -403,7 +403,7 @@ namespace ABI.WindowsUdk.UI.Shell
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Message_0(global::System.IntPtr thisPtr, global::System.IntPtr* value)
         {
             global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IMapView_2_String__object.EnsureInitialized();
@@ -440,7 +440,7 @@ namespace ABI.WindowsUdk.UI.Shell
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_Show_0(global::System.IntPtr thisPtr, global::System.IntPtr* operation)
         {
             global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_WindowsUdk_UI_Shell_ShowResult.EnsureInitialized();
@@ -459,7 +459,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_RequestDismiss_1(global::System.IntPtr thisPtr)
         {
             try
@@ -474,7 +474,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_PostMessageToContent_2(global::System.IntPtr thisPtr, global::System.IntPtr message)
         {
             try
@@ -495,7 +495,7 @@ namespace ABI.WindowsUdk.UI.Shell
         }
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Shell.IModalDialog, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.ModalDialog, global::WindowsUdk.UI.Shell.MessageReceivedEventArgs>>> _MessageReceived_TokenTables => _MessageReceived_tokenTables ?? MakeMessageReceivedTable();
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_remove_MessageReceived_4(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
             try
@@ -552,7 +552,7 @@ namespace ABI.WindowsUdk.UI.Shell
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_CreateForXamlExtension_0(global::System.IntPtr thisPtr, global::Windows.UI.WindowId ownerWindow, global::System.IntPtr targetXamlExtensionCategory, global::System.IntPtr targetXamlExtensionId, global::System.IntPtr targetControlName, global::System.IntPtr inputContext, global::System.IntPtr* result)
         {
             global::WindowsUdk.UI.Shell.ModalDialog __result = default;
@@ -588,7 +588,7 @@ namespace ABI.WindowsUdk.UI.Shell
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_CreateForShellHostComponent_0(global::System.IntPtr thisPtr, global::Windows.UI.WindowId ownerWindow, global::System.IntPtr componentId, global::System.IntPtr context, global::System.IntPtr* result)
         {
             global::WindowsUdk.UI.Shell.ModalDialog __result = default;

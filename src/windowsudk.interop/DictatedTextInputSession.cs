@@ -65,7 +65,7 @@ public sealed partial class DictatedTextInputSession : global::System.Runtime.In
     {
         return global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Input.Text.DictatedTextInputSession").AsInterface<I>();
     }
-    internal DictatedTextInputSession(WinRT.IObjectReference objRef)
+    internal DictatedTextInputSession(global::WinRT.IObjectReference objRef)
     {
         _inner = objRef.As(global::ABI.WindowsUdk.UI.Input.Text.IDictatedTextInputSessionMethods.IID);
     }

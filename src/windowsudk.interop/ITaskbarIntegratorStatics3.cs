@@ -1,7 +1,7 @@
 namespace WindowsUdk.UI.Shell
 {
     using global::System;
-    using System.ComponentModel;
+    using global::System.ComponentModel;
     using global::Windows.Foundation;
     using global::Windows.Foundation.Metadata;
     using global::WindowsUdk.UI.Shell.Taskbar;

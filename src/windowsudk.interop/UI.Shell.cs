@@ -10,18 +10,18 @@ namespace WindowsUdk.UI.Shell
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.SearchGleamAppearance))]
     [global::ABI.WindowsUdk.UI.Shell.SearchGleamAppearanceRcwFactory]
-    [WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.ISearchGleamAppearance))]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.ISearchGleamAppearance))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.SearchContract), 655360u)]
     public partial class SearchGleamAppearance : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
-        private nint ThisPtr => (_inner is not null ? _inner.ThisPtr : ((WinRT.IWinRTObject)this).NativeObject.ThisPtr);
-        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_ISearchGleamAppearance()
+        private nint ThisPtr => (_inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr);
+        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_ISearchGleamAppearance()
         {
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ISearchGleamAppearance, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.WindowsUdk.UI.Shell.ISearchGleamAppearanceMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ISearchGleamAppearance, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.WindowsUdk.UI.Shell.ISearchGleamAppearanceMethods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Shell_ISearchGleamAppearance;
         }
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISearchGleamAppearance => ___objRef_global__WindowsUdk_UI_Shell_ISearchGleamAppearance ?? Make___objRef_global__WindowsUdk_UI_Shell_ISearchGleamAppearance();
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISearchGleamAppearanceFactory
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISearchGleamAppearance => ___objRef_global__WindowsUdk_UI_Shell_ISearchGleamAppearance ?? Make___objRef_global__WindowsUdk_UI_Shell_ISearchGleamAppearance();
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISearchGleamAppearanceFactory
         {
             get  
             {
@@ -30,7 +30,7 @@ namespace WindowsUdk.UI.Shell
                 {
                     return _local;
                 }
-                return ___objRef_global__WindowsUdk_UI_Shell_ISearchGleamAppearanceFactory = WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.SearchGleamAppearance", ABI.WindowsUdk.UI.Shell.ISearchGleamAppearanceFactoryMethods.IID);
+                return ___objRef_global__WindowsUdk_UI_Shell_ISearchGleamAppearanceFactory = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.SearchGleamAppearance", ABI.WindowsUdk.UI.Shell.ISearchGleamAppearanceFactoryMethods.IID);
             }
         }
         /// <summary>
@@ -40,12 +40,12 @@ namespace WindowsUdk.UI.Shell
         /// <returns>
         /// An instance of <see cref="global::WindowsUdk.UI.Shell.SearchGleamAppearance" /> pointing to the ABI address.
         /// </returns>
-        public static global::WindowsUdk.UI.Shell.SearchGleamAppearance FromAbi(nint thisPtr) => thisPtr == default ? default : (global::WindowsUdk.UI.Shell.SearchGleamAppearance)WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.SearchGleamAppearance>.FromAbi(thisPtr);
+        public static global::WindowsUdk.UI.Shell.SearchGleamAppearance FromAbi(nint thisPtr) => thisPtr == default ? default : (global::WindowsUdk.UI.Shell.SearchGleamAppearance)global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.SearchGleamAppearance>.FromAbi(thisPtr);
         /// <summary>
         /// Creates an instance of the class with given <see cref="WinRT.IObjectReference"/>.
         /// </summary>
         /// <param name="objRef">The <see cref="WinRT.IObjectReference"/> is used to communicate with the underlying object.</param>
-        protected internal SearchGleamAppearance(WinRT.IObjectReference objRef)
+        protected internal SearchGleamAppearance(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(ABI.WindowsUdk.UI.Shell.ISearchGleamAppearanceMethods.IID);
         }
@@ -70,23 +70,23 @@ namespace WindowsUdk.UI.Shell
         /// </summary>
         public override int GetHashCode() => ThisPtr.GetHashCode();
         
-        protected SearchGleamAppearance(WinRT.DerivedComposed _)
+        protected SearchGleamAppearance(global::WinRT.DerivedComposed _)
         {
         }
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(SearchGleamAppearance);
-        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(SearchGleamAppearance);
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         
         /// <summary>
         /// Gets the value of the <c>AltText</c> property.
@@ -179,11 +179,11 @@ namespace WindowsUdk.UI.Shell
             {
                 return CustomQueryInterfaceResult.NotHandled;
             }
-            if (WinRT.Interop.IID.IID_IInspectable == iid)
+            if (global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return CustomQueryInterfaceResult.NotHandled;
             }
-            return ((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) < 0 ? CustomQueryInterfaceResult.NotHandled : CustomQueryInterfaceResult.Handled;
+            return ((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) < 0 ? CustomQueryInterfaceResult.NotHandled : CustomQueryInterfaceResult.Handled;
         }
     }
 }
@@ -197,18 +197,18 @@ namespace WindowsUdk.UI.Shell
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ShareWindowCommandProvider))]
     [global::ABI.WindowsUdk.UI.Shell.ShareWindowCommandProviderRcwFactory]
-    [WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.IShareWindowCommandProvider))]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.IShareWindowCommandProvider))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.TaskbarContract), 65536u)]
     public sealed partial class ShareWindowCommandProvider : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
-        private nint ThisPtr => (_inner is not null ? _inner.ThisPtr : ((WinRT.IWinRTObject)this).NativeObject.ThisPtr);
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShareWindowCommandProvider => _inner;
-        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IShareWindowCommandProvider2()
+        private nint ThisPtr => (_inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr);
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShareWindowCommandProvider => _inner;
+        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IShareWindowCommandProvider2()
         {
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_IShareWindowCommandProvider2, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.WindowsUdk.UI.Shell.IShareWindowCommandProvider2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_IShareWindowCommandProvider2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.WindowsUdk.UI.Shell.IShareWindowCommandProvider2Methods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Shell_IShareWindowCommandProvider2;
         }
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShareWindowCommandProvider2 => ___objRef_global__WindowsUdk_UI_Shell_IShareWindowCommandProvider2 ?? Make___objRef_global__WindowsUdk_UI_Shell_IShareWindowCommandProvider2();
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShareWindowCommandProvider2 => ___objRef_global__WindowsUdk_UI_Shell_IShareWindowCommandProvider2 ?? Make___objRef_global__WindowsUdk_UI_Shell_IShareWindowCommandProvider2();
         /// <summary>
         /// Creates a <see cref="global::WindowsUdk.UI.Shell.ShareWindowCommandProvider" /> from the given ABI address.
         /// </summary>
@@ -216,12 +216,12 @@ namespace WindowsUdk.UI.Shell
         /// <returns>
         /// An instance of <see cref="global::WindowsUdk.UI.Shell.ShareWindowCommandProvider" /> pointing to the ABI address.
         /// </returns>
-        public static global::WindowsUdk.UI.Shell.ShareWindowCommandProvider FromAbi(nint thisPtr) => thisPtr == default ? default : (global::WindowsUdk.UI.Shell.ShareWindowCommandProvider)WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.ShareWindowCommandProvider>.FromAbi(thisPtr);
+        public static global::WindowsUdk.UI.Shell.ShareWindowCommandProvider FromAbi(nint thisPtr) => thisPtr == default ? default : (global::WindowsUdk.UI.Shell.ShareWindowCommandProvider)global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.ShareWindowCommandProvider>.FromAbi(thisPtr);
         /// <summary>
         /// Creates an instance of the class with given <see cref="WinRT.IObjectReference"/>.
         /// </summary>
         /// <param name="objRef">The <see cref="WinRT.IObjectReference"/> is used to communicate with the underlying object.</param>
-        internal ShareWindowCommandProvider(WinRT.IObjectReference objRef)
+        internal ShareWindowCommandProvider(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(ABI.WindowsUdk.UI.Shell.IShareWindowCommandProviderMethods.IID);
         }
@@ -245,20 +245,20 @@ namespace WindowsUdk.UI.Shell
         /// Returns a hash code value that based on the object reference.
         /// </summary>
         public override int GetHashCode() => ThisPtr.GetHashCode();
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         
         /// <summary>
         /// Invokes the <c>GetCommandAsync</c> method.
@@ -334,11 +334,11 @@ namespace WindowsUdk.UI.Shell
             {
                 return CustomQueryInterfaceResult.NotHandled;
             }
-            if (WinRT.Interop.IID.IID_IInspectable == iid)
+            if (global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return CustomQueryInterfaceResult.NotHandled;
             }
-            return ((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) < 0 ? CustomQueryInterfaceResult.NotHandled : CustomQueryInterfaceResult.Handled;
+            return ((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) < 0 ? CustomQueryInterfaceResult.NotHandled : CustomQueryInterfaceResult.Handled;
         }
     }
 }
@@ -352,12 +352,12 @@ namespace WindowsUdk.UI.Shell
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ShellContentHost))]
     [global::ABI.WindowsUdk.UI.Shell.ShellContentHostRcwFactory]
-    [WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.IShellContentHost))]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.IShellContentHost))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.ShellContentContract), 65536u)]
     public sealed partial class ShellContentHost : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
-        private nint ThisPtr => (_inner is not null ? _inner.ThisPtr : ((WinRT.IWinRTObject)this).NativeObject.ThisPtr);
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShellContentHost => _inner;
+        private nint ThisPtr => (_inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr);
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShellContentHost => _inner;
         /// <summary>
         /// Creates a <see cref="global::WindowsUdk.UI.Shell.ShellContentHost" /> from the given ABI address.
         /// </summary>
@@ -365,12 +365,12 @@ namespace WindowsUdk.UI.Shell
         /// <returns>
         /// An instance of <see cref="global::WindowsUdk.UI.Shell.ShellContentHost" /> pointing to the ABI address.
         /// </returns>
-        public static global::WindowsUdk.UI.Shell.ShellContentHost FromAbi(nint thisPtr) => thisPtr == default ? default : (global::WindowsUdk.UI.Shell.ShellContentHost)WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.ShellContentHost>.FromAbi(thisPtr);
+        public static global::WindowsUdk.UI.Shell.ShellContentHost FromAbi(nint thisPtr) => thisPtr == default ? default : (global::WindowsUdk.UI.Shell.ShellContentHost)global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.ShellContentHost>.FromAbi(thisPtr);
         /// <summary>
         /// Creates an instance of the class with given <see cref="WinRT.IObjectReference"/>.
         /// </summary>
         /// <param name="objRef">The <see cref="WinRT.IObjectReference"/> is used to communicate with the underlying object.</param>
-        internal ShellContentHost(WinRT.IObjectReference objRef)
+        internal ShellContentHost(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(ABI.WindowsUdk.UI.Shell.IShellContentHostMethods.IID);
         }
@@ -394,20 +394,20 @@ namespace WindowsUdk.UI.Shell
         /// Returns a hash code value that based on the object reference.
         /// </summary>
         public override int GetHashCode() => ThisPtr.GetHashCode();
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         
         /// <summary>
         /// Invokes the <c>TryShow</c> method.
@@ -493,11 +493,11 @@ namespace WindowsUdk.UI.Shell
             {
                 return CustomQueryInterfaceResult.NotHandled;
             }
-            if (WinRT.Interop.IID.IID_IInspectable == iid)
+            if (global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return CustomQueryInterfaceResult.NotHandled;
             }
-            return ((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) < 0 ? CustomQueryInterfaceResult.NotHandled : CustomQueryInterfaceResult.Handled;
+            return ((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) < 0 ? CustomQueryInterfaceResult.NotHandled : CustomQueryInterfaceResult.Handled;
         }
     }
 }
@@ -511,12 +511,12 @@ namespace WindowsUdk.UI.Shell
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ShellHostComponent))]
     [global::ABI.WindowsUdk.UI.Shell.ShellHostComponentRcwFactory]
-    [WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.IShellHostComponent))]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.IShellHostComponent))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.ShellContentContract), 131072u)]
     public sealed partial class ShellHostComponent : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
-        private nint ThisPtr => (_inner is not null ? _inner.ThisPtr : ((WinRT.IWinRTObject)this).NativeObject.ThisPtr);
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShellHostComponent => _inner;
+        private nint ThisPtr => (_inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr);
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShellHostComponent => _inner;
         /// <summary>
         /// Gets an object that can be used to call static or constructor interface members
         /// that are defined by the Windows Runtime type.
@@ -529,8 +529,8 @@ namespace WindowsUdk.UI.Shell
         /// An instance of <typeparamref name="I"/> which can be used to call
         /// the static or constructor interface members defined by the Windows Runtime type.
         /// </returns>
-        public static I As<I>() => WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.ShellHostComponent").AsInterface<I>();
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShellHostComponentStatics
+        public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.ShellHostComponent").AsInterface<I>();
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShellHostComponentStatics
         {
             get  
             {
@@ -539,7 +539,7 @@ namespace WindowsUdk.UI.Shell
                 {
                     return _local;
                 }
-                return ___objRef_global__WindowsUdk_UI_Shell_IShellHostComponentStatics = WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.ShellHostComponent", ABI.WindowsUdk.UI.Shell.IShellHostComponentStaticsMethods.IID);
+                return ___objRef_global__WindowsUdk_UI_Shell_IShellHostComponentStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.ShellHostComponent", ABI.WindowsUdk.UI.Shell.IShellHostComponentStaticsMethods.IID);
             }
         }
         public static global::WindowsUdk.UI.Shell.ShellHostComponent Create(string componentId) => ABI.WindowsUdk.UI.Shell.IShellHostComponentStaticsMethods.Create(_objRef_global__WindowsUdk_UI_Shell_IShellHostComponentStatics, componentId);
@@ -551,12 +551,12 @@ namespace WindowsUdk.UI.Shell
         /// <returns>
         /// An instance of <see cref="global::WindowsUdk.UI.Shell.ShellHostComponent" /> pointing to the ABI address.
         /// </returns>
-        public static global::WindowsUdk.UI.Shell.ShellHostComponent FromAbi(nint thisPtr) => thisPtr == default ? default : (global::WindowsUdk.UI.Shell.ShellHostComponent)WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.ShellHostComponent>.FromAbi(thisPtr);
+        public static global::WindowsUdk.UI.Shell.ShellHostComponent FromAbi(nint thisPtr) => thisPtr == default ? default : (global::WindowsUdk.UI.Shell.ShellHostComponent)global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.ShellHostComponent>.FromAbi(thisPtr);
         /// <summary>
         /// Creates an instance of the class with given <see cref="WinRT.IObjectReference"/>.
         /// </summary>
         /// <param name="objRef">The <see cref="WinRT.IObjectReference"/> is used to communicate with the underlying object.</param>
-        internal ShellHostComponent(WinRT.IObjectReference objRef)
+        internal ShellHostComponent(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(ABI.WindowsUdk.UI.Shell.IShellHostComponentMethods.IID);
         }
@@ -580,20 +580,20 @@ namespace WindowsUdk.UI.Shell
         /// Returns a hash code value that based on the object reference.
         /// </summary>
         public override int GetHashCode() => ThisPtr.GetHashCode();
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         
         /// <summary>
         /// Invokes the <c>Launch</c> method.
@@ -629,11 +629,11 @@ namespace WindowsUdk.UI.Shell
             {
                 return CustomQueryInterfaceResult.NotHandled;
             }
-            if (WinRT.Interop.IID.IID_IInspectable == iid)
+            if (global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return CustomQueryInterfaceResult.NotHandled;
             }
-            return ((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) < 0 ? CustomQueryInterfaceResult.NotHandled : CustomQueryInterfaceResult.Handled;
+            return ((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) < 0 ? CustomQueryInterfaceResult.NotHandled : CustomQueryInterfaceResult.Handled;
         }
     }
 }

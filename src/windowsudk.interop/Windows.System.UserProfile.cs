@@ -29,7 +29,7 @@ namespace WindowsUdk.System.UserProfile
         public static global::WindowsUdk.System.UserProfile.ModalUserSetupEligibilityExtension GetDefault() => global::ABI.WindowsUdk.System.UserProfile.IModalUserSetupEligibilityExtensionStaticsMethods.GetDefault(_objRef_global__WindowsUdk_System_UserProfile_IModalUserSetupEligibilityExtensionStatics);
         public static global::WindowsUdk.System.UserProfile.ModalUserSetupEligibilityExtension FromAbi(IntPtr thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.System.UserProfile.ModalUserSetupEligibilityExtension>.FromAbi(thisPtr);
 
-        protected internal ModalUserSetupEligibilityExtension(WinRT.IObjectReference objRef)
+        protected internal ModalUserSetupEligibilityExtension(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.System.UserProfile.IModalUserSetupEligibilityExtensionMethods.IID);
         }
@@ -66,7 +66,7 @@ namespace WindowsUdk.System.UserProfile
 
             // Assume ICustomQueryInterface in generated sources is only from app classes or unsealed Runtime/(runtimeclass)Base subtypes
             // where we can't overload the GetInterface anyway, so always try to get interface from the native object.
-            return ((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) < 0 ? global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled : global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            return ((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) < 0 ? global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled : global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
         }
     }
     [global::WinRT.WindowsRuntimeType("windowsudk")]
@@ -91,7 +91,7 @@ namespace WindowsUdk.System.UserProfile
 
         public static global::WindowsUdk.System.UserProfile.OemConfigurationManager FromAbi(IntPtr thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.System.UserProfile.OemConfigurationManager>.FromAbi(thisPtr);
 
-        internal OemConfigurationManager(WinRT.IObjectReference objRef)
+        internal OemConfigurationManager(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.System.UserProfile.IOemConfigurationManagerMethods.IID);
         }
@@ -123,7 +123,7 @@ namespace WindowsUdk.System.UserProfile
 
             // Assume ICustomQueryInterface in generated sources is only from app classes or unsealed Runtime/(runtimeclass)Base subtypes
             // where we can't overload the GetInterface anyway, so always try to get interface from the native object.
-            return ((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) < 0 ? global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled : global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            return ((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) < 0 ? global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled : global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
         }
     }
     [global::WinRT.WindowsRuntimeType("windowsudk")]
@@ -147,7 +147,7 @@ namespace WindowsUdk.System.UserProfile
         public static global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<bool>> TryPinOfficeAppsAsync(global::System.Collections.Generic.IReadOnlyList<string> appIds) => global::ABI.WindowsUdk.System.UserProfile.IOfficeEnrollManagerStatics2Methods.TryPinOfficeAppsAsync(_objRef_global__WindowsUdk_System_UserProfile_IOfficeEnrollManagerStatics2, appIds);
         public static global::WindowsUdk.System.UserProfile.OfficeEnrollManager FromAbi(IntPtr thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.System.UserProfile.OfficeEnrollManager>.FromAbi(thisPtr);
 
-        internal OfficeEnrollManager(WinRT.IObjectReference objRef)
+        internal OfficeEnrollManager(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.System.UserProfile.IOfficeEnrollManagerMethods.IID);
         }
@@ -181,7 +181,7 @@ namespace WindowsUdk.System.UserProfile
 
             // Assume ICustomQueryInterface in generated sources is only from app classes or unsealed Runtime/(runtimeclass)Base subtypes
             // where we can't overload the GetInterface anyway, so always try to get interface from the native object.
-            return ((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) < 0 ? global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled : global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            return ((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) < 0 ? global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled : global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
         }
     }
 }

@@ -12,7 +12,7 @@ namespace WindowsUdk.AI.MachineLearning
     {
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_AI_MachineLearning_IWiseRankingOptions => _inner;
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_AI_MachineLearning_WiseRankingOptions
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_AI_MachineLearning_WiseRankingOptions
         {
             get
             {
@@ -22,7 +22,7 @@ namespace WindowsUdk.AI.MachineLearning
                     return objRef;
                 }
 
-                return ___objRef_global__WindowsUdk_AI_MachineLearning_WiseRankingOptions = WinRT.ActivationFactory.Get("WindowsUdk.AI.MachineLearning.WiseRankingOptions");
+                return ___objRef_global__WindowsUdk_AI_MachineLearning_WiseRankingOptions = global::WinRT.ActivationFactory.Get("WindowsUdk.AI.MachineLearning.WiseRankingOptions");
             }
         }
 
@@ -55,7 +55,7 @@ namespace WindowsUdk.AI.MachineLearning
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
 
@@ -64,7 +64,7 @@ namespace WindowsUdk.AI.MachineLearning
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
 

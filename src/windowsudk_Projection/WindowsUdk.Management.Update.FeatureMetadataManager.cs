@@ -14,7 +14,7 @@ namespace WindowsUdk.Management.Update
             return global::WinRT.ActivationFactory.Get("WindowsUdk.Management.Update.FeatureMetadataManager").AsInterface<I>();
         }
 
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_Management_Update_IFeatureMetadataManagerStatics
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Management_Update_IFeatureMetadataManagerStatics
         {
             get
             {
@@ -26,7 +26,7 @@ namespace WindowsUdk.Management.Update
                 return ___objRef_global__WindowsUdk_Management_Update_IFeatureMetadataManagerStatics = ActivationFactory.Get("WindowsUdk.Management.Update.FeatureMetadataManager", ABI.WindowsUdk.Management.Update.IFeatureMetadataManagerStaticsMethods.IID);
             }
         }
-        private static volatile WinRT.IObjectReference ___objRef_global__WindowsUdk_Management_Update_IFeatureMetadataManagerStatics;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Management_Update_IFeatureMetadataManagerStatics;
         public static global::WindowsUdk.Management.Update.FeatureMetadata GetFeatureProperties(uint featureId) => ABI.WindowsUdk.Management.Update.IFeatureMetadataManagerStaticsMethods.GetFeatureProperties(_objRef_global__WindowsUdk_Management_Update_IFeatureMetadataManagerStatics, featureId);
         public static global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.Management.Update.FeatureMetadata> GetAllFeatureProperties() => ABI.WindowsUdk.Management.Update.IFeatureMetadataManagerStaticsMethods.GetAllFeatureProperties(_objRef_global__WindowsUdk_Management_Update_IFeatureMetadataManagerStatics);
     }

@@ -14,7 +14,7 @@ namespace WindowsUdk.Media.Playback
             return global::WinRT.ActivationFactory.Get("WindowsUdk.Media.Playback.SystemVolumeManager").AsInterface<I>();
         }
 
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_Media_Playback_ISystemVolumeManagerStatics
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Media_Playback_ISystemVolumeManagerStatics
         {
             get
             {
@@ -26,7 +26,7 @@ namespace WindowsUdk.Media.Playback
                 return ___objRef_global__WindowsUdk_Media_Playback_ISystemVolumeManagerStatics = ActivationFactory.Get("WindowsUdk.Media.Playback.SystemVolumeManager", ABI.WindowsUdk.Media.Playback.ISystemVolumeManagerStaticsMethods.IID);
             }
         }
-        private static volatile WinRT.IObjectReference ___objRef_global__WindowsUdk_Media_Playback_ISystemVolumeManagerStatics;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Media_Playback_ISystemVolumeManagerStatics;
         public static global::Windows.Foundation.IAsyncOperation<bool> TryShowVolumeFlyoutAsync(global::Windows.Foundation.Rect anchorRect) => ABI.WindowsUdk.Media.Playback.ISystemVolumeManagerStaticsMethods.TryShowVolumeFlyoutAsync(_objRef_global__WindowsUdk_Media_Playback_ISystemVolumeManagerStatics, anchorRect);
         public static bool IsSupported => ABI.WindowsUdk.Media.Playback.ISystemVolumeManagerStaticsMethods.get_IsSupported(_objRef_global__WindowsUdk_Media_Playback_ISystemVolumeManagerStatics);
     }

@@ -14,7 +14,7 @@ namespace WindowsUdk.Security.Authorization.Capabilities
             return global::WinRT.ActivationFactory.Get("WindowsUdk.Security.Authorization.Capabilities.CapabilityChecker").AsInterface<I>();
         }
 
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_Security_Authorization_Capabilities_ICapabilityCheckerStatics
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Security_Authorization_Capabilities_ICapabilityCheckerStatics
         {
             get
             {
@@ -26,7 +26,7 @@ namespace WindowsUdk.Security.Authorization.Capabilities
                 return ___objRef_global__WindowsUdk_Security_Authorization_Capabilities_ICapabilityCheckerStatics = ActivationFactory.Get("WindowsUdk.Security.Authorization.Capabilities.CapabilityChecker", ABI.WindowsUdk.Security.Authorization.Capabilities.ICapabilityCheckerStaticsMethods.IID);
             }
         }
-        private static volatile WinRT.IObjectReference ___objRef_global__WindowsUdk_Security_Authorization_Capabilities_ICapabilityCheckerStatics;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Security_Authorization_Capabilities_ICapabilityCheckerStatics;
         public static bool CheckPackageAccess(string packageFullName, string capabilityName) => ABI.WindowsUdk.Security.Authorization.Capabilities.ICapabilityCheckerStaticsMethods.CheckPackageAccess(_objRef_global__WindowsUdk_Security_Authorization_Capabilities_ICapabilityCheckerStatics, packageFullName, capabilityName);
     }
 }

@@ -14,7 +14,7 @@ namespace WindowsUdk.Security.Authorization
             return global::WinRT.ActivationFactory.Get("WindowsUdk.Security.Authorization.SecurityDescriptorManager").AsInterface<I>();
         }
 
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_Security_Authorization_ISecurityDescriptorManagerStatics
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Security_Authorization_ISecurityDescriptorManagerStatics
         {
             get
             {
@@ -26,7 +26,7 @@ namespace WindowsUdk.Security.Authorization
                 return ___objRef_global__WindowsUdk_Security_Authorization_ISecurityDescriptorManagerStatics = ActivationFactory.Get("WindowsUdk.Security.Authorization.SecurityDescriptorManager", ABI.WindowsUdk.Security.Authorization.ISecurityDescriptorManagerStaticsMethods.IID);
             }
         }
-        private static volatile WinRT.IObjectReference ___objRef_global__WindowsUdk_Security_Authorization_ISecurityDescriptorManagerStatics;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Security_Authorization_ISecurityDescriptorManagerStatics;
         public static void AddCapabilities(global::WindowsUdk.Security.Authorization.SecurableObjectKind kind, string path, global::WindowsUdk.Security.Authorization.KnownCapabilities capabilities) => ABI.WindowsUdk.Security.Authorization.ISecurityDescriptorManagerStaticsMethods.AddCapabilities(_objRef_global__WindowsUdk_Security_Authorization_ISecurityDescriptorManagerStatics, kind, path, capabilities);
     }
 }

@@ -14,7 +14,7 @@ namespace WindowsUdk.Services.Accounts
             return global::WinRT.ActivationFactory.Get("WindowsUdk.Services.Accounts.AccountSubscriptions").AsInterface<I>();
         }
 
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_Services_Accounts_IAccountSubscriptionsStatics
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Services_Accounts_IAccountSubscriptionsStatics
         {
             get
             {
@@ -26,7 +26,7 @@ namespace WindowsUdk.Services.Accounts
                 return ___objRef_global__WindowsUdk_Services_Accounts_IAccountSubscriptionsStatics = ActivationFactory.Get("WindowsUdk.Services.Accounts.AccountSubscriptions", ABI.WindowsUdk.Services.Accounts.IAccountSubscriptionsStaticsMethods.IID);
             }
         }
-        private static volatile WinRT.IObjectReference ___objRef_global__WindowsUdk_Services_Accounts_IAccountSubscriptionsStatics;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Services_Accounts_IAccountSubscriptionsStatics;
         public static bool IsEnabledByPolicy() => ABI.WindowsUdk.Services.Accounts.IAccountSubscriptionsStaticsMethods.IsEnabledByPolicy(_objRef_global__WindowsUdk_Services_Accounts_IAccountSubscriptionsStatics);
     }
 }

@@ -14,7 +14,7 @@ namespace WindowsUdk.Services.OneSettings
             return global::WinRT.ActivationFactory.Get("WindowsUdk.Services.OneSettings.OneSettingsManager").AsInterface<I>();
         }
 
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_Services_OneSettings_IOneSettingsManagerStatics
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Services_OneSettings_IOneSettingsManagerStatics
         {
             get
             {
@@ -26,12 +26,12 @@ namespace WindowsUdk.Services.OneSettings
                 return ___objRef_global__WindowsUdk_Services_OneSettings_IOneSettingsManagerStatics = ActivationFactory.Get("WindowsUdk.Services.OneSettings.OneSettingsManager", ABI.WindowsUdk.Services.OneSettings.IOneSettingsManagerStaticsMethods.IID);
             }
         }
-        private static volatile WinRT.IObjectReference ___objRef_global__WindowsUdk_Services_OneSettings_IOneSettingsManagerStatics;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Services_OneSettings_IOneSettingsManagerStatics;
         public static global::WindowsUdk.Services.OneSettings.OneSettingsPayload GetCachedAppSettings(string appId) => ABI.WindowsUdk.Services.OneSettings.IOneSettingsManagerStaticsMethods.GetCachedAppSettings(_objRef_global__WindowsUdk_Services_OneSettings_IOneSettingsManagerStatics, appId);
         public static global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Services.OneSettings.OneSettingsPayload> GetUpdatedAppSettingsAsync(string appId, string appVersion) => ABI.WindowsUdk.Services.OneSettings.IOneSettingsManagerStaticsMethods.GetUpdatedAppSettingsAsync(_objRef_global__WindowsUdk_Services_OneSettings_IOneSettingsManagerStatics, appId, appVersion);
         public static void RegisterTestPayload(string appId, string testPayloadFolder, string testPayloadFile) => ABI.WindowsUdk.Services.OneSettings.IOneSettingsManagerStaticsMethods.RegisterTestPayload(_objRef_global__WindowsUdk_Services_OneSettings_IOneSettingsManagerStatics, appId, testPayloadFolder, testPayloadFile);
         public static void UnregisterTestPayload(string appId) => ABI.WindowsUdk.Services.OneSettings.IOneSettingsManagerStaticsMethods.UnregisterTestPayload(_objRef_global__WindowsUdk_Services_OneSettings_IOneSettingsManagerStatics, appId);
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_Services_OneSettings_IOneSettingsManagerStatics2
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Services_OneSettings_IOneSettingsManagerStatics2
         {
             get
             {
@@ -43,9 +43,9 @@ namespace WindowsUdk.Services.OneSettings
                 return ___objRef_global__WindowsUdk_Services_OneSettings_IOneSettingsManagerStatics2 = ActivationFactory.Get("WindowsUdk.Services.OneSettings.OneSettingsManager", ABI.WindowsUdk.Services.OneSettings.IOneSettingsManagerStatics2Methods.IID);
             }
         }
-        private static volatile WinRT.IObjectReference ___objRef_global__WindowsUdk_Services_OneSettings_IOneSettingsManagerStatics2;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Services_OneSettings_IOneSettingsManagerStatics2;
         public static void ReportUsageForFlightId(string appId, string flightId) => ABI.WindowsUdk.Services.OneSettings.IOneSettingsManagerStatics2Methods.ReportUsageForFlightId(_objRef_global__WindowsUdk_Services_OneSettings_IOneSettingsManagerStatics2, appId, flightId);
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_Services_OneSettings_IOneSettingsManagerStatics3
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Services_OneSettings_IOneSettingsManagerStatics3
         {
             get
             {
@@ -57,9 +57,9 @@ namespace WindowsUdk.Services.OneSettings
                 return ___objRef_global__WindowsUdk_Services_OneSettings_IOneSettingsManagerStatics3 = ActivationFactory.Get("WindowsUdk.Services.OneSettings.OneSettingsManager", ABI.WindowsUdk.Services.OneSettings.IOneSettingsManagerStatics3Methods.IID);
             }
         }
-        private static volatile WinRT.IObjectReference ___objRef_global__WindowsUdk_Services_OneSettings_IOneSettingsManagerStatics3;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Services_OneSettings_IOneSettingsManagerStatics3;
         public static global::WindowsUdk.Services.OneSettings.OneSettingsPayload GetCachedAppSettingsWithDefaults(string appId, string defaultFilePath, bool useDefaultJsonForFallback) => ABI.WindowsUdk.Services.OneSettings.IOneSettingsManagerStatics3Methods.GetCachedAppSettingsWithDefaults(_objRef_global__WindowsUdk_Services_OneSettings_IOneSettingsManagerStatics3, appId, defaultFilePath, useDefaultJsonForFallback);
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_Services_OneSettings_IOneSettingsManagerStatics4
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Services_OneSettings_IOneSettingsManagerStatics4
         {
             get
             {
@@ -71,7 +71,7 @@ namespace WindowsUdk.Services.OneSettings
                 return ___objRef_global__WindowsUdk_Services_OneSettings_IOneSettingsManagerStatics4 = ActivationFactory.Get("WindowsUdk.Services.OneSettings.OneSettingsManager", ABI.WindowsUdk.Services.OneSettings.IOneSettingsManagerStatics4Methods.IID);
             }
         }
-        private static volatile WinRT.IObjectReference ___objRef_global__WindowsUdk_Services_OneSettings_IOneSettingsManagerStatics4;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Services_OneSettings_IOneSettingsManagerStatics4;
         public static global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Services.OneSettings.OneSettingsPayload> GetUpdatedAppSettingsViaBrokerAsync(string appId, string appVersion) => ABI.WindowsUdk.Services.OneSettings.IOneSettingsManagerStatics4Methods.GetUpdatedAppSettingsViaBrokerAsync(_objRef_global__WindowsUdk_Services_OneSettings_IOneSettingsManagerStatics4, appId, appVersion);
     }
 }

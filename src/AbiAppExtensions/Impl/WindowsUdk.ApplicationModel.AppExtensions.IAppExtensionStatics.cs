@@ -95,7 +95,7 @@ namespace ABI.WindowsUdk.ApplicationModel.AppExtensions
         private static int Do_Abi_FindAll_5(IntPtr thisPtr, IntPtr appExtensionName, IntPtr* result)
         {
             global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_WindowsUdk_ApplicationModel_AppExtensions_AppExtension.EnsureInitialized();
-            System.Collections.Generic.IReadOnlyList<global::WindowsUdk.ApplicationModel.AppExtensions.AppExtension> __result = default;
+            global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.ApplicationModel.AppExtensions.AppExtension> __result = default;
             *result = default;
             try
             {
@@ -113,7 +113,7 @@ namespace ABI.WindowsUdk.ApplicationModel.AppExtensions
         private static int Do_Abi_FindAll_6(IntPtr thisPtr, IntPtr appExtensionName, global::WindowsUdk.ApplicationModel.AppExtensions.AppExtensionOptions options, IntPtr* result)
         {
             global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_WindowsUdk_ApplicationModel_AppExtensions_AppExtension.EnsureInitialized();
-            System.Collections.Generic.IReadOnlyList<global::WindowsUdk.ApplicationModel.AppExtensions.AppExtension> __result = default;
+            global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.ApplicationModel.AppExtensions.AppExtension> __result = default;
             *result = default;
             try
             {

@@ -92,7 +92,7 @@ namespace ABI.WindowsUdk.ApplicationModel.AppExtensions
         private static int Do_Abi_get_Objects_1(IntPtr thisPtr, IntPtr* value)
         {
             global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IMapView_2_String__String.EnsureInitialized();
-            System.Collections.Generic.IReadOnlyDictionary<string, string> __value = default;
+            global::System.Collections.Generic.IReadOnlyDictionary<string, string> __value = default;
             *value = default;
             try
             {
@@ -110,7 +110,7 @@ namespace ABI.WindowsUdk.ApplicationModel.AppExtensions
         private static int Do_Abi_get_RedirectUris_2(IntPtr thisPtr, IntPtr* value)
         {
             global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IMapView_2_String__String.EnsureInitialized();
-            System.Collections.Generic.IReadOnlyDictionary<string, string> __value = default;
+            global::System.Collections.Generic.IReadOnlyDictionary<string, string> __value = default;
             *value = default;
             try
             {
@@ -128,7 +128,7 @@ namespace ABI.WindowsUdk.ApplicationModel.AppExtensions
         private static int Do_Abi_get_ResourceDictionaries_4(IntPtr thisPtr, IntPtr* value)
         {
             global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_String.EnsureInitialized();
-            System.Collections.Generic.IReadOnlyList<string> __value = default;
+            global::System.Collections.Generic.IReadOnlyList<string> __value = default;
             *value = default;
             try
             {
@@ -146,7 +146,7 @@ namespace ABI.WindowsUdk.ApplicationModel.AppExtensions
         private static int Do_Abi_get_XamlMetadataProviders_3(IntPtr thisPtr, IntPtr* value)
         {
             global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_String.EnsureInitialized();
-            System.Collections.Generic.IReadOnlyList<string> __value = default;
+            global::System.Collections.Generic.IReadOnlyList<string> __value = default;
             *value = default;
             try
             {

@@ -75,7 +75,7 @@ namespace ABI.WindowsUdk.ApplicationModel.AppExtensions
         private static int Do_Abi_GetAllExtensions_4(IntPtr thisPtr, IntPtr* result)
         {
             global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IMapView_2_String__WindowsUdk_ApplicationModel_AppExtensions_XamlExtension.EnsureInitialized();
-            System.Collections.Generic.IReadOnlyDictionary<string, global::WindowsUdk.ApplicationModel.AppExtensions.XamlExtension> __result = default;
+            global::System.Collections.Generic.IReadOnlyDictionary<string, global::WindowsUdk.ApplicationModel.AppExtensions.XamlExtension> __result = default;
             *result = default;
             try
             {

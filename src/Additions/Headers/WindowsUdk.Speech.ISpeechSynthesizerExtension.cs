@@ -24,7 +24,7 @@ private static volatile global::System.Runtime.CompilerServices.ConditionalWeakT
 private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Speech.ISpeechSynthesizerExtension, global::WinRT.EventRegistrationTokenTable<global::WindowsUdk.Speech.OnSynthesizingHandler>> _Synthesizing_tokenTables;
 private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Speech.ISpeechSynthesizerExtension, global::WinRT.EventRegistrationTokenTable<global::WindowsUdk.Speech.OnWordBoundaryHandler>> _WordBoundary_tokenTables;
         
-          [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+          [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
           private static int Do_Abi_SelectVoice_0(IntPtr thisPtr, IntPtr voiceName)
           {
               try
@@ -39,7 +39,7 @@ private static volatile global::System.Runtime.CompilerServices.ConditionalWeakT
               return 0;
           }
 
-          [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+          [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
           private static unsafe int Do_Abi_SpeakSsml_1(IntPtr thisPtr, IntPtr ssml, byte* result)
           {
               bool __result = default;
@@ -57,10 +57,10 @@ private static volatile global::System.Runtime.CompilerServices.ConditionalWeakT
               return 0;
           }
 
-          [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+          [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
           private static unsafe int Do_Abi_SpeakSsmlAsync_2(IntPtr thisPtr, IntPtr ssml, IntPtr* operation)
           {
-              WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Boolean.EnsureInitialized();
+              global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Boolean.EnsureInitialized();
               global::Windows.Foundation.IAsyncOperation<bool> __operation = default;
               *operation = default;
               try
@@ -76,7 +76,7 @@ private static volatile global::System.Runtime.CompilerServices.ConditionalWeakT
               return 0;
           }
 
-          [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+          [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
           private static unsafe int Do_Abi_SpeakText_3(IntPtr thisPtr, IntPtr text, byte* result)
           {
               bool __result = default;
@@ -94,10 +94,10 @@ private static volatile global::System.Runtime.CompilerServices.ConditionalWeakT
               return 0;
           }
 
-          [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+          [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
           private static unsafe int Do_Abi_SpeakTextAsync_4(IntPtr thisPtr, IntPtr text, IntPtr* operation)
           {
-              WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Boolean.EnsureInitialized();
+              global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Boolean.EnsureInitialized();
               global::Windows.Foundation.IAsyncOperation<bool> __operation = default;
               *operation = default;
               try
@@ -113,7 +113,7 @@ private static volatile global::System.Runtime.CompilerServices.ConditionalWeakT
               return 0;
           }
 
-          [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+          [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
           private static unsafe int Do_Abi_StopSpeakingAsync_5(IntPtr thisPtr, IntPtr* operation)
           {
               global::Windows.Foundation.IAsyncAction __operation = default;
@@ -133,13 +133,13 @@ private static volatile global::System.Runtime.CompilerServices.ConditionalWeakT
 
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Speech.ISpeechSynthesizerExtension, global::WinRT.EventRegistrationTokenTable<global::WindowsUdk.Speech.OnBookmarkReachedHandler>> MakeBookmarkReachedTable()
         {
-            System.Threading.Interlocked.CompareExchange(ref _BookmarkReached_tokenTables, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _BookmarkReached_tokenTables, new(), null);
             return _BookmarkReached_tokenTables;
         }
 
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Speech.ISpeechSynthesizerExtension, global::WinRT.EventRegistrationTokenTable<global::WindowsUdk.Speech.OnBookmarkReachedHandler>> _BookmarkReached_TokenTables => _BookmarkReached_tokenTables ?? MakeBookmarkReachedTable();
             
-            [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+            [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
             private static int Do_Abi_remove_BookmarkReached_13(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
             {
                 try
@@ -162,13 +162,13 @@ private static volatile global::System.Runtime.CompilerServices.ConditionalWeakT
             }
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Speech.ISpeechSynthesizerExtension, global::WinRT.EventRegistrationTokenTable<global::WindowsUdk.Speech.OnSynthesisCompletedHandler>> MakeSynthesisCompletedTable()
         {
-            System.Threading.Interlocked.CompareExchange(ref _SynthesisCompleted_tokenTables, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _SynthesisCompleted_tokenTables, new(), null);
             return _SynthesisCompleted_tokenTables;
         }
 
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Speech.ISpeechSynthesizerExtension, global::WinRT.EventRegistrationTokenTable<global::WindowsUdk.Speech.OnSynthesisCompletedHandler>> _SynthesisCompleted_TokenTables => _SynthesisCompleted_tokenTables ?? MakeSynthesisCompletedTable();
             
-            [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+            [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
             private static int Do_Abi_remove_SynthesisCompleted_9(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
             {
                 try
@@ -191,13 +191,13 @@ private static volatile global::System.Runtime.CompilerServices.ConditionalWeakT
             }
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Speech.ISpeechSynthesizerExtension, global::WinRT.EventRegistrationTokenTable<global::WindowsUdk.Speech.OnSynthesisStartedHandler>> MakeSynthesisStartedTable()
         {
-            System.Threading.Interlocked.CompareExchange(ref _SynthesisStarted_tokenTables, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _SynthesisStarted_tokenTables, new(), null);
             return _SynthesisStarted_tokenTables;
         }
 
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Speech.ISpeechSynthesizerExtension, global::WinRT.EventRegistrationTokenTable<global::WindowsUdk.Speech.OnSynthesisStartedHandler>> _SynthesisStarted_TokenTables => _SynthesisStarted_tokenTables ?? MakeSynthesisStartedTable();
             
-            [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+            [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
             private static int Do_Abi_remove_SynthesisStarted_7(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
             {
                 try
@@ -220,13 +220,13 @@ private static volatile global::System.Runtime.CompilerServices.ConditionalWeakT
             }
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Speech.ISpeechSynthesizerExtension, global::WinRT.EventRegistrationTokenTable<global::WindowsUdk.Speech.OnSynthesizingHandler>> MakeSynthesizingTable()
         {
-            System.Threading.Interlocked.CompareExchange(ref _Synthesizing_tokenTables, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _Synthesizing_tokenTables, new(), null);
             return _Synthesizing_tokenTables;
         }
 
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Speech.ISpeechSynthesizerExtension, global::WinRT.EventRegistrationTokenTable<global::WindowsUdk.Speech.OnSynthesizingHandler>> _Synthesizing_TokenTables => _Synthesizing_tokenTables ?? MakeSynthesizingTable();
             
-            [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+            [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
             private static int Do_Abi_remove_Synthesizing_15(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
             {
                 try
@@ -249,13 +249,13 @@ private static volatile global::System.Runtime.CompilerServices.ConditionalWeakT
             }
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Speech.ISpeechSynthesizerExtension, global::WinRT.EventRegistrationTokenTable<global::WindowsUdk.Speech.OnWordBoundaryHandler>> MakeWordBoundaryTable()
         {
-            System.Threading.Interlocked.CompareExchange(ref _WordBoundary_tokenTables, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _WordBoundary_tokenTables, new(), null);
             return _WordBoundary_tokenTables;
         }
 
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Speech.ISpeechSynthesizerExtension, global::WinRT.EventRegistrationTokenTable<global::WindowsUdk.Speech.OnWordBoundaryHandler>> _WordBoundary_TokenTables => _WordBoundary_tokenTables ?? MakeWordBoundaryTable();
             
-            [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+            [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
             private static int Do_Abi_remove_WordBoundary_11(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
             {
                 try

@@ -23,7 +23,7 @@ namespace ABI.WindowsUdk.Speech
         
           public static readonly IntPtr AbiToProjectionVftablePtr;
         
-          [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+          [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
           private static unsafe int Do_Abi_SpeakSsmlWithResult_0(IntPtr thisPtr, IntPtr ssml, IntPtr* result)
           {
               global::WindowsUdk.Speech.SpeechSynthesizerResult __result = default;
@@ -41,10 +41,10 @@ namespace ABI.WindowsUdk.Speech
               return 0;
           }
 
-          [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+          [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
           private static unsafe int Do_Abi_SpeakSsmlWithResultAsync_1(IntPtr thisPtr, IntPtr ssml, IntPtr* operation)
           {
-              WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_WindowsUdk_Speech_SpeechSynthesizerResult.EnsureInitialized();
+              global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_WindowsUdk_Speech_SpeechSynthesizerResult.EnsureInitialized();
               global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Speech.SpeechSynthesizerResult> __operation = default;
               *operation = default;
               try
@@ -60,7 +60,7 @@ namespace ABI.WindowsUdk.Speech
               return 0;
           }
 
-          [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+          [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
           private static unsafe int Do_Abi_SpeakTextWithResult_2(IntPtr thisPtr, IntPtr text, IntPtr* result)
           {
               global::WindowsUdk.Speech.SpeechSynthesizerResult __result = default;
@@ -78,10 +78,10 @@ namespace ABI.WindowsUdk.Speech
               return 0;
           }
 
-          [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+          [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
           private static unsafe int Do_Abi_SpeakTextWithResultAsync_3(IntPtr thisPtr, IntPtr text, IntPtr* operation)
           {
-              WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_WindowsUdk_Speech_SpeechSynthesizerResult.EnsureInitialized();
+              global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_WindowsUdk_Speech_SpeechSynthesizerResult.EnsureInitialized();
               global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Speech.SpeechSynthesizerResult> __operation = default;
               *operation = default;
               try

@@ -23,7 +23,7 @@ namespace ABI.WindowsUdk.Speech
         
           public static readonly IntPtr AbiToProjectionVftablePtr;
         
-          [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+          [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
           private static unsafe int Do_Abi_GetForVoicePathsAndDeviceId_0(IntPtr thisPtr, int __voicePathsSize, IntPtr voicePaths, IntPtr audioDeviceId, IntPtr* result)
           {
               global::WindowsUdk.Speech.SpeechSynthesizerExtension __result = default;

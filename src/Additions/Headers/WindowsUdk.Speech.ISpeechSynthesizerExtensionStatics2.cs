@@ -23,7 +23,7 @@ namespace ABI.WindowsUdk.Speech
         
           public static readonly IntPtr AbiToProjectionVftablePtr;
         
-          [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+          [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
           private static unsafe int Do_Abi_TranscribeSpeechToText_0(IntPtr thisPtr, IntPtr streamData, IntPtr languageTag, IntPtr* result)
           {
               string __result = default;
@@ -41,7 +41,7 @@ namespace ABI.WindowsUdk.Speech
               return 0;
           }
 
-          [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+          [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
           private static unsafe int Do_Abi_IsSpeechModelAvailable_2(IntPtr thisPtr, IntPtr languageTag, byte* result)
           {
               bool __result = default;

@@ -5,21 +5,21 @@
 #nullable disable warnings
 namespace WindowsUdk.UI.Networking
 {
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Networking.DnsServer))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Networking.DnsServer))]
     [ABI.WindowsUdk.UI.Networking.DnsServerRcwFactory]
-    [WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Networking.IDnsServer))]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Networking.IDnsServer))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Networking.NetworkingUIApiContract), 0x10000u)]
     public sealed partial class DnsServer :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
         global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
-        private nint ThisPtr => _inner?.ThisPtr ?? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Networking_IDnsServer => _inner;
+        private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Networking_IDnsServer => _inner;
         public static global::WindowsUdk.UI.Networking.DnsServer FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Networking.DnsServer>.FromAbi(thisPtr);
 
-        internal DnsServer(WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.WindowsUdk.UI.Networking.IDnsServerMethods.IID);
+        internal DnsServer(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.WindowsUdk.UI.Networking.IDnsServerMethods.IID);
 
         public static bool operator ==(DnsServer x, DnsServer y)
         {
@@ -86,7 +86,7 @@ namespace WindowsUdk.UI.Networking
         unsafe global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = default;
-            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;

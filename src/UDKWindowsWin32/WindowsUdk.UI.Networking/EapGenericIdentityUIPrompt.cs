@@ -5,10 +5,10 @@
 #nullable disable warnings
 namespace WindowsUdk.UI.Networking
 {
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Networking.EapGenericIdentityUIPrompt))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Networking.EapGenericIdentityUIPrompt))]
     [ABI.WindowsUdk.UI.Networking.EapGenericIdentityUIPromptRcwFactory]
-    [WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Networking.IEapGenericIdentityUIPrompt))]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Networking.IEapGenericIdentityUIPrompt))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Networking.NetworkingUIApiContract), 0x10000u)]
     public sealed partial class EapGenericIdentityUIPrompt :
         global::WindowsUdk.UI.Networking.INetworkPromptUI,
@@ -16,17 +16,17 @@ namespace WindowsUdk.UI.Networking
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
         global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
-        private nint ThisPtr => _inner?.ThisPtr ?? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Networking_IEapGenericIdentityUIPrompt => _inner;
-        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI()
+        private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Networking_IEapGenericIdentityUIPrompt => _inner;
+        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI()
         {
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Networking.INetworkPromptUIMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Networking.INetworkPromptUIMethods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI;
         }
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI => ___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI ?? Make___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI();
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI => ___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI ?? Make___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI();
         public static global::WindowsUdk.UI.Networking.EapGenericIdentityUIPrompt FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Networking.EapGenericIdentityUIPrompt>.FromAbi(thisPtr);
 
-        internal EapGenericIdentityUIPrompt(WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.WindowsUdk.UI.Networking.IEapGenericIdentityUIPromptMethods.IID);
+        internal EapGenericIdentityUIPrompt(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.WindowsUdk.UI.Networking.IEapGenericIdentityUIPromptMethods.IID);
 
         public static bool operator ==(EapGenericIdentityUIPrompt x, EapGenericIdentityUIPrompt y)
         {
@@ -104,7 +104,7 @@ namespace WindowsUdk.UI.Networking
         unsafe global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = default;
-            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;

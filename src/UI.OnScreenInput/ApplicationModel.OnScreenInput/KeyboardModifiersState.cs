@@ -15,12 +15,12 @@ namespace WindowsUdk.ApplicationModel.OnScreenInput
     public sealed partial class KeyboardModifiersState : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
         private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IKeyboardModifiersState => _inner;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IKeyboardModifiersState => _inner;
         public static I As<I>()
         {
-            return WinRT.ActivationFactory.Get("WindowsUdk.ApplicationModel.OnScreenInput.KeyboardModifiersState").AsInterface<I>();
+            return global::WinRT.ActivationFactory.Get("WindowsUdk.ApplicationModel.OnScreenInput.KeyboardModifiersState").AsInterface<I>();
         }
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IKeyboardModifiersStateStatics
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IKeyboardModifiersStateStatics
         {
             get
             {
@@ -28,7 +28,7 @@ namespace WindowsUdk.ApplicationModel.OnScreenInput
                 {
                     return ___objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IKeyboardModifiersStateStatics;
                 }
-                return ___objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IKeyboardModifiersStateStatics = WinRT.ActivationFactory.Get("WindowsUdk.ApplicationModel.OnScreenInput.KeyboardModifiersState", ABI.WindowsUdk.ApplicationModel.OnScreenInput.IKeyboardModifiersStateStaticsMethods.IID);
+                return ___objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IKeyboardModifiersStateStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.ApplicationModel.OnScreenInput.KeyboardModifiersState", ABI.WindowsUdk.ApplicationModel.OnScreenInput.IKeyboardModifiersStateStaticsMethods.IID);
             }
         }
         public static global::WindowsUdk.ApplicationModel.OnScreenInput.KeyboardModifiersState Current => ABI.WindowsUdk.ApplicationModel.OnScreenInput.IKeyboardModifiersStateStaticsMethods.get_Current(_objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IKeyboardModifiersStateStatics);
@@ -40,7 +40,7 @@ namespace WindowsUdk.ApplicationModel.OnScreenInput
             }
             return global::WinRT.MarshalInspectable<global::WindowsUdk.ApplicationModel.OnScreenInput.KeyboardModifiersState>.FromAbi(thisPtr);
         }
-        internal KeyboardModifiersState(WinRT.IObjectReference objRef) => _inner = objRef.As(ABI.WindowsUdk.ApplicationModel.OnScreenInput.IKeyboardModifiersStateMethods.IID);
+        internal KeyboardModifiersState(global::WinRT.IObjectReference objRef) => _inner = objRef.As(ABI.WindowsUdk.ApplicationModel.OnScreenInput.IKeyboardModifiersStateMethods.IID);
         public static bool operator ==(global::WindowsUdk.ApplicationModel.OnScreenInput.KeyboardModifiersState x, global::WindowsUdk.ApplicationModel.OnScreenInput.KeyboardModifiersState y) => (x is not null ? x.ThisPtr : global::System.IntPtr.Zero) == (y is not null ? y.ThisPtr : global::System.IntPtr.Zero);
         public static bool operator !=(global::WindowsUdk.ApplicationModel.OnScreenInput.KeyboardModifiersState x, global::WindowsUdk.ApplicationModel.OnScreenInput.KeyboardModifiersState y) => !(x == y);
         public bool Equals(global::WindowsUdk.ApplicationModel.OnScreenInput.KeyboardModifiersState other) => this == other;

@@ -15,13 +15,13 @@ namespace WindowsUdk.ApplicationModel.OnScreenInput
     public sealed partial class KeypadInputState : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
         private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IKeypadInputState => _inner;
-        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IKeypadInputState2()
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IKeypadInputState => _inner;
+        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IKeypadInputState2()
         {
             global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IKeypadInputState2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.WindowsUdk.ApplicationModel.OnScreenInput.IKeypadInputState2Methods.IID), null);
             return ___objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IKeypadInputState2;
         }
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IKeypadInputState2 => ___objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IKeypadInputState2 ?? Make___objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IKeypadInputState2();
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IKeypadInputState2 => ___objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IKeypadInputState2 ?? Make___objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IKeypadInputState2();
         public static global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState FromAbi(IntPtr thisPtr)
         {
             if (thisPtr == global::System.IntPtr.Zero)
@@ -30,7 +30,7 @@ namespace WindowsUdk.ApplicationModel.OnScreenInput
             }
             return global::WinRT.MarshalInspectable<global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState>.FromAbi(thisPtr);
         }
-        internal KeypadInputState(WinRT.IObjectReference objRef) => _inner = objRef.As(ABI.WindowsUdk.ApplicationModel.OnScreenInput.IKeypadInputStateMethods.IID);
+        internal KeypadInputState(global::WinRT.IObjectReference objRef) => _inner = objRef.As(ABI.WindowsUdk.ApplicationModel.OnScreenInput.IKeypadInputStateMethods.IID);
         public static bool operator ==(global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState x, global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState y) => (x is not null ? x.ThisPtr : global::System.IntPtr.Zero) == (y is not null ? y.ThisPtr : global::System.IntPtr.Zero);
         public static bool operator !=(global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState x, global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState y) => !(x == y);
         public bool Equals(global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState other) => this == other;

@@ -15,7 +15,7 @@ namespace WindowsUdk.ApplicationModel.OnScreenInput
     public sealed partial class OnScreenInputChangeRequestedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
         private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IOnScreenInputChangeRequestedEventArgs => _inner;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IOnScreenInputChangeRequestedEventArgs => _inner;
         public static global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputChangeRequestedEventArgs FromAbi(IntPtr thisPtr)
         {
             if (thisPtr == global::System.IntPtr.Zero)
@@ -24,7 +24,7 @@ namespace WindowsUdk.ApplicationModel.OnScreenInput
             }
             return global::WinRT.MarshalInspectable<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputChangeRequestedEventArgs>.FromAbi(thisPtr);
         }
-        internal OnScreenInputChangeRequestedEventArgs(WinRT.IObjectReference objRef) => _inner = objRef.As(ABI.WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputChangeRequestedEventArgsMethods.IID);
+        internal OnScreenInputChangeRequestedEventArgs(global::WinRT.IObjectReference objRef) => _inner = objRef.As(ABI.WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputChangeRequestedEventArgsMethods.IID);
         public static bool operator ==(global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputChangeRequestedEventArgs x, global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputChangeRequestedEventArgs y) => (x is not null ? x.ThisPtr : global::System.IntPtr.Zero) == (y is not null ? y.ThisPtr : global::System.IntPtr.Zero);
         public static bool operator !=(global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputChangeRequestedEventArgs x, global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputChangeRequestedEventArgs y) => !(x == y);
         public bool Equals(global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputChangeRequestedEventArgs other) => this == other;

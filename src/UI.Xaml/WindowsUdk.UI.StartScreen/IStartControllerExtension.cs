@@ -10,7 +10,7 @@ namespace WindowsUdk.UI.StartScreen.Implementation;
 [ContractVersion(typeof(StartControllerContract), 0x10000)]
 [WindowsRuntimeType("windowsudk")]
 [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.StartScreen.Implementation.IStartControllerExtension))]
-[Guid("92FBD3E8-79FC-5906-8718-3C8B6AC056DF")]
+[global::System.Runtime.InteropServices.Guid("92FBD3E8-79FC-5906-8718-3C8B6AC056DF")]
 public interface IStartControllerExtension
 {
     void ScheduleAnimations(AnimationScenario scenario);
@@ -21,7 +21,7 @@ public interface IStartControllerExtension
 [ContractVersion(typeof(StartControllerContract), 0x10000)]
 [WindowsRuntimeType("windowsudk")]
 [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.StartScreen.Implementation.IStartControllerExtensionStatics))]
-[Guid("7CE53C3D-C3F5-5706-A103-CB6DCB8A2FA5")]
+[global::System.Runtime.InteropServices.Guid("7CE53C3D-C3F5-5706-A103-CB6DCB8A2FA5")]
 public interface IStartControllerExtensionStatics
 {
     bool TryHandleBackgroundActivationAsLayoutRequest(BackgroundActivatedEventArgs args);

@@ -8,7 +8,7 @@ namespace WindowsUdk.UI.Xaml.Controls;
 [ContractVersion(typeof(ControlsContract), 0x10000)]
 [WindowsRuntimeType("windowsudk")]
 [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Xaml.Controls.IWebViewStatics))]
-[Guid("AC146A82-C39B-5289-94B4-F9457F725A0D")]
+[global::System.Runtime.InteropServices.Guid("AC146A82-C39B-5289-94B4-F9457F725A0D")]
 public interface IWebViewStatics
 {
     WebView Create(WebViewExecutionMode executionMode, WebViewCreationSettings settings);

@@ -18,7 +18,7 @@ namespace WindowsUdk.UI.Shell
         }
         private IObjectReference Make___objRef_global__Windows_Foundation_Collections_IVectorChangedEventArgs()
         {
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Foundation_Collections_IVectorChangedEventArgs, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Foundation.Collections.IVectorChangedEventArgsMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Foundation_Collections_IVectorChangedEventArgs, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Foundation.Collections.IVectorChangedEventArgsMethods.IID), null);
             return ___objRef_global__Windows_Foundation_Collections_IVectorChangedEventArgs;
         }
         private IObjectReference _objRef_global__Windows_Foundation_Collections_IVectorChangedEventArgs => ___objRef_global__Windows_Foundation_Collections_IVectorChangedEventArgs ?? Make___objRef_global__Windows_Foundation_Collections_IVectorChangedEventArgs();
@@ -37,22 +37,22 @@ namespace WindowsUdk.UI.Shell
         public override bool Equals(object obj) => obj is TaskItemCollectionChangedEventArgs that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
 
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-        IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, IObjectReference> MakeQueryInterfaceCache()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, IObjectReference>(), null);
             return _queryInterfaceCache;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
 
         [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
         public global::Windows.Foundation.Collections.CollectionChange CollectionChange
@@ -75,7 +75,7 @@ namespace WindowsUdk.UI.Shell
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
         {
             ppv = default;
-            return IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid ? global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled : ((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0 ? global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled : global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            return IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid ? global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled : ((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0 ? global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled : global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
     }
 }

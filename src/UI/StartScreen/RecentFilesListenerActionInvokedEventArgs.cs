@@ -20,29 +20,29 @@ namespace WindowsUdk.UI.StartScreen
         IDynamicInterfaceCastable,
         IUnmanagedVirtualMethodTableProvider
     {
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_StartScreen_IRecentFilesListenerActionInvokedEventArgs => _inner;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_StartScreen_IRecentFilesListenerActionInvokedEventArgs => _inner;
 
-        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_StartScreen_IRecentFilesListenerActionInvokedEventArgs2()
+        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_StartScreen_IRecentFilesListenerActionInvokedEventArgs2()
         {
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_StartScreen_IRecentFilesListenerActionInvokedEventArgs2, (WinRT.IObjectReference)((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.StartScreen.IRecentFilesListenerActionInvokedEventArgs2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_StartScreen_IRecentFilesListenerActionInvokedEventArgs2, (global::WinRT.IObjectReference)((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.StartScreen.IRecentFilesListenerActionInvokedEventArgs2Methods.IID), null);
             return ___objRef_global__WindowsUdk_UI_StartScreen_IRecentFilesListenerActionInvokedEventArgs2;
         }
 
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_StartScreen_IRecentFilesListenerActionInvokedEventArgs2 =>
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_StartScreen_IRecentFilesListenerActionInvokedEventArgs2 =>
             ___objRef_global__WindowsUdk_UI_StartScreen_IRecentFilesListenerActionInvokedEventArgs2 ?? Make___objRef_global__WindowsUdk_UI_StartScreen_IRecentFilesListenerActionInvokedEventArgs2();
 
         /// <summary>
         /// Returns the native pointer of the underlying object.
         /// </summary>
-        private nint ThisPtr => _inner?.ThisPtr ?? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
-        public static RecentFilesListenerActionInvokedEventArgs FromAbi(nint thisPtr) => thisPtr is not 0 ? WinRT.MarshalInspectable<RecentFilesListenerActionInvokedEventArgs>.FromAbi(thisPtr) : null;
+        public static RecentFilesListenerActionInvokedEventArgs FromAbi(nint thisPtr) => thisPtr is not 0 ? global::WinRT.MarshalInspectable<RecentFilesListenerActionInvokedEventArgs>.FromAbi(thisPtr) : null;
 
         /// <summary>
         /// Creates a <see cref="RecentFilesListenerActionInvokedEventArgs"/> from the provided <see cref="WinRT.IObjectReference"/>.
         /// </summary>
         /// <param name="objRef">The object reference to create a <see cref="RecentFilesListenerActionInvokedEventArgs"/> from.</param>
-        internal RecentFilesListenerActionInvokedEventArgs(WinRT.IObjectReference objRef)
+        internal RecentFilesListenerActionInvokedEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.UI.StartScreen.IRecentFilesListenerActionInvokedEventArgsMethods.IID);
         }
@@ -65,14 +65,14 @@ namespace WindowsUdk.UI.StartScreen
         /// <inheritdoc/>
         public override int GetHashCode() => ThisPtr.GetHashCode();
 
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
 
-        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
 
-        private global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache() => System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new ConcurrentDictionary<RuntimeTypeHandle, WinRT.IObjectReference>(), null) ?? _queryInterfaceCache;
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>  WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() => System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new ConcurrentDictionary<RuntimeTypeHandle, object>(), null) ?? _additionalTypeData;
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() => global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new ConcurrentDictionary<RuntimeTypeHandle, global::WinRT.IObjectReference>(), null) ?? _queryInterfaceCache;
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>  global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() => global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new ConcurrentDictionary<RuntimeTypeHandle, object>(), null) ?? _additionalTypeData;
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
 
         private bool IsOverridableInterface(in Guid iid) => false;
 
@@ -116,12 +116,12 @@ namespace WindowsUdk.UI.StartScreen
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = default;
-            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
 
-            if (((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }

@@ -20,19 +20,19 @@ namespace WindowsUdk.UI.StartScreen
         IDynamicInterfaceCastable,
         IUnmanagedVirtualMethodTableProvider
     {
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_StartScreen_IRecentFilesListenerEventSource => _inner;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_StartScreen_IRecentFilesListenerEventSource => _inner;
         /// <summary>
         /// Returns the native pointer of the underlying object.
         /// </summary>
-        private nint ThisPtr => _inner?.ThisPtr ?? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
-        public static RecentFilesListenerEventSource FromAbi(nint thisPtr) => thisPtr is not 0 ? WinRT.MarshalInspectable<RecentFilesListenerEventSource>.FromAbi(thisPtr) : null;
+        public static RecentFilesListenerEventSource FromAbi(nint thisPtr) => thisPtr is not 0 ? global::WinRT.MarshalInspectable<RecentFilesListenerEventSource>.FromAbi(thisPtr) : null;
 
         /// <summary>
         /// Creates a <see cref="RecentFilesListenerEventSource"/> from the provided <see cref="WinRT.IObjectReference"/>.
         /// </summary>
         /// <param name="objRef">The object reference to create a <see cref="RecentFilesListenerEventSource"/> from.</param>
-        internal RecentFilesListenerEventSource(WinRT.IObjectReference objRef)
+        internal RecentFilesListenerEventSource(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.UI.StartScreen.IRecentFilesListenerEventSourceMethods.IID);
         }
@@ -55,14 +55,14 @@ namespace WindowsUdk.UI.StartScreen
         /// <inheritdoc/>
         public override int GetHashCode() => ThisPtr.GetHashCode();
 
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
 
-        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
 
-        private global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache() => System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new ConcurrentDictionary<RuntimeTypeHandle, WinRT.IObjectReference>(), null) ?? _queryInterfaceCache;
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>  WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() => System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new ConcurrentDictionary<RuntimeTypeHandle, object>(), null) ?? _additionalTypeData;
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() => global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new ConcurrentDictionary<RuntimeTypeHandle, global::WinRT.IObjectReference>(), null) ?? _queryInterfaceCache;
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>  global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() => global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new ConcurrentDictionary<RuntimeTypeHandle, object>(), null) ?? _additionalTypeData;
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
 
         private bool IsOverridableInterface(in Guid iid) => false;
 
@@ -75,12 +75,12 @@ namespace WindowsUdk.UI.StartScreen
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = default;
-            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
 
-            if (((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }

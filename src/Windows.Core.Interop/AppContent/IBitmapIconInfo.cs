@@ -17,10 +17,10 @@ namespace ABI.WindowsUdk.UI
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_GetBitmapAsync_0(IntPtr thisPtr, IntPtr options, IntPtr* operation)
         {
-            WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Graphics_Imaging_SoftwareBitmap.EnsureInitialized();
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Graphics_Imaging_SoftwareBitmap.EnsureInitialized();
 
             global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.SoftwareBitmap> __operation = default;
             *operation = default;
@@ -30,7 +30,7 @@ namespace ABI.WindowsUdk.UI
                 __operation = ComWrappersSupport.FindObject<global::WindowsUdk.UI.IBitmapIconInfo>(thisPtr).GetBitmapAsync(global::ABI.WindowsUdk.UI.StartScreen.LogoLoadOptions.FromAbi(options));
                 *operation = MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.SoftwareBitmap>>.FromManaged(__operation);
             }
-            catch (System.Exception __exception__)
+            catch (global::System.Exception __exception__)
             {
                 ExceptionHelpers.SetErrorInfo(__exception__);
 

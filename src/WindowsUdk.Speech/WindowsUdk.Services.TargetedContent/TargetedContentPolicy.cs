@@ -5,7 +5,7 @@ namespace WindowsUdk.Services.TargetedContent
     public static class TargetedContentPolicy
     {
         private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Services_TargetedContent_ITargetedContentPolicyStatics;
-        public static I As<I>() => WinRT.ActivationFactory.Get("WindowsUdk.Services.TargetedContent.TargetedContentPolicy").AsInterface<I>();
+        public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.Services.TargetedContent.TargetedContentPolicy").AsInterface<I>();
 
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Services_TargetedContent_ITargetedContentPolicyStatics
         {
@@ -16,7 +16,7 @@ namespace WindowsUdk.Services.TargetedContent
                 {
                     return objRef;
                 }
-                return ___objRef_global__WindowsUdk_Services_TargetedContent_ITargetedContentPolicyStatics = WinRT.ActivationFactory.Get("WindowsUdk.Services.TargetedContent.TargetedContentPolicy", ABI.WindowsUdk.Services.TargetedContent.ITargetedContentPolicyStaticsMethods.IID);
+                return ___objRef_global__WindowsUdk_Services_TargetedContent_ITargetedContentPolicyStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.Services.TargetedContent.TargetedContentPolicy", ABI.WindowsUdk.Services.TargetedContent.ITargetedContentPolicyStaticsMethods.IID);
             }
         }
         public static bool IsBusinessUser

@@ -5,7 +5,7 @@ namespace WindowsUdk.Services.UnifiedConsent
     public static class WindowsAccountSyncConsentLauncher
     {
         private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Services_UnifiedConsent_IWindowsAccountSyncConsentLauncherStatics;
-        public static I As<I>() => WinRT.ActivationFactory.Get("WindowsUdk.Services.UnifiedConsent.WindowsAccountSyncConsentLauncher").AsInterface<I>();
+        public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.Services.UnifiedConsent.WindowsAccountSyncConsentLauncher").AsInterface<I>();
 
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Services_UnifiedConsent_IWindowsAccountSyncConsentLauncherStatics
         {
@@ -16,7 +16,7 @@ namespace WindowsUdk.Services.UnifiedConsent
                 {
                     return objRef;
                 }
-                return ___objRef_global__WindowsUdk_Services_UnifiedConsent_IWindowsAccountSyncConsentLauncherStatics = WinRT.ActivationFactory.Get("WindowsUdk.Services.UnifiedConsent.WindowsAccountSyncConsentLauncher", ABI.WindowsUdk.Services.UnifiedConsent.IWindowsAccountSyncConsentLauncherStaticsMethods.IID);
+                return ___objRef_global__WindowsUdk_Services_UnifiedConsent_IWindowsAccountSyncConsentLauncherStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.Services.UnifiedConsent.WindowsAccountSyncConsentLauncher", ABI.WindowsUdk.Services.UnifiedConsent.IWindowsAccountSyncConsentLauncherStaticsMethods.IID);
             }
         }
         public static global::Windows.Foundation.IAsyncAction LaunchConsentFlow(global::Windows.UI.WindowId parentWindowId, string callerId)

@@ -9,10 +9,10 @@ namespace WindowsUdk.System.Update
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     public static class IntelligenceScenarioRegistrationManager
     {
-        private static volatile WinRT.IObjectReference ___objRef_global__WindowsUdk_System_Update_IIntelligenceScenarioRegistrationManagerStatics;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_Update_IIntelligenceScenarioRegistrationManagerStatics;
 
         public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.System.Update.IntelligenceScenarioRegistrationManager").AsInterface<I>();
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_System_Update_IIntelligenceScenarioRegistrationManagerStatics
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_System_Update_IIntelligenceScenarioRegistrationManagerStatics
         {
             get
             {
@@ -37,10 +37,10 @@ namespace WindowsUdk.System.Update
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     public static class SystemUpdateConfiguration
     {
-        private static volatile WinRT.IObjectReference ___objRef_global__WindowsUdk_System_Update_ISystemUpdateConfigurationStatics;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_Update_ISystemUpdateConfigurationStatics;
 
         public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.System.Update.SystemUpdateConfiguration").AsInterface<I>();
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_System_Update_ISystemUpdateConfigurationStatics
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_System_Update_ISystemUpdateConfigurationStatics
         {
             get
             {

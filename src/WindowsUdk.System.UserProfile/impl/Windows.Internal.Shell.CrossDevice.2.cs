@@ -9,10 +9,10 @@ namespace WindowsUdk.System.UserProfile
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     public static class UserOnboardingManager
     {
-        private static volatile WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IUserOnboardingManagerStatics;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IUserOnboardingManagerStatics;
 
         public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.System.UserProfile.UserOnboardingManager").AsInterface<I>();
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_System_UserProfile_IUserOnboardingManagerStatics
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_System_UserProfile_IUserOnboardingManagerStatics
         {
             get
             {

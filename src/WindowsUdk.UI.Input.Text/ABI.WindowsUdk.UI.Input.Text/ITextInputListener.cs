@@ -33,7 +33,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
 
 namespace ABI.WindowsUdk.UI.Input.Text
 {
-    [Guid("D90359F3-A2EB-5000-B082-37F17F917F60")]
+    [global::System.Runtime.InteropServices.Guid("D90359F3-A2EB-5000-B082-37F17F917F60")]
     internal unsafe partial interface ITextInputListener : global::WindowsUdk.UI.Input.Text.ITextInputListener
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;

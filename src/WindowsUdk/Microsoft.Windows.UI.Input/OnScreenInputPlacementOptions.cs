@@ -31,7 +31,7 @@ namespace WindowsUdk.ApplicationModel.OnScreenInput
 
         public static global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputPlacementOptions? FromAbi(nint thisPtr) => thisPtr == default ? null : (global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputPlacementOptions)global::WinRT.MarshalInspectable<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputPlacementOptions>.FromAbi(thisPtr);
 
-        internal OnScreenInputPlacementOptions(WinRT.IObjectReference objRef)
+        internal OnScreenInputPlacementOptions(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputPlacementOptionsMethods.IID);
         }        public static bool operator ==(OnScreenInputPlacementOptions x, OnScreenInputPlacementOptions y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);

@@ -21,7 +21,7 @@ namespace WindowsUdk.ApplicationModel.OnScreenInput
 
         public static global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputShellPreferenceUpdatedEventArgs? FromAbi(nint thisPtr) => thisPtr == default ? null : (global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputShellPreferenceUpdatedEventArgs)global::WinRT.MarshalInspectable<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputShellPreferenceUpdatedEventArgs>.FromAbi(thisPtr);
 
-        internal OnScreenInputShellPreferenceUpdatedEventArgs(WinRT.IObjectReference objRef)
+        internal OnScreenInputShellPreferenceUpdatedEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputShellPreferenceUpdatedEventArgsMethods.IID);
         }        public static bool operator ==(OnScreenInputShellPreferenceUpdatedEventArgs x, OnScreenInputShellPreferenceUpdatedEventArgs y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);

@@ -21,7 +21,7 @@ namespace WindowsUdk.ApplicationModel.OnScreenInput
 
         public static global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputShowRequestedEventArgs? FromAbi(nint thisPtr) => thisPtr == default ? null : (global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputShowRequestedEventArgs)global::WinRT.MarshalInspectable<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputShowRequestedEventArgs>.FromAbi(thisPtr);
 
-        internal OnScreenInputShowRequestedEventArgs(WinRT.IObjectReference objRef)
+        internal OnScreenInputShowRequestedEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputShowRequestedEventArgsMethods.IID);
         }        public static bool operator ==(OnScreenInputShowRequestedEventArgs x, OnScreenInputShowRequestedEventArgs y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);

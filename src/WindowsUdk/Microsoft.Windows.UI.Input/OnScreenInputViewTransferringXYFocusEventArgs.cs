@@ -21,7 +21,7 @@ namespace WindowsUdk.ApplicationModel.OnScreenInput
 
         public static global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputViewTransferringXYFocusEventArgs? FromAbi(nint thisPtr) => thisPtr == default ? null : (global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputViewTransferringXYFocusEventArgs)global::WinRT.MarshalInspectable<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputViewTransferringXYFocusEventArgs>.FromAbi(thisPtr);
 
-        internal OnScreenInputViewTransferringXYFocusEventArgs(WinRT.IObjectReference objRef)
+        internal OnScreenInputViewTransferringXYFocusEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputViewTransferringXYFocusEventArgsMethods.IID);
         }        public static bool operator ==(OnScreenInputViewTransferringXYFocusEventArgs x, OnScreenInputViewTransferringXYFocusEventArgs y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);

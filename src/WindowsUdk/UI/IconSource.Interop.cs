@@ -18,8 +18,8 @@ namespace ABI.WindowsUdk.UI
         public static global::WindowsUdk.UI.IconSource[] FromAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.IconSource>.FromAbiArray(box, FromAbi);
 
         public static void CopyAbiArray(global::WindowsUdk.UI.IconSource[] array, object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.IconSource>.CopyAbiArray(array, box, FromAbi);
-        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.IconSource obj) => obj is not null ? MarshalInspectable<global::WindowsUdk.UI.IconSource>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, IIconSourceMethods.IID) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.IconSource obj) => MarshalInspectable<object>.CreateMarshaler2(obj, IIconSourceMethods.IID);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.IconSource obj) => obj is not null ? MarshalInspectable<global::WindowsUdk.UI.IconSource>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IIconSourceMethods.IID) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.IconSource obj) => MarshalInspectable<object>.CreateMarshaler2(obj, IIconSourceMethods.IID);
         public static MarshalInterfaceHelper<global::WindowsUdk.UI.IconSource>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.IconSource[] array) => MarshalInterfaceHelper<global::WindowsUdk.UI.IconSource>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
 
         public static void DisposeAbi(nint abi) => MarshalInspectable<object>.DisposeAbi(abi);

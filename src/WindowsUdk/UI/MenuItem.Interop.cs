@@ -18,8 +18,8 @@ namespace ABI.WindowsUdk.UI
         public static global::WindowsUdk.UI.MenuItem[] FromAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.MenuItem>.FromAbiArray(box, FromAbi);
 
         public static void CopyAbiArray(global::WindowsUdk.UI.MenuItem[] array, object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.MenuItem>.CopyAbiArray(array, box, FromAbi);
-        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.MenuItem obj) => obj is not null ? MarshalInspectable<global::WindowsUdk.UI.MenuItem>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, IMenuItemMethods.IID) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.MenuItem obj) => MarshalInspectable<object>.CreateMarshaler2(obj, IMenuItemMethods.IID);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.MenuItem obj) => obj is not null ? MarshalInspectable<global::WindowsUdk.UI.MenuItem>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IMenuItemMethods.IID) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.MenuItem obj) => MarshalInspectable<object>.CreateMarshaler2(obj, IMenuItemMethods.IID);
         public static MarshalInterfaceHelper<global::WindowsUdk.UI.MenuItem>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.MenuItem[] array) => MarshalInterfaceHelper<global::WindowsUdk.UI.MenuItem>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
 
         public static void DisposeAbi(nint abi) => MarshalInspectable<object>.DisposeAbi(abi);

@@ -18,8 +18,8 @@ namespace ABI.WindowsUdk.UI
         public static global::WindowsUdk.UI.MenuItemGetOptions[] FromAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.MenuItemGetOptions>.FromAbiArray(box, FromAbi);
 
         public static void CopyAbiArray(global::WindowsUdk.UI.MenuItemGetOptions[] array, object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.MenuItemGetOptions>.CopyAbiArray(array, box, FromAbi);
-        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.MenuItemGetOptions obj) => obj is not null ? MarshalInspectable<global::WindowsUdk.UI.MenuItemGetOptions>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, IMenuItemGetOptionsMethods.IID) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.MenuItemGetOptions obj) => MarshalInspectable<object>.CreateMarshaler2(obj, IMenuItemGetOptionsMethods.IID);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.MenuItemGetOptions obj) => obj is not null ? MarshalInspectable<global::WindowsUdk.UI.MenuItemGetOptions>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IMenuItemGetOptionsMethods.IID) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.MenuItemGetOptions obj) => MarshalInspectable<object>.CreateMarshaler2(obj, IMenuItemGetOptionsMethods.IID);
         public static MarshalInterfaceHelper<global::WindowsUdk.UI.MenuItemGetOptions>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.MenuItemGetOptions[] array) => MarshalInterfaceHelper<global::WindowsUdk.UI.MenuItemGetOptions>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
 
         public static void DisposeAbi(nint abi) => MarshalInspectable<object>.DisposeAbi(abi);

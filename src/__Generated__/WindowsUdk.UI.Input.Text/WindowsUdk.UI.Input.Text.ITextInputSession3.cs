@@ -21,14 +21,14 @@ namespace ABI.WindowsUdk.UI.Input.Text
 
         private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object>>> _PrivacyChanged => _PrivacyChanged_ ?? MakePrivacyChangedTable();
 
-        internal static ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object>> Get_PrivacyChanged2(WinRT.IObjectReference _obj, object _thisObj)
+        internal static ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object>> Get_PrivacyChanged2(global::WinRT.IObjectReference _obj, object _thisObj)
         {
             return _PrivacyChanged.GetValue(_thisObj, (key) =>
             {
                 var _this = _obj.ThisPtr;
                 return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Input_Text_TextInputSession__object_(_obj,
-                ((delegate* unmanaged[Stdcall]<global::System.IntPtr,global::System.IntPtr,WinRT.EventRegistrationToken*,int>**)_this)[0][6],
-                ((delegate* unmanaged[Stdcall]<global::System.IntPtr,WinRT.EventRegistrationToken,int>**)_this)[0][7], 0);
+                ((delegate* unmanaged[Stdcall]<global::System.IntPtr,global::System.IntPtr,global::WinRT.EventRegistrationToken*,int>**)_this)[0][6],
+                ((delegate* unmanaged[Stdcall]<global::System.IntPtr,global::WinRT.EventRegistrationToken,int>**)_this)[0][7], 0);
             });
         }
 

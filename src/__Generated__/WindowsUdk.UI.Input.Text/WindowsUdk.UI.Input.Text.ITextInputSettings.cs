@@ -21,14 +21,14 @@ namespace ABI.WindowsUdk.UI.Input.Text
 
         private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSettings, object>>> _Changed => _Changed_ ?? MakeChangedTable();
 
-        internal static ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSettings, object>> Get_Changed2(WinRT.IObjectReference _obj, object _thisObj)
+        internal static ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSettings, object>> Get_Changed2(global::WinRT.IObjectReference _obj, object _thisObj)
         {
             return _Changed.GetValue(_thisObj, (key) =>
             {
                 var _this = _obj.ThisPtr;
                 return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Input_Text_TextInputSettings__object_(_obj,
-                ((delegate* unmanaged[Stdcall]<global::System.IntPtr,global::System.IntPtr,WinRT.EventRegistrationToken*,int>**)_this)[0][12],
-                ((delegate* unmanaged[Stdcall]<global::System.IntPtr,WinRT.EventRegistrationToken,int>**)_this)[0][13], 0);
+                ((delegate* unmanaged[Stdcall]<global::System.IntPtr,global::System.IntPtr,global::WinRT.EventRegistrationToken*,int>**)_this)[0][12],
+                ((delegate* unmanaged[Stdcall]<global::System.IntPtr,global::WinRT.EventRegistrationToken,int>**)_this)[0][13], 0);
             });
         }
 

@@ -13,13 +13,13 @@ namespace WindowsUdk.UI.Shell
     public partial class MultiTaskbarControllerExtension : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
-        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IMultiTaskbarControllerExtension()
+        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IMultiTaskbarControllerExtension()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_IMultiTaskbarControllerExtension, ((global::WinRT.IWinRTObject)this).NativeObject.As(ABI.WindowsUdk.UI.Shell.IMultiTaskbarControllerExtensionMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_IMultiTaskbarControllerExtension, ((global::WinRT.IWinRTObject)this).NativeObject.As(ABI.WindowsUdk.UI.Shell.IMultiTaskbarControllerExtensionMethods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Shell_IMultiTaskbarControllerExtension;
         }
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IMultiTaskbarControllerExtension => ___objRef_global__WindowsUdk_UI_Shell_IMultiTaskbarControllerExtension ?? Make___objRef_global__WindowsUdk_UI_Shell_IMultiTaskbarControllerExtension();
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IMultiTaskbarControllerExtensionFactory 
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IMultiTaskbarControllerExtension => ___objRef_global__WindowsUdk_UI_Shell_IMultiTaskbarControllerExtension ?? Make___objRef_global__WindowsUdk_UI_Shell_IMultiTaskbarControllerExtension();
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IMultiTaskbarControllerExtensionFactory 
         { 
             get
             {
@@ -53,7 +53,7 @@ namespace WindowsUdk.UI.Shell
         /// Creates a projection for the given COM object, querying for the default interface.
         /// </summary>
         /// <param name="objRef">Reference to the COM object.</param>
-        protected internal MultiTaskbarControllerExtension(WinRT.IObjectReference objRef) { _inner = objRef.As(ABI.WindowsUdk.UI.Shell.IMultiTaskbarControllerExtensionMethods.IID); }
+        protected internal MultiTaskbarControllerExtension(global::WinRT.IObjectReference objRef) { _inner = objRef.As(ABI.WindowsUdk.UI.Shell.IMultiTaskbarControllerExtensionMethods.IID); }
         /// <summary>
         /// Returns true if the underlying RCW for the two objects are the same.
         /// </summary>
@@ -68,21 +68,21 @@ namespace WindowsUdk.UI.Shell
         public bool Equals(global::WindowsUdk.UI.Shell.MultiTaskbarControllerExtension other) => this == other;
         public override bool Equals(object obj) => obj is global::WindowsUdk.UI.Shell.MultiTaskbarControllerExtension that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
-        protected MultiTaskbarControllerExtension(WinRT.DerivedComposed _) { }
+        protected MultiTaskbarControllerExtension(global::WinRT.DerivedComposed _) { }
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(global::WindowsUdk.UI.Shell.MultiTaskbarControllerExtension);
-        WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
-        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
-        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         public global::WindowsUdk.UI.Shell.TaskbarControllerExtension CreateTaskbarController(global::WindowsUdk.UI.Shell.TaskbarModel model)
         {
             return global::ABI.WindowsUdk.UI.Shell.IMultiTaskbarControllerExtensionMethods.CreateTaskbarController(_objRef_global__WindowsUdk_UI_Shell_IMultiTaskbarControllerExtension, model);

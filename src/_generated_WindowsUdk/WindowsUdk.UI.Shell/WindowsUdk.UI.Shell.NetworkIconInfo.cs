@@ -13,13 +13,13 @@ namespace WindowsUdk.UI.Shell
     public sealed partial class NetworkIconInfo : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_INetworkIconInfo => _inner;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_INetworkIconInfo => _inner;
         public static global::WindowsUdk.UI.Shell.NetworkIconInfo FromAbi(nint thisPtr)
         {
             if (thisPtr == global::System.IntPtr.Zero) return null;
             return global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.NetworkIconInfo>.FromAbi(thisPtr);
         }
-        internal NetworkIconInfo(WinRT.IObjectReference objRef) { _inner = objRef.As(ABI.WindowsUdk.UI.Shell.INetworkIconInfoMethods.IID); }
+        internal NetworkIconInfo(global::WinRT.IObjectReference objRef) { _inner = objRef.As(ABI.WindowsUdk.UI.Shell.INetworkIconInfoMethods.IID); }
         /// <summary>
         /// Returns true if the underlying RCW for the two objects are the same.
         /// </summary>
@@ -35,19 +35,19 @@ namespace WindowsUdk.UI.Shell
         public override bool Equals(object obj) => obj is global::WindowsUdk.UI.Shell.NetworkIconInfo that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-        WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
-        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
-        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         public string AltText
         {
             get

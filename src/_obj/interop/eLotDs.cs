@@ -54,7 +54,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     internal sealed class TextInputCaptureRcwFactoryAttribute : WinRTImplementationTypeRcwFactoryAttribute
     {
-        public override object CreateInstance(WinRT.IInspectable inspectable)
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
         {
             return new global::WindowsUdk.UI.Input.Text.TextInputCapture(inspectable.ObjRef);
         }
@@ -111,7 +111,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     internal sealed class TextInputCaptureLostEventArgsRcwFactoryAttribute : WinRTImplementationTypeRcwFactoryAttribute
     {
-        public override object CreateInstance(WinRT.IInspectable inspectable)
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
         {
             return new global::WindowsUdk.UI.Input.Text.TextInputCaptureLostEventArgs(inspectable.ObjRef);
         }
@@ -168,7 +168,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     internal sealed class TextInputInjectorRcwFactoryAttribute : WinRTImplementationTypeRcwFactoryAttribute
     {
-        public override object CreateInstance(WinRT.IInspectable inspectable)
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
         {
             return new global::WindowsUdk.UI.Input.Text.TextInputInjector(inspectable.ObjRef);
         }
@@ -225,7 +225,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     internal sealed class TextInputKeyFilterRcwFactoryAttribute : WinRTImplementationTypeRcwFactoryAttribute
     {
-        public override object CreateInstance(WinRT.IInspectable inspectable)
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
         {
             return new global::WindowsUdk.UI.Input.Text.TextInputKeyFilter(inspectable.ObjRef);
         }
@@ -282,7 +282,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     internal sealed class TextInputKeyReceivedEventArgsRcwFactoryAttribute : WinRTImplementationTypeRcwFactoryAttribute
     {
-        public override object CreateInstance(WinRT.IInspectable inspectable)
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
         {
             return new global::WindowsUdk.UI.Input.Text.TextInputKeyReceivedEventArgs(inspectable.ObjRef);
         }

@@ -17,41 +17,41 @@ namespace WindowsUdk.UI.Networking
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(NetworkingUIApiContract), 65536U)]
     public sealed class EapValidateServerCertificateUIPrompt : INetworkPromptUI, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
-        private WinRT.IObjectReference _inner;
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> _queryInterfaceCache;
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
-        private WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI;
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Networking_IEapValidateServerCertificateUIPrompt { get => _inner; }
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI { get => ___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI ?? Make___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI(); }
-        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI()
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Networking_IEapValidateServerCertificateUIPrompt { get => _inner; }
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI { get => ___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI ?? Make___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI(); }
+        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI()
         {
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI, (WinRT.IObjectReference)((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Networking.INetworkPromptUIMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI, (global::WinRT.IObjectReference)((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Networking.INetworkPromptUIMethods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI;
         }
 
         public static EapValidateServerCertificateUIPrompt FromAbi(nint thisPtr) => thisPtr == default ? null : (EapValidateServerCertificateUIPrompt)global::WinRT.MarshalInspectable<EapValidateServerCertificateUIPrompt>.FromAbi(thisPtr);
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
-        internal EapValidateServerCertificateUIPrompt(WinRT.IObjectReference objRef) { _inner = objRef.As(global::ABI.WindowsUdk.UI.Networking.IEapValidateServerCertificateUIPromptMethods.IID); }
+        internal EapValidateServerCertificateUIPrompt(global::WinRT.IObjectReference objRef) { _inner = objRef.As(global::ABI.WindowsUdk.UI.Networking.IEapValidateServerCertificateUIPromptMethods.IID); }
         public static bool operator ==(EapValidateServerCertificateUIPrompt x, EapValidateServerCertificateUIPrompt y) => (x is null ? IntPtr.Zero : x.ThisPtr) == (y is null ? IntPtr.Zero : y.ThisPtr);
         public static bool operator !=(EapValidateServerCertificateUIPrompt x, EapValidateServerCertificateUIPrompt y) => !(x == y);
         public bool Equals(EapValidateServerCertificateUIPrompt other) => this == other;
         public override bool Equals(object obj) => obj is EapValidateServerCertificateUIPrompt other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
-        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
 
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
-        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
 
         public Deferral GetDeferral() => global::ABI.WindowsUdk.UI.Networking.IEapValidateServerCertificateUIPromptMethods.GetDeferral(_objRef_global__WindowsUdk_UI_Networking_IEapValidateServerCertificateUIPrompt);
         public void SetIsConfirmed(bool isConfirmed) => global::ABI.WindowsUdk.UI.Networking.IEapValidateServerCertificateUIPromptMethods.SetIsConfirmed(_objRef_global__WindowsUdk_UI_Networking_IEapValidateServerCertificateUIPrompt, isConfirmed);

@@ -17,33 +17,33 @@ namespace WindowsUdk.UI.Networking
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(NetworkingUIApiContract), 65536U)]
     public sealed class EthernetAuthenticationConfiguration : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
-        private WinRT.IObjectReference _inner;
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> _queryInterfaceCache;
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Networking_IEthernetAuthenticationConfiguration { get => _inner; }
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Networking_IEthernetAuthenticationConfiguration { get => _inner; }
 
         public static EthernetAuthenticationConfiguration FromAbi(nint thisPtr) => thisPtr == default ? null : (EthernetAuthenticationConfiguration)global::WinRT.MarshalInspectable<EthernetAuthenticationConfiguration>.FromAbi(thisPtr);
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
-        internal EthernetAuthenticationConfiguration(WinRT.IObjectReference objRef) { _inner = objRef.As(global::ABI.WindowsUdk.UI.Networking.IEthernetAuthenticationConfigurationMethods.IID); }
+        internal EthernetAuthenticationConfiguration(global::WinRT.IObjectReference objRef) { _inner = objRef.As(global::ABI.WindowsUdk.UI.Networking.IEthernetAuthenticationConfigurationMethods.IID); }
         public static bool operator ==(EthernetAuthenticationConfiguration x, EthernetAuthenticationConfiguration y) => (x is null ? IntPtr.Zero : x.ThisPtr) == (y is null ? IntPtr.Zero : y.ThisPtr);
         public static bool operator !=(EthernetAuthenticationConfiguration x, EthernetAuthenticationConfiguration y) => !(x == y);
         public override bool Equals(object obj) => obj is EthernetAuthenticationConfiguration other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
-        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
 
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
-        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
 
         public void AddInnerMethodIndex(int index) => global::ABI.WindowsUdk.UI.Networking.IEthernetAuthenticationConfigurationMethods.AddInnerMethodIndex(_objRef_global__WindowsUdk_UI_Networking_IEthernetAuthenticationConfiguration, index);
         public void AddServerHash(string hash) => global::ABI.WindowsUdk.UI.Networking.IEthernetAuthenticationConfigurationMethods.AddServerHash(_objRef_global__WindowsUdk_UI_Networking_IEthernetAuthenticationConfiguration, hash);

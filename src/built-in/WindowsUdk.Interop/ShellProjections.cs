@@ -6,7 +6,7 @@ namespace WindowsUdk.UI.Shell;
 
 [ContractVersion(typeof(TaskbarContract), 65536u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("213786AD-4760-51BA-9E29-E1964F8EA628")]
+[global::System.Runtime.InteropServices.Guid("213786AD-4760-51BA-9E29-E1964F8EA628")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskGroupMovedEventArgs))]
 public interface ITaskGroupMovedEventArgs
 {
@@ -17,7 +17,7 @@ public interface ITaskGroupMovedEventArgs
 
 [ContractVersion(typeof(TaskbarContract), 65536u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("9BE4EF80-97B6-5F7C-B75D-DC5AF191C1CA")]
+[global::System.Runtime.InteropServices.Guid("9BE4EF80-97B6-5F7C-B75D-DC5AF191C1CA")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskGroupPropertyChangedEventArgs))]
 public interface ITaskGroupPropertyChangedEventArgs
 {
@@ -26,7 +26,7 @@ public interface ITaskGroupPropertyChangedEventArgs
 
 [ContractVersion(typeof(TaskbarContract), 65536u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("B081D9D6-9B45-5363-8A4D-854ADD6ABE7E")]
+[global::System.Runtime.InteropServices.Guid("B081D9D6-9B45-5363-8A4D-854ADD6ABE7E")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskItem))]
 public interface ITaskItem
 {
@@ -63,7 +63,7 @@ public interface ITaskItem
 
 [ContractVersion(typeof(TaskbarContract), 262144u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("14F30638-D5AE-58D4-811D-57A67E911350")]
+[global::System.Runtime.InteropServices.Guid("14F30638-D5AE-58D4-811D-57A67E911350")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskItem2))]
 public interface ITaskItem2
 {
@@ -72,7 +72,7 @@ public interface ITaskItem2
 
 [ContractVersion(typeof(TaskbarContract), 589824u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("4DDB32E7-FCD7-523F-9A31-A136F99366A9")]
+[global::System.Runtime.InteropServices.Guid("4DDB32E7-FCD7-523F-9A31-A136F99366A9")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskItem3))]
 public interface ITaskItem3
 {
@@ -81,7 +81,7 @@ public interface ITaskItem3
 
 [ContractVersion(typeof(TaskbarContract), 65536u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("3B0A0483-F588-5F36-999F-23A8DBB3BE53")]
+[global::System.Runtime.InteropServices.Guid("3B0A0483-F588-5F36-999F-23A8DBB3BE53")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskItemAnimationRequestedEventArgs))]
 public interface ITaskItemAnimationRequestedEventArgs
 {
@@ -90,7 +90,7 @@ public interface ITaskItemAnimationRequestedEventArgs
 
 [ContractVersion(typeof(TaskbarContract), 65536u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("99DC4F40-07EC-5E17-A319-6DEC7238CEBD")]
+[global::System.Runtime.InteropServices.Guid("99DC4F40-07EC-5E17-A319-6DEC7238CEBD")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskItemProgress))]
 public interface ITaskItemProgress
 {
@@ -101,7 +101,7 @@ public interface ITaskItemProgress
 
 [ContractVersion(typeof(TaskbarContract), 65536u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("1F56DCC7-B47B-5D55-9A34-871B82505851")]
+[global::System.Runtime.InteropServices.Guid("1F56DCC7-B47B-5D55-9A34-871B82505851")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskItemPropertyChangedEventArgs))]
 public interface ITaskItemPropertyChangedEventArgs
 {
@@ -110,7 +110,7 @@ public interface ITaskItemPropertyChangedEventArgs
 
 [ContractVersion(typeof(TaskbarContract), 65536u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("D7DC08AE-776E-5871-BCEE-250DBC94D037")]
+[global::System.Runtime.InteropServices.Guid("D7DC08AE-776E-5871-BCEE-250DBC94D037")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskItemThumbnail))]
 public interface ITaskItemThumbnail
 {
@@ -133,7 +133,7 @@ public interface ITaskItemThumbnail
 
 [ContractVersion(typeof(TaskbarContract), 1114112u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("5F318469-4FE5-5DDA-B1CF-3D144A565944")]
+[global::System.Runtime.InteropServices.Guid("5F318469-4FE5-5DDA-B1CF-3D144A565944")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskItemThumbnail2))]
 public interface ITaskItemThumbnail2
 {
@@ -142,7 +142,7 @@ public interface ITaskItemThumbnail2
 
 [ContractVersion(typeof(TaskbarContract), 65536u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("A04A3077-4C4B-5B13-8AB5-FCEC2773C65C")]
+[global::System.Runtime.InteropServices.Guid("A04A3077-4C4B-5B13-8AB5-FCEC2773C65C")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskItemThumbnailPropertyChangedEventArgs))]
 public interface ITaskItemThumbnailPropertyChangedEventArgs
 {
@@ -151,7 +151,7 @@ public interface ITaskItemThumbnailPropertyChangedEventArgs
 
 [ContractVersion(typeof(TaskbarContract), 1114112u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("3B547B8E-E60E-5FD9-8229-00EA262C6511")]
+[global::System.Runtime.InteropServices.Guid("3B547B8E-E60E-5FD9-8229-00EA262C6511")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskItemThumbnailVisual))]
 public interface ITaskItemThumbnailVisual
 {
@@ -160,7 +160,7 @@ public interface ITaskItemThumbnailVisual
 
 [ContractVersion(typeof(TaskbarContract), 65536u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("ABD50A67-1E54-536C-8227-B4F1A125A7FE")]
+[global::System.Runtime.InteropServices.Guid("ABD50A67-1E54-536C-8227-B4F1A125A7FE")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarAppsList))]
 public interface ITaskbarAppsList
 {
@@ -169,7 +169,7 @@ public interface ITaskbarAppsList
 
 [ContractVersion(typeof(TaskbarContract), 65536u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("794E2C6A-0A78-5FA5-AE7D-E603CF8FFDA6")]
+[global::System.Runtime.InteropServices.Guid("794E2C6A-0A78-5FA5-AE7D-E603CF8FFDA6")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarCommandInvokedEventArgs))]
 public interface ITaskbarCommandInvokedEventArgs
 {
@@ -180,7 +180,7 @@ public interface ITaskbarCommandInvokedEventArgs
 
 [ContractVersion(typeof(TaskbarContract), 65536u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("8137D92D-7276-5929-9114-A032B0CA1A03")]
+[global::System.Runtime.InteropServices.Guid("8137D92D-7276-5929-9114-A032B0CA1A03")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarControllerExtension))]
 public interface ITaskbarControllerExtension
 {
@@ -189,7 +189,7 @@ public interface ITaskbarControllerExtension
 
 [ContractVersion(typeof(TaskbarContract), 262144u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("E32B850D-02E7-59C3-BE25-5CAB5E534208")]
+[global::System.Runtime.InteropServices.Guid("E32B850D-02E7-59C3-BE25-5CAB5E534208")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarControllerExtension2))]
 public interface ITaskbarControllerExtension2
 {
@@ -198,7 +198,7 @@ public interface ITaskbarControllerExtension2
 
 [ContractVersion(typeof(TaskbarContract), 1114112u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("D7496831-DD9E-5946-A7AC-39ACA1373BE0")]
+[global::System.Runtime.InteropServices.Guid("D7496831-DD9E-5946-A7AC-39ACA1373BE0")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarFlyout))]
 public interface ITaskbarFlyout
 {
@@ -213,7 +213,7 @@ public interface ITaskbarFlyout
 
 [ContractVersion(typeof(TaskbarContract), 65536u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("514E8249-1DEE-551A-A412-D298E58A5C4A")]
+[global::System.Runtime.InteropServices.Guid("514E8249-1DEE-551A-A412-D298E58A5C4A")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarIconConfiguration))]
 public interface ITaskbarIconConfiguration
 {
@@ -232,7 +232,7 @@ public interface ITaskbarIconConfiguration
 
 [ContractVersion(typeof(TaskbarContract), 65536u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("F5E8D12F-AC17-5C58-9996-99BE173A3CBF")]
+[global::System.Runtime.InteropServices.Guid("F5E8D12F-AC17-5C58-9996-99BE173A3CBF")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarLayout))]
 public interface ITaskbarLayout
 {
@@ -247,7 +247,7 @@ public interface ITaskbarLayout
 
 [ContractVersion(typeof(TaskbarContract), 1245184u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("0A6AC7C3-612D-56C9-A520-D214CD0B82AF")]
+[global::System.Runtime.InteropServices.Guid("0A6AC7C3-612D-56C9-A520-D214CD0B82AF")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarLayout2))]
 public interface ITaskbarLayout2
 {
@@ -256,7 +256,7 @@ public interface ITaskbarLayout2
 
 [ContractVersion(typeof(ShellContract), 65536u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("C0E2CF25-D4E2-573D-8F8A-0E2877281EF1")]
+[global::System.Runtime.InteropServices.Guid("C0E2CF25-D4E2-573D-8F8A-0E2877281EF1")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarManager))]
 public interface ITaskbarManager
 {
@@ -267,7 +267,7 @@ public interface ITaskbarManager
 
 [ContractVersion(typeof(ShellContract), 131072u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("B7662599-FC36-5E8F-A2A5-12AD0983C3FD")]
+[global::System.Runtime.InteropServices.Guid("B7662599-FC36-5E8F-A2A5-12AD0983C3FD")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarManagerStatics2))]
 public interface ITaskbarManagerStatics2
 {
@@ -276,7 +276,7 @@ public interface ITaskbarManagerStatics2
 
 [ContractVersion(typeof(TaskbarContract), 65536u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("BBFAF127-2A3F-52D1-B8C8-5CBAE519ACF6")]
+[global::System.Runtime.InteropServices.Guid("BBFAF127-2A3F-52D1-B8C8-5CBAE519ACF6")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarModel))]
 public interface ITaskbarModel
 {
@@ -310,7 +310,7 @@ public interface ITaskbarModel
 
 [ContractVersion(typeof(TaskbarContract), 196608u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("8F50687B-7743-56E3-98B1-52A85CE26859")]
+[global::System.Runtime.InteropServices.Guid("8F50687B-7743-56E3-98B1-52A85CE26859")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarModel2))]
 public interface ITaskbarModel2
 {
@@ -323,7 +323,7 @@ public interface ITaskbarModel2
 
 [ContractVersion(typeof(TaskbarContract), 262144u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("25E803A1-4A61-5F7C-9C25-AAEE7CAD794F")]
+[global::System.Runtime.InteropServices.Guid("25E803A1-4A61-5F7C-9C25-AAEE7CAD794F")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarModel3))]
 public interface ITaskbarModel3
 {
@@ -347,7 +347,7 @@ public interface ITaskbarModel3
 
 [ContractVersion(typeof(TaskbarContract), 327680u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("60B43C11-1C7F-5371-A538-38F9C755AFE1")]
+[global::System.Runtime.InteropServices.Guid("60B43C11-1C7F-5371-A538-38F9C755AFE1")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarModel4))]
 public interface ITaskbarModel4
 {
@@ -356,7 +356,7 @@ public interface ITaskbarModel4
 
 [ContractVersion(typeof(TaskbarContract), 65536u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("33D3B222-D81B-5D42-9579-477A38836781")]
+[global::System.Runtime.InteropServices.Guid("33D3B222-D81B-5D42-9579-477A38836781")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarModelStatics))]
 public interface ITaskbarModelStatics
 {
@@ -365,7 +365,7 @@ public interface ITaskbarModelStatics
 
 [ContractVersion(typeof(TaskbarContract), 65536u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("07AA4FB8-42AA-59A5-9072-6F7D114B271E")]
+[global::System.Runtime.InteropServices.Guid("07AA4FB8-42AA-59A5-9072-6F7D114B271E")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarNotificationAreaLayout))]
 public interface ITaskbarNotificationAreaLayout
 {
@@ -374,7 +374,7 @@ public interface ITaskbarNotificationAreaLayout
 
 [ContractVersion(typeof(TaskbarContract), 262144u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("9DA4FB4C-3584-59C7-9637-D34C3B394588")]
+[global::System.Runtime.InteropServices.Guid("9DA4FB4C-3584-59C7-9637-D34C3B394588")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarPinnableObject))]
 public interface ITaskbarPinnableObject
 {
@@ -388,7 +388,7 @@ public interface ITaskbarPinnableObject
 
 [ContractVersion(typeof(SearchContract), 655360u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("A3909FDF-1D01-5086-8187-CFE852075A93")]
+[global::System.Runtime.InteropServices.Guid("A3909FDF-1D01-5086-8187-CFE852075A93")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarSearchBoxInputAppearance))]
 public interface ITaskbarSearchBoxInputAppearance
 {
@@ -397,7 +397,7 @@ public interface ITaskbarSearchBoxInputAppearance
 
 [ContractVersion(typeof(TaskbarContract), 65536u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("42CA4765-B173-5F6A-8EF2-96F8FC8EAE88")]
+[global::System.Runtime.InteropServices.Guid("42CA4765-B173-5F6A-8EF2-96F8FC8EAE88")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarSettings))]
 public interface ITaskbarSettings
 {
@@ -440,7 +440,7 @@ public interface ITaskbarSettings
 
 [ContractVersion(typeof(TaskbarContract), 1441792u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("29E9B3D4-1451-5879-BD94-4B5B225336F5")]
+[global::System.Runtime.InteropServices.Guid("29E9B3D4-1451-5879-BD94-4B5B225336F5")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarSettings10))]
 public interface ITaskbarSettings10
 {
@@ -449,7 +449,7 @@ public interface ITaskbarSettings10
 
 [ContractVersion(typeof(TaskbarContract), 131072u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("A2D5DD08-446D-5F27-B4D0-837A820EF97E")]
+[global::System.Runtime.InteropServices.Guid("A2D5DD08-446D-5F27-B4D0-837A820EF97E")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarSettings2))]
 public interface ITaskbarSettings2
 {
@@ -458,7 +458,7 @@ public interface ITaskbarSettings2
 
 [ContractVersion(typeof(TaskbarContract), 262144u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("7153B486-6827-58DC-B873-F9B38C155CF2")]
+[global::System.Runtime.InteropServices.Guid("7153B486-6827-58DC-B873-F9B38C155CF2")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarSettings3))]
 public interface ITaskbarSettings3
 {
@@ -471,7 +471,7 @@ public interface ITaskbarSettings3
 
 [ContractVersion(typeof(TaskbarContract), 524288u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("90F2AB9A-987F-5738-9034-9584A6112593")]
+[global::System.Runtime.InteropServices.Guid("90F2AB9A-987F-5738-9034-9584A6112593")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarSettings4))]
 public interface ITaskbarSettings4
 {
@@ -480,7 +480,7 @@ public interface ITaskbarSettings4
 
 [ContractVersion(typeof(TaskbarContract), 589824u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("1F232362-F96B-57AB-BD0A-1FF8E253C73C")]
+[global::System.Runtime.InteropServices.Guid("1F232362-F96B-57AB-BD0A-1FF8E253C73C")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarSettings5))]
 public interface ITaskbarSettings5
 {
@@ -491,7 +491,7 @@ public interface ITaskbarSettings5
 
 [ContractVersion(typeof(TaskbarContract), 655360u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("5CBF9899-3E66-5556-A131-1E3EE8148590")]
+[global::System.Runtime.InteropServices.Guid("5CBF9899-3E66-5556-A131-1E3EE8148590")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarSettings6))]
 public interface ITaskbarSettings6
 {
@@ -500,7 +500,7 @@ public interface ITaskbarSettings6
 
 [ContractVersion(typeof(TaskbarContract), 851968u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("2FEAEEE4-182C-54AD-B44B-C2B8D1E2385C")]
+[global::System.Runtime.InteropServices.Guid("2FEAEEE4-182C-54AD-B44B-C2B8D1E2385C")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarSettings7))]
 public interface ITaskbarSettings7
 {
@@ -509,7 +509,7 @@ public interface ITaskbarSettings7
 
 [ContractVersion(typeof(TaskbarContract), 917504u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("DAE8A603-0F73-51FE-BF78-62C3BCB298B8")]
+[global::System.Runtime.InteropServices.Guid("DAE8A603-0F73-51FE-BF78-62C3BCB298B8")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarSettings8))]
 public interface ITaskbarSettings8
 {
@@ -518,7 +518,7 @@ public interface ITaskbarSettings8
 
 [ContractVersion(typeof(TaskbarContract), 1376256u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("7FB7E524-44B4-5BD3-B850-60C77A1B02BE")]
+[global::System.Runtime.InteropServices.Guid("7FB7E524-44B4-5BD3-B850-60C77A1B02BE")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarSettings9))]
 public interface ITaskbarSettings9
 {
@@ -527,7 +527,7 @@ public interface ITaskbarSettings9
 
 [ContractVersion(typeof(TaskbarContract), 65536u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("581F0B23-C7E3-5FC7-9438-B0395C3367E9")]
+[global::System.Runtime.InteropServices.Guid("581F0B23-C7E3-5FC7-9438-B0395C3367E9")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.IThumbBarButton))]
 public interface IThumbBarButton
 {
@@ -538,7 +538,7 @@ public interface IThumbBarButton
 
 [ContractVersion(typeof(TaskbarContract), 1179648u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("3F12CE40-46AD-5B7A-82E2-210A0C1B5DD6")]
+[global::System.Runtime.InteropServices.Guid("3F12CE40-46AD-5B7A-82E2-210A0C1B5DD6")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.IThumbBarButton2))]
 public interface IThumbBarButton2
 {
@@ -549,7 +549,7 @@ public interface IThumbBarButton2
 
 [ContractVersion(typeof(ValueBannerContract), 65536u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("8B699968-717E-5569-B47A-F8EA957A8DDC")]
+[global::System.Runtime.InteropServices.Guid("8B699968-717E-5569-B47A-F8EA957A8DDC")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.IValueBannerExtension))]
 public interface IValueBannerExtension
 {
@@ -558,7 +558,7 @@ public interface IValueBannerExtension
 
 [ContractVersion(typeof(ShellContract), 65536u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("C9922B6E-4AB8-5B7E-B531-6128A327E567")]
+[global::System.Runtime.InteropServices.Guid("C9922B6E-4AB8-5B7E-B531-6128A327E567")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.IViewCoordinator))]
 public interface IViewCoordinator
 {
@@ -571,7 +571,7 @@ public interface IViewCoordinator
 
 [ContractVersion(typeof(ShellContract), 65536u)]
 [WindowsRuntimeType("windowsudk")]
-[Guid("53750864-F339-545E-B04F-CB014DD24CDD")]
+[global::System.Runtime.InteropServices.Guid("53750864-F339-545E-B04F-CB014DD24CDD")]
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.IViewVisibilityChangedEventArgs))]
 public interface IViewVisibilityChangedEventArgs
 {

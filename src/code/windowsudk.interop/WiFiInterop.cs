@@ -13,16 +13,16 @@ namespace WindowsUdk.UI.Networking
     [global::ABI.WindowsUdk.UI.Networking.WiFiAdapterPropertiesRcwFactory]
     [ProjectedRuntimeClass(typeof(IWiFiAdapterProperties))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Networking.NetworkingUIApiContract), 0x10000)]
-    public sealed partial class WiFiAdapterProperties : global::WindowsUdk.UI.Networking.IAdapterProperties, ICustomQueryInterface, WinRT.IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
+    public sealed partial class WiFiAdapterProperties : global::WindowsUdk.UI.Networking.IAdapterProperties, ICustomQueryInterface, global::WinRT.IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
     {
-        private nint ThisPtr => _inner?.ThisPtr ?? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Networking_IWiFiAdapterProperties =>  _inner;
-        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Networking_IAdapterProperties()
+        private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Networking_IWiFiAdapterProperties =>  _inner;
+        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Networking_IAdapterProperties()
         {
-            Interlocked.CompareExchange<WinRT.IObjectReference>(ref ___objRef_global__WindowsUdk_UI_Networking_IAdapterProperties, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Networking.IAdapterPropertiesMethods.IID), null);
+            Interlocked.CompareExchange<global::WinRT.IObjectReference>(ref ___objRef_global__WindowsUdk_UI_Networking_IAdapterProperties, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Networking.IAdapterPropertiesMethods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Networking_IAdapterProperties;
         }
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Networking_IAdapterProperties => ___objRef_global__WindowsUdk_UI_Networking_IAdapterProperties ?? Make___objRef_global__WindowsUdk_UI_Networking_IAdapterProperties();
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Networking_IAdapterProperties => ___objRef_global__WindowsUdk_UI_Networking_IAdapterProperties ?? Make___objRef_global__WindowsUdk_UI_Networking_IAdapterProperties();
         public static global::WindowsUdk.UI.Networking.WiFiAdapterProperties FromAbi(nint thisPtr)
         {
             if (thisPtr == (nint)0)
@@ -30,21 +30,21 @@ namespace WindowsUdk.UI.Networking
                 return null;
             }
 
-            return (global::WindowsUdk.UI.Networking.WiFiAdapterProperties)WinRT.MarshalInspectable<global::WindowsUdk.UI.Networking.WiFiAdapterProperties>.FromAbi(thisPtr);
+            return (global::WindowsUdk.UI.Networking.WiFiAdapterProperties)global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Networking.WiFiAdapterProperties>.FromAbi(thisPtr);
         }
 
-        internal WiFiAdapterProperties(WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.WindowsUdk.UI.Networking.IWiFiAdapterPropertiesMethods.IID);
+        internal WiFiAdapterProperties(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.WindowsUdk.UI.Networking.IWiFiAdapterPropertiesMethods.IID);
         public static bool operator ==(WiFiAdapterProperties x, WiFiAdapterProperties y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
         public static bool operator !=(WiFiAdapterProperties x, WiFiAdapterProperties y) => !(x == y);
         public bool Equals(WiFiAdapterProperties other) => this == other;
         public override bool Equals(object obj) => obj is WiFiAdapterProperties that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
-        private ConcurrentDictionary<RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache() => Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null) ?? _queryInterfaceCache;
-        ConcurrentDictionary<RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private ConcurrentDictionary<RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() => Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null) ?? _queryInterfaceCache;
+        ConcurrentDictionary<RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private ConcurrentDictionary<RuntimeTypeHandle, object> MakeAdditionalTypeData() => Interlocked.CompareExchange(ref _additionalTypeData, new(), null) ?? _additionalTypeData;
-        ConcurrentDictionary<RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        ConcurrentDictionary<RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         public global::WindowsUdk.UI.Networking.AdapterStatistics GetStatistics() => global::ABI.WindowsUdk.UI.Networking.IAdapterPropertiesMethods.GetStatistics(_objRef_global__WindowsUdk_UI_Networking_IAdapterProperties);
         public global::System.Collections.Generic.IReadOnlyList<global::System.Collections.Generic.KeyValuePair<global::WindowsUdk.UI.Networking.WiFiBand, uint>> BandChannelMapping => global::ABI.WindowsUdk.UI.Networking.IWiFiAdapterPropertiesMethods.get_BandChannelMapping(_objRef_global__WindowsUdk_UI_Networking_IWiFiAdapterProperties);
         public string DefaultIpv4Gateway => global::ABI.WindowsUdk.UI.Networking.IAdapterPropertiesMethods.get_DefaultIpv4Gateway(_objRef_global__WindowsUdk_UI_Networking_IAdapterProperties);
@@ -80,12 +80,12 @@ namespace WindowsUdk.UI.Networking
         {
             ppv = default;
 
-            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return CustomQueryInterfaceResult.NotHandled;
             }
 
-            if (((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return CustomQueryInterfaceResult.Handled;
             }
@@ -98,10 +98,10 @@ namespace WindowsUdk.UI.Networking
     [global::ABI.WindowsUdk.UI.Networking.WiFiAvailableNetworkRcwFactory]
     [ProjectedRuntimeClass(typeof(IWiFiAvailableNetwork))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Networking.NetworkingUIApiContract), 0x10000)]
-    public sealed partial class WiFiAvailableNetwork : ICustomQueryInterface, WinRT.IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
+    public sealed partial class WiFiAvailableNetwork : ICustomQueryInterface, global::WinRT.IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
     {
-        private nint ThisPtr => _inner?.ThisPtr ?? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Networking_IWiFiAvailableNetwork =>  _inner;
+        private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Networking_IWiFiAvailableNetwork =>  _inner;
         public static global::WindowsUdk.UI.Networking.WiFiAvailableNetwork FromAbi(nint thisPtr)
         {
             if (thisPtr == (nint)0)
@@ -109,21 +109,21 @@ namespace WindowsUdk.UI.Networking
                 return null;
             }
 
-            return (global::WindowsUdk.UI.Networking.WiFiAvailableNetwork)WinRT.MarshalInspectable<global::WindowsUdk.UI.Networking.WiFiAvailableNetwork>.FromAbi(thisPtr);
+            return (global::WindowsUdk.UI.Networking.WiFiAvailableNetwork)global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Networking.WiFiAvailableNetwork>.FromAbi(thisPtr);
         }
 
-        internal WiFiAvailableNetwork(WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.WindowsUdk.UI.Networking.IWiFiAvailableNetworkMethods.IID);
+        internal WiFiAvailableNetwork(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.WindowsUdk.UI.Networking.IWiFiAvailableNetworkMethods.IID);
         public static bool operator ==(WiFiAvailableNetwork x, WiFiAvailableNetwork y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
         public static bool operator !=(WiFiAvailableNetwork x, WiFiAvailableNetwork y) => !(x == y);
         public bool Equals(WiFiAvailableNetwork other) => this == other;
         public override bool Equals(object obj) => obj is WiFiAvailableNetwork that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
-        private ConcurrentDictionary<RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache() => Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null) ?? _queryInterfaceCache;
-        ConcurrentDictionary<RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private ConcurrentDictionary<RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() => Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null) ?? _queryInterfaceCache;
+        ConcurrentDictionary<RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private ConcurrentDictionary<RuntimeTypeHandle, object> MakeAdditionalTypeData() => Interlocked.CompareExchange(ref _additionalTypeData, new(), null) ?? _additionalTypeData;
-        ConcurrentDictionary<RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        ConcurrentDictionary<RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         public global::WindowsUdk.UI.Networking.HotspotAdditionalMetadata GetHotspotMetadata() => global::ABI.WindowsUdk.UI.Networking.IWiFiAvailableNetworkMethods.GetHotspotMetadata(_objRef_global__WindowsUdk_UI_Networking_IWiFiAvailableNetwork);
         public string HotspotDisplayName => global::ABI.WindowsUdk.UI.Networking.IWiFiAvailableNetworkMethods.get_HotspotDisplayName(_objRef_global__WindowsUdk_UI_Networking_IWiFiAvailableNetwork);
         public bool IsDeprecatedSecurityType => global::ABI.WindowsUdk.UI.Networking.IWiFiAvailableNetworkMethods.get_IsDeprecatedSecurityType(_objRef_global__WindowsUdk_UI_Networking_IWiFiAvailableNetwork);
@@ -139,12 +139,12 @@ namespace WindowsUdk.UI.Networking
         {
             ppv = default;
 
-            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return CustomQueryInterfaceResult.NotHandled;
             }
 
-            if (((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return CustomQueryInterfaceResult.Handled;
             }
@@ -157,12 +157,12 @@ namespace WindowsUdk.UI.Networking
     [global::ABI.WindowsUdk.UI.Networking.WiFiDirectDeviceInfoRcwFactory]
     [ProjectedRuntimeClass(typeof(IWiFiDirectDeviceInfo))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Networking.NetworkingUIApiContract), 0x20000)]
-    public sealed partial class WiFiDirectDeviceInfo : ICustomQueryInterface, WinRT.IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
+    public sealed partial class WiFiDirectDeviceInfo : ICustomQueryInterface, global::WinRT.IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
     {
-        private nint ThisPtr => _inner?.ThisPtr ?? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Networking_IWiFiDirectDeviceInfo =>  _inner;
-        public static I As<I>() => WinRT.ActivationFactory.Get("WindowsUdk.UI.Networking.WiFiDirectDeviceInfo").AsInterface<I>();
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Networking_IWiFiDirectDeviceInfoStatics => ___objRef_global__WindowsUdk_UI_Networking_IWiFiDirectDeviceInfoStatics is WinRT.IObjectReference r && r.IsInCurrentContext ? r : ___objRef_global__WindowsUdk_UI_Networking_IWiFiDirectDeviceInfoStatics = WinRT.ActivationFactory.Get("WindowsUdk.UI.Networking.WiFiDirectDeviceInfo", global::ABI.WindowsUdk.UI.Networking.IWiFiDirectDeviceInfoStaticsMethods.IID);
+        private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Networking_IWiFiDirectDeviceInfo =>  _inner;
+        public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Networking.WiFiDirectDeviceInfo").AsInterface<I>();
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Networking_IWiFiDirectDeviceInfoStatics => ___objRef_global__WindowsUdk_UI_Networking_IWiFiDirectDeviceInfoStatics is global::WinRT.IObjectReference r && r.IsInCurrentContext ? r : ___objRef_global__WindowsUdk_UI_Networking_IWiFiDirectDeviceInfoStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Networking.WiFiDirectDeviceInfo", global::ABI.WindowsUdk.UI.Networking.IWiFiDirectDeviceInfoStaticsMethods.IID);
         public static bool IsSupported() => global::ABI.WindowsUdk.UI.Networking.IWiFiDirectDeviceInfoStaticsMethods.IsSupported(_objRef_global__WindowsUdk_UI_Networking_IWiFiDirectDeviceInfoStatics);
         public static global::WindowsUdk.UI.Networking.WiFiDirectDeviceInfo Current => global::ABI.WindowsUdk.UI.Networking.IWiFiDirectDeviceInfoStaticsMethods.get_Current(_objRef_global__WindowsUdk_UI_Networking_IWiFiDirectDeviceInfoStatics);
         public static global::WindowsUdk.UI.Networking.WiFiDirectDeviceInfo FromAbi(nint thisPtr)
@@ -172,21 +172,21 @@ namespace WindowsUdk.UI.Networking
                 return null;
             }
 
-            return (global::WindowsUdk.UI.Networking.WiFiDirectDeviceInfo)WinRT.MarshalInspectable<global::WindowsUdk.UI.Networking.WiFiDirectDeviceInfo>.FromAbi(thisPtr);
+            return (global::WindowsUdk.UI.Networking.WiFiDirectDeviceInfo)global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Networking.WiFiDirectDeviceInfo>.FromAbi(thisPtr);
         }
 
-        internal WiFiDirectDeviceInfo(WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.WindowsUdk.UI.Networking.IWiFiDirectDeviceInfoMethods.IID);
+        internal WiFiDirectDeviceInfo(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.WindowsUdk.UI.Networking.IWiFiDirectDeviceInfoMethods.IID);
         public static bool operator ==(WiFiDirectDeviceInfo x, WiFiDirectDeviceInfo y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
         public static bool operator !=(WiFiDirectDeviceInfo x, WiFiDirectDeviceInfo y) => !(x == y);
         public bool Equals(WiFiDirectDeviceInfo other) => this == other;
         public override bool Equals(object obj) => obj is WiFiDirectDeviceInfo that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
-        private ConcurrentDictionary<RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache() => Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null) ?? _queryInterfaceCache;
-        ConcurrentDictionary<RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private ConcurrentDictionary<RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() => Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null) ?? _queryInterfaceCache;
+        ConcurrentDictionary<RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private ConcurrentDictionary<RuntimeTypeHandle, object> MakeAdditionalTypeData() => Interlocked.CompareExchange(ref _additionalTypeData, new(), null) ?? _additionalTypeData;
-        ConcurrentDictionary<RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        ConcurrentDictionary<RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         public string DeviceAddress => global::ABI.WindowsUdk.UI.Networking.IWiFiDirectDeviceInfoMethods.get_DeviceAddress(_objRef_global__WindowsUdk_UI_Networking_IWiFiDirectDeviceInfo);
         public string DeviceName => global::ABI.WindowsUdk.UI.Networking.IWiFiDirectDeviceInfoMethods.get_DeviceName(_objRef_global__WindowsUdk_UI_Networking_IWiFiDirectDeviceInfo);
         private bool IsOverridableInterface(Guid iid)
@@ -198,12 +198,12 @@ namespace WindowsUdk.UI.Networking
         {
             ppv = default;
 
-            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return CustomQueryInterfaceResult.NotHandled;
             }
 
-            if (((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return CustomQueryInterfaceResult.Handled;
             }

@@ -42,8 +42,8 @@ namespace WindowsUdk.UI.Shell
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         public global::WindowsUdk.UI.Shell.CloseReason Reason => global::ABI.WindowsUdk.UI.Shell.IShowResultMethods.get_Reason(_objRef_global__WindowsUdk_UI_Shell_IShowResult);
         public global::System.Collections.Generic.IReadOnlyDictionary<string, object> Results => global::ABI.WindowsUdk.UI.Shell.IShowResultMethods.get_Results(_objRef_global__WindowsUdk_UI_Shell_IShowResult);
-        private bool IsOverridableInterface(System.Guid iid) => false;
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref System.Guid iid, out nint ppv)
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = (nint)0;
             if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
@@ -120,8 +120,8 @@ namespace WindowsUdk.UI.Shell
         public global::Windows.UI.Popups.Placement PreferredPlacement { get => global::ABI.WindowsUdk.UI.Shell.IShowShellViewOptionsMethods.get_PreferredPlacement(_objRef_global__WindowsUdk_UI_Shell_IShowShellViewOptions); set => global::ABI.WindowsUdk.UI.Shell.IShowShellViewOptionsMethods.set_PreferredPlacement(_objRef_global__WindowsUdk_UI_Shell_IShowShellViewOptions, value); }
         public string TelemetryId { get => global::ABI.WindowsUdk.UI.Shell.IShowShellViewOptionsMethods.get_TelemetryId(_objRef_global__WindowsUdk_UI_Shell_IShowShellViewOptions); set => global::ABI.WindowsUdk.UI.Shell.IShowShellViewOptionsMethods.set_TelemetryId(_objRef_global__WindowsUdk_UI_Shell_IShowShellViewOptions, value); }
         public bool TransferForegroundRights { get => global::ABI.WindowsUdk.UI.Shell.IShowShellViewOptions3Methods.get_TransferForegroundRights(_objRef_global__WindowsUdk_UI_Shell_IShowShellViewOptions3); set => global::ABI.WindowsUdk.UI.Shell.IShowShellViewOptions3Methods.set_TransferForegroundRights(_objRef_global__WindowsUdk_UI_Shell_IShowShellViewOptions3, value); }
-        private bool IsOverridableInterface(System.Guid iid) => false;
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref System.Guid iid, out nint ppv)
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = (nint)0;
             if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
@@ -175,8 +175,8 @@ namespace WindowsUdk.UI.Shell
         public global::WindowsUdk.UI.Shell.ShowShellViewOptions Options => global::ABI.WindowsUdk.UI.Shell.IShowShellViewRequestedEventArgsMethods.get_Options(_objRef_global__WindowsUdk_UI_Shell_IShowShellViewRequestedEventArgs);
         public bool Result { get => global::ABI.WindowsUdk.UI.Shell.IShowShellViewRequestedEventArgsMethods.get_Result(_objRef_global__WindowsUdk_UI_Shell_IShowShellViewRequestedEventArgs); set => global::ABI.WindowsUdk.UI.Shell.IShowShellViewRequestedEventArgsMethods.set_Result(_objRef_global__WindowsUdk_UI_Shell_IShowShellViewRequestedEventArgs, value); }
         public global::WindowsUdk.UI.Shell.ShellView View => global::ABI.WindowsUdk.UI.Shell.IShowShellViewRequestedEventArgsMethods.get_View(_objRef_global__WindowsUdk_UI_Shell_IShowShellViewRequestedEventArgs);
-        private bool IsOverridableInterface(System.Guid iid) => false;
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref System.Guid iid, out nint ppv)
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = (nint)0;
             if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)

@@ -213,7 +213,7 @@ namespace ABI.WindowsUdk.UI.Shell.DesktopSpotlight
 
     public static class IDesktopSpotlightExtensionFactoryMethods
     {
-        public static System.IntPtr AbiToProjectionVftablePtr => IDesktopSpotlightExtensionFactory.AbiToProjectionVftablePtr;
+        public static global::System.IntPtr AbiToProjectionVftablePtr => IDesktopSpotlightExtensionFactory.AbiToProjectionVftablePtr;
     }
 
     [global::System.Runtime.InteropServices.Guid("42CE21EA-0CF6-5156-B535-7413D25C507A")]
@@ -229,7 +229,7 @@ namespace ABI.WindowsUdk.UI.Shell.DesktopSpotlight
 
     public static class IDesktopSpotlightExtensionStaticsMethods
     {
-        public static System.IntPtr AbiToProjectionVftablePtr => IDesktopSpotlightExtensionStatics.AbiToProjectionVftablePtr;
+        public static global::System.IntPtr AbiToProjectionVftablePtr => IDesktopSpotlightExtensionStatics.AbiToProjectionVftablePtr;
     }
 
     [global::System.Runtime.InteropServices.Guid("151A5F2B-906B-5417-BC0B-2D84FB193A15")]
@@ -302,7 +302,7 @@ namespace ABI.WindowsUdk.UI.Shell.Dashboard
 
     public static partial class IDashboardExtensionMethods
     {
-        public static System.IntPtr AbiToProjectionVftablePtr => IDashboardExtension.AbiToProjectionVftablePtr;
+        public static global::System.IntPtr AbiToProjectionVftablePtr => IDashboardExtension.AbiToProjectionVftablePtr;
     }
 
     [global::System.Runtime.InteropServices.Guid("0348C283-361B-50FB-905B-4D0BEA3A4A03")]
@@ -470,7 +470,7 @@ namespace ABI.WindowsUdk.UI.Shell.Dashboard
 
     public static class IDashboardExtension2Methods
     {
-        public static System.IntPtr AbiToProjectionVftablePtr => IDashboardExtension2.AbiToProjectionVftablePtr;
+        public static global::System.IntPtr AbiToProjectionVftablePtr => IDashboardExtension2.AbiToProjectionVftablePtr;
     }
 
     [global::System.Runtime.InteropServices.Guid("DB51F583-609C-5A0B-AE25-36B12D9B0001")]
@@ -502,7 +502,7 @@ namespace ABI.WindowsUdk.UI.Shell.Dashboard
 
     public static class IDashboardExtension3Methods
     {
-        public static System.IntPtr AbiToProjectionVftablePtr => IDashboardExtension3.AbiToProjectionVftablePtr;
+        public static global::System.IntPtr AbiToProjectionVftablePtr => IDashboardExtension3.AbiToProjectionVftablePtr;
     }
 
     [global::System.Runtime.InteropServices.Guid("BE209D5D-8ABC-53B1-9C35-F096E3B76321")]
@@ -551,6 +551,6 @@ namespace ABI.WindowsUdk.UI.Shell.Dashboard
 
     public static class IDashboardExtension4Methods
     {
-        public static System.IntPtr AbiToProjectionVftablePtr => IDashboardExtension4.AbiToProjectionVftablePtr;
+        public static global::System.IntPtr AbiToProjectionVftablePtr => IDashboardExtension4.AbiToProjectionVftablePtr;
     }
 }

@@ -11,12 +11,12 @@ namespace ABI.WindowsUdk.Storage
     internal partial interface ICloudStoreDataNotifier : global::WindowsUdk.Storage.ICloudStoreDataNotifier
     {
         public unsafe static readonly nint AbiToProjectionVftablePtr;
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Storage.ICloudStoreDataNotifier, WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Storage.CloudStoreDataNotifier, global::WindowsUdk.Storage.CloudStoreDataChangedEventArgs>>> MakeChangedTable()
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Storage.ICloudStoreDataNotifier, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Storage.CloudStoreDataNotifier, global::WindowsUdk.Storage.CloudStoreDataChangedEventArgs>>> MakeChangedTable()
         {
             _ = global::System.Threading.Interlocked.CompareExchange(ref _Changed_tokenTables, new(), null);
             return _Changed_tokenTables;
         }
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Storage.ICloudStoreDataNotifier, WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Storage.CloudStoreDataNotifier, global::WindowsUdk.Storage.CloudStoreDataChangedEventArgs>>> _Changed_TokenTables
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Storage.ICloudStoreDataNotifier, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Storage.CloudStoreDataNotifier, global::WindowsUdk.Storage.CloudStoreDataChangedEventArgs>>> _Changed_TokenTables
             => _Changed_tokenTables ?? MakeChangedTable();
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_remove_Changed_1(void* thisPtr, global::WinRT.EventRegistrationToken token)
@@ -36,12 +36,12 @@ namespace ABI.WindowsUdk.Storage
             }
             return 0;
         }
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Storage.ICloudStoreDataNotifier, WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Storage.CloudStoreDataNotifier, global::WindowsUdk.Storage.CloudStoreDataEventArgs>>> MakeDownloadFailedTable()
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Storage.ICloudStoreDataNotifier, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Storage.CloudStoreDataNotifier, global::WindowsUdk.Storage.CloudStoreDataEventArgs>>> MakeDownloadFailedTable()
         {
             _ = global::System.Threading.Interlocked.CompareExchange(ref _DownloadFailed_tokenTables, new(), null);
             return _DownloadFailed_tokenTables;
         }
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Storage.ICloudStoreDataNotifier, WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Storage.CloudStoreDataNotifier, global::WindowsUdk.Storage.CloudStoreDataEventArgs>>> _DownloadFailed_TokenTables
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Storage.ICloudStoreDataNotifier, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Storage.CloudStoreDataNotifier, global::WindowsUdk.Storage.CloudStoreDataEventArgs>>> _DownloadFailed_TokenTables
             => _DownloadFailed_tokenTables ?? MakeDownloadFailedTable();
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_remove_DownloadFailed_5(void* thisPtr, global::WinRT.EventRegistrationToken token)
@@ -61,12 +61,12 @@ namespace ABI.WindowsUdk.Storage
             }
             return 0;
         }
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Storage.ICloudStoreDataNotifier, WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Storage.CloudStoreDataNotifier, global::WindowsUdk.Storage.CloudStoreDataEventArgs>>> MakeDownloadStartingTable()
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Storage.ICloudStoreDataNotifier, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Storage.CloudStoreDataNotifier, global::WindowsUdk.Storage.CloudStoreDataEventArgs>>> MakeDownloadStartingTable()
         {
             _ = global::System.Threading.Interlocked.CompareExchange(ref _DownloadStarting_tokenTables, new(), null);
             return _DownloadStarting_tokenTables;
         }
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Storage.ICloudStoreDataNotifier, WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Storage.CloudStoreDataNotifier, global::WindowsUdk.Storage.CloudStoreDataEventArgs>>> _DownloadStarting_TokenTables
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Storage.ICloudStoreDataNotifier, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Storage.CloudStoreDataNotifier, global::WindowsUdk.Storage.CloudStoreDataEventArgs>>> _DownloadStarting_TokenTables
             => _DownloadStarting_tokenTables ?? MakeDownloadStartingTable();
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_remove_DownloadStarting_3(void* thisPtr, global::WinRT.EventRegistrationToken token)
@@ -308,7 +308,7 @@ namespace ABI.WindowsUdk.Storage
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetProperties_0(void* thisPtr, int __propertyStringsSize, void* propertyStrings, void* rootFolderPath, void* relativePath, void** result)
         {
-            WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IMap_2_String__object.EnsureInitialized();
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IMap_2_String__object.EnsureInitialized();
             global::System.Collections.Generic.IDictionary<string, object> __result = default;
             *result = default;
             try

@@ -14,19 +14,19 @@ namespace WindowsUdk.UI.Shell
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISearchAppHost => _inner;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_ISearchAppHost2()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ISearchAppHost2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.ISearchAppHost2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ISearchAppHost2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.ISearchAppHost2Methods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Shell_ISearchAppHost2;
         }
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISearchAppHost2 => ___objRef_global__WindowsUdk_UI_Shell_ISearchAppHost2 ?? Make___objRef_global__WindowsUdk_UI_Shell_ISearchAppHost2();
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_ISearchAppHost3()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ISearchAppHost3, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.ISearchAppHost3Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ISearchAppHost3, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.ISearchAppHost3Methods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Shell_ISearchAppHost3;
         }
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISearchAppHost3 => ___objRef_global__WindowsUdk_UI_Shell_ISearchAppHost3 ?? Make___objRef_global__WindowsUdk_UI_Shell_ISearchAppHost3();
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_ISearchAppHost4()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ISearchAppHost4, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.ISearchAppHost4Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ISearchAppHost4, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.ISearchAppHost4Methods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Shell_ISearchAppHost4;
         }
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISearchAppHost4 => ___objRef_global__WindowsUdk_UI_Shell_ISearchAppHost4 ?? Make___objRef_global__WindowsUdk_UI_Shell_ISearchAppHost4();
@@ -44,13 +44,13 @@ namespace WindowsUdk.UI.Shell
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();

@@ -19,17 +19,17 @@ namespace WindowsUdk.UI.Themes
     [Windows.Foundation.Metadata.ContractVersion(typeof(ThemesContract), 65536u)]
     public static class AppVisualTheme
     {
-        private static volatile WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Themes_IAppVisualThemeStatics;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Themes_IAppVisualThemeStatics;
         public static I As<I>()
         {
             return ActivationFactory.Get("WindowsUdk.UI.Themes.AppVisualTheme").AsInterface<I>();
         }
 
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Themes_IAppVisualThemeStatics
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Themes_IAppVisualThemeStatics
         {
             get
             {
-                WinRT.IObjectReference objRef = ___objRef_global__WindowsUdk_UI_Themes_IAppVisualThemeStatics;
+                global::WinRT.IObjectReference objRef = ___objRef_global__WindowsUdk_UI_Themes_IAppVisualThemeStatics;
                 if (objRef != null && objRef?.IsInCurrentContext == true)
                 {
                     return objRef;
@@ -45,12 +45,12 @@ namespace WindowsUdk.UI.Themes
             remove => ABI.WindowsUdk.UI.Themes.IAppVisualThemeStaticsMethods.Get_Changed2(_objRef_global__WindowsUdk_UI_Themes_IAppVisualThemeStatics, _objRef_global__WindowsUdk_UI_Themes_IAppVisualThemeStatics).Unsubscribe(value);
         }
 
-        private static volatile WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Themes_IAppVisualThemeStatics2;
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Themes_IAppVisualThemeStatics2
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Themes_IAppVisualThemeStatics2;
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Themes_IAppVisualThemeStatics2
         {
             get
             {
-                WinRT.IObjectReference objRef = ___objRef_global__WindowsUdk_UI_Themes_IAppVisualThemeStatics2;
+                global::WinRT.IObjectReference objRef = ___objRef_global__WindowsUdk_UI_Themes_IAppVisualThemeStatics2;
                 if (objRef != null && objRef?.IsInCurrentContext == true)
                 {
                     return objRef;

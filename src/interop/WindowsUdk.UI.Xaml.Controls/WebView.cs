@@ -19,17 +19,17 @@ namespace WindowsUdk.UI.Xaml.Controls
     [Windows.Foundation.Metadata.ContractVersion(typeof(ControlsContract), 65536u)]
     public static class WebView
     {
-        private static volatile WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Xaml_Controls_IWebViewStatics;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Xaml_Controls_IWebViewStatics;
         public static I As<I>()
         {
             return ActivationFactory.Get("WindowsUdk.UI.Xaml.Controls.WebView").AsInterface<I>();
         }
 
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Xaml_Controls_IWebViewStatics
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Xaml_Controls_IWebViewStatics
         {
             get
             {
-                WinRT.IObjectReference objRef = ___objRef_global__WindowsUdk_UI_Xaml_Controls_IWebViewStatics;
+                global::WinRT.IObjectReference objRef = ___objRef_global__WindowsUdk_UI_Xaml_Controls_IWebViewStatics;
                 if (objRef != null && objRef?.IsInCurrentContext == true)
                 {
                     return objRef;

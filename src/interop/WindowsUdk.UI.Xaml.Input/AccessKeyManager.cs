@@ -19,17 +19,17 @@ namespace WindowsUdk.UI.Xaml.Input
     [Windows.Foundation.Metadata.ContractVersion(typeof(InputContract), 65536u)]
     public static class AccessKeyManager
     {
-        private static volatile WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Xaml_Input_IAccessKeyManagerStatics;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Xaml_Input_IAccessKeyManagerStatics;
         public static I As<I>()
         {
             return ActivationFactory.Get("WindowsUdk.UI.Xaml.Input.AccessKeyManager").AsInterface<I>();
         }
 
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Xaml_Input_IAccessKeyManagerStatics
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Xaml_Input_IAccessKeyManagerStatics
         {
             get
             {
-                WinRT.IObjectReference objRef = ___objRef_global__WindowsUdk_UI_Xaml_Input_IAccessKeyManagerStatics;
+                global::WinRT.IObjectReference objRef = ___objRef_global__WindowsUdk_UI_Xaml_Input_IAccessKeyManagerStatics;
                 if (objRef != null && objRef?.IsInCurrentContext == true)
                 {
                     return objRef;

@@ -4,8 +4,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IOfficeEnrollManagerStatics2))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IOfficeEnrollManagerStatics2))]
     [global::System.Runtime.InteropServices.Guid("CC49EB33-5565-5946-9E33-0401934F149A")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(UserSetupContract), 131072u)]
     public interface IOfficeEnrollManagerStatics2
@@ -19,8 +19,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IOneDriveEngagementManager))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IOneDriveEngagementManager))]
     [global::System.Runtime.InteropServices.Guid("48DB0B17-6EF9-559E-BF3D-CA4D5B85F20D")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(EngagementUserProfileContract), 65536u)]
     public interface IOneDriveEngagementManager
@@ -32,8 +32,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IOneDriveEnrollManager))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IOneDriveEnrollManager))]
     [global::System.Runtime.InteropServices.Guid("BE1B95F2-439A-5B34-806D-BBAE3E260CA9")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(UserSetupContract), 65536u)]
     public interface IOneDriveEnrollManager
@@ -47,8 +47,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IOneDriveKnownFolderManagerStatics))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IOneDriveKnownFolderManagerStatics))]
     [global::System.Runtime.InteropServices.Guid("0EAEC88F-04AB-51BF-AC10-80BA134EC3D5")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(OneDriveKnownFolderContract), 65536u)]
     public interface IOneDriveKnownFolderManagerStatics
@@ -62,8 +62,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IOutOfBoxZeroDayPackage))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IOutOfBoxZeroDayPackage))]
     [global::System.Runtime.InteropServices.Guid("F428F88F-3287-5113-A5D8-4B97617FFADF")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(OutOfBoxExperienceZeroDayContract), 65536u)]
     public interface IOutOfBoxZeroDayPackage
@@ -76,8 +76,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IPersonalizedOffersSettingsStatics))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IPersonalizedOffersSettingsStatics))]
     [global::System.Runtime.InteropServices.Guid("987F9888-52C2-51C7-9C3F-F1A46A10CEE3")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(PersonalizedOffersSettingsContract), 65536u)]
     public interface IPersonalizedOffersSettingsStatics
@@ -89,8 +89,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserInformationStatics))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserInformationStatics))]
     [global::System.Runtime.InteropServices.Guid("443B7847-799A-5A7F-9DB0-6300A6EF7D51")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(UserInformationContract), 65536u)]
     public interface IUserInformationStatics
@@ -102,8 +102,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserInformationStatics2))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserInformationStatics2))]
     [global::System.Runtime.InteropServices.Guid("F5A44A49-A5FF-5554-AC1A-5A71A69AF445")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(UserInformationContract), 131072u)]
     public interface IUserInformationStatics2
@@ -115,8 +115,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserOnboardingExtension))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserOnboardingExtension))]
     [global::System.Runtime.InteropServices.Guid("1148DE9D-34FF-5B2B-A9DA-08AF6EEF4DE4")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(UserOnboardingContract), 65536u)]
     public interface IUserOnboardingExtension
@@ -129,8 +129,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserOnboardingHost))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserOnboardingHost))]
     [global::System.Runtime.InteropServices.Guid("67FD66AE-68DE-5288-A1ED-CC518DB2230F")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(UserOnboardingContract), 65536u)]
     public interface IUserOnboardingHost
@@ -147,8 +147,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserOnboardingManagerStatics))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserOnboardingManagerStatics))]
     [global::System.Runtime.InteropServices.Guid("54B78816-7809-5E15-94DE-1738D826289B")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(UserOnboardingContract), 65536u)]
     public interface IUserOnboardingManagerStatics
@@ -161,8 +161,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserProfilePersonalizationSettings))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserProfilePersonalizationSettings))]
     [global::System.Runtime.InteropServices.Guid("2DCB0126-85AE-5403-A94D-B27ACF21BB15")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(PersonalizationSettingsContract), 65536u)]
     public interface IUserProfilePersonalizationSettings
@@ -177,8 +177,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserProfilePersonalizationSettings2))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserProfilePersonalizationSettings2))]
     [global::System.Runtime.InteropServices.Guid("6E17F853-5E81-551F-9D34-7F705ACAEA8D")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(PersonalizationSettingsContract), 131072u)]
     public interface IUserProfilePersonalizationSettings2
@@ -190,8 +190,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserProfilePersonalizationSettings3))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserProfilePersonalizationSettings3))]
     [global::System.Runtime.InteropServices.Guid("1B36B3BA-0A54-586C-8117-7FF846BDE327")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(PersonalizationSettingsContract), 196608u)]
     public interface IUserProfilePersonalizationSettings3
@@ -203,8 +203,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserProfilePersonalizationSettings4))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserProfilePersonalizationSettings4))]
     [global::System.Runtime.InteropServices.Guid("3CBF1182-2DA9-5B5A-8E62-6837092BBD33")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(PersonalizationSettingsContract), 262144u)]
     public interface IUserProfilePersonalizationSettings4
@@ -216,8 +216,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserSetupEligibilityDataHelperStatics))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserSetupEligibilityDataHelperStatics))]
     [global::System.Runtime.InteropServices.Guid("CB6F7998-C216-5878-98B2-401B724D5DB2")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(UserSetupContract), 65536u)]
     public interface IUserSetupEligibilityDataHelperStatics
@@ -234,8 +234,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserSetupEligibilityExtension))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserSetupEligibilityExtension))]
     [global::System.Runtime.InteropServices.Guid("78C7B9DF-C6F2-5819-90A8-5228A87854AE")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(UserSetupContract), 65536u)]
     public interface IUserSetupEligibilityExtension
@@ -253,8 +253,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserSetupEligibilityExtension2))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserSetupEligibilityExtension2))]
     [global::System.Runtime.InteropServices.Guid("B55D39DC-8D89-53B2-8736-8BBF277304A5")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(UserSetupContract), 131072u)]
     public interface IUserSetupEligibilityExtension2
@@ -266,8 +266,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserSetupLogonManager))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserSetupLogonManager))]
     [global::System.Runtime.InteropServices.Guid("95AE68F2-6518-572D-BD02-D18A70A93D6E")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(UserSetupLogonManagerContract), 65536u)]
     public interface IUserSetupLogonManager
@@ -279,8 +279,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserSetupLogonManager2))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserSetupLogonManager2))]
     [global::System.Runtime.InteropServices.Guid("28453376-7507-57CA-BF80-5287C77B32D4")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(UserSetupLogonManagerContract), 131072u)]
     public interface IUserSetupLogonManager2
@@ -292,8 +292,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationConnectionInfo))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationConnectionInfo))]
     [global::System.Runtime.InteropServices.Guid("8E53A645-3AD9-5B52-9FCF-15C65DB51B34")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUserStateMigrationContract), 196608u)]
     public interface IUserStateMigrationConnectionInfo
@@ -306,8 +306,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationDriveInfo))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationDriveInfo))]
     [global::System.Runtime.InteropServices.Guid("124FD19F-B77A-5D4C-8D85-70CEFA4EFC6A")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUserStateMigrationExtensionContract), 131072u)]
     public interface IUserStateMigrationDriveInfo
@@ -321,8 +321,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationDriveInfosEnumerationResult))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationDriveInfosEnumerationResult))]
     [global::System.Runtime.InteropServices.Guid("36431229-2482-5720-BAC2-17191A721BE6")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUserStateMigrationExtensionContract), 131072u)]
     public interface IUserStateMigrationDriveInfosEnumerationResult
@@ -335,8 +335,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationFileInfo))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationFileInfo))]
     [global::System.Runtime.InteropServices.Guid("540AD360-EB73-5B23-A956-F6A94B06C6FC")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUserStateMigrationContract), 196608u)]
     public interface IUserStateMigrationFileInfo
@@ -350,8 +350,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationItem))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationItem))]
     [global::System.Runtime.InteropServices.Guid("8F729AC2-C046-51CA-97C1-9954A2F04271")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUserStateMigrationExtensionContract), 131072u)]
     public interface IUserStateMigrationItem
@@ -367,8 +367,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationItemsEnumerationResult))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationItemsEnumerationResult))]
     [global::System.Runtime.InteropServices.Guid("80ACAE6A-E6D6-5542-B385-83915D211A7E")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUserStateMigrationExtensionContract), 131072u)]
     public interface IUserStateMigrationItemsEnumerationResult
@@ -381,8 +381,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationManager))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationManager))]
     [global::System.Runtime.InteropServices.Guid("1CE6F2F6-A026-5170-8B4E-1F211F49717E")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUserStateMigrationContract), 196608u)]
     public interface IUserStateMigrationManager
@@ -397,8 +397,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationMetadataReceivedArgs))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationMetadataReceivedArgs))]
     [global::System.Runtime.InteropServices.Guid("63A72BD4-59C8-59F1-8634-4803F26AE748")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUserStateMigrationContract), 196608u)]
     public interface IUserStateMigrationMetadataReceivedArgs
@@ -411,8 +411,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension))]
     [global::System.Runtime.InteropServices.Guid("2EDB7A6B-DA65-593B-8E61-45C0B2D67F12")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUserStateMigrationExtensionContract), 131072u)]
     public interface IUserStateMigrationOrchestratorExtension
@@ -433,8 +433,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension2))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension2))]
     [global::System.Runtime.InteropServices.Guid("D93FDBD9-485C-5D74-92E5-4644808ABFF9")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUserStateMigrationExtensionContract), 196608u)]
     public interface IUserStateMigrationOrchestratorExtension2
@@ -448,8 +448,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationPreviousInfo))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationPreviousInfo))]
     [global::System.Runtime.InteropServices.Guid("708D925F-41D2-517B-BDF3-8FCD4C93DC88")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUserStateMigrationExtensionContract), 131072u)]
     public interface IUserStateMigrationPreviousInfo
@@ -465,8 +465,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationProgress))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationProgress))]
     [global::System.Runtime.InteropServices.Guid("91AFBB06-F80E-5779-820B-532E00FF2D72")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUserStateMigrationContract), 196608u)]
     public interface IUserStateMigrationProgress
@@ -483,8 +483,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationRoots))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationRoots))]
     [global::System.Runtime.InteropServices.Guid("F7FEDECF-5DC4-5BF8-AB5E-D285F35214FA")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUserStateMigrationContract), 196608u)]
     public interface IUserStateMigrationRoots
@@ -497,8 +497,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationState))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationState))]
     [global::System.Runtime.InteropServices.Guid("5D3E46F8-5F23-5DA8-BA3C-BFB622165E1F")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUserStateMigrationContract), 196608u)]
     public interface IUserStateMigrationState
@@ -511,8 +511,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationSystemInfo))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationSystemInfo))]
     [global::System.Runtime.InteropServices.Guid("3EBEB235-3E7B-511C-8F98-CF3AF8CEDFA1")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUserStateMigrationExtensionContract), 131072u)]
     public interface IUserStateMigrationSystemInfo
@@ -526,8 +526,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IWindowsUpdateEngagementManager))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IWindowsUpdateEngagementManager))]
     [global::System.Runtime.InteropServices.Guid("FF6E63F2-41B3-51CC-8BFD-EA3F555265BA")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(EngagementUserProfileContract), 131072u)]
     public interface IWindowsUpdateEngagementManager
@@ -539,8 +539,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.UserProfile.ImpressionType>))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.UserProfile.ImpressionType>))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(MicrosoftAccountEngagementCoordinatorContract), 65536u)]
     public enum ImpressionType
     {
@@ -554,8 +554,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.UserProfile.IntendedSystemUseKind>))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.UserProfile.IntendedSystemUseKind>))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(IntendedSystemUseContract), 65536u)]
     public enum IntendedSystemUseKind
     {
@@ -573,8 +573,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.UserProfile.OneDriveKnownFolderStatus>))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.UserProfile.OneDriveKnownFolderStatus>))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(OneDriveKnownFolderContract), 65536u)]
     public enum OneDriveKnownFolderStatus
     {
@@ -587,8 +587,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.UserProfile.PersonalizedOffersSettingLevel>))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.UserProfile.PersonalizedOffersSettingLevel>))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(PersonalizedOffersSettingsContract), 65536u)]
     public enum PersonalizedOffersSettingLevel
     {
@@ -601,8 +601,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.UserProfile.UserOnboardingBusinessResult>))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.UserProfile.UserOnboardingBusinessResult>))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(UserOnboardingContract), 65536u)]
     public enum UserOnboardingBusinessResult
     {
@@ -620,8 +620,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.UserProfile.UserOnboardingNavigationButtons>))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.UserProfile.UserOnboardingNavigationButtons>))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(UserOnboardingContract), 65536u)]
     [global::System.Flags]
     public enum UserOnboardingNavigationButtons : uint
@@ -635,8 +635,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.UserProfile.UserOnboardingWebAppState>))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.UserProfile.UserOnboardingWebAppState>))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(UserOnboardingContract), 65536u)]
     public enum UserOnboardingWebAppState
     {
@@ -659,8 +659,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.UserProfile.UserSetupEligibilityDataOptions>))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.UserProfile.UserSetupEligibilityDataOptions>))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(UserSetupContract), 65536u)]
     [global::System.Flags]
     public enum UserSetupEligibilityDataOptions : uint
@@ -673,8 +673,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.UserProfile.UserStateMigrationConnectionState>))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.UserProfile.UserStateMigrationConnectionState>))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUserStateMigrationContract), 196608u)]
     public enum UserStateMigrationConnectionState
     {
@@ -687,8 +687,8 @@ namespace WindowsUdk.System.UserProfile
 {
     using global::System;
 
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.UserProfile.UserStateMigrationExclusionKind>))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.UserProfile.UserStateMigrationExclusionKind>))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUserStateMigrationExtensionContract), 131072u)]
     public enum UserStateMigrationExclusionKind
     {

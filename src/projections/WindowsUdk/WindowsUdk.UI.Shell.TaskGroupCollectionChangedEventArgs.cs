@@ -34,23 +34,23 @@ namespace WindowsUdk.UI.Shell
         public override int GetHashCode() => ThisPtr.GetHashCode();
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             global::System.Threading.Interlocked.CompareExchange(ref this._queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
-        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             global::System.Threading.Interlocked.CompareExchange(ref this._additionalTypeData, new(), null);
             return _additionalTypeData;
         }
-        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
         public global::Windows.Foundation.Collections.CollectionChange CollectionChange => global::ABI.Windows.Foundation.Collections.IVectorChangedEventArgsMethods.get_CollectionChange(_objRef_global__Windows_Foundation_Collections_IVectorChangedEventArgs);
         public global::WindowsUdk.UI.Shell.TaskGroup Group => global::ABI.WindowsUdk.UI.Shell.ITaskGroupCollectionChangedEventArgsMethods.get_Group(_objRef_global__WindowsUdk_UI_Shell_ITaskGroupCollectionChangedEventArgs);
         [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
-        public System.UInt32 Index => global::ABI.Windows.Foundation.Collections.IVectorChangedEventArgsMethods.get_Index(_objRef_global__Windows_Foundation_Collections_IVectorChangedEventArgs);
+        public global::System.UInt32 Index => global::ABI.Windows.Foundation.Collections.IVectorChangedEventArgsMethods.get_Index(_objRef_global__Windows_Foundation_Collections_IVectorChangedEventArgs);
         private bool IsOverridableInterface(in Guid iid) => false;
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
         {

@@ -28,21 +28,21 @@ namespace WindowsUdk.UI.Shell
         public override int GetHashCode() => ThisPtr.GetHashCode();
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             global::System.Threading.Interlocked.CompareExchange(ref this._queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
-        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             global::System.Threading.Interlocked.CompareExchange(ref this._additionalTypeData, new(), null);
             return _additionalTypeData;
         }
-        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         public global::WindowsUdk.UI.Shell.TaskGroup Group => global::ABI.WindowsUdk.UI.Shell.ITaskGroupMovedEventArgsMethods.get_Group(_objRef_global__WindowsUdk_UI_Shell_ITaskGroupMovedEventArgs);
-        public System.UInt32 NewIndex => global::ABI.WindowsUdk.UI.Shell.ITaskGroupMovedEventArgsMethods.get_NewIndex(_objRef_global__WindowsUdk_UI_Shell_ITaskGroupMovedEventArgs);
-        public System.UInt32 OldIndex => global::ABI.WindowsUdk.UI.Shell.ITaskGroupMovedEventArgsMethods.get_OldIndex(_objRef_global__WindowsUdk_UI_Shell_ITaskGroupMovedEventArgs);
+        public global::System.UInt32 NewIndex => global::ABI.WindowsUdk.UI.Shell.ITaskGroupMovedEventArgsMethods.get_NewIndex(_objRef_global__WindowsUdk_UI_Shell_ITaskGroupMovedEventArgs);
+        public global::System.UInt32 OldIndex => global::ABI.WindowsUdk.UI.Shell.ITaskGroupMovedEventArgsMethods.get_OldIndex(_objRef_global__WindowsUdk_UI_Shell_ITaskGroupMovedEventArgs);
         private bool IsOverridableInterface(in Guid iid) => false;
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
         {

@@ -18,7 +18,7 @@ namespace WindowsUdk.System.Profile
 
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_System_Profile_IStagedFeatureTraits => _inner;
 
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_System_Profile_IStagedFeatureTraitsFactory
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_System_Profile_IStagedFeatureTraitsFactory
         {
             get
             {
@@ -94,14 +94,14 @@ namespace WindowsUdk.System.Profile
 
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
 
-        WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
 
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {

@@ -20,7 +20,7 @@ namespace WindowsUdk.System.Profile
 
         public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.System.Profile.SystemSettingEntryPointCatalog").AsInterface<I>();
 
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_System_Profile_ISystemSettingEntryPointCatalogStatics
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_System_Profile_ISystemSettingEntryPointCatalogStatics
         {
             get
             {
@@ -34,7 +34,7 @@ namespace WindowsUdk.System.Profile
 
         public static global::Windows.Foundation.IAsyncOperation<global::System.Guid> GetRevisionAsync() => global::ABI.WindowsUdk.System.Profile.ISystemSettingEntryPointCatalogStaticsMethods.GetRevisionAsync(_objRef_global__WindowsUdk_System_Profile_ISystemSettingEntryPointCatalogStatics);
 
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_System_Profile_ISystemSettingEntryPointCatalogStatics2
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_System_Profile_ISystemSettingEntryPointCatalogStatics2
         {
             get
             {
@@ -61,14 +61,14 @@ namespace WindowsUdk.System.Profile
 
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
 
-        WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
 
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {

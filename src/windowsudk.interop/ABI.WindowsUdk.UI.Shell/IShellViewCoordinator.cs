@@ -82,7 +82,7 @@ namespace ABI.WindowsUdk.UI.Shell
     partial interface IShellViewCoordinator : global::WindowsUdk.UI.Shell.IShellViewCoordinator
     {
         public static readonly unsafe global::System.IntPtr AbiToProjectionVftablePtr;
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_ReportVisibility_4(global::System.IntPtr thisPtr, global::WindowsUdk.UI.Shell.ViewVisibility visibility)
         {
             try
@@ -96,7 +96,7 @@ namespace ABI.WindowsUdk.UI.Shell
             }
             return 0;
         }
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_TryShowAsync_5(global::System.IntPtr thisPtr, global::System.IntPtr options, global::System.IntPtr* operation)
         {
             global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Boolean.EnsureInitialized();
@@ -114,7 +114,7 @@ namespace ABI.WindowsUdk.UI.Shell
             }
             return 0;
         }
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_TryDismissAsync_6(global::System.IntPtr thisPtr, global::System.IntPtr options, global::System.IntPtr* operation)
         {
             global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Boolean.EnsureInitialized();
@@ -132,7 +132,7 @@ namespace ABI.WindowsUdk.UI.Shell
             }
             return 0;
         }
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Visibility_9(global::System.IntPtr thisPtr, global::WindowsUdk.UI.Shell.ViewVisibility* value)
         {
             global::WindowsUdk.UI.Shell.ViewVisibility __value = default;
@@ -155,7 +155,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return _DismissRequested_tokenTables;
         }
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Shell.IShellViewCoordinator, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.ShellViewCoordinator, global::WindowsUdk.UI.Shell.DismissShellViewRequestedEventArgs>>> _DismissRequested_TokenTables => _DismissRequested_tokenTables ?? MakeDismissRequestedTable();
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_remove_DismissRequested_3(global::System.IntPtr thisPtr, global::WinRT.EventRegistrationToken eventCookie)
         {
             try
@@ -178,7 +178,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return _ShowRequested_tokenTables;
         }
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Shell.IShellViewCoordinator, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.ShellViewCoordinator, global::WindowsUdk.UI.Shell.ShowShellViewRequestedEventArgs>>> _ShowRequested_TokenTables => _ShowRequested_tokenTables ?? MakeShowRequestedTable();
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_remove_ShowRequested_1(global::System.IntPtr thisPtr, global::WinRT.EventRegistrationToken eventCookie)
         {
             try
@@ -201,7 +201,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return _VisibilityChanged_tokenTables;
         }
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Shell.IShellViewCoordinator, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.ShellViewCoordinator, object>>> _VisibilityChanged_TokenTables => _VisibilityChanged_tokenTables ?? MakeVisibilityChangedTable();
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_remove_VisibilityChanged_8(global::System.IntPtr thisPtr, global::WinRT.EventRegistrationToken eventCookie)
         {
             try
@@ -227,7 +227,7 @@ namespace ABI.WindowsUdk.UI.Shell
     interface IShellViewCoordinator2 : global::WindowsUdk.UI.Shell.IShellViewCoordinator2
     {
         public static readonly unsafe global::System.IntPtr AbiToProjectionVftablePtr;
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_ReportVisibility_1(global::System.IntPtr thisPtr, global::WindowsUdk.UI.Shell.ViewVisibility visibility, global::System.IntPtr source)
         {
             try
@@ -241,7 +241,7 @@ namespace ABI.WindowsUdk.UI.Shell
             }
             return 0;
         }
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_VisibilitySource_0(global::System.IntPtr thisPtr, global::System.IntPtr* value)
         {
             string __value = default;

@@ -4,8 +4,8 @@
 #nullable enable
 namespace WindowsUdk.UI.Input.Inking.Analysis
 {
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisHint))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisHint))]
     [ABI.WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisHintRcwFactory]
     [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Input.Inking.Analysis.IInkAnalysisHint))]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::WindowsUdk.UI.Input.Inking.Analysis.AnalysisContract), 65536)]
@@ -13,8 +13,8 @@ namespace WindowsUdk.UI.Input.Inking.Analysis
     {
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Inking_Analysis_IInkAnalysisHint => _inner;
-        public static global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisHint FromAbi(nint thisPtr) => thisPtr == default ? null : WinRT.MarshalInspectable<global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisHint>.FromAbi(thisPtr);
-        internal InkAnalysisHint(WinRT.IObjectReference objRef)
+        public static global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisHint FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisHint>.FromAbi(thisPtr);
+        internal InkAnalysisHint(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.UI.Input.Inking.Analysis.IInkAnalysisHintMethods.IID);
         }
@@ -24,20 +24,20 @@ namespace WindowsUdk.UI.Input.Inking.Analysis
         public bool Equals(InkAnalysisHint other) => this == other;
         public override bool Equals(object obj) => obj is InkAnalysisHint that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             _ = global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         public global::Windows.Foundation.Rect BoundingRect
         {
             get => global::ABI.WindowsUdk.UI.Input.Inking.Analysis.IInkAnalysisHintMethods.get_BoundingRect(_objRef_global__WindowsUdk_UI_Input_Inking_Analysis_IInkAnalysisHint);
@@ -85,19 +85,19 @@ namespace WindowsUdk.UI.Input.Inking.Analysis
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = default;
-            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
-            if (((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
     }
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisLine))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisLine))]
     [ABI.WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisLineRcwFactory]
     [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Input.Inking.Analysis.IInkAnalysisLine))]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::WindowsUdk.UI.Input.Inking.Analysis.AnalysisContract), 65536)]
@@ -123,18 +123,18 @@ namespace WindowsUdk.UI.Input.Inking.Analysis
             var thisPtr = _IInkAnalysisLineFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_UI_Input_Inking_Analysis_IInkAnalysisLineFactory, analysisLine);
             try
             {
-                _inner = WinRT.ComWrappersSupport.GetObjectReferenceForInterface(thisPtr, global::ABI.WindowsUdk.UI.Input.Inking.Analysis.IInkAnalysisLineMethods.IID, false);
+                _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(thisPtr, global::ABI.WindowsUdk.UI.Input.Inking.Analysis.IInkAnalysisLineMethods.IID, false);
             }
             finally
             {
-                WinRT.MarshalInspectable<object>.DisposeAbi(thisPtr);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(thisPtr);
             }
             
-            WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
-            WinRT.ComWrappersHelper.Init(_inner, false);
+            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
+            global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
-        public static global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisLine FromAbi(nint thisPtr) => thisPtr == default ? null : WinRT.MarshalInspectable<global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisLine>.FromAbi(thisPtr);
-        internal InkAnalysisLine(WinRT.IObjectReference objRef)
+        public static global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisLine FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisLine>.FromAbi(thisPtr);
+        internal InkAnalysisLine(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.UI.Input.Inking.Analysis.IInkAnalysisLineMethods.IID);
         }
@@ -144,20 +144,20 @@ namespace WindowsUdk.UI.Input.Inking.Analysis
         public bool Equals(InkAnalysisLine other) => this == other;
         public override bool Equals(object obj) => obj is InkAnalysisLine that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             _ = global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         public global::System.Collections.Generic.IReadOnlyList<string> TextAlternates => global::ABI.WindowsUdk.UI.Input.Inking.Analysis.IInkAnalysisLineMethods.get_TextAlternates(_objRef_global__WindowsUdk_UI_Input_Inking_Analysis_IInkAnalysisLine);
         private bool IsOverridableInterface(global::System.Guid iid)
         {
@@ -166,19 +166,19 @@ namespace WindowsUdk.UI.Input.Inking.Analysis
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = default;
-            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
-            if (((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
     }
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisNode))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisNode))]
     [ABI.WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisNodeRcwFactory]
     [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Input.Inking.Analysis.IInkAnalysisNode))]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::WindowsUdk.UI.Input.Inking.Analysis.AnalysisContract), 65536)]
@@ -204,18 +204,18 @@ namespace WindowsUdk.UI.Input.Inking.Analysis
             var thisPtr = _IInkAnalysisNodeFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_UI_Input_Inking_Analysis_IInkAnalysisNodeFactory, node);
             try
             {
-                _inner = WinRT.ComWrappersSupport.GetObjectReferenceForInterface(thisPtr, global::ABI.WindowsUdk.UI.Input.Inking.Analysis.IInkAnalysisNodeMethods.IID, false);
+                _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(thisPtr, global::ABI.WindowsUdk.UI.Input.Inking.Analysis.IInkAnalysisNodeMethods.IID, false);
             }
             finally
             {
-                WinRT.MarshalInspectable<object>.DisposeAbi(thisPtr);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(thisPtr);
             }
             
-            WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
-            WinRT.ComWrappersHelper.Init(_inner, false);
+            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
+            global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
-        public static global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisNode FromAbi(nint thisPtr) => thisPtr == default ? null : WinRT.MarshalInspectable<global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisNode>.FromAbi(thisPtr);
-        internal InkAnalysisNode(WinRT.IObjectReference objRef)
+        public static global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisNode FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisNode>.FromAbi(thisPtr);
+        internal InkAnalysisNode(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.UI.Input.Inking.Analysis.IInkAnalysisNodeMethods.IID);
         }
@@ -225,20 +225,20 @@ namespace WindowsUdk.UI.Input.Inking.Analysis
         public bool Equals(InkAnalysisNode other) => this == other;
         public override bool Equals(object obj) => obj is InkAnalysisNode that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             _ = global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         public global::System.Collections.Generic.IReadOnlyList<global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode> AnnotatedNodes => global::ABI.WindowsUdk.UI.Input.Inking.Analysis.IInkAnalysisNodeMethods.get_AnnotatedNodes(_objRef_global__WindowsUdk_UI_Input_Inking_Analysis_IInkAnalysisNode);
         public global::Windows.Foundation.Point AnnotationHotPoint => global::ABI.WindowsUdk.UI.Input.Inking.Analysis.IInkAnalysisNodeMethods.get_AnnotationHotPoint(_objRef_global__WindowsUdk_UI_Input_Inking_Analysis_IInkAnalysisNode);
         public global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisAnnotationKinds AnnotationKinds => global::ABI.WindowsUdk.UI.Input.Inking.Analysis.IInkAnalysisNodeMethods.get_AnnotationKinds(_objRef_global__WindowsUdk_UI_Input_Inking_Analysis_IInkAnalysisNode);
@@ -249,11 +249,11 @@ namespace WindowsUdk.UI.Input.Inking.Analysis
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = default;
-            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
-            if (((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }

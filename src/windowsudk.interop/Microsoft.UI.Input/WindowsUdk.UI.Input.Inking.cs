@@ -5,8 +5,8 @@
 #nullable enable
 namespace WindowsUdk.UI.Input.Inking
 {
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Input.Inking.InkPresenter))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Input.Inking.InkPresenter))]
     [ABI.WindowsUdk.UI.Input.Inking.InkPresenterRcwFactory]
     [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Input.Inking.IInkPresenter))]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::WindowsUdk.UI.Input.Inking.InkingContract), 65536)]
@@ -32,18 +32,18 @@ namespace WindowsUdk.UI.Input.Inking
             var thisPtr = _IInkPresenterFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_UI_Input_Inking_IInkPresenterFactory, inkPresenter);
             try
             {
-                _inner = WinRT.ComWrappersSupport.GetObjectReferenceForInterface(thisPtr, global::ABI.WindowsUdk.UI.Input.Inking.IInkPresenterMethods.IID, false);
+                _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(thisPtr, global::ABI.WindowsUdk.UI.Input.Inking.IInkPresenterMethods.IID, false);
             }
             finally
             {
-                WinRT.MarshalInspectable<object>.DisposeAbi(thisPtr);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(thisPtr);
             }
             
-            WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
-            WinRT.ComWrappersHelper.Init(_inner, false);
+            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
+            global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
-        public static global::WindowsUdk.UI.Input.Inking.InkPresenter FromAbi(nint thisPtr) => thisPtr == default ? null : WinRT.MarshalInspectable<global::WindowsUdk.UI.Input.Inking.InkPresenter>.FromAbi(thisPtr);
-        internal InkPresenter(WinRT.IObjectReference objRef)
+        public static global::WindowsUdk.UI.Input.Inking.InkPresenter FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Input.Inking.InkPresenter>.FromAbi(thisPtr);
+        internal InkPresenter(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.UI.Input.Inking.IInkPresenterMethods.IID);
         }
@@ -53,20 +53,20 @@ namespace WindowsUdk.UI.Input.Inking
         public bool Equals(InkPresenter other) => this == other;
         public override bool Equals(object obj) => obj is InkPresenter that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             _ = global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         public bool AllowMultiTouchManipulations
         {
             get => global::ABI.WindowsUdk.UI.Input.Inking.IInkPresenterMethods.get_AllowMultiTouchManipulations(_objRef_global__WindowsUdk_UI_Input_Inking_IInkPresenter);
@@ -79,11 +79,11 @@ namespace WindowsUdk.UI.Input.Inking
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = default;
-            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
-            if (((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }

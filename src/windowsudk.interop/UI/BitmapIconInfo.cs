@@ -14,16 +14,16 @@ namespace WindowsUdk.UI
 
     public sealed partial class BitmapIconInfo : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
-        global::WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
-        private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((WinRT.IWinRTObject) this).NativeObject.ThisPtr;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject) this).NativeObject.ThisPtr;
 
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_IBitmapIconInfo => 
             _inner;
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_IBitmapIconInfoFactory => 
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_IBitmapIconInfoFactory => 
             ___objRef_global__WindowsUdk_UI_IBitmapIconInfoFactory is { } objRef && objRef.IsInCurrentContext ? objRef : 
                 ___objRef_global__WindowsUdk_UI_IBitmapIconInfoFactory = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.BitmapIconInfo", global::ABI.WindowsUdk.UI.IBitmapIconInfoFactoryMethods.IID);
 
-        public BitmapIconInfo(System.String iconPath, int iconIndex)
+        public BitmapIconInfo(global::System.String iconPath, int iconIndex)
         {
             nint _retval = _IBitmapIconInfoFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_UI_IBitmapIconInfoFactory, iconPath, iconIndex);
 

@@ -14,16 +14,16 @@ namespace WindowsUdk.UI
 
     public sealed partial class FontIconInfo : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
-        global::WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
-        private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((WinRT.IWinRTObject) this).NativeObject.ThisPtr;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject) this).NativeObject.ThisPtr;
 
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_IFontIconInfo => 
             _inner;
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_IFontIconInfoFactory => 
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_IFontIconInfoFactory => 
             ___objRef_global__WindowsUdk_UI_IFontIconInfoFactory is { } objRef && objRef.IsInCurrentContext ? objRef : 
                 ___objRef_global__WindowsUdk_UI_IFontIconInfoFactory = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.FontIconInfo", global::ABI.WindowsUdk.UI.IFontIconInfoFactoryMethods.IID);
 
-        public FontIconInfo(System.String fontFamily, System.String Glyph)
+        public FontIconInfo(global::System.String fontFamily, global::System.String Glyph)
         {
             nint _retval = _IFontIconInfoFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_UI_IFontIconInfoFactory, fontFamily, Glyph);
 

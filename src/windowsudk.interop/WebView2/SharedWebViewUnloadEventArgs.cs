@@ -14,8 +14,8 @@ namespace WindowsUdk.Web.WebView2
 
     public sealed partial class SharedWebViewUnloadEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
-        global::WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
-        private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((WinRT.IWinRTObject) this).NativeObject.ThisPtr;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject) this).NativeObject.ThisPtr;
 
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Web_WebView2_ISharedWebViewUnloadEventArgs => 
             _inner;

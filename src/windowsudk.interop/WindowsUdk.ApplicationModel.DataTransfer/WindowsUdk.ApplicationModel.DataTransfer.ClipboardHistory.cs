@@ -27,17 +27,17 @@ namespace WindowsUdk.ApplicationModel.DataTransfer
         global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IClipboardHistory => _inner;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IClipboardHistory => _inner;
         public static I As<I>()
         {
             return global::WinRT.ActivationFactory.Get("WindowsUdk.ApplicationModel.DataTransfer.ClipboardHistory").AsInterface<I>();
         }
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IClipboardHistoryStatics => ___objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IClipboardHistoryStatics is var __localVar___objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IClipboardHistoryStatics && __localVar___objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IClipboardHistoryStatics is not null && __localVar___objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IClipboardHistoryStatics.IsInCurrentContext ? __localVar___objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IClipboardHistoryStatics : (___objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IClipboardHistoryStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.ApplicationModel.DataTransfer.ClipboardHistory", global::ABI.WindowsUdk.ApplicationModel.DataTransfer.IClipboardHistoryStaticsMethods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IClipboardHistoryStatics => ___objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IClipboardHistoryStatics is var __localVar___objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IClipboardHistoryStatics && __localVar___objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IClipboardHistoryStatics is not null && __localVar___objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IClipboardHistoryStatics.IsInCurrentContext ? __localVar___objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IClipboardHistoryStatics : (___objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IClipboardHistoryStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.ApplicationModel.DataTransfer.ClipboardHistory", global::ABI.WindowsUdk.ApplicationModel.DataTransfer.IClipboardHistoryStaticsMethods.IID));
         public static bool IsSupported()
         {
             return global::ABI.WindowsUdk.ApplicationModel.DataTransfer.IClipboardHistoryStaticsMethods.IsSupported(_objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IClipboardHistoryStatics);
         }
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IClipboardHistoryStatics2 => ___objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IClipboardHistoryStatics2 is var __localVar___objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IClipboardHistoryStatics2 && __localVar___objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IClipboardHistoryStatics2 is not null && __localVar___objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IClipboardHistoryStatics2.IsInCurrentContext ? __localVar___objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IClipboardHistoryStatics2 : (___objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IClipboardHistoryStatics2 = global::WinRT.ActivationFactory.Get("WindowsUdk.ApplicationModel.DataTransfer.ClipboardHistory", global::ABI.WindowsUdk.ApplicationModel.DataTransfer.IClipboardHistoryStatics2Methods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IClipboardHistoryStatics2 => ___objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IClipboardHistoryStatics2 is var __localVar___objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IClipboardHistoryStatics2 && __localVar___objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IClipboardHistoryStatics2 is not null && __localVar___objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IClipboardHistoryStatics2.IsInCurrentContext ? __localVar___objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IClipboardHistoryStatics2 : (___objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IClipboardHistoryStatics2 = global::WinRT.ActivationFactory.Get("WindowsUdk.ApplicationModel.DataTransfer.ClipboardHistory", global::ABI.WindowsUdk.ApplicationModel.DataTransfer.IClipboardHistoryStatics2Methods.IID));
         /// <summary>Gets the <see cref="global::WindowsUdk.ApplicationModel.DataTransfer.ClipboardHistory" /> for a specified user.</summary>
         /// <param name="user">The <see cref="global::Windows.System.User" /> for which you want to get the <see cref="global::WindowsUdk.ApplicationModel.DataTransfer.ClipboardHistory" />.</param>
         /// <returns>The new <see cref="global::WindowsUdk.ApplicationModel.DataTransfer.ClipboardHistory" /> instance.</returns>
@@ -56,7 +56,7 @@ namespace WindowsUdk.ApplicationModel.DataTransfer
         }
         public static new global::WindowsUdk.ApplicationModel.DataTransfer.ClipboardHistory FromAbi(nint thisPtr) => thisPtr == default ? null : (global::WindowsUdk.ApplicationModel.DataTransfer.ClipboardHistory)global::WinRT.MarshalInspectable<global::WindowsUdk.ApplicationModel.DataTransfer.ClipboardHistory>.FromAbi(thisPtr);
 
-        internal ClipboardHistory(WinRT.IObjectReference objRef)
+        internal ClipboardHistory(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.ApplicationModel.DataTransfer.IClipboardHistoryMethods.IID);
         }

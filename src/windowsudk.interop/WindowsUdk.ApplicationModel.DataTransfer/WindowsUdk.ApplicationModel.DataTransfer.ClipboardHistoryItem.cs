@@ -26,10 +26,10 @@ namespace WindowsUdk.ApplicationModel.DataTransfer
         global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IClipboardHistoryItem => _inner;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IClipboardHistoryItem => _inner;
         public static new global::WindowsUdk.ApplicationModel.DataTransfer.ClipboardHistoryItem FromAbi(nint thisPtr) => thisPtr == default ? null : (global::WindowsUdk.ApplicationModel.DataTransfer.ClipboardHistoryItem)global::WinRT.MarshalInspectable<global::WindowsUdk.ApplicationModel.DataTransfer.ClipboardHistoryItem>.FromAbi(thisPtr);
 
-        internal ClipboardHistoryItem(WinRT.IObjectReference objRef)
+        internal ClipboardHistoryItem(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.ApplicationModel.DataTransfer.IClipboardHistoryItemMethods.IID);
         }

@@ -27,7 +27,7 @@ namespace  WindowsUdk.System.UserProfile
 
         public static new global::WindowsUdk.System.UserProfile.AccountSwitcherUser FromAbi(IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.System.UserProfile.AccountSwitcherUser>.FromAbi(thisPtr);
 
-        internal AccountSwitcherUser(WinRT.IObjectReference objRef)
+        internal AccountSwitcherUser(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.System.UserProfile.IAccountSwitcherUserMethods.IID);
         }

@@ -112,7 +112,7 @@ namespace  WindowsUdk.System.UserProfile
 
         public static new global::WindowsUdk.System.UserProfile.AppListBackupExtension FromAbi(IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.System.UserProfile.AppListBackupExtension>.FromAbi(thisPtr);
 
-        protected internal AppListBackupExtension(WinRT.IObjectReference objRef)
+        protected internal AppListBackupExtension(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.System.UserProfile.IAppListBackupExtensionMethods.IID);
         }
@@ -121,7 +121,7 @@ namespace  WindowsUdk.System.UserProfile
         public bool Equals(AppListBackupExtension other) => this == other;
         public override bool Equals(object obj) => obj is AppListBackupExtension other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
-        protected AppListBackupExtension(WinRT.DerivedComposed _) { }
+        protected AppListBackupExtension(global::WinRT.DerivedComposed _) { }
         bool IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(AppListBackupExtension);
         global::WinRT.IObjectReference IWinRTObject.NativeObject => _inner;
         private global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()

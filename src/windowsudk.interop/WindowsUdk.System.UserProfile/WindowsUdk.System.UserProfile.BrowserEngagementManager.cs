@@ -33,7 +33,7 @@ namespace  WindowsUdk.System.UserProfile
 
         public static new global::WindowsUdk.System.UserProfile.BrowserEngagementManager FromAbi(IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.System.UserProfile.BrowserEngagementManager>.FromAbi(thisPtr);
 
-        internal BrowserEngagementManager(WinRT.IObjectReference objRef)
+        internal BrowserEngagementManager(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.System.UserProfile.IBrowserEngagementManagerMethods.IID);
         }

@@ -8,7 +8,7 @@ using WinRT;
 namespace WindowsUdk.UI.Networking
 {
     [WindowsRuntimeType("windowsudk")]
-    [WinRTExposedType(typeof(WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.NetworkConnectMode>))]
+    [WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.NetworkConnectMode>))]
     [Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUdk.UI.Networking.NetworkingUIApiContract), 65536u)]
 
     public enum NetworkConnectMode : int
@@ -17,7 +17,7 @@ namespace WindowsUdk.UI.Networking
         ManualConnect,
     }
     [WindowsRuntimeType("windowsudk")]
-    [WinRTExposedType(typeof(WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.NetworkMediaKind>))]
+    [WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.NetworkMediaKind>))]
     [Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUdk.UI.Networking.NetworkingUIApiContract), 65536u)]
 
     public enum NetworkMediaKind : int
@@ -30,7 +30,7 @@ namespace WindowsUdk.UI.Networking
         Bluetooth,
     }
     [WindowsRuntimeType("windowsudk")]
-    [WinRTExposedType(typeof(WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.NetworkPromptUIKind>))]
+    [WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.NetworkPromptUIKind>))]
     [Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUdk.UI.Networking.NetworkingUIApiContract), 65536u)]
 
     public enum NetworkPromptUIKind : int
@@ -70,7 +70,7 @@ namespace WindowsUdk.UI.Networking
         RasCompletion,
     }
     [WindowsRuntimeType("windowsudk")]
-    [WinRTExposedType(typeof(WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.NetworkRoamingMode>))]
+    [WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.NetworkRoamingMode>))]
     [Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUdk.UI.Networking.NetworkingUIApiContract), 65536u)]
 
     public enum NetworkRoamingMode : int
@@ -79,7 +79,7 @@ namespace WindowsUdk.UI.Networking
         AutoRoaming,
     }
     [WindowsRuntimeType("windowsudk")]
-    [WinRTExposedType(typeof(WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.NetworkUIElementChangeEventKind>))]
+    [WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.NetworkUIElementChangeEventKind>))]
     [Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUdk.UI.Networking.NetworkingUIApiContract), 65536u)]
 
     public enum NetworkUIElementChangeEventKind : int
@@ -89,7 +89,7 @@ namespace WindowsUdk.UI.Networking
         Updated,
     }
     [WindowsRuntimeType("windowsudk")]
-    [WinRTExposedType(typeof(WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.NetworkUIElementKind>))]
+    [WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.NetworkUIElementKind>))]
     [Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUdk.UI.Networking.NetworkingUIApiContract), 65536u)]
 
     public enum NetworkUIElementKind : int
@@ -101,7 +101,7 @@ namespace WindowsUdk.UI.Networking
         Dialup,
     }
     [WindowsRuntimeType("windowsudk")]
-    [WinRTExposedType(typeof(WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.RadioManagementMode>))]
+    [WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.RadioManagementMode>))]
     [Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUdk.UI.Networking.NetworkingUIApiContract), 65536u)]
 
     public enum RadioManagementMode : int
@@ -110,7 +110,7 @@ namespace WindowsUdk.UI.Networking
         On,
     }
     [WindowsRuntimeType("windowsudk")]
-    [WinRTExposedType(typeof(WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.VPNCustomInputType>))]
+    [WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.VPNCustomInputType>))]
     [Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUdk.UI.Networking.NetworkingUIApiContract), 65536u)]
 
     public enum VPNCustomInputType : int
@@ -121,7 +121,7 @@ namespace WindowsUdk.UI.Networking
         CheckBox,
     }
     [WindowsRuntimeType("windowsudk")]
-    [WinRTExposedType(typeof(WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.NetworkProfileType>))]
+    [WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.NetworkProfileType>))]
     [Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUdk.UI.Networking.NetworkingUIApiContract), 65536u)]
 
     public enum NetworkProfileType : int
@@ -140,7 +140,7 @@ namespace WindowsUdk.UI.Networking
         WiFiMobileOperatorProvisioned,
     }
     [WindowsRuntimeType("windowsudk")]
-    [WinRTExposedType(typeof(WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.WiFiMacAddressRandomization>))]
+    [WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.WiFiMacAddressRandomization>))]
     [Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUdk.UI.Networking.NetworkingUIApiContract), 65536u)]
 
     public enum WiFiMacAddressRandomization : int
@@ -150,7 +150,7 @@ namespace WindowsUdk.UI.Networking
         OnRandomizedDaily,
     }
     [WindowsRuntimeType("windowsudk")]
-    [WinRTExposedType(typeof(WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.WiFiFeatureSupportState>))]
+    [WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.WiFiFeatureSupportState>))]
     [Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUdk.UI.Networking.NetworkingUIApiContract), 65536u)]
 
     public enum WiFiFeatureSupportState : int
@@ -161,7 +161,7 @@ namespace WindowsUdk.UI.Networking
         NotSupported,
     }
     [WindowsRuntimeType("windowsudk")]
-    [WinRTExposedType(typeof(WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.NetworkCategory>))]
+    [WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.NetworkCategory>))]
     [Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUdk.UI.Networking.NetworkingUIApiContract), 65536u)]
 
     public enum NetworkCategory : int
@@ -171,7 +171,7 @@ namespace WindowsUdk.UI.Networking
         Domain,
     }
     [WindowsRuntimeType("windowsudk")]
-    [WinRTExposedType(typeof(WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.WiFiBand>))]
+    [WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.WiFiBand>))]
     [Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUdk.UI.Networking.NetworkingUIApiContract), 65536u)]
 
     public enum WiFiBand : int
@@ -183,7 +183,7 @@ namespace WindowsUdk.UI.Networking
         SixGhz,
     }
     [WindowsRuntimeType("windowsudk")]
-    [WinRTExposedType(typeof(WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.WiFiProtocolType>))]
+    [WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.WiFiProtocolType>))]
     [Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUdk.UI.Networking.NetworkingUIApiContract), 65536u)]
 
     public enum WiFiProtocolType : int
@@ -204,7 +204,7 @@ namespace WindowsUdk.UI.Networking
         CustomIhv,
     }
     [WindowsRuntimeType("windowsudk")]
-    [WinRTExposedType(typeof(WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.NetworkConnectivity>))]
+    [WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.NetworkConnectivity>))]
     [Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUdk.UI.Networking.NetworkingUIApiContract), 65536u)]
 
     public enum NetworkConnectivity : int
@@ -218,7 +218,7 @@ namespace WindowsUdk.UI.Networking
         Disconnecting,
     }
     [WindowsRuntimeType("windowsudk")]
-    [WinRTExposedType(typeof(WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.NetworkBlockedReason>))]
+    [WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.NetworkBlockedReason>))]
     [Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUdk.UI.Networking.NetworkingUIApiContract), 65536u)]
 
     public enum NetworkBlockedReason : int
@@ -238,7 +238,7 @@ namespace WindowsUdk.UI.Networking
         BadSim,
     }
     [WindowsRuntimeType("windowsudk")]
-    [WinRTExposedType(typeof(WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.WiFiProfileDeleteStatus>))]
+    [WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.WiFiProfileDeleteStatus>))]
     [Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUdk.UI.Networking.NetworkingUIApiContract), 65536u)]
 
     public enum WiFiProfileDeleteStatus : int
@@ -249,7 +249,7 @@ namespace WindowsUdk.UI.Networking
         DoesNotExist,
     }
     [WindowsRuntimeType("windowsudk")]
-    [WinRTExposedType(typeof(WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.WiFiSecurityType>))]
+    [WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.WiFiSecurityType>))]
     [Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUdk.UI.Networking.NetworkingUIApiContract), 65536u)]
 
     public enum WiFiSecurityType : int
@@ -272,7 +272,7 @@ namespace WindowsUdk.UI.Networking
     }
     [Flags]
     [WindowsRuntimeType("windowsudk")]
-    [WinRTExposedType(typeof(WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.VPNCustomInputOptions>))]
+    [WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.VPNCustomInputOptions>))]
     [Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUdk.UI.Networking.NetworkingUIApiContract), 65536u)]
 
     public enum VPNCustomInputOptions : uint
@@ -284,7 +284,7 @@ namespace WindowsUdk.UI.Networking
     }
     [Flags]
     [WindowsRuntimeType("windowsudk")]
-    [WinRTExposedType(typeof(WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.StaticIpConfigurationInvalidReasons>))]
+    [WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.StaticIpConfigurationInvalidReasons>))]
     [Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUdk.UI.Networking.NetworkingUIApiContract), 65536u)]
 
     public enum StaticIpConfigurationInvalidReasons : uint
@@ -305,7 +305,7 @@ namespace WindowsUdk.UI.Networking
         Duplicates = 4096u,
     }
     [WindowsRuntimeType("windowsudk")]
-    [WinRTExposedType(typeof(WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.StaticIpConfigurationState>))]
+    [WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.StaticIpConfigurationState>))]
     [Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUdk.UI.Networking.NetworkingUIApiContract), 65536u)]
 
     public enum StaticIpConfigurationState : int
@@ -317,7 +317,7 @@ namespace WindowsUdk.UI.Networking
         OnlyDnsServersSet,
     }
     [WindowsRuntimeType("windowsudk")]
-    [WinRTExposedType(typeof(WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.WiFiPowerBackOnOption>))]
+    [WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.WiFiPowerBackOnOption>))]
     [Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUdk.UI.Networking.NetworkingUIApiContract), 65536u)]
 
     public enum WiFiPowerBackOnOption : int
@@ -327,7 +327,7 @@ namespace WindowsUdk.UI.Networking
         OnTimer,
     }
     [WindowsRuntimeType("windowsudk")]
-    [WinRTExposedType(typeof(WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.IpFamily>))]
+    [WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<WindowsUdk.UI.Networking.IpFamily>))]
     [Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUdk.UI.Networking.NetworkingUIApiContract), 65536u)]
 
     public enum IpFamily : int

@@ -7,7 +7,7 @@ using WinRT;
 namespace WindowsUdk.UI.Notifications
 {
     [WindowsRuntimeType("windowsudk")]
-    [WinRTExposedType(typeof(WinRT.EnumTypeDetails<WindowsUdk.UI.Notifications.DoNotDisturbSetting>))]
+    [WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<WindowsUdk.UI.Notifications.DoNotDisturbSetting>))]
     [Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUdk.UI.Notifications.NotificationsSettingsContract), 65536u)]
 
     public enum DoNotDisturbSetting : int

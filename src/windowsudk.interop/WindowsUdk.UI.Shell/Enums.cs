@@ -9,7 +9,7 @@ namespace WindowsUdk.UI.Shell
 {
     [Flags]
     [WindowsRuntimeType("windowsudk")]
-    [WinRTExposedType(typeof(WinRT.EnumTypeDetails<WindowsUdk.UI.Shell.AppBarBehaviorOptions>))]
+    [WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<WindowsUdk.UI.Shell.AppBarBehaviorOptions>))]
     [Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUdk.UI.Shell.AppBarContract), 65536u)]
 
     public enum AppBarBehaviorOptions : uint
@@ -21,7 +21,7 @@ namespace WindowsUdk.UI.Shell
         ShowWorkAreaResizeVisuals = 8u,
     }
     [WindowsRuntimeType("windowsudk")]
-    [WinRTExposedType(typeof(WinRT.EnumTypeDetails<WindowsUdk.UI.Shell.AppBarMessage>))]
+    [WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<WindowsUdk.UI.Shell.AppBarMessage>))]
     [Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUdk.UI.Shell.AppBarContract), 65536u)]
 
     public enum AppBarMessage : int
@@ -31,7 +31,7 @@ namespace WindowsUdk.UI.Shell
         SetVisibility,
     }
     [WindowsRuntimeType("windowsudk")]
-    [WinRTExposedType(typeof(WinRT.EnumTypeDetails<WindowsUdk.UI.Shell.AppBarNotification>))]
+    [WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<WindowsUdk.UI.Shell.AppBarNotification>))]
     [Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUdk.UI.Shell.AppBarContract), 65536u)]
 
     public enum AppBarNotification : int

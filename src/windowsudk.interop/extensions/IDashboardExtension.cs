@@ -1,7 +1,7 @@
 namespace WindowsUdk.UI.Shell.Dashboard
 {
     using System;
-    using System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices;
     using WinRT;
     using global::Windows.Foundation;
     using global::WindowsUdk.UI.Shell.Dashboard;

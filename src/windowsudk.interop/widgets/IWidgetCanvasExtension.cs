@@ -3,7 +3,7 @@ namespace WindowsUdk.UI.Shell.Widgets
     using global::Windows.Foundation.Collections;
     using global::WindowsUdk.UI.Shell;
     using System;
-    using System.Collections.Generic;
+    using global::System.Collections.Generic;
     using WinRT;
 
     [global::System.Runtime.InteropServices.Guid("30FA21C3-FDF9-5134-A5ED-3F3B6A102246")]

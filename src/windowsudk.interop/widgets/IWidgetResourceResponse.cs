@@ -5,7 +5,7 @@ namespace WindowsUdk.UI.Shell.Widgets
     using global::Windows.Storage.Streams;
     using global::WindowsUdk.UI.Shell;
     using System;
-    using System.Collections.Generic;
+    using global::System.Collections.Generic;
     using WinRT;
 
     [global::System.Runtime.InteropServices.Guid("BEB33E9F-13B6-5D3A-9B98-7F78BE9D0AF7")]

@@ -4,10 +4,10 @@ namespace WindowsUdk.System.Profile
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     public static class HardwareRequirements
     {
-        private static volatile WinRT.IObjectReference ___objRef_global__WindowsUdk_System_Profile_IHardwareRequirementsStatics;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_Profile_IHardwareRequirementsStatics;
 
         public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.System.Profile.HardwareRequirements").AsInterface<I>();
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_System_Profile_IHardwareRequirementsStatics
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_System_Profile_IHardwareRequirementsStatics
         {
             get
             {

@@ -4,14 +4,14 @@ namespace WindowsUdk.System.UserProfile
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     public static class UserInformation
     {
-        private static volatile WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IUserInformationStatics;
-        private static volatile WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IUserInformationStatics2;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IUserInformationStatics;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IUserInformationStatics2;
 
         /// <summary>Gets an activation factory for the runtime class.</summary>
         public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.System.UserProfile.UserInformation").AsInterface<I>();
 
         /// <summary>Returns an activation factory as an IObjectReference without marshalling to a projected type</summary>
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_System_UserProfile_IUserInformationStatics
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_System_UserProfile_IUserInformationStatics
         {
             get
             {
@@ -27,7 +27,7 @@ namespace WindowsUdk.System.UserProfile
         }
 
         /// <summary>Returns an activation factory as an IObjectReference without marshalling to a projected type</summary>
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_System_UserProfile_IUserInformationStatics2
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_System_UserProfile_IUserInformationStatics2
         {
             get
             {
@@ -47,13 +47,13 @@ namespace WindowsUdk.System.UserProfile
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     public static class PersonalizedOffersSettings
     {
-        private static volatile WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IPersonalizedOffersSettingsStatics;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IPersonalizedOffersSettingsStatics;
 
         /// <summary>Gets an activation factory for the runtime class.</summary>
         public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.System.UserProfile.PersonalizedOffersSettings").AsInterface<I>();
 
         /// <summary>Returns an activation factory as an IObjectReference without marshalling to a projected type</summary>
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_System_UserProfile_IPersonalizedOffersSettingsStatics
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_System_UserProfile_IPersonalizedOffersSettingsStatics
         {
             get
             {

@@ -4,13 +4,13 @@ namespace WindowsUdk.System.UserProfile
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     public static class UserSetupEligibilityDataHelper
     {
-        private static volatile WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IUserSetupEligibilityDataHelperStatics;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IUserSetupEligibilityDataHelperStatics;
 
         /// <summary>Gets an activation factory for the runtime class.</summary>
         public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.System.UserProfile.UserSetupEligibilityDataHelper").AsInterface<I>();
 
         /// <summary>Returns an activation factory as an IObjectReference without marshalling to a projected type</summary>
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_System_UserProfile_IUserSetupEligibilityDataHelperStatics
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_System_UserProfile_IUserSetupEligibilityDataHelperStatics
         {
             get
             {

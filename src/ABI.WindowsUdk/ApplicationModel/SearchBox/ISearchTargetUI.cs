@@ -12,7 +12,7 @@ namespace ABI.WindowsUdk.ApplicationModel.SearchBox
     using global::Windows.Foundation.Collections;
 
     using WinRT;
-    using WinRT.Interop;
+    using global::WinRT.Interop;
 
     [global::System.Runtime.InteropServices.Guid("52B1F904-54CA-5507-947A-9A328E5209EA")]
     internal partial interface ISearchTargetUI : global::WindowsUdk.ApplicationModel.SearchBox.ISearchTargetUI

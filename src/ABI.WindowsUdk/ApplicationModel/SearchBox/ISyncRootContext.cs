@@ -7,7 +7,7 @@ namespace ABI.WindowsUdk.ApplicationModel.SearchBox
     using global::WindowsUdk.ApplicationModel.SearchBox;
 
     using WinRT;
-    using WinRT.Interop;
+    using global::WinRT.Interop;
 
     [global::System.Runtime.InteropServices.Guid("D71E4789-045B-5DF9-8FA5-D9267F72AD92")]
     internal interface ISyncRootContext : global::WindowsUdk.ApplicationModel.SearchBox.ISyncRootContext

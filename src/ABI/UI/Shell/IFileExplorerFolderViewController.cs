@@ -21,7 +21,7 @@ namespace ABI.WindowsUdk.UI.Shell
         public static new readonly nint AbiToProjectionVftablePtr;
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_ItemCollection_0(System.IntPtr thisPtr, System.IntPtr* value)
+        private static unsafe int Do_Abi_get_ItemCollection_0(global::System.IntPtr thisPtr, global::System.IntPtr* value)
         {
             object __value = default;
             *value = default;

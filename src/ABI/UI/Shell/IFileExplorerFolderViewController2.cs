@@ -22,7 +22,7 @@ namespace ABI.WindowsUdk.UI.Shell
 
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
-        private static unsafe int Do_Abi_GetEmptyLocationString_0(System.IntPtr thisPtr, global::System.IntPtr* result)
+        private static unsafe int Do_Abi_GetEmptyLocationString_0(global::System.IntPtr thisPtr, global::System.IntPtr* result)
         {
             string __result = default;
             *result = default;

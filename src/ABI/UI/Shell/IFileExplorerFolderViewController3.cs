@@ -22,7 +22,7 @@ namespace ABI.WindowsUdk.UI.Shell
 
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
-        private static unsafe int Do_Abi_SetSearchTextAndFocus_0(System.IntPtr thisPtr, global::System.IntPtr searchText)
+        private static unsafe int Do_Abi_SetSearchTextAndFocus_0(global::System.IntPtr thisPtr, global::System.IntPtr searchText)
         {
             try
             {

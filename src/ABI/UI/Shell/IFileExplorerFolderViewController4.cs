@@ -22,7 +22,7 @@ namespace ABI.WindowsUdk.UI.Shell
 
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_FileExplorerView_0(System.IntPtr thisPtr, global::System.IntPtr* value)
+        private static unsafe int Do_Abi_get_FileExplorerView_0(global::System.IntPtr thisPtr, global::System.IntPtr* value)
         {
             global::WindowsUdk.UI.Shell.FileExplorerView __value = default;
             *value = default;

@@ -21,7 +21,7 @@ namespace ABI.WindowsUdk.UI.Shell
         public static new readonly nint AbiToProjectionVftablePtr;
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_View_0(System.IntPtr thisPtr, global::System.IntPtr* value)
+        private static unsafe int Do_Abi_get_View_0(global::System.IntPtr thisPtr, global::System.IntPtr* value)
         {
             object __value = default;
             *value = default;
@@ -40,7 +40,7 @@ namespace ABI.WindowsUdk.UI.Shell
         }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_FileExplorerFolderView_1(System.IntPtr thisPtr, global::System.IntPtr* value)
+        private static unsafe int Do_Abi_get_FileExplorerFolderView_1(global::System.IntPtr thisPtr, global::System.IntPtr* value)
         {
             global::WindowsUdk.UI.Shell.FileExplorerFolderView __value = default;
             *value = default;

@@ -21,7 +21,7 @@ namespace ABI.WindowsUdk.UI.Shell
         public static new readonly nint AbiToProjectionVftablePtr;
         
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
-        private static unsafe int Do_Abi_GetGalleryView_0(System.IntPtr thisPtr, global::System.IntPtr controller, global::System.IntPtr* result)
+        private static unsafe int Do_Abi_GetGalleryView_0(global::System.IntPtr thisPtr, global::System.IntPtr controller, global::System.IntPtr* result)
         {
             global::WindowsUdk.UI.Shell.FileExplorerFolderViewExtension __result = default;
             *result = default;
@@ -40,7 +40,7 @@ namespace ABI.WindowsUdk.UI.Shell
         }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
-        private static unsafe int Do_Abi_GetHomeView_1(System.IntPtr thisPtr, global::System.IntPtr controller, global::System.IntPtr* result)
+        private static unsafe int Do_Abi_GetHomeView_1(global::System.IntPtr thisPtr, global::System.IntPtr controller, global::System.IntPtr* result)
         {
             global::WindowsUdk.UI.Shell.FileExplorerFolderViewExtension __result = default;
             *result = default;

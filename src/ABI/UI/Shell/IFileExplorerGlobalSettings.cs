@@ -24,7 +24,7 @@ namespace ABI.WindowsUdk.UI.Shell
         internal unsafe static ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerGlobalSettings, object>> Get_Changed2(global::WinRT.IObjectReference _obj, object _thisObj)
         {
             return _Changed.GetValue(_thisObj, (key) => {
-                System.IntPtr thisPtr = _obj.ThisPtr;
+                global::System.IntPtr thisPtr = _obj.ThisPtr;
                 return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_FileExplorerGlobalSettings__object_(_obj, (delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>)(*(void***)thisPtr)[16], (delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)(*(void***)thisPtr)[17], 0);
             });
         }

@@ -14,18 +14,18 @@ namespace WindowsUdk.Services.Experiences
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Services_Experiences_IExperiencePackProvider2 => ___objRef_global__WindowsUdk_Services_Experiences_IExperiencePackProvider2 ?? Make___objRef_global__WindowsUdk_Services_Experiences_IExperiencePackProvider2();
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_Services_Experiences_IExperiencePackProvider2()
         {
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_Services_Experiences_IExperiencePackProvider2, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.Services.Experiences.IExperiencePackProvider2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_Services_Experiences_IExperiencePackProvider2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.Services.Experiences.IExperiencePackProvider2Methods.IID), null);
 return ___objRef_global__WindowsUdk_Services_Experiences_IExperiencePackProvider2;
         }
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Services_Experiences_IExperiencePackProvider3 => ___objRef_global__WindowsUdk_Services_Experiences_IExperiencePackProvider3 ?? Make___objRef_global__WindowsUdk_Services_Experiences_IExperiencePackProvider3();
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_Services_Experiences_IExperiencePackProvider3()
         {
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_Services_Experiences_IExperiencePackProvider3, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.Services.Experiences.IExperiencePackProvider3Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_Services_Experiences_IExperiencePackProvider3, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.Services.Experiences.IExperiencePackProvider3Methods.IID), null);
 return ___objRef_global__WindowsUdk_Services_Experiences_IExperiencePackProvider3;
         }
 
         public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.Services.Experiences.ExperiencePackProvider").AsInterface<I>();
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_Services_Experiences_IExperiencePackProviderStatics
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Services_Experiences_IExperiencePackProviderStatics
         {
             get
             {
@@ -94,12 +94,12 @@ private bool IsOverridableInterface(Guid iid)
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out nint ppv)
         {
             ppv = default;
-            if (IsOverridableInterface(iid) || (WinRT.Interop.IID.IID_IInspectable == iid))
+            if (IsOverridableInterface(iid) || (global::WinRT.Interop.IID.IID_IInspectable == iid))
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
 
-            if (((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }

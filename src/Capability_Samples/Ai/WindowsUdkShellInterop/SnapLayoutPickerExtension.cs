@@ -22,32 +22,32 @@ namespace WindowsUdk.UI.Shell
                     return ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
                 }
         }
-        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtension()
+        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtension()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtension, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.WindowsUdk.UI.Shell.ISnapLayoutPickerExtensionMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtension, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.WindowsUdk.UI.Shell.ISnapLayoutPickerExtensionMethods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtension;
         }
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtension => ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtension ?? Make___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtension();
-        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtension2()
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtension => ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtension ?? Make___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtension();
+        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtension2()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtension2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.WindowsUdk.UI.Shell.ISnapLayoutPickerExtension2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtension2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.WindowsUdk.UI.Shell.ISnapLayoutPickerExtension2Methods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtension2;
         }
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtension2 => ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtension2 ?? Make___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtension2();
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtension2 => ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtension2 ?? Make___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtension2();
 
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionFactory => (___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionFactory is not null && ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionFactory.IsInCurrentContext) ? ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionFactory : ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionFactory = WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.SnapLayoutPickerExtension", ABI.WindowsUdk.UI.Shell.ISnapLayoutPickerExtensionFactoryMethods.IID);
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionFactory => (___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionFactory is not null && ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionFactory.IsInCurrentContext) ? ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionFactory : ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionFactory = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.SnapLayoutPickerExtension", ABI.WindowsUdk.UI.Shell.ISnapLayoutPickerExtensionFactoryMethods.IID);
         public static I As<I>()
         {
-            return WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.SnapLayoutPickerExtension").AsInterface<I>();
+            return global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.SnapLayoutPickerExtension").AsInterface<I>();
         }
 
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics => (___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics is not null && ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics.IsInCurrentContext) ? ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics : ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics = WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.SnapLayoutPickerExtension", ABI.WindowsUdk.UI.Shell.ISnapLayoutPickerExtensionStaticsMethods.IID);
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics => (___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics is not null && ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics.IsInCurrentContext) ? ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics : ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.SnapLayoutPickerExtension", ABI.WindowsUdk.UI.Shell.ISnapLayoutPickerExtensionStaticsMethods.IID);
         public static global::WindowsUdk.UI.Shell.SnapLayoutPickerExtension GetForManagerAndWindow(global::WindowsUdk.UI.Shell.SnapLayoutManager manager, ulong windowId)
         {
             return ABI.WindowsUdk.UI.Shell.ISnapLayoutPickerExtensionStaticsMethods.GetForManagerAndWindow(_objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics, manager, windowId);
         }
 
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics2 => (___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics2 is not null && ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics2.IsInCurrentContext) ? ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics2 : ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics2 = WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.SnapLayoutPickerExtension", ABI.WindowsUdk.UI.Shell.ISnapLayoutPickerExtensionStatics2Methods.IID);
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics2 => (___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics2 is not null && ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics2.IsInCurrentContext) ? ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics2 : ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics2 = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.SnapLayoutPickerExtension", ABI.WindowsUdk.UI.Shell.ISnapLayoutPickerExtensionStatics2Methods.IID);
         public static global::WindowsUdk.UI.Shell.SnapLayoutPickerExtension CreateSnapFlyout(global::WindowsUdk.UI.Shell.SnapLayoutManager manager, ulong windowId, global::WindowsUdk.UI.Shell.InputDeviceKind inputDeviceKind)
         {
             return ABI.WindowsUdk.UI.Shell.ISnapLayoutPickerExtensionStatics2Methods.CreateSnapFlyout(_objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics2, manager, windowId, inputDeviceKind);
@@ -57,7 +57,7 @@ namespace WindowsUdk.UI.Shell
             return ABI.WindowsUdk.UI.Shell.ISnapLayoutPickerExtensionStatics2Methods.CreateSnapBar(_objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics2, manager, inputDeviceKind);
         }
 
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics3 => (___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics3 is not null && ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics3.IsInCurrentContext) ? ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics3 : ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics3 = WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.SnapLayoutPickerExtension", ABI.WindowsUdk.UI.Shell.ISnapLayoutPickerExtensionStatics3Methods.IID);
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics3 => (___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics3 is not null && ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics3.IsInCurrentContext) ? ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics3 : ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics3 = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.SnapLayoutPickerExtension", ABI.WindowsUdk.UI.Shell.ISnapLayoutPickerExtensionStatics3Methods.IID);
         public static global::WindowsUdk.UI.Shell.SnapLayoutPickerExtension CreateSnapBarForWindow(global::WindowsUdk.UI.Shell.SnapLayoutManager manager, ulong windowId, global::WindowsUdk.UI.Shell.InputDeviceKind inputDeviceKind)
         {
             return ABI.WindowsUdk.UI.Shell.ISnapLayoutPickerExtensionStatics3Methods.CreateSnapBarForWindow(_objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics3, manager, windowId, inputDeviceKind);
@@ -65,7 +65,7 @@ namespace WindowsUdk.UI.Shell
 
         public static SnapLayoutPickerExtension FromAbi(global::System.IntPtr thisPtr) => thisPtr == default ? null : (SnapLayoutPickerExtension)global::WinRT.MarshalInspectable<SnapLayoutPickerExtension>.FromAbi(thisPtr);
 
-        protected internal SnapLayoutPickerExtension(WinRT.IObjectReference objRef) => _inner = objRef.As(ABI.WindowsUdk.UI.Shell.ISnapLayoutPickerExtensionMethods.IID);
+        protected internal SnapLayoutPickerExtension(global::WinRT.IObjectReference objRef) => _inner = objRef.As(ABI.WindowsUdk.UI.Shell.ISnapLayoutPickerExtensionMethods.IID);
         public static bool operator==(SnapLayoutPickerExtension x, SnapLayoutPickerExtension y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
         public static bool operator!=(SnapLayoutPickerExtension x, SnapLayoutPickerExtension y) => !(x == y);
         public bool Equals(SnapLayoutPickerExtension other) => this == other;
@@ -77,23 +77,23 @@ namespace WindowsUdk.UI.Shell
         }
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(SnapLayoutPickerExtension);
 
-        WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
 
-        private System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, WinRT.IObjectReference>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
 
-        System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
 
-        private System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
 
-        System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
 
         public event Windows.Foundation.TypedEventHandler<WindowsUdk.UI.Shell.SnapLayoutPickerExtension, object> DismissRequested
         {

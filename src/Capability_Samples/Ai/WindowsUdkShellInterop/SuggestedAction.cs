@@ -22,17 +22,17 @@ namespace WindowsUdk.UI.Shell
                     return ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
                 }
         }
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISuggestedAction => _inner;
-        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_ISuggestedAction2()
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISuggestedAction => _inner;
+        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_ISuggestedAction2()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ISuggestedAction2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.WindowsUdk.UI.Shell.ISuggestedAction2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ISuggestedAction2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.WindowsUdk.UI.Shell.ISuggestedAction2Methods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Shell_ISuggestedAction2;
         }
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISuggestedAction2 => ___objRef_global__WindowsUdk_UI_Shell_ISuggestedAction2 ?? Make___objRef_global__WindowsUdk_UI_Shell_ISuggestedAction2();
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISuggestedAction2 => ___objRef_global__WindowsUdk_UI_Shell_ISuggestedAction2 ?? Make___objRef_global__WindowsUdk_UI_Shell_ISuggestedAction2();
 
         public static SuggestedAction FromAbi(global::System.IntPtr thisPtr) => thisPtr == default ? null : (SuggestedAction)global::WinRT.MarshalInspectable<SuggestedAction>.FromAbi(thisPtr);
 
-        internal SuggestedAction(WinRT.IObjectReference objRef) => _inner = objRef.As(ABI.WindowsUdk.UI.Shell.ISuggestedActionMethods.IID);
+        internal SuggestedAction(global::WinRT.IObjectReference objRef) => _inner = objRef.As(ABI.WindowsUdk.UI.Shell.ISuggestedActionMethods.IID);
         public static bool operator==(SuggestedAction x, SuggestedAction y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
         public static bool operator!=(SuggestedAction x, SuggestedAction y) => !(x == y);
         public bool Equals(SuggestedAction other) => this == other;
@@ -40,23 +40,23 @@ namespace WindowsUdk.UI.Shell
         public override int GetHashCode() => ThisPtr.GetHashCode();
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
 
-        WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
 
-        private System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, WinRT.IObjectReference>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
 
-        System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
 
-        private System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
 
-        System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
 
         public Windows.Foundation.IAsyncOperation<Windows.Storage.Streams.IRandomAccessStream> GetIconAsync()
         {

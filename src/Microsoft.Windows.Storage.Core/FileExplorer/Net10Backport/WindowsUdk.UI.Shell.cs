@@ -13,7 +13,7 @@ namespace ABI.WindowsUdk.UI.Shell {
     public struct FileExplorerSearchController
     {
         public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.FileExplorerSearchController obj) => (obj is not null) ? MarshalInspectable<global::WindowsUdk.UI.Shell.FileExplorerSearchController>.CreateMarshaler<IUnknownVftbl>(obj, IFileExplorerSearchControllerMethods.IID, true /* Create an aggregated instance for managed types. */) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.FileExplorerSearchController obj) => MarshalInspectable<global::System.Object>.CreateMarshaler2(obj, IFileExplorerSearchControllerMethods.IID, true /* Create an aggregated instance for managed types. */);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.FileExplorerSearchController obj) => MarshalInspectable<global::System.Object>.CreateMarshaler2(obj, IFileExplorerSearchControllerMethods.IID, true /* Create an aggregated instance for managed types. */);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
 
         public static global::WindowsUdk.UI.Shell.FileExplorerSearchController FromAbi(nint thisPtr) => global::WindowsUdk.UI.Shell.FileExplorerSearchController.FromAbi(thisPtr);
@@ -46,7 +46,7 @@ namespace ABI.WindowsUdk.UI.Shell {
     public struct FileExplorerProgressIndicatorSource
     {
         public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.FileExplorerProgressIndicatorSource obj) => (obj is not null) ? MarshalInspectable<global::WindowsUdk.UI.Shell.FileExplorerProgressIndicatorSource>.CreateMarshaler<IUnknownVftbl>(obj, IFileExplorerProgressIndicatorSourceMethods.IID, true /* Create an aggregated instance for managed types. */) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.FileExplorerProgressIndicatorSource obj) => MarshalInspectable<global::System.Object>.CreateMarshaler2(obj, IFileExplorerProgressIndicatorSourceMethods.IID, true /* Create an aggregated instance for managed types. */);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.FileExplorerProgressIndicatorSource obj) => MarshalInspectable<global::System.Object>.CreateMarshaler2(obj, IFileExplorerProgressIndicatorSourceMethods.IID, true /* Create an aggregated instance for managed types. */);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
 
         public static global::WindowsUdk.UI.Shell.FileExplorerProgressIndicatorSource FromAbi(nint thisPtr) => global::WindowsUdk.UI.Shell.FileExplorerProgressIndicatorSource.FromAbi(thisPtr);
@@ -79,7 +79,7 @@ namespace ABI.WindowsUdk.UI.Shell {
     public struct FileExplorerStorageProviderStatusUISource
     {
         public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.FileExplorerStorageProviderStatusUISource obj) => (obj is not null) ? MarshalInspectable<global::WindowsUdk.UI.Shell.FileExplorerStorageProviderStatusUISource>.CreateMarshaler<IUnknownVftbl>(obj, IFileExplorerStorageProviderStatusUISourceMethods.IID, true /* Create an aggregated instance for managed types. */) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.FileExplorerStorageProviderStatusUISource obj) => MarshalInspectable<global::System.Object>.CreateMarshaler2(obj, IFileExplorerStorageProviderStatusUISourceMethods.IID, true /* Create an aggregated instance for managed types. */);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.FileExplorerStorageProviderStatusUISource obj) => MarshalInspectable<global::System.Object>.CreateMarshaler2(obj, IFileExplorerStorageProviderStatusUISourceMethods.IID, true /* Create an aggregated instance for managed types. */);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
 
         public static global::WindowsUdk.UI.Shell.FileExplorerStorageProviderStatusUISource FromAbi(nint thisPtr) => global::WindowsUdk.UI.Shell.FileExplorerStorageProviderStatusUISource.FromAbi(thisPtr);
@@ -112,7 +112,7 @@ namespace ABI.WindowsUdk.UI.Shell {
     public struct FileExplorerNavigationController
     {
         public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.FileExplorerNavigationController obj) => (obj is not null) ? MarshalInspectable<global::WindowsUdk.UI.Shell.FileExplorerNavigationController>.CreateMarshaler<IUnknownVftbl>(obj, IFileExplorerNavigationControllerMethods.IID, true /* Create an aggregated instance for managed types. */) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.FileExplorerNavigationController obj) => MarshalInspectable<global::System.Object>.CreateMarshaler2(obj, IFileExplorerNavigationControllerMethods.IID, true /* Create an aggregated instance for managed types. */);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.FileExplorerNavigationController obj) => MarshalInspectable<global::System.Object>.CreateMarshaler2(obj, IFileExplorerNavigationControllerMethods.IID, true /* Create an aggregated instance for managed types. */);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
 
         public static global::WindowsUdk.UI.Shell.FileExplorerNavigationController FromAbi(nint thisPtr) => global::WindowsUdk.UI.Shell.FileExplorerNavigationController.FromAbi(thisPtr);
@@ -145,7 +145,7 @@ namespace ABI.WindowsUdk.UI.Shell {
     public struct FileExplorerSelectionSource
     {
         public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.FileExplorerSelectionSource obj) => (obj is not null) ? MarshalInspectable<global::WindowsUdk.UI.Shell.FileExplorerSelectionSource>.CreateMarshaler<IUnknownVftbl>(obj, IFileExplorerSelectionSourceMethods.IID, true /* Create an aggregated instance for managed types. */) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.FileExplorerSelectionSource obj) => MarshalInspectable<global::System.Object>.CreateMarshaler2(obj, IFileExplorerSelectionSourceMethods.IID, true /* Create an aggregated instance for managed types. */);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.FileExplorerSelectionSource obj) => MarshalInspectable<global::System.Object>.CreateMarshaler2(obj, IFileExplorerSelectionSourceMethods.IID, true /* Create an aggregated instance for managed types. */);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
 
         public static global::WindowsUdk.UI.Shell.FileExplorerSelectionSource FromAbi(nint thisPtr) => global::WindowsUdk.UI.Shell.FileExplorerSelectionSource.FromAbi(thisPtr);

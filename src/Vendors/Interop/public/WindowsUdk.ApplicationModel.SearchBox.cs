@@ -32,7 +32,7 @@ namespace WindowsUdk.ApplicationModel.SearchBox
             }
             return global::WinRT.MarshalInspectable<SearchTargetUI>.FromAbi(thisPtr);
         }
-        internal SearchTargetUI(WinRT.IObjectReference objRef)
+        internal SearchTargetUI(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.ApplicationModel.SearchBox.ISearchTargetUIMethods.IID);
         }
@@ -58,7 +58,7 @@ namespace WindowsUdk.ApplicationModel.SearchBox
             return this.ThisPtr.GetHashCode();
         }
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-        WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);

@@ -15,7 +15,7 @@ namespace ABI.WindowsUdk.ApplicationModel.Resources
         public static unsafe nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.ApplicationModel.Resources.ISystemResourceManagerStatics.AbiToProjectionVftablePtr;
     }
 
-    [Guid("7243A57C-1E9D-5CD7-8D5B-F2C1948E0942")]
+    [global::System.Runtime.InteropServices.Guid("7243A57C-1E9D-5CD7-8D5B-F2C1948E0942")]
     internal unsafe interface ISystemResourceManagerStatics : global::WindowsUdk.ApplicationModel.Resources.ISystemResourceManagerStatics
     {
         public static readonly nint AbiToProjectionVftablePtr;

@@ -39,7 +39,7 @@ namespace WindowsUdk.ApplicationModel.Background
         
         public static global::WindowsUdk.ApplicationModel.Background.CustomSystemTriggerOptions FromAbi(nint thisPtr) => (thisPtr == global::System.IntPtr.Zero) ?  null : (global::WindowsUdk.ApplicationModel.Background.CustomSystemTriggerOptions)global::WinRT.MarshalInspectable<global::WindowsUdk.ApplicationModel.Background.CustomSystemTriggerOptions>.FromAbi(thisPtr);
 
-        internal CustomSystemTriggerOptions(WinRT.IObjectReference objRef)
+        internal CustomSystemTriggerOptions(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(ABI.WindowsUdk.ApplicationModel.Background.ICustomSystemTriggerOptionsMethods.IID);
         }
@@ -95,7 +95,7 @@ namespace WindowsUdk.ApplicationModel.Background
 }
 namespace WindowsUdk.ApplicationModel.AppExtensions
 {
-    using System.Collections.Generic;
+    using global::System.Collections.Generic;
     using Windows.Foundation.Collections;
 
     [global::WinRT.WindowsRuntimeType("windowsudk")]
@@ -174,7 +174,7 @@ namespace WindowsUdk.ApplicationModel.AppExtensions
 
         public static global::WindowsUdk.ApplicationModel.AppExtensions.AppExtension FromAbi(nint thisPtr) => (thisPtr == global::System.IntPtr.Zero) ?  null : (global::WindowsUdk.ApplicationModel.AppExtensions.AppExtension)global::WinRT.MarshalInspectable<global::WindowsUdk.ApplicationModel.AppExtensions.AppExtension>.FromAbi(thisPtr);
 
-        internal AppExtension(WinRT.IObjectReference objRef)
+        internal AppExtension(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(ABI.WindowsUdk.ApplicationModel.AppExtensions.IAppExtensionMethods.IID);
         }

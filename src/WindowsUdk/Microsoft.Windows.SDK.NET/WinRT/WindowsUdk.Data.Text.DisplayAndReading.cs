@@ -1,7 +1,7 @@
 namespace ABI.WindowsUdk.Data.Text
 {
     using System;
-    using System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices;
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     [StructLayout(LayoutKind.Sequential)]

@@ -9,8 +9,8 @@ namespace ABI.WindowsUdk.Data.Text
     internal interface INextCharacterPredictionGenerator : global::WindowsUdk.Data.Text.INextCharacterPredictionGenerator
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
-        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
-        private static unsafe int Do_Abi_GetPredictions_0(System.IntPtr thisPtr, global::System.IntPtr partialSentence, global::System.IntPtr* result)
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static unsafe int Do_Abi_GetPredictions_0(global::System.IntPtr thisPtr, global::System.IntPtr partialSentence, global::System.IntPtr* result)
         {
             global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_WindowsUdk_Data_Text_CharAndProbability.EnsureInitialized();
             *result = default;

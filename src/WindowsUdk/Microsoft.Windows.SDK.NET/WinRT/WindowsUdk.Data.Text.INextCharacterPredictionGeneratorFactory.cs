@@ -9,8 +9,8 @@ namespace ABI.WindowsUdk.Data.Text
     internal interface INextCharacterPredictionGeneratorFactory : global::WindowsUdk.Data.Text.INextCharacterPredictionGeneratorFactory
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
-        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
-        private static unsafe int Do_Abi_CreateInstance_0(System.IntPtr thisPtr, global::System.IntPtr languageTag, global::System.IntPtr charsToIncludeInPrediction, global::System.IntPtr* value)
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static unsafe int Do_Abi_CreateInstance_0(global::System.IntPtr thisPtr, global::System.IntPtr languageTag, global::System.IntPtr charsToIncludeInPrediction, global::System.IntPtr* value)
         {
             global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IIterable_1_Char.EnsureInitialized();
             *value = default;

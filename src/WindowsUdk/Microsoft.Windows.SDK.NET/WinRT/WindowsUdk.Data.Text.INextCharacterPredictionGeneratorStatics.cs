@@ -9,8 +9,8 @@ namespace ABI.WindowsUdk.Data.Text
     internal interface INextCharacterPredictionGeneratorStatics : global::WindowsUdk.Data.Text.INextCharacterPredictionGeneratorStatics
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
-        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
-        private static unsafe int Do_Abi_IsSupported_0(System.IntPtr thisPtr, global::System.IntPtr languageTag, byte* result)
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static unsafe int Do_Abi_IsSupported_0(global::System.IntPtr thisPtr, global::System.IntPtr languageTag, byte* result)
         {
             *result = default;
             try

@@ -9,8 +9,8 @@ namespace ABI.WindowsUdk.Data.Text
     internal interface ITextSuggestionCandidate : global::WindowsUdk.Data.Text.ITextSuggestionCandidate
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
-        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
-        private static int Do_Abi_put_Description_3(System.IntPtr thisPtr, global::System.IntPtr value)
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static int Do_Abi_put_Description_3(global::System.IntPtr thisPtr, global::System.IntPtr value)
         {
             try
             {
@@ -24,8 +24,8 @@ namespace ABI.WindowsUdk.Data.Text
             }
         }
 
-        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
-        private static unsafe int Do_Abi_get_Description_2(System.IntPtr thisPtr, global::System.IntPtr* value)
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static unsafe int Do_Abi_get_Description_2(global::System.IntPtr thisPtr, global::System.IntPtr* value)
         {
             *value = default;
             try
@@ -40,8 +40,8 @@ namespace ABI.WindowsUdk.Data.Text
             }
         }
 
-        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
-        private static int Do_Abi_put_DisplayAndReading_1(System.IntPtr thisPtr, global::ABI.WindowsUdk.Data.Text.DisplayAndReading value)
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static int Do_Abi_put_DisplayAndReading_1(global::System.IntPtr thisPtr, global::ABI.WindowsUdk.Data.Text.DisplayAndReading value)
         {
             try
             {

@@ -9,8 +9,8 @@ namespace ABI.WindowsUdk.Data.Text
     internal interface ITextSuggestionCandidate2 : global::WindowsUdk.Data.Text.ITextSuggestionCandidate2
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
-        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
-        private static unsafe int Do_Abi_get_Match_0(System.IntPtr thisPtr, global::WindowsUdk.Data.Text.TextSuggestionCandidateMatch* value)
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static unsafe int Do_Abi_get_Match_0(global::System.IntPtr thisPtr, global::WindowsUdk.Data.Text.TextSuggestionCandidateMatch* value)
         {
             *(int*)value = default;
             try

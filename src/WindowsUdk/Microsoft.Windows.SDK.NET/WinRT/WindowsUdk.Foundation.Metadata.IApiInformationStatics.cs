@@ -9,8 +9,8 @@ namespace ABI.WindowsUdk.Foundation.Metadata
     internal interface IApiInformationStatics : global::WindowsUdk.Foundation.Metadata.IApiInformationStatics
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
-        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
-        private static unsafe int Do_Abi_IsApiContractPresent_0(System.IntPtr thisPtr, global::System.IntPtr contractName, ushort majorVersion, byte* result)
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static unsafe int Do_Abi_IsApiContractPresent_0(global::System.IntPtr thisPtr, global::System.IntPtr contractName, ushort majorVersion, byte* result)
         {
             *result = default;
             try
@@ -25,8 +25,8 @@ namespace ABI.WindowsUdk.Foundation.Metadata
             }
         }
 
-        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
-        private static unsafe int Do_Abi_IsApiContractPresent_1(System.IntPtr thisPtr, global::System.IntPtr contractName, ushort majorVersion, ushort breakingChangeVersion, byte* result)
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static unsafe int Do_Abi_IsApiContractPresent_1(global::System.IntPtr thisPtr, global::System.IntPtr contractName, ushort majorVersion, ushort breakingChangeVersion, byte* result)
         {
             *result = default;
             try

@@ -9,8 +9,8 @@ namespace ABI.WindowsUdk.Graphics.Capture
     internal interface IDisplayCaptureWindowFilter : global::WindowsUdk.Graphics.Capture.IDisplayCaptureWindowFilter
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
-        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
-        private static int Do_Abi_AddWindow_0(System.IntPtr thisPtr, global::Windows.UI.WindowId windowId)
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static int Do_Abi_AddWindow_0(global::System.IntPtr thisPtr, global::Windows.UI.WindowId windowId)
         {
             try
             {
@@ -24,8 +24,8 @@ namespace ABI.WindowsUdk.Graphics.Capture
             }
         }
 
-        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
-        private static int Do_Abi_RemoveWindow_1(System.IntPtr thisPtr, global::Windows.UI.WindowId windowId)
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static int Do_Abi_RemoveWindow_1(global::System.IntPtr thisPtr, global::Windows.UI.WindowId windowId)
         {
             try
             {

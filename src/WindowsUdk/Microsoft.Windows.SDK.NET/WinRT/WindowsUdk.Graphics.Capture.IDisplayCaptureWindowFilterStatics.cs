@@ -9,8 +9,8 @@ namespace ABI.WindowsUdk.Graphics.Capture
     internal interface IDisplayCaptureWindowFilterStatics : global::WindowsUdk.Graphics.Capture.IDisplayCaptureWindowFilterStatics
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
-        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
-        private static unsafe int Do_Abi_GetForCaptureSession_0(System.IntPtr thisPtr, global::System.IntPtr session, global::System.IntPtr* result)
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static unsafe int Do_Abi_GetForCaptureSession_0(global::System.IntPtr thisPtr, global::System.IntPtr session, global::System.IntPtr* result)
         {
             *result = default;
             try
@@ -25,8 +25,8 @@ namespace ABI.WindowsUdk.Graphics.Capture
             }
         }
 
-        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
-        private static unsafe int Do_Abi_GetWindowInfosForFrame_1(System.IntPtr thisPtr, global::System.IntPtr frame, global::System.IntPtr* result)
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static unsafe int Do_Abi_GetWindowInfosForFrame_1(global::System.IntPtr thisPtr, global::System.IntPtr frame, global::System.IntPtr* result)
         {
             global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_WindowsUdk_Graphics_Capture_CapturedWindowInfo.EnsureInitialized();
             *result = default;

@@ -16,7 +16,7 @@ namespace WindowsUdk.Services.Iris
     public sealed partial class IrisService : global::WindowsUdk.Services.Iris.IIrisServiceProvider, global::WindowsUdk.Services.Iris.IIrisServiceProvider2, global::WindowsUdk.Services.Iris.IIrisServiceProvider3, global::WindowsUdk.Services.Iris.IIrisServiceProvider4, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_Services_Iris_IIrisServiceProvider => _inner;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Services_Iris_IIrisServiceProvider => _inner;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_Services_Iris_IIrisServiceProvider2()
         {
             global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_Services_Iris_IIrisServiceProvider2, ((global::WinRT.IWinRTObject)(this)).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.Services.Iris.IIrisServiceProvider2Methods.IID), null);
@@ -24,30 +24,30 @@ namespace WindowsUdk.Services.Iris
         }
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Services_Iris_IIrisServiceProvider2 => ___objRef_global__WindowsUdk_Services_Iris_IIrisServiceProvider2 ?? Make___objRef_global__WindowsUdk_Services_Iris_IIrisServiceProvider2();
 
-        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_Services_Iris_IIrisServiceProvider3()
+        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_Services_Iris_IIrisServiceProvider3()
         {
             global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_Services_Iris_IIrisServiceProvider3, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.Services.Iris.IIrisServiceProvider3Methods.IID), null);
             return ___objRef_global__WindowsUdk_Services_Iris_IIrisServiceProvider3;
         }
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_Services_Iris_IIrisServiceProvider3 => ___objRef_global__WindowsUdk_Services_Iris_IIrisServiceProvider3 ?? Make___objRef_global__WindowsUdk_Services_Iris_IIrisServiceProvider3();
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Services_Iris_IIrisServiceProvider3 => ___objRef_global__WindowsUdk_Services_Iris_IIrisServiceProvider3 ?? Make___objRef_global__WindowsUdk_Services_Iris_IIrisServiceProvider3();
 
-        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_Services_Iris_IIrisServiceProvider4()
+        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_Services_Iris_IIrisServiceProvider4()
         {
             global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_Services_Iris_IIrisServiceProvider4, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.Services.Iris.IIrisServiceProvider4Methods.IID), null);
             return ___objRef_global__WindowsUdk_Services_Iris_IIrisServiceProvider4;
         }
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_Services_Iris_IIrisServiceProvider4 => ___objRef_global__WindowsUdk_Services_Iris_IIrisServiceProvider4 ?? Make___objRef_global__WindowsUdk_Services_Iris_IIrisServiceProvider4();
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Services_Iris_IIrisServiceProvider4 => ___objRef_global__WindowsUdk_Services_Iris_IIrisServiceProvider4 ?? Make___objRef_global__WindowsUdk_Services_Iris_IIrisServiceProvider4();
         public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.Services.Iris.IrisService").AsInterface<I>();
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_Services_Iris_IIrisServiceStatics => ___objRef_global__WindowsUdk_Services_Iris_IIrisServiceStatics is {} objRef && objRef.IsInCurrentContext ? objRef : (___objRef_global__WindowsUdk_Services_Iris_IIrisServiceStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.Services.Iris.IrisService", ABI.WindowsUdk.Services.Iris.IIrisServiceStaticsMethods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Services_Iris_IIrisServiceStatics => ___objRef_global__WindowsUdk_Services_Iris_IIrisServiceStatics is {} objRef && objRef.IsInCurrentContext ? objRef : (___objRef_global__WindowsUdk_Services_Iris_IIrisServiceStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.Services.Iris.IrisService", ABI.WindowsUdk.Services.Iris.IIrisServiceStaticsMethods.IID));
         public static global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Services.Iris.IrisService> GetDefaultAsync() => global::ABI.WindowsUdk.Services.Iris.IIrisServiceStaticsMethods.GetDefaultAsync(_objRef_global__WindowsUdk_Services_Iris_IIrisServiceStatics);
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_Services_Iris_IIrisServiceStatics2 => ___objRef_global__WindowsUdk_Services_Iris_IIrisServiceStatics2 is {} objRef && objRef.IsInCurrentContext ? objRef : (___objRef_global__WindowsUdk_Services_Iris_IIrisServiceStatics2 = global::WinRT.ActivationFactory.Get("WindowsUdk.Services.Iris.IrisService", ABI.WindowsUdk.Services.Iris.IIrisServiceStatics2Methods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Services_Iris_IIrisServiceStatics2 => ___objRef_global__WindowsUdk_Services_Iris_IIrisServiceStatics2 is {} objRef && objRef.IsInCurrentContext ? objRef : (___objRef_global__WindowsUdk_Services_Iris_IIrisServiceStatics2 = global::WinRT.ActivationFactory.Get("WindowsUdk.Services.Iris.IrisService", ABI.WindowsUdk.Services.Iris.IIrisServiceStatics2Methods.IID));
         public static bool IsEnabledByPolicy() => global::ABI.WindowsUdk.Services.Iris.IIrisServiceStatics2Methods.IsEnabledByPolicy(_objRef_global__WindowsUdk_Services_Iris_IIrisServiceStatics2);
         public static global::WindowsUdk.Services.Iris.IrisService FromAbi(global::System.IntPtr thisPtr)
         {
             if (thisPtr == default) return null;
             return global::WinRT.MarshalInspectable<global::WindowsUdk.Services.Iris.IrisService>.FromAbi(thisPtr);
         }
-        internal IrisService(WinRT.IObjectReference objRef)
+        internal IrisService(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.Services.Iris.IIrisServiceProviderMethods.IID);
         }

@@ -14,13 +14,13 @@ namespace WindowsUdk.Services.Iris
     public sealed partial class PrimaryAccountTokenResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_Services_Iris_IPrimaryAccountTokenResult => _inner;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Services_Iris_IPrimaryAccountTokenResult => _inner;
         public static global::WindowsUdk.Services.Iris.PrimaryAccountTokenResult FromAbi(global::System.IntPtr thisPtr)
         {
             if (thisPtr == default) return null;
             return global::WinRT.MarshalInspectable<global::WindowsUdk.Services.Iris.PrimaryAccountTokenResult>.FromAbi(thisPtr);
         }
-        internal PrimaryAccountTokenResult(WinRT.IObjectReference objRef)
+        internal PrimaryAccountTokenResult(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.Services.Iris.IPrimaryAccountTokenResultMethods.IID);
         }

@@ -13,7 +13,7 @@ namespace WindowsUdk.Services.Iris
     public sealed partial class SecondaryMsaTokenResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_Services_Iris_ISecondaryMsaTokenResult => _inner;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Services_Iris_ISecondaryMsaTokenResult => _inner;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_Services_Iris_ISecondaryMsaTokenResult2()
         {
             global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_Services_Iris_ISecondaryMsaTokenResult2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.Services.Iris.ISecondaryMsaTokenResult2Methods.IID), null);
@@ -25,7 +25,7 @@ namespace WindowsUdk.Services.Iris
             if (thisPtr == default) return null;
             return global::WinRT.MarshalInspectable<global::WindowsUdk.Services.Iris.SecondaryMsaTokenResult>.FromAbi(thisPtr);
         }
-        internal SecondaryMsaTokenResult(WinRT.IObjectReference objRef)
+        internal SecondaryMsaTokenResult(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.Services.Iris.ISecondaryMsaTokenResultMethods.IID);
         }

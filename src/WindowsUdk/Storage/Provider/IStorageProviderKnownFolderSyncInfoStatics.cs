@@ -16,7 +16,7 @@ namespace WindowsUdk.Storage
         [Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Storage.StorageProviderContract), 458752)]
         public interface IStorageProviderKnownFolderSyncInfoStatics
         {
-            object CreateInfoSourceFactory(System.Guid factoryId);
+            object CreateInfoSourceFactory(global::System.Guid factoryId);
         }
     }
 }

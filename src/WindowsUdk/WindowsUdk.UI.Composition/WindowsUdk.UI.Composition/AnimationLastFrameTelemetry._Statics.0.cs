@@ -2,7 +2,7 @@ namespace WindowsUdk.UI.Composition
 {
     public sealed partial class AnimationLastFrameTelemetry : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
-        public static I As<I>() => WinRT.ActivationFactory.Get("WindowsUdk.UI.Composition.AnimationLastFrameTelemetry").AsInterface<I>();
+        public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Composition.AnimationLastFrameTelemetry").AsInterface<I>();
 
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Composition_IAnimationLastFrameTelemetryStatics
         {
@@ -11,7 +11,7 @@ namespace WindowsUdk.UI.Composition
                 var workingObjRef = ___objRef_global__WindowsUdk_UI_Composition_IAnimationLastFrameTelemetryStatics;
                 if (workingObjRef is null || !workingObjRef.IsInCurrentContext)
                 {
-                    return ___objRef_global__WindowsUdk_UI_Composition_IAnimationLastFrameTelemetryStatics = WinRT.ActivationFactory.Get("WindowsUdk.UI.Composition.AnimationLastFrameTelemetry", ABI.WindowsUdk.UI.Composition.IAnimationLastFrameTelemetryStaticsMethods.IID);
+                    return ___objRef_global__WindowsUdk_UI_Composition_IAnimationLastFrameTelemetryStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Composition.AnimationLastFrameTelemetry", ABI.WindowsUdk.UI.Composition.IAnimationLastFrameTelemetryStaticsMethods.IID);
                 }
                 return workingObjRef;
             }

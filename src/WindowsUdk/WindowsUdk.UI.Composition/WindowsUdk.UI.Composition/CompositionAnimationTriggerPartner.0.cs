@@ -11,12 +11,12 @@ namespace WindowsUdk.UI.Composition
     {
         private nint ThisPtr => (_inner is not null) ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Composition_ICompositionAnimationTriggerPartner => _inner;
-        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Composition_ICompositionAnimationTriggerPartner2() => System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Composition_ICompositionAnimationTriggerPartner2, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.WindowsUdk.UI.Composition.ICompositionAnimationTriggerPartner2Methods.IID), null) ?? ___objRef_global__WindowsUdk_UI_Composition_ICompositionAnimationTriggerPartner2;
+        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Composition_ICompositionAnimationTriggerPartner2() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Composition_ICompositionAnimationTriggerPartner2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.WindowsUdk.UI.Composition.ICompositionAnimationTriggerPartner2Methods.IID), null) ?? ___objRef_global__WindowsUdk_UI_Composition_ICompositionAnimationTriggerPartner2;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Composition_ICompositionAnimationTriggerPartner2 => ___objRef_global__WindowsUdk_UI_Composition_ICompositionAnimationTriggerPartner2 ?? Make___objRef_global__WindowsUdk_UI_Composition_ICompositionAnimationTriggerPartner2();
         public static global::WindowsUdk.UI.Composition.CompositionAnimationTriggerPartner FromAbi(nint thisPtr) =>
             (thisPtr == global::System.IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Composition.CompositionAnimationTriggerPartner>.FromAbi(thisPtr);
 
-        internal CompositionAnimationTriggerPartner(WinRT.IObjectReference objRef)
+        internal CompositionAnimationTriggerPartner(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(ABI.WindowsUdk.UI.Composition.ICompositionAnimationTriggerPartnerMethods.IID);
         }
@@ -27,12 +27,12 @@ namespace WindowsUdk.UI.Composition
         public override int GetHashCode() => ThisPtr.GetHashCode();
 
         // IWinRTObject
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
-        private System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache() => System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, WinRT.IObjectReference>(), null) ?? _queryInterfaceCache;
-        System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
-        private System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object> MakeAdditionalTypeData() => System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object>(), null) ?? _additionalTypeData;
-        System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() => global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null) ?? _queryInterfaceCache;
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() => global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null) ?? _additionalTypeData;
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
 
         public event Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Composition.CompositionAnimationTriggerPartner, global::WindowsUdk.UI.Composition.CompositionAnimationTriggerPartnerFiredEventArgs>TriggerFired
         {
@@ -51,7 +51,7 @@ namespace WindowsUdk.UI.Composition
             ABI.WindowsUdk.UI.Composition.ICompositionAnimationTriggerPartner2Methods.SetNotificationId(_objRef_global__WindowsUdk_UI_Composition_ICompositionAnimationTriggerPartner2, gestureAnimationData);
         }
 
-        bool IsOverridableInterface(System.Guid iid) { return false; }
+        bool IsOverridableInterface(global::System.Guid iid) { return false; }
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = global::System.IntPtr.Zero;

@@ -2,7 +2,7 @@ namespace WindowsUdk.UI.Composition
 {
     public sealed partial class CompositionAnimationTriggerPartner : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
-        public static I As<I>() => WinRT.ActivationFactory.Get("WindowsUdk.UI.Composition.CompositionAnimationTriggerPartner").AsInterface<I>();
+        public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Composition.CompositionAnimationTriggerPartner").AsInterface<I>();
 
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Composition_ICompositionAnimationTriggerPartnerStatics
         {
@@ -11,7 +11,7 @@ namespace WindowsUdk.UI.Composition
                 var workingObjRef = ___objRef_global__WindowsUdk_UI_Composition_ICompositionAnimationTriggerPartnerStatics;
                 if (workingObjRef is null || !workingObjRef.IsInCurrentContext)
                 {
-                    return ___objRef_global__WindowsUdk_UI_Composition_ICompositionAnimationTriggerPartnerStatics = WinRT.ActivationFactory.Get("WindowsUdk.UI.Composition.CompositionAnimationTriggerPartner", ABI.WindowsUdk.UI.Composition.ICompositionAnimationTriggerPartnerStaticsMethods.IID);
+                    return ___objRef_global__WindowsUdk_UI_Composition_ICompositionAnimationTriggerPartnerStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Composition.CompositionAnimationTriggerPartner", ABI.WindowsUdk.UI.Composition.ICompositionAnimationTriggerPartnerStaticsMethods.IID);
                 }
                 return workingObjRef;
             }

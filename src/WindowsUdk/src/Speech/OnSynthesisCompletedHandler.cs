@@ -16,7 +16,7 @@ namespace ABI.WindowsUdk.Speech
         public static readonly IntPtr AbiToProjectionVftablePtr;
 
         public static IObjectReference CreateMarshaler(global::WindowsUdk.Speech.OnSynthesisCompletedHandler managedDelegate) => managedDelegate is not null ? MarshalDelegate.CreateMarshaler(managedDelegate, IID, true) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.Speech.OnSynthesisCompletedHandler managedDelegate) => global::WinRT.MarshalDelegate.CreateMarshaler2(managedDelegate, IID, true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.Speech.OnSynthesisCompletedHandler managedDelegate) => global::WinRT.MarshalDelegate.CreateMarshaler2(managedDelegate, IID, true);
 
         public static IntPtr GetAbi(IObjectReference value) => MarshalInterfaceHelper<global::WindowsUdk.Speech.OnSynthesisCompletedHandler>.GetAbi(value);
 

@@ -14,11 +14,11 @@ namespace WindowsUdk.AI.Imaging
         private global::WinRT.IObjectReference __objRef_global__WindowsUdk_AI_Imaging_IImagingExtension;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_AI_Imaging_IImagingExtension()
         {
-            System.Threading.Interlocked.CompareExchange(ref __objRef_global__WindowsUdk_AI_Imaging_IImagingExtension, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.AI.Imaging.IImagingExtensionMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref __objRef_global__WindowsUdk_AI_Imaging_IImagingExtension, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.AI.Imaging.IImagingExtensionMethods.IID), null);
             return __objRef_global__WindowsUdk_AI_Imaging_IImagingExtension;
         }
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_AI_Imaging_IImagingExtension => __objRef_global__WindowsUdk_AI_Imaging_IImagingExtension ?? Make___objRef_global__WindowsUdk_AI_Imaging_IImagingExtension();
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_AI_Imaging_IImagingExtensionFactory
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_AI_Imaging_IImagingExtensionFactory
         {
             get
             {
@@ -28,11 +28,11 @@ namespace WindowsUdk.AI.Imaging
                     return objRef;
                 }
 
-                return ___objRef_global__WindowsUdk_AI_Imaging_IImagingExtensionFactory = WinRT.ActivationFactory.Get("WindowsUdk.AI.Imaging.ImagingExtension", global::ABI.WindowsUdk.AI.Imaging.IImagingExtensionFactoryMethods.IID);
+                return ___objRef_global__WindowsUdk_AI_Imaging_IImagingExtensionFactory = global::WinRT.ActivationFactory.Get("WindowsUdk.AI.Imaging.ImagingExtension", global::ABI.WindowsUdk.AI.Imaging.IImagingExtensionFactoryMethods.IID);
             }
         }
         public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.AI.Imaging.ImagingExtension").AsInterface<I>();
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_AI_Imaging_IImagingExtensionStatics
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_AI_Imaging_IImagingExtensionStatics
         {
             get
             {
@@ -42,7 +42,7 @@ namespace WindowsUdk.AI.Imaging
                     return objRef;
                 }
 
-                return ___objRef_global__WindowsUdk_AI_Imaging_IImagingExtensionStatics = WinRT.ActivationFactory.Get("WindowsUdk.AI.Imaging.ImagingExtension", global::ABI.WindowsUdk.AI.Imaging.IImagingExtensionStaticsMethods.IID);
+                return ___objRef_global__WindowsUdk_AI_Imaging_IImagingExtensionStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.AI.Imaging.ImagingExtension", global::ABI.WindowsUdk.AI.Imaging.IImagingExtensionStaticsMethods.IID);
             }
         }
         public static global::Windows.Foundation.IAsyncOperation<string> ProcessUntypedOperation(string inputJSON) =>
@@ -70,7 +70,7 @@ namespace WindowsUdk.AI.Imaging
 
         public override int GetHashCode() => this.ThisPtr.GetHashCode();
 
-        protected ImagingExtension(WinRT.DerivedComposed derived)
+        protected ImagingExtension(global::WinRT.DerivedComposed derived)
         { }
 
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(ImagingExtension);
@@ -79,7 +79,7 @@ namespace WindowsUdk.AI.Imaging
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
 
@@ -88,7 +88,7 @@ namespace WindowsUdk.AI.Imaging
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
 

@@ -15,11 +15,11 @@ namespace WindowsUdk.AI.MachineLearning
         private global::WinRT.IObjectReference __objRef_global__WindowsUdk_AI_MachineLearning_IWiseRankedItem2;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_AI_MachineLearning_IWiseRankedItem2()
         {
-            System.Threading.Interlocked.CompareExchange(ref __objRef_global__WindowsUdk_AI_MachineLearning_IWiseRankedItem2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.AI.MachineLearning.IWiseRankedItem2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref __objRef_global__WindowsUdk_AI_MachineLearning_IWiseRankedItem2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.AI.MachineLearning.IWiseRankedItem2Methods.IID), null);
             return __objRef_global__WindowsUdk_AI_MachineLearning_IWiseRankedItem2;
         }
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_AI_MachineLearning_IWiseRankedItem2 => __objRef_global__WindowsUdk_AI_MachineLearning_IWiseRankedItem2 ?? Make___objRef_global__WindowsUdk_AI_MachineLearning_IWiseRankedItem2();
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_AI_MachineLearning_WiseRankedItem
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_AI_MachineLearning_WiseRankedItem
         {
             get
             {
@@ -29,7 +29,7 @@ namespace WindowsUdk.AI.MachineLearning
                     return objRef;
                 }
 
-                return ___objRef_global__WindowsUdk_AI_MachineLearning_WiseRankedItem = WinRT.ActivationFactory.Get("WindowsUdk.AI.MachineLearning.WiseRankedItem");
+                return ___objRef_global__WindowsUdk_AI_MachineLearning_WiseRankedItem = global::WinRT.ActivationFactory.Get("WindowsUdk.AI.MachineLearning.WiseRankedItem");
             }
         }
 
@@ -62,7 +62,7 @@ namespace WindowsUdk.AI.MachineLearning
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
 
@@ -71,7 +71,7 @@ namespace WindowsUdk.AI.MachineLearning
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
 

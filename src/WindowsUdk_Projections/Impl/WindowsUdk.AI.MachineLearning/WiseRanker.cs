@@ -13,7 +13,7 @@ namespace WindowsUdk.AI.MachineLearning
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_AI_MachineLearning_IWiseRanker => _inner;
         public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.AI.MachineLearning.WiseRanker").AsInterface<I>();
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_AI_MachineLearning_IWiseRankerStatics
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_AI_MachineLearning_IWiseRankerStatics
         {
             get
             {
@@ -23,7 +23,7 @@ namespace WindowsUdk.AI.MachineLearning
                     return objRef;
                 }
 
-                return ___objRef_global__WindowsUdk_AI_MachineLearning_IWiseRankerStatics = WinRT.ActivationFactory.Get("WindowsUdk.AI.MachineLearning.WiseRanker", global::ABI.WindowsUdk.AI.MachineLearning.IWiseRankerStaticsMethods.IID);
+                return ___objRef_global__WindowsUdk_AI_MachineLearning_IWiseRankerStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.AI.MachineLearning.WiseRanker", global::ABI.WindowsUdk.AI.MachineLearning.IWiseRankerStaticsMethods.IID);
             }
         }
         public static global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.AI.MachineLearning.WiseRanker> TryLoadRankerAsync(string collectionName, string clientScenarioName) =>
@@ -49,7 +49,7 @@ namespace WindowsUdk.AI.MachineLearning
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
 
@@ -58,7 +58,7 @@ namespace WindowsUdk.AI.MachineLearning
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
 

@@ -11,24 +11,24 @@ namespace ABI.WindowsUdk.UI.Shell
 #endif
     struct WindowTabTearOutRequestedEventArgs
     {
-        public static WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs obj) => obj is not null ? WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, IWindowTabTearOutRequestedEventArgsMethods.IID, true) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, IWindowTabTearOutRequestedEventArgsMethods.IID, true);
-        public static System.IntPtr GetAbi(WinRT.IObjectReference value) => value is null ? IntPtr.Zero : WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IWindowTabTearOutRequestedEventArgsMethods.IID, true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, IWindowTabTearOutRequestedEventArgsMethods.IID, true);
+        public static global::System.IntPtr GetAbi(global::WinRT.IObjectReference value) => value is null ? IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs FromAbi(IntPtr thisPtr) => global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs.FromAbi(thisPtr);
         public static IntPtr FromManaged(global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs obj) => obj is not null ? CreateMarshaler2(obj).Detach() : IntPtr.Zero;
-        public static WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs[] array) => WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
-        public static (int length, IntPtr data) GetAbiArray(object box) => WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs>.GetAbiArray(box);
-        public static global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs[] FromAbiArray(object box) => WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs>.FromAbiArray(box, FromAbi);
-        public static void CopyAbiArray(global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs[] array, object box) => WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs>.CopyAbiArray(array, box, FromAbi);
-        public static (int length, IntPtr data) FromManagedArray(global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs[] array) => WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs>.FromManagedArray(array, (o) => FromManaged(o));
-        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
-        public static void DisposeMarshalerArray(WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs>.MarshalerArray array) => WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs>.DisposeMarshalerArray(array);
-        public static void DisposeAbi(IntPtr abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
-        public static void DisposeAbiArray(object box) => WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+        public static global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, IntPtr data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs>.GetAbiArray(box);
+        public static global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, IntPtr data) FromManagedArray(global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(IntPtr abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
     }
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     internal sealed class WindowTabTearOutRequestedEventArgsRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
     {
-        public override object CreateInstance(WinRT.IInspectable inspectable) => new global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs(inspectable.ObjRef);
+        public override object CreateInstance(global::WinRT.IInspectable inspectable) => new global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs(inspectable.ObjRef);
     }
 }

@@ -11,24 +11,24 @@ namespace ABI.WindowsUdk.UI.Shell
 #endif
     struct WindowTabThumbnailRequestedEventArgs
     {
-        public static WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs obj) => obj is not null ? WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, IWindowTabThumbnailRequestedEventArgsMethods.IID, true) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, IWindowTabThumbnailRequestedEventArgsMethods.IID, true);
-        public static System.IntPtr GetAbi(WinRT.IObjectReference value) => value is null ? IntPtr.Zero : WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IWindowTabThumbnailRequestedEventArgsMethods.IID, true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, IWindowTabThumbnailRequestedEventArgsMethods.IID, true);
+        public static global::System.IntPtr GetAbi(global::WinRT.IObjectReference value) => value is null ? IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs FromAbi(IntPtr thisPtr) => global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs.FromAbi(thisPtr);
         public static IntPtr FromManaged(global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs obj) => obj is not null ? CreateMarshaler2(obj).Detach() : IntPtr.Zero;
-        public static WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs[] array) => WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
-        public static (int length, IntPtr data) GetAbiArray(object box) => WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs>.GetAbiArray(box);
-        public static global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs[] FromAbiArray(object box) => WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs>.FromAbiArray(box, FromAbi);
-        public static void CopyAbiArray(global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs[] array, object box) => WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs>.CopyAbiArray(array, box, FromAbi);
-        public static (int length, IntPtr data) FromManagedArray(global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs[] array) => WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs>.FromManagedArray(array, (o) => FromManaged(o));
-        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
-        public static void DisposeMarshalerArray(WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs>.MarshalerArray array) => WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs>.DisposeMarshalerArray(array);
-        public static void DisposeAbi(IntPtr abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
-        public static void DisposeAbiArray(object box) => WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+        public static global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, IntPtr data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs>.GetAbiArray(box);
+        public static global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, IntPtr data) FromManagedArray(global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(IntPtr abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
     }
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     internal sealed class WindowTabThumbnailRequestedEventArgsRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
     {
-        public override object CreateInstance(WinRT.IInspectable inspectable) => new global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs(inspectable.ObjRef);
+        public override object CreateInstance(global::WinRT.IInspectable inspectable) => new global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs(inspectable.ObjRef);
     }
 }

@@ -25,7 +25,7 @@ namespace ABI.WindowsUdk.UI.Input
     internal interface IActivationConfigurationInputObjectFactory : global::WindowsUdk.UI.Input.IActivationConfigurationInputObjectFactory
     {
         public static readonly new nint AbiToProjectionVftablePtr;
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_CreateInstance_0(nint thisPtr, global::System.IntPtr visual, nint* value)
         {
             global::WindowsUdk.UI.Input.ActivationConfigurationInputObject __value = default;

@@ -71,7 +71,7 @@ namespace ABI.WindowsUdk.UI.Input
     internal partial interface IGamepadInputInterceptor : global::WindowsUdk.UI.Input.IGamepadInputInterceptor
     {
         public static readonly new nint AbiToProjectionVftablePtr;
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_EnableInterception_0(nint thisPtr)
         {
             try
@@ -87,7 +87,7 @@ namespace ABI.WindowsUdk.UI.Input
             }
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_DisableInterception_1(nint thisPtr)
         {
             try
@@ -111,7 +111,7 @@ namespace ABI.WindowsUdk.UI.Input
 
         private static ConditionalWeakTable<global::WindowsUdk.UI.Input.IGamepadInputInterceptor, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.GamepadInputInterceptor, global::WindowsUdk.UI.Input.GamepadInputReceivedEventArgs>>> _InputReceived_TokenTables => _InputReceived_tokenTables ?? MakeInputReceivedTable();
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_remove_InputReceived_5(nint thisPtr, global::WinRT.EventRegistrationToken token)
         {
             try
@@ -140,7 +140,7 @@ namespace ABI.WindowsUdk.UI.Input
 
         private static ConditionalWeakTable<global::WindowsUdk.UI.Input.IGamepadInputInterceptor, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.GamepadInputInterceptor, object>>> _InterceptionStarted_TokenTables => _InterceptionStarted_tokenTables ?? MakeInterceptionStartedTable();
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_remove_InterceptionStarted_3(nint thisPtr, global::WinRT.EventRegistrationToken token)
         {
             try

@@ -29,7 +29,7 @@ namespace ABI.WindowsUdk.UI.Input
     internal interface IGamepadInputInterceptorStatics : global::WindowsUdk.UI.Input.IGamepadInputInterceptorStatics
     {
         public static readonly new nint AbiToProjectionVftablePtr;
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_get_Current_0(nint thisPtr, nint* value)
         {
             global::WindowsUdk.UI.Input.GamepadInputInterceptor __value = default;

@@ -31,7 +31,7 @@ namespace ABI.WindowsUdk.UI.Input
     internal interface IGamepadInputReceivedEventArgs : global::WindowsUdk.UI.Input.IGamepadInputReceivedEventArgs
     {
         public static readonly new nint AbiToProjectionVftablePtr;
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_get_KeyUp_1(nint thisPtr, byte* value)
         {
             bool __value = default;
@@ -49,7 +49,7 @@ namespace ABI.WindowsUdk.UI.Input
             }
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_get_VirtualKey_0(nint thisPtr, global::Windows.System.VirtualKey* value)
         {
             global::Windows.System.VirtualKey __value = default;

@@ -31,7 +31,7 @@ namespace ABI.WindowsUdk.UI.Input
     internal interface IInputAnimationTarget : global::WindowsUdk.UI.Input.IInputAnimationTarget
     {
         public static readonly new nint AbiToProjectionVftablePtr;
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_put_Id_1(nint thisPtr, ulong value)
         {
             try
@@ -47,7 +47,7 @@ namespace ABI.WindowsUdk.UI.Input
             }
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_get_Id_0(nint thisPtr, ulong* value)
         {
             ulong __value = default;

@@ -29,7 +29,7 @@ namespace ABI.WindowsUdk.UI.Input
     internal interface IInputAnimationTargetStatics : global::WindowsUdk.UI.Input.IInputAnimationTargetStatics
     {
         public static readonly new nint AbiToProjectionVftablePtr;
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_GetForVisual_0(nint thisPtr, global::System.IntPtr visual, nint* result)
         {
             global::WindowsUdk.UI.Input.InputAnimationTarget __result = default;

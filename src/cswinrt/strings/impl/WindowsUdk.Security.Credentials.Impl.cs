@@ -12,7 +12,7 @@ namespace ABI.WindowsUdk.Security.Credentials
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Minor Code Smell", "S101:Types should be named in PascalCase", Justification = "Interface type")]
     public static class IWebAccountMethods
     {
-        public static System.IntPtr AbiToProjectionVftablePtr => ABI.WindowsUdk.Security.Credentials.IWebAccount.AbiToProjectionVftablePtr;
+        public static global::System.IntPtr AbiToProjectionVftablePtr => ABI.WindowsUdk.Security.Credentials.IWebAccount.AbiToProjectionVftablePtr;
     }
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Minor Code Smell", "S101:Types should be named in PascalCase", Justification = "Interop type")]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "Parameters used in native method calls")]
@@ -21,11 +21,11 @@ namespace ABI.WindowsUdk.Security.Credentials
     [Guid("91AA4196-9675-5544-8ABC-B39E3B2A70D6")]
     internal interface IWebAccount : global::WindowsUdk.Security.Credentials.IWebAccount
     {
-        public static readonly unsafe System.IntPtr AbiToProjectionVftablePtr;
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_AccountId_1(System.IntPtr thisPtr, System.IntPtr* value)
+        public static readonly unsafe global::System.IntPtr AbiToProjectionVftablePtr;
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_AccountId_1(global::System.IntPtr thisPtr, global::System.IntPtr* value)
         {
-            System.String __value = default;
+            global::System.String __value = default;
             *value = default;
             try
             {
@@ -39,10 +39,10 @@ return ExceptionHelpers.GetHRForException(__exception__);
             }
             return 0;
         }
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_FlowToken_2(System.IntPtr thisPtr, System.IntPtr* value)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_FlowToken_2(global::System.IntPtr thisPtr, global::System.IntPtr* value)
         {
-            System.String __value = default;
+            global::System.String __value = default;
             *value = default;
             try
             {
@@ -56,10 +56,10 @@ return ExceptionHelpers.GetHRForException(__exception__);
             }
             return 0;
         }
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Username_0(System.IntPtr thisPtr, System.IntPtr* value)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Username_0(global::System.IntPtr thisPtr, global::System.IntPtr* value)
         {
-            System.String __value = default;
+            global::System.String __value = default;
             *value = default;
             try
             {
@@ -78,6 +78,6 @@ return ExceptionHelpers.GetHRForException(__exception__);
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Minor Code Smell", "S101:Types should be named in PascalCase", Justification = "Interface type")]
     public static class IWebAccountFactoryMethods
     {
-        public static System.IntPtr AbiToProjectionVftablePtr => ABI.WindowsUdk.Security.Credentials.IWebAccountFactory.AbiToProjectionVftablePtr;
+        public static global::System.IntPtr AbiToProjectionVftablePtr => ABI.WindowsUdk.Security.Credentials.IWebAccountFactory.AbiToProjectionVftablePtr;
     }
 }

@@ -35,14 +35,14 @@ namespace WindowsUdk.UI.Networking
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::System.Object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::System.Object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
@@ -64,7 +64,7 @@ namespace WindowsUdk.UI.Networking
         public string Manufacturer => global::ABI.WindowsUdk.UI.Networking.IAdapterPropertiesMethods.get_Manufacturer(_objRef_global__WindowsUdk_UI_Networking_IAdapterProperties);
         public global::WindowsUdk.UI.Networking.NetworkMediaKind MediaType => global::ABI.WindowsUdk.UI.Networking.IAdapterPropertiesMethods.get_MediaType(_objRef_global__WindowsUdk_UI_Networking_IAdapterProperties);
         public string Name => global::ABI.WindowsUdk.UI.Networking.IAdapterPropertiesMethods.get_Name(_objRef_global__WindowsUdk_UI_Networking_IAdapterProperties);
-        public System.Guid NetworkInterfaceId => global::ABI.WindowsUdk.UI.Networking.IAdapterPropertiesMethods.get_NetworkInterfaceId(_objRef_global__WindowsUdk_UI_Networking_IAdapterProperties);
+        public global::System.Guid NetworkInterfaceId => global::ABI.WindowsUdk.UI.Networking.IAdapterPropertiesMethods.get_NetworkInterfaceId(_objRef_global__WindowsUdk_UI_Networking_IAdapterProperties);
         public string PrimaryDnsSuffix => global::ABI.WindowsUdk.UI.Networking.IAdapterPropertiesMethods.get_PrimaryDnsSuffix(_objRef_global__WindowsUdk_UI_Networking_IAdapterProperties);
         public ulong ReceiveLinkSpeedBitsPerSecond => global::ABI.WindowsUdk.UI.Networking.IAdapterPropertiesMethods.get_ReceiveLinkSpeedBitsPerSecond(_objRef_global__WindowsUdk_UI_Networking_IAdapterProperties);
         public ulong TransmitLinkSpeedBitsPerSecond => global::ABI.WindowsUdk.UI.Networking.IAdapterPropertiesMethods.get_TransmitLinkSpeedBitsPerSecond(_objRef_global__WindowsUdk_UI_Networking_IAdapterProperties);

@@ -34,14 +34,14 @@ namespace WindowsUdk.UI.Networking
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::System.Object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::System.Object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
@@ -52,13 +52,13 @@ namespace WindowsUdk.UI.Networking
         public string BrandingIconPath => global::ABI.WindowsUdk.UI.Networking.IAvailableNetworkMethods.get_BrandingIconPath(_objRef_global__WindowsUdk_UI_Networking_IAvailableNetwork);
         public global::WindowsUdk.UI.Networking.NetworkConnectivity Connectivity => global::ABI.WindowsUdk.UI.Networking.IAvailableNetworkMethods.get_Connectivity(_objRef_global__WindowsUdk_UI_Networking_IAvailableNetwork);
         public bool HasProfile => global::ABI.WindowsUdk.UI.Networking.IAvailableNetworkMethods.get_HasProfile(_objRef_global__WindowsUdk_UI_Networking_IAvailableNetwork);
-        public System.Guid HashedNetworkId => global::ABI.WindowsUdk.UI.Networking.IAvailableNetworkMethods.get_HashedNetworkId(_objRef_global__WindowsUdk_UI_Networking_IAvailableNetwork);
+        public global::System.Guid HashedNetworkId => global::ABI.WindowsUdk.UI.Networking.IAvailableNetworkMethods.get_HashedNetworkId(_objRef_global__WindowsUdk_UI_Networking_IAvailableNetwork);
         public bool Is60GhzPhysicalLayer => global::ABI.WindowsUdk.UI.Networking.IAvailableNetworkMethods.get_Is60GhzPhysicalLayer(_objRef_global__WindowsUdk_UI_Networking_IAvailableNetwork);
         public bool IsAutoConnect => global::ABI.WindowsUdk.UI.Networking.IAvailableNetworkMethods.get_IsAutoConnect(_objRef_global__WindowsUdk_UI_Networking_IAvailableNetwork);
         public bool IsNameDisplayable => global::ABI.WindowsUdk.UI.Networking.IAvailableNetworkMethods.get_IsNameDisplayable(_objRef_global__WindowsUdk_UI_Networking_IAvailableNetwork);
         public bool IsSecureNetwork => global::ABI.WindowsUdk.UI.Networking.IAvailableNetworkMethods.get_IsSecureNetwork(_objRef_global__WindowsUdk_UI_Networking_IAvailableNetwork);
         public string Name => global::ABI.WindowsUdk.UI.Networking.IAvailableNetworkMethods.get_Name(_objRef_global__WindowsUdk_UI_Networking_IAvailableNetwork);
-        public System.Guid NetworkInterfaceId => global::ABI.WindowsUdk.UI.Networking.IAvailableNetworkMethods.get_NetworkInterfaceId(_objRef_global__WindowsUdk_UI_Networking_IAvailableNetwork);
+        public global::System.Guid NetworkInterfaceId => global::ABI.WindowsUdk.UI.Networking.IAvailableNetworkMethods.get_NetworkInterfaceId(_objRef_global__WindowsUdk_UI_Networking_IAvailableNetwork);
         public string ProfileName => global::ABI.WindowsUdk.UI.Networking.IAvailableNetworkMethods.get_ProfileName(_objRef_global__WindowsUdk_UI_Networking_IAvailableNetwork);
         public global::WindowsUdk.UI.Networking.NetworkProfileType ProfileType => global::ABI.WindowsUdk.UI.Networking.IAvailableNetworkMethods.get_ProfileType(_objRef_global__WindowsUdk_UI_Networking_IAvailableNetwork);
         public uint SignalStrengthBars => global::ABI.WindowsUdk.UI.Networking.IAvailableNetworkMethods.get_SignalStrengthBars(_objRef_global__WindowsUdk_UI_Networking_IAvailableNetwork);

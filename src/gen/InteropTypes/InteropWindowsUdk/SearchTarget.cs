@@ -11,38 +11,38 @@ using System.Runtime.InteropServices;
 namespace WindowsUdk.ApplicationModel.SearchBox
 {
     [Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUdk.ApplicationModel.SearchBox.SearchBoxContract), 65536u)]
-    [WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.ApplicationModel.SearchBox.SearchTarget))]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.ApplicationModel.SearchBox.SearchTarget))]
     [ABI.WindowsUdk.ApplicationModel.SearchBox.SearchTargetRcwFactory]
-    [WinRT.ProjectedRuntimeClass(typeof(WindowsUdk.ApplicationModel.SearchBox.ISearchTarget))]
-    public sealed class SearchTarget : ICustomQueryInterface, WinRT.IWinRTObject
+    [global::WinRT.ProjectedRuntimeClass(typeof(WindowsUdk.ApplicationModel.SearchBox.ISearchTarget))]
+    public sealed class SearchTarget : ICustomQueryInterface, global::WinRT.IWinRTObject
     {
-        private WinRT.IObjectReference _inner;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>? _queryInterfaceCache;
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>? _queryInterfaceCache;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>? _additionalTypeData;
-        private nint ThisPtr => _inner is null ? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_ApplicationModel_SearchBox_ISearchTarget => _inner;
-        public static WindowsUdk.ApplicationModel.SearchBox.SearchTarget? FromAbi(nint thisPtr) => thisPtr == default ? default : (WindowsUdk.ApplicationModel.SearchBox.SearchTarget)WinRT.MarshalInspectable<WindowsUdk.ApplicationModel.SearchBox.SearchTarget>.FromAbi(thisPtr);
-        internal SearchTarget(WinRT.IObjectReference objRef) => _inner = objRef.As(ABI.WindowsUdk.ApplicationModel.SearchBox.ISearchTargetMethods.IID);
-        public static bool operator ==(WindowsUdk.ApplicationModel.SearchBox.SearchTarget x, WindowsUdk.ApplicationModel.SearchBox.SearchTarget y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_ApplicationModel_SearchBox_ISearchTarget => _inner;
+        public static WindowsUdk.ApplicationModel.SearchBox.SearchTarget? FromAbi(nint thisPtr) => thisPtr == default ? default : (WindowsUdk.ApplicationModel.SearchBox.SearchTarget)global::WinRT.MarshalInspectable<WindowsUdk.ApplicationModel.SearchBox.SearchTarget>.FromAbi(thisPtr);
+        internal SearchTarget(global::WinRT.IObjectReference objRef) => _inner = objRef.As(ABI.WindowsUdk.ApplicationModel.SearchBox.ISearchTargetMethods.IID);
+        public static bool operator ==(WindowsUdk.ApplicationModel.SearchBox.SearchTarget x, WindowsUdk.ApplicationModel.SearchBox.SearchTarget y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator !=(WindowsUdk.ApplicationModel.SearchBox.SearchTarget x, WindowsUdk.ApplicationModel.SearchBox.SearchTarget y) => !(x == y);
         public bool Equals(WindowsUdk.ApplicationModel.SearchBox.SearchTarget other) => this == other;
         public override bool Equals(object obj) => obj is WindowsUdk.ApplicationModel.SearchBox.SearchTarget that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         public void SetLocation(string path) => ABI.WindowsUdk.ApplicationModel.SearchBox.ISearchTargetMethods.SetLocation(_objRef_global__WindowsUdk_ApplicationModel_SearchBox_ISearchTarget, path);
         public void ChangeSessionId(string newId) => ABI.WindowsUdk.ApplicationModel.SearchBox.ISearchTargetMethods.ChangeSessionId(_objRef_global__WindowsUdk_ApplicationModel_SearchBox_ISearchTarget, newId);
         public void SubmitSearch(string query) => ABI.WindowsUdk.ApplicationModel.SearchBox.ISearchTargetMethods.SubmitSearch(_objRef_global__WindowsUdk_ApplicationModel_SearchBox_ISearchTarget, query);
@@ -67,8 +67,8 @@ namespace WindowsUdk.ApplicationModel.SearchBox
         CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref Guid iid, out nint ppv)
         {
             ppv = default;
-            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid) return CustomQueryInterfaceResult.NotHandled;
-            if (((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0) return CustomQueryInterfaceResult.Handled;
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid) return CustomQueryInterfaceResult.NotHandled;
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0) return CustomQueryInterfaceResult.Handled;
             return CustomQueryInterfaceResult.NotHandled;
         }
     }

@@ -6,24 +6,24 @@ namespace ABI.WindowsUdk.UI.Shell
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct MessageReceivedEventArgs
     {
-        public static WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.MessageReceivedEventArgs obj) => obj is null ? null : WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.MessageReceivedEventArgs>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, IMessageReceivedEventArgsMethods.IID, true);
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.MessageReceivedEventArgs obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, IMessageReceivedEventArgsMethods.IID, true);
-        public static IntPtr GetAbi(WinRT.IObjectReference value) => value is null ? default(IntPtr) : WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.MessageReceivedEventArgs obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.MessageReceivedEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IMessageReceivedEventArgsMethods.IID, true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.MessageReceivedEventArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, IMessageReceivedEventArgsMethods.IID, true);
+        public static IntPtr GetAbi(global::WinRT.IObjectReference value) => value is null ? default(IntPtr) : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::WindowsUdk.UI.Shell.MessageReceivedEventArgs FromAbi(IntPtr thisPtr) => global::WindowsUdk.UI.Shell.MessageReceivedEventArgs.FromAbi(thisPtr);
         public static IntPtr FromManaged(global::WindowsUdk.UI.Shell.MessageReceivedEventArgs obj) => obj is null ? default(IntPtr) : CreateMarshaler2(obj).Detach();
-        public static unsafe WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.MessageReceivedEventArgs>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Shell.MessageReceivedEventArgs[] array) => WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.MessageReceivedEventArgs>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
-        public static (int length, IntPtr) GetAbiArray(object box) => WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.MessageReceivedEventArgs>.GetAbiArray(box);
-        public static unsafe global::WindowsUdk.UI.Shell.MessageReceivedEventArgs[] FromAbiArray(object box) => WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.MessageReceivedEventArgs>.FromAbiArray(box, FromAbi);
-        public static unsafe void CopyAbiArray(global::WindowsUdk.UI.Shell.MessageReceivedEventArgs[] array, object box) => WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.MessageReceivedEventArgs>.CopyAbiArray(array, box, FromAbi);
-        public static unsafe (int length, IntPtr data) FromManagedArray(global::WindowsUdk.UI.Shell.MessageReceivedEventArgs[] array) => WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.MessageReceivedEventArgs>.FromManagedArray(array, (o) => FromManaged(o));
-        public static void DisposeMarshaler(WinRT.IObjectReference value) { WinRT.MarshalInspectable<object>.DisposeMarshaler(value); }
-        public static void DisposeMarshalerArray(WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.MessageReceivedEventArgs>.MarshalerArray array) => WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.MessageReceivedEventArgs>.DisposeMarshalerArray(array);
-        public static void DisposeAbi(IntPtr abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
-        public static void DisposeAbiArray(object box) => WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+        public static unsafe global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.MessageReceivedEventArgs>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Shell.MessageReceivedEventArgs[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.MessageReceivedEventArgs>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, IntPtr) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.MessageReceivedEventArgs>.GetAbiArray(box);
+        public static unsafe global::WindowsUdk.UI.Shell.MessageReceivedEventArgs[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.MessageReceivedEventArgs>.FromAbiArray(box, FromAbi);
+        public static unsafe void CopyAbiArray(global::WindowsUdk.UI.Shell.MessageReceivedEventArgs[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.MessageReceivedEventArgs>.CopyAbiArray(array, box, FromAbi);
+        public static unsafe (int length, IntPtr data) FromManagedArray(global::WindowsUdk.UI.Shell.MessageReceivedEventArgs[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.MessageReceivedEventArgs>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) { global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value); }
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.MessageReceivedEventArgs>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.MessageReceivedEventArgs>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(IntPtr abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
     }
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    internal sealed class MessageReceivedEventArgsRcwFactoryAttribute : WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    internal sealed class MessageReceivedEventArgsRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
     {
-        public override object CreateInstance(WinRT.IInspectable inspectable) { return new global::WindowsUdk.UI.Shell.MessageReceivedEventArgs(inspectable.ObjRef); }
+        public override object CreateInstance(global::WinRT.IInspectable inspectable) { return new global::WindowsUdk.UI.Shell.MessageReceivedEventArgs(inspectable.ObjRef); }
     }
 }

@@ -19,8 +19,8 @@ namespace WindowsUdk.Security.Isolation
     public sealed partial class VMOptions : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
         private nint ThisPtr => _inner?.ThisPtr ?? ((IWinRTObject)this).NativeObject.ThisPtr;
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_Security_Isolation_IVMOptions => _inner;
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_Security_Isolation_VMOptions => 
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Security_Isolation_IVMOptions => _inner;
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Security_Isolation_VMOptions => 
             ___objRef_global__WindowsUdk_Security_Isolation_VMOptions is {} objRef && objRef.IsInCurrentContext ? objRef : ___objRef_global__WindowsUdk_Security_Isolation_VMOptions = global::WinRT.ActivationFactory.Get("WindowsUdk.Security.Isolation.VMOptions");
 
         public VMOptions()
@@ -66,18 +66,18 @@ namespace WindowsUdk.Security.Isolation
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         global::WinRT.IObjectReference IWinRTObject.NativeObject => _inner;
 
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
 
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => 
             _queryInterfaceCache ?? MakeQueryInterfaceCache();
 
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
 

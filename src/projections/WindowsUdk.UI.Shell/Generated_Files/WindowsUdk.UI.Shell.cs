@@ -11,44 +11,44 @@ namespace WindowsUdk.UI.Shell
     [Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.TaskbarContract), 65536u)]
     public sealed partial class TaskbarAppsList : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
-        private nint ThisPtr => (object)_inner != null ? _inner.ThisPtr : ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private nint ThisPtr => (object)_inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList
         {
             get => _inner;
         }
 
-        private volatile WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList2;
-        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList2()
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList2;
+        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList2()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList2, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.ITaskbarAppsList2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.ITaskbarAppsList2Methods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList2;
         }
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList2 => ___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList2 ?? Make___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList2();
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList2 => ___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList2 ?? Make___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList2();
 
-        private volatile WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList3;
-        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList3()
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList3;
+        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList3()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList3, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.ITaskbarAppsList3Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList3, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.ITaskbarAppsList3Methods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList3;
         }
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList3 => ___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList3 ?? Make___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList3();
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList3 => ___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList3 ?? Make___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList3();
 
-        private volatile WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList4;
-        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList4()
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList4;
+        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList4()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList4, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.ITaskbarAppsList4Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList4, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.ITaskbarAppsList4Methods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList4;
         }
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList4 => ___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList4 ?? Make___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList4();
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList4 => ___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList4 ?? Make___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList4();
 
-        private volatile WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList5;
-        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList5()
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList5;
+        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList5()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList5, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.ITaskbarAppsList5Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList5, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.ITaskbarAppsList5Methods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList5;
         }
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList5 => ___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList5 ?? Make___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList5();
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList5 => ___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList5 ?? Make___objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList5();
 
         public static global::WindowsUdk.UI.Shell.TaskbarAppsList FromAbi(nint thisPtr)
         {
@@ -60,7 +60,7 @@ namespace WindowsUdk.UI.Shell
             return global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.TaskbarAppsList>.FromAbi(thisPtr);
         }
 
-        internal TaskbarAppsList(WinRT.IObjectReference objRef)
+        internal TaskbarAppsList(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.UI.Shell.ITaskbarAppsListMethods.IID);
         }
@@ -71,21 +71,21 @@ namespace WindowsUdk.UI.Shell
         public override bool Equals(object obj) => obj is TaskbarAppsList other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
 
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache!;
         }
-        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache
             => _queryInterfaceCache ?? MakeQueryInterfaceCache();
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData!;
         }
-        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData
             => _additionalTypeData ?? MakeAdditionalTypeData();
 
         public void SetIconConfiguration(global::WindowsUdk.UI.Shell.TaskbarIconConfiguration configuration) => ABI.WindowsUdk.UI.Shell.ITaskbarAppsListMethods.SetIconConfiguration(_objRef_global__WindowsUdk_UI_Shell_ITaskbarAppsList, configuration);
@@ -188,7 +188,7 @@ namespace WindowsUdk.UI.Shell
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
 
-            if (((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
@@ -214,9 +214,9 @@ namespace WindowsUdk.UI.Shell
     [Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.TaskbarContract), 65536u)]
     public sealed partial class TaskbarCommandInvokedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
-        private nint ThisPtr => (object)_inner != null ? _inner.ThisPtr : ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private nint ThisPtr => (object)_inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ITaskbarCommandInvokedEventArgs
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ITaskbarCommandInvokedEventArgs
         {
             get => _inner;
         }
@@ -231,7 +231,7 @@ namespace WindowsUdk.UI.Shell
             return global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.TaskbarCommandInvokedEventArgs>.FromAbi(thisPtr);
         }
 
-        internal TaskbarCommandInvokedEventArgs(WinRT.IObjectReference objRef)
+        internal TaskbarCommandInvokedEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.UI.Shell.ITaskbarCommandInvokedEventArgsMethods.IID);
         }
@@ -242,21 +242,21 @@ namespace WindowsUdk.UI.Shell
         public override bool Equals(object obj) => obj is TaskbarCommandInvokedEventArgs other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
 
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache!;
         }
-        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache
             => _queryInterfaceCache ?? MakeQueryInterfaceCache();
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData!;
         }
-        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData
             => _additionalTypeData ?? MakeAdditionalTypeData();
 
         public global::WindowsUdk.UI.Shell.TaskbarCommand Command => ABI.WindowsUdk.UI.Shell.ITaskbarCommandInvokedEventArgsMethods.get_Command(_objRef_global__WindowsUdk_UI_Shell_ITaskbarCommandInvokedEventArgs);
@@ -273,7 +273,7 @@ namespace WindowsUdk.UI.Shell
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
 
-            if (((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }

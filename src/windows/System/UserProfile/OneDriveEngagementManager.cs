@@ -13,8 +13,8 @@ namespace ABI.WindowsUdk.System.UserProfile
     public struct OneDriveEngagementManager
     {
 
-        public static IObjectReference CreateMarshaler(global::WindowsUdk.System.UserProfile.OneDriveEngagementManager obj) => obj is not null ? MarshalInspectable<global::WindowsUdk.System.UserProfile.OneDriveEngagementManager>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, IOneDriveEngagementManagerMethods.IID, true) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.System.UserProfile.OneDriveEngagementManager obj) => MarshalInspectable<object>.CreateMarshaler2(obj, IOneDriveEngagementManagerMethods.IID, true);
+        public static IObjectReference CreateMarshaler(global::WindowsUdk.System.UserProfile.OneDriveEngagementManager obj) => obj is not null ? MarshalInspectable<global::WindowsUdk.System.UserProfile.OneDriveEngagementManager>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IOneDriveEngagementManagerMethods.IID, true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.System.UserProfile.OneDriveEngagementManager obj) => MarshalInspectable<object>.CreateMarshaler2(obj, IOneDriveEngagementManagerMethods.IID, true);
 
         public static nint GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : default;
 
@@ -40,7 +40,7 @@ namespace ABI.WindowsUdk.System.UserProfile
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     internal sealed class OneDriveEngagementManagerRcwFactoryAttribute : WinRTImplementationTypeRcwFactoryAttribute
     {
-        public override global::System.Object CreateInstance(WinRT.IInspectable inspectable)
+        public override global::System.Object CreateInstance(global::WinRT.IInspectable inspectable)
         {
             return new global::WindowsUdk.System.UserProfile.OneDriveEngagementManager(inspectable.ObjRef);
         }

@@ -13,8 +13,8 @@ namespace ABI.WindowsUdk.System.UserProfile
     public struct OneDriveEnrollManager
     {
 
-        public static IObjectReference CreateMarshaler(global::WindowsUdk.System.UserProfile.OneDriveEnrollManager obj) => obj is not null ? MarshalInspectable<global::WindowsUdk.System.UserProfile.OneDriveEnrollManager>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, IOneDriveEnrollManagerMethods.IID, true) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.System.UserProfile.OneDriveEnrollManager obj) => MarshalInspectable<object>.CreateMarshaler2(obj, IOneDriveEnrollManagerMethods.IID, true);
+        public static IObjectReference CreateMarshaler(global::WindowsUdk.System.UserProfile.OneDriveEnrollManager obj) => obj is not null ? MarshalInspectable<global::WindowsUdk.System.UserProfile.OneDriveEnrollManager>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IOneDriveEnrollManagerMethods.IID, true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.System.UserProfile.OneDriveEnrollManager obj) => MarshalInspectable<object>.CreateMarshaler2(obj, IOneDriveEnrollManagerMethods.IID, true);
 
         public static nint GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : default;
 
@@ -40,7 +40,7 @@ namespace ABI.WindowsUdk.System.UserProfile
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     internal sealed class OneDriveEnrollManagerRcwFactoryAttribute : WinRTImplementationTypeRcwFactoryAttribute
     {
-        public override global::System.Object CreateInstance(WinRT.IInspectable inspectable)
+        public override global::System.Object CreateInstance(global::WinRT.IInspectable inspectable)
         {
             return new global::WindowsUdk.System.UserProfile.OneDriveEnrollManager(inspectable.ObjRef);
         }

@@ -13,8 +13,8 @@ namespace ABI.WindowsUdk.System.UserProfile
     public struct OutOfBoxZeroDayPackage
     {
 
-        public static IObjectReference CreateMarshaler(global::WindowsUdk.System.UserProfile.OutOfBoxZeroDayPackage obj) => obj is not null ? MarshalInspectable<global::WindowsUdk.System.UserProfile.OutOfBoxZeroDayPackage>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, IOutOfBoxZeroDayPackageMethods.IID, true) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.System.UserProfile.OutOfBoxZeroDayPackage obj) => MarshalInspectable<object>.CreateMarshaler2(obj, IOutOfBoxZeroDayPackageMethods.IID, true);
+        public static IObjectReference CreateMarshaler(global::WindowsUdk.System.UserProfile.OutOfBoxZeroDayPackage obj) => obj is not null ? MarshalInspectable<global::WindowsUdk.System.UserProfile.OutOfBoxZeroDayPackage>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IOutOfBoxZeroDayPackageMethods.IID, true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.System.UserProfile.OutOfBoxZeroDayPackage obj) => MarshalInspectable<object>.CreateMarshaler2(obj, IOutOfBoxZeroDayPackageMethods.IID, true);
 
         public static nint GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : default;
 
@@ -40,7 +40,7 @@ namespace ABI.WindowsUdk.System.UserProfile
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     internal sealed class OutOfBoxZeroDayPackageRcwFactoryAttribute : WinRTImplementationTypeRcwFactoryAttribute
     {
-        public override global::System.Object CreateInstance(WinRT.IInspectable inspectable)
+        public override global::System.Object CreateInstance(global::WinRT.IInspectable inspectable)
         {
             return new global::WindowsUdk.System.UserProfile.OutOfBoxZeroDayPackage(inspectable.ObjRef);
         }

@@ -14,7 +14,7 @@ namespace ABI.WindowsUdk.System.UserProfile
     {
 
             public static IObjectReference CreateMarshaler(global::WindowsUdk.System.UserProfile.UserOnboardingExtension obj) => obj is not null ? MarshalInterface<global::WindowsUdk.System.UserProfile.IUserOnboardingExtension>.CreateMarshaler(obj) : null;
-            public static WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.System.UserProfile.UserOnboardingExtension obj) => MarshalInterface<global::WindowsUdk.System.UserProfile.IUserOnboardingExtension>.CreateMarshaler2(obj, ABI.WindowsUdk.System.UserProfile.IUserOnboardingExtensionMethods.IID);
+            public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.System.UserProfile.UserOnboardingExtension obj) => MarshalInterface<global::WindowsUdk.System.UserProfile.IUserOnboardingExtension>.CreateMarshaler2(obj, ABI.WindowsUdk.System.UserProfile.IUserOnboardingExtensionMethods.IID);
 
         public static nint GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : default;
 
@@ -40,7 +40,7 @@ namespace ABI.WindowsUdk.System.UserProfile
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     internal sealed class UserOnboardingExtensionRcwFactoryAttribute : WinRTImplementationTypeRcwFactoryAttribute
     {
-        public override global::System.Object CreateInstance(WinRT.IInspectable inspectable)
+        public override global::System.Object CreateInstance(global::WinRT.IInspectable inspectable)
         {
             return new global::WindowsUdk.System.UserProfile.UserOnboardingExtension(inspectable.ObjRef);
         }

@@ -19,37 +19,37 @@ namespace WindowsUdk.UI.Shell
     {
         private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ISuggestedActionCollection;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISuggestedActionCollection => ___objRef_global__WindowsUdk_UI_Shell_ISuggestedActionCollection ?? MakeObjRef_global__WindowsUdk_UI_Shell_ISuggestedActionCollection();
-        private WinRT.IObjectReference MakeObjRef_global__WindowsUdk_UI_Shell_ISuggestedActionCollection()
+        private global::WinRT.IObjectReference MakeObjRef_global__WindowsUdk_UI_Shell_ISuggestedActionCollection()
         {
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ISuggestedActionCollection, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.WindowsUdk.UI.Shell.ISuggestedActionCollectionMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ISuggestedActionCollection, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.WindowsUdk.UI.Shell.ISuggestedActionCollectionMethods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Shell_ISuggestedActionCollection;
         }
 
-        private WinRT.IObjectReference ___objRef_global__System_Collections_Generic_IReadOnlyList_SuggestedAction_;
-        private WinRT.IObjectReference _objRef_global__System_Collections_Generic_IReadOnlyList_SuggestedAction_ => ___objRef_global__System_Collections_Generic_IReadOnlyList_SuggestedAction_ ?? MakeObjRef_global__System_Collections_Generic_IReadOnlyList_SuggestedAction_();
-        private WinRT.IObjectReference MakeObjRef_global__System_Collections_Generic_IReadOnlyList_SuggestedAction_()
+        private global::WinRT.IObjectReference ___objRef_global__System_Collections_Generic_IReadOnlyList_SuggestedAction_;
+        private global::WinRT.IObjectReference _objRef_global__System_Collections_Generic_IReadOnlyList_SuggestedAction_ => ___objRef_global__System_Collections_Generic_IReadOnlyList_SuggestedAction_ ?? MakeObjRef_global__System_Collections_Generic_IReadOnlyList_SuggestedAction_();
+        private global::WinRT.IObjectReference MakeObjRef_global__System_Collections_Generic_IReadOnlyList_SuggestedAction_()
         {
             global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Shell_SuggestedAction.EnsureInitialized();
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_Collections_Generic_IReadOnlyList_SuggestedAction_, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.System.Collections.Generic.IReadOnlyListMethods<global::WindowsUdk.UI.Shell.SuggestedAction>.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_Collections_Generic_IReadOnlyList_SuggestedAction_, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.System.Collections.Generic.IReadOnlyListMethods<global::WindowsUdk.UI.Shell.SuggestedAction>.IID), null);
             return ___objRef_global__System_Collections_Generic_IReadOnlyList_SuggestedAction_;
         }
 
-        private WinRT.IObjectReference ___objRef_global__System_Collections_Generic_IEnumerable_SuggestedAction_;
-        private WinRT.IObjectReference _objRef_global__System_Collections_Generic_IEnumerable_SuggestedAction_ => ___objRef_global__System_Collections_Generic_IEnumerable_SuggestedAction_ ?? MakeObjRef_global__System_Collections_Generic_IEnumerable_SuggestedAction_();
-        private WinRT.IObjectReference MakeObjRef_global__System_Collections_Generic_IEnumerable_SuggestedAction_()
+        private global::WinRT.IObjectReference ___objRef_global__System_Collections_Generic_IEnumerable_SuggestedAction_;
+        private global::WinRT.IObjectReference _objRef_global__System_Collections_Generic_IEnumerable_SuggestedAction_ => ___objRef_global__System_Collections_Generic_IEnumerable_SuggestedAction_ ?? MakeObjRef_global__System_Collections_Generic_IEnumerable_SuggestedAction_();
+        private global::WinRT.IObjectReference MakeObjRef_global__System_Collections_Generic_IEnumerable_SuggestedAction_()
         {
             global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IIterable_1_WindowsUdk_UI_Shell_SuggestedAction.EnsureInitialized();
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_Collections_Generic_IEnumerable_SuggestedAction_, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.System.Collections.Generic.IEnumerableMethods<global::WindowsUdk.UI.Shell.SuggestedAction>.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_Collections_Generic_IEnumerable_SuggestedAction_, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.System.Collections.Generic.IEnumerableMethods<global::WindowsUdk.UI.Shell.SuggestedAction>.IID), null);
             return ___objRef_global__System_Collections_Generic_IEnumerable_SuggestedAction_;
         }
 
         private global::WinRT.IObjectReference _inner;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
-        private static WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ISuggestedActionCollectionFactory;
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISuggestedActionCollectionFactory => ___objRef_global__WindowsUdk_UI_Shell_ISuggestedActionCollectionFactory is not null && ___objRef_global__WindowsUdk_UI_Shell_ISuggestedActionCollectionFactory.IsInCurrentContext ? ___objRef_global__WindowsUdk_UI_Shell_ISuggestedActionCollectionFactory : (___objRef_global__WindowsUdk_UI_Shell_ISuggestedActionCollectionFactory = WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.SuggestedActionCollection", ABI.WindowsUdk.UI.Shell.ISuggestedActionCollectionFactoryMethods.IID));
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ISuggestedActionCollectionFactory;
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISuggestedActionCollectionFactory => ___objRef_global__WindowsUdk_UI_Shell_ISuggestedActionCollectionFactory is not null && ___objRef_global__WindowsUdk_UI_Shell_ISuggestedActionCollectionFactory.IsInCurrentContext ? ___objRef_global__WindowsUdk_UI_Shell_ISuggestedActionCollectionFactory : (___objRef_global__WindowsUdk_UI_Shell_ISuggestedActionCollectionFactory = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.SuggestedActionCollection", ABI.WindowsUdk.UI.Shell.ISuggestedActionCollectionFactoryMethods.IID));
         public SuggestedActionCollection(string json)
         {
             global::System.IntPtr ptr = _ISuggestedActionCollectionFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_UI_Shell_ISuggestedActionCollectionFactory, json);
@@ -61,8 +61,8 @@ namespace WindowsUdk.UI.Shell
             {
                 global::WinRT.MarshalInspectable<object>.DisposeAbi(ptr);
             }
-            WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
-            WinRT.ComWrappersHelper.Init(_inner, false);
+            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
+            global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
 
         public static global::WindowsUdk.UI.Shell.SuggestedActionCollection FromAbi(nint thisPtr)
@@ -74,7 +74,7 @@ namespace WindowsUdk.UI.Shell
             return global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.SuggestedActionCollection>.FromAbi(thisPtr);
         }
 
-        internal SuggestedActionCollection(WinRT.IObjectReference objRef)
+        internal SuggestedActionCollection(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(ABI.System.Collections.Generic.IReadOnlyListMethods<global::WindowsUdk.UI.Shell.SuggestedAction>.IID);
         }
@@ -104,20 +104,20 @@ namespace WindowsUdk.UI.Shell
             return ThisPtr.GetHashCode();
         }
 
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         public void ReportCanceled(string correlationVector)
         {
             ABI.WindowsUdk.UI.Shell.ISuggestedActionCollectionMethods.ReportCanceled(_objRef_global__WindowsUdk_UI_Shell_ISuggestedActionCollection, correlationVector);

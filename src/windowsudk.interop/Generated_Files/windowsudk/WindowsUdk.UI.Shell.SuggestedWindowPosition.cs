@@ -17,18 +17,18 @@ namespace WindowsUdk.UI.Shell
     public sealed class SuggestedWindowPosition : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
         private global::WinRT.IObjectReference _inner;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISuggestedWindowPosition => _inner;
         public static I As<I>()
         {
-            return WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.SuggestedWindowPosition").AsInterface<I>();
+            return global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.SuggestedWindowPosition").AsInterface<I>();
         }
 
-        private static WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ISuggestedWindowPositionStatics;
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISuggestedWindowPositionStatics => ___objRef_global__WindowsUdk_UI_Shell_ISuggestedWindowPositionStatics is not null && ___objRef_global__WindowsUdk_UI_Shell_ISuggestedWindowPositionStatics.IsInCurrentContext ? ___objRef_global__WindowsUdk_UI_Shell_ISuggestedWindowPositionStatics : (___objRef_global__WindowsUdk_UI_Shell_ISuggestedWindowPositionStatics = WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.SuggestedWindowPosition", ABI.WindowsUdk.UI.Shell.ISuggestedWindowPositionStaticsMethods.IID));
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ISuggestedWindowPositionStatics;
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISuggestedWindowPositionStatics => ___objRef_global__WindowsUdk_UI_Shell_ISuggestedWindowPositionStatics is not null && ___objRef_global__WindowsUdk_UI_Shell_ISuggestedWindowPositionStatics.IsInCurrentContext ? ___objRef_global__WindowsUdk_UI_Shell_ISuggestedWindowPositionStatics : (___objRef_global__WindowsUdk_UI_Shell_ISuggestedWindowPositionStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.SuggestedWindowPosition", ABI.WindowsUdk.UI.Shell.ISuggestedWindowPositionStaticsMethods.IID));
         public static global::WindowsUdk.UI.Shell.SuggestedWindowPosition GetForWindowAndPosition(Windows.UI.WindowId windowId, Windows.Foundation.Rect windowPosition)
         {
             return ABI.WindowsUdk.UI.Shell.ISuggestedWindowPositionStaticsMethods.GetForWindowAndPosition(_objRef_global__WindowsUdk_UI_Shell_ISuggestedWindowPositionStatics, windowId, windowPosition);
@@ -43,7 +43,7 @@ namespace WindowsUdk.UI.Shell
             return global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.SuggestedWindowPosition>.FromAbi(thisPtr);
         }
 
-        internal SuggestedWindowPosition(WinRT.IObjectReference objRef)
+        internal SuggestedWindowPosition(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(ABI.WindowsUdk.UI.Shell.ISuggestedWindowPositionMethods.IID);
         }
@@ -73,20 +73,20 @@ namespace WindowsUdk.UI.Shell
             return ThisPtr.GetHashCode();
         }
 
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         public Windows.UI.WindowId WindowId
 {
             get

@@ -50,7 +50,7 @@ namespace WindowsUdk.Storage.Provider
         {
             _inner = objRef.As(global::ABI.WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsManagerExtensionMethods.IID);
         }
-        protected MicrosoftGraphRecentItemsManagerExtension(WinRT.DerivedComposed _) { }
+        protected MicrosoftGraphRecentItemsManagerExtension(global::WinRT.DerivedComposed _) { }
         public static bool operator ==(MicrosoftGraphRecentItemsManagerExtension x, MicrosoftGraphRecentItemsManagerExtension y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator !=(MicrosoftGraphRecentItemsManagerExtension x, MicrosoftGraphRecentItemsManagerExtension y) => !(x == y);
         public bool Equals(MicrosoftGraphRecentItemsManagerExtension other) => this == other;

@@ -10,7 +10,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
 
         public static readonly IntPtr AbiToProjectionVftablePtr;
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_GetForWindow_0(global::System.IntPtr thisPtr, global::Windows.UI.WindowId windowId, global::System.IntPtr* result)
         {
             global::WindowsUdk.UI.Input.Text.WindowContentInfo __result = default;
@@ -36,7 +36,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
 
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextServicesWindowContentInfo, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextServicesWindowContentInfo, global::WindowsUdk.UI.Input.Text.WindowContentInfoChangedEventArgs>>> _WindowContentInfoChanged_TokenTables => _WindowContentInfoChanged_tokenTables ?? MakeWindowContentInfoChangedTable();
         
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_remove_WindowContentInfoChanged_2(global::System.IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
             try
@@ -59,7 +59,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
 
     public static class ITextServicesWindowContentInfoStaticsMethods
     {
-        public static System.IntPtr AbiToProjectionVftablePtr => ITextServicesWindowContentInfoStatics.AbiToProjectionVftablePtr;
+        public static global::System.IntPtr AbiToProjectionVftablePtr => ITextServicesWindowContentInfoStatics.AbiToProjectionVftablePtr;
     }
 
     [global::System.Runtime.InteropServices.Guid("A0C6A6E1-C99E-59D1-9BEB-5EC5EA07EAAF")]
@@ -68,7 +68,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
 
         public static readonly IntPtr AbiToProjectionVftablePtr;
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_get_Current_0(global::System.IntPtr thisPtr, global::System.IntPtr* value)
         {
             global::WindowsUdk.UI.Input.Text.TextServicesWindowContentInfo __result = default;

@@ -5,7 +5,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
 {
     public static class ITouchKeyboardSettingsMethods
     {
-        public static System.IntPtr AbiToProjectionVftablePtr => ITouchKeyboardSettings.AbiToProjectionVftablePtr;
+        public static global::System.IntPtr AbiToProjectionVftablePtr => ITouchKeyboardSettings.AbiToProjectionVftablePtr;
     }
 
     [global::System.Runtime.InteropServices.Guid("C9E7E90C-B8EF-5139-9093-7FCAEEEEFD46")]
@@ -14,7 +14,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
 
         public static readonly IntPtr AbiToProjectionVftablePtr;
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_put_IsAutoSwitchAfterEmojiEnabled_12(global::System.IntPtr thisPtr, byte value)
         {
             try
@@ -30,7 +30,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
         
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_get_IsAutoSwitchAfterEmojiEnabled_11(global::System.IntPtr thisPtr, byte* value)
         {
             bool __result = default;
@@ -50,7 +50,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
         
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_put_IsKeyAudioFeedbackEnabled_1(global::System.IntPtr thisPtr, byte value)
         {
             try
@@ -66,7 +66,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
         
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_get_IsKeyAudioFeedbackEnabled_0(global::System.IntPtr thisPtr, byte* value)
         {
             bool __result = default;
@@ -86,7 +86,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
         
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_put_IsLinguisticDataCollectionEnabled_10(global::System.IntPtr thisPtr, byte value)
         {
             try
@@ -102,7 +102,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
         
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_get_IsLinguisticDataCollectionEnabled_9(global::System.IntPtr thisPtr, byte* value)
         {
             bool __result = default;
@@ -122,7 +122,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
         
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_put_IsShiftLockEnabled_3(global::System.IntPtr thisPtr, byte value)
         {
             try
@@ -138,7 +138,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
         
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_get_IsShiftLockEnabled_2(global::System.IntPtr thisPtr, byte* value)
         {
             bool __result = default;
@@ -158,7 +158,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
         
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_put_IsTouchKeyboardNearCaretEnabled_8(global::System.IntPtr thisPtr, byte value)
         {
             try
@@ -174,7 +174,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
         
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_get_IsTouchKeyboardNearCaretEnabled_7(global::System.IntPtr thisPtr, byte* value)
         {
             bool __result = default;
@@ -194,7 +194,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
         
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_put_IsTwelveKeyMultiTapEnabled_5(global::System.IntPtr thisPtr, byte value)
         {
             try
@@ -210,7 +210,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
         
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_get_IsTwelveKeyMultiTapEnabled_4(global::System.IntPtr thisPtr, byte* value)
         {
             bool __result = default;
@@ -230,7 +230,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
         
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_get_IsVisualFeedbackDisabledByPolicy_6(global::System.IntPtr thisPtr, byte* value)
         {
             bool __result = default;

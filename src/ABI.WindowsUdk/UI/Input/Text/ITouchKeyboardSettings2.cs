@@ -5,7 +5,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
 {
     public static class ITouchKeyboardSettings2Methods
     {
-        public static System.IntPtr AbiToProjectionVftablePtr => ITouchKeyboardSettings2.AbiToProjectionVftablePtr;
+        public static global::System.IntPtr AbiToProjectionVftablePtr => ITouchKeyboardSettings2.AbiToProjectionVftablePtr;
     }
 
     [global::System.Runtime.InteropServices.Guid("FF790205-3E6C-5F08-A69C-80A3AC64A20A")]
@@ -14,7 +14,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
 
         public static readonly IntPtr AbiToProjectionVftablePtr;
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_put_IsVoiceTypingKeyEnabled_1(global::System.IntPtr thisPtr, byte value)
         {
             try
@@ -30,7 +30,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
         
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_get_IsVoiceTypingKeyEnabled_0(global::System.IntPtr thisPtr, byte* value)
         {
             bool __result = default;

@@ -5,7 +5,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
 {
     public static class ITraditionalChineseBopomofoSettingsMethods
     {
-        public static System.IntPtr AbiToProjectionVftablePtr => ITraditionalChineseBopomofoSettings.AbiToProjectionVftablePtr;
+        public static global::System.IntPtr AbiToProjectionVftablePtr => ITraditionalChineseBopomofoSettings.AbiToProjectionVftablePtr;
     }
 
     [global::System.Runtime.InteropServices.Guid("ED2A4DFB-2105-507B-83E1-D87651FF75CB")]
@@ -14,7 +14,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
 
         public static readonly IntPtr AbiToProjectionVftablePtr;
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_put_CandidateWindowFont_7(global::System.IntPtr thisPtr, global::System.IntPtr value)
         {
             try
@@ -30,7 +30,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
         
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_get_CandidateWindowFont_6(global::System.IntPtr thisPtr, global::System.IntPtr* value)
         {
             global::WindowsUdk.UI.Input.Text.InputFontInfo __result = default;
@@ -50,7 +50,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
         
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_put_IsContextMenuEnabled_5(global::System.IntPtr thisPtr, byte value)
         {
             try
@@ -66,7 +66,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
         
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_get_IsContextMenuEnabled_4(global::System.IntPtr thisPtr, byte* value)
         {
             bool __result = default;
@@ -86,7 +86,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
         
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_put_IsFixedCandidateCountModeEnabled_1(global::System.IntPtr thisPtr, byte value)
         {
             try
@@ -102,7 +102,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
         
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_get_IsFixedCandidateCountModeEnabled_0(global::System.IntPtr thisPtr, byte* value)
         {
             bool __result = default;
@@ -122,7 +122,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
         
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_put_IsToolbarEnabled_9(global::System.IntPtr thisPtr, byte value)
         {
             try
@@ -138,7 +138,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
         
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_get_IsToolbarEnabled_8(global::System.IntPtr thisPtr, byte* value)
         {
             bool __result = default;
@@ -158,7 +158,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
         
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_put_MaxCandidateCount_3(global::System.IntPtr thisPtr, uint value)
         {
             try
@@ -174,7 +174,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
         
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_get_MaxCandidateCount_2(global::System.IntPtr thisPtr, uint* value)
         {
             uint __result = default;
@@ -194,7 +194,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
         
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_put_ToolbarOrientation_11(global::System.IntPtr thisPtr, global::WindowsUdk.ApplicationModel.OnScreenInput.Orientation value)
         {
             try
@@ -210,7 +210,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
         
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_get_ToolbarOrientation_10(global::System.IntPtr thisPtr, global::WindowsUdk.ApplicationModel.OnScreenInput.Orientation* value)
         {
             global::WindowsUdk.ApplicationModel.OnScreenInput.Orientation __result = default;

@@ -5,7 +5,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
 {
     public static class IWindowContentInfoMethods
     {
-        public static System.IntPtr AbiToProjectionVftablePtr => IWindowContentInfo.AbiToProjectionVftablePtr;
+        public static global::System.IntPtr AbiToProjectionVftablePtr => IWindowContentInfo.AbiToProjectionVftablePtr;
     }
 
     [global::System.Runtime.InteropServices.Guid("0EB397C4-1F08-5A84-8A7F-D7A3EDE797BA")]
@@ -14,7 +14,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
 
         public static readonly IntPtr AbiToProjectionVftablePtr;
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_get_ContentPrivacy_1(global::System.IntPtr thisPtr, global::WindowsUdk.UI.Input.Text.WindowPrivacyLevel* value)
         {
             global::WindowsUdk.UI.Input.Text.WindowPrivacyLevel __result = default;
@@ -34,7 +34,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
         
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_get_ContentUri_0(global::System.IntPtr thisPtr, global::System.IntPtr* value)
         {
             string __result = default;

@@ -4,6 +4,6 @@ namespace ABI.WindowsUdk.UI.Input.Text
 {
     public static class IWindowContentInfoChangedEventArgsMethods
     {
-        public static System.IntPtr AbiToProjectionVftablePtr => IWindowContentInfoChangedEventArgs.AbiToProjectionVftablePtr;
+        public static global::System.IntPtr AbiToProjectionVftablePtr => IWindowContentInfoChangedEventArgs.AbiToProjectionVftablePtr;
     }
 }

@@ -9,7 +9,7 @@ namespace WindowsUdk.System.People
     using global::System.Runtime.InteropServices;
     using global::Windows.Foundation;
     using WinRT;
-    using WinRT.Interop;
+    using global::WinRT.Interop;
 
     [WindowsRuntimeType("windowsudk")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.System.People.PeopleIconManagerExtension))]
@@ -63,7 +63,7 @@ namespace WindowsUdk.System.People
         public bool Equals(PeopleIconManagerExtension other) => this == other;
         public override bool Equals(object obj) => obj is PeopleIconManagerExtension other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
-        protected PeopleIconManagerExtension(WinRT.DerivedComposed _) {}
+        protected PeopleIconManagerExtension(global::WinRT.DerivedComposed _) {}
         bool IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(PeopleIconManagerExtension);
         IObjectReference IWinRTObject.NativeObject => _inner;
         private global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> MakeQueryInterfaceCache()

@@ -8,7 +8,7 @@ namespace WindowsUdk.System.People
     using global::System;
     using global::System.Runtime.InteropServices;
     using WinRT;
-    using WinRT.Interop;
+    using global::WinRT.Interop;
 
     [WindowsRuntimeType("windowsudk")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.System.People.UserProfilePhotoResult))]

@@ -9,7 +9,7 @@ namespace WindowsUdk.System.Profile
     using global::System.Runtime.InteropServices;
     using global::Windows.Foundation;
     using WinRT;
-    using WinRT.Interop;
+    using global::WinRT.Interop;
 
     [WindowsRuntimeType("windowsudk")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.System.Profile.SystemSettingEntryPointIndex))]

@@ -14,7 +14,7 @@ namespace WindowsUdk.UI.Shell
 
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IFileExplorerCommandBarExtension()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerCommandBarExtension, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IFileExplorerCommandBarExtensionMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerCommandBarExtension, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IFileExplorerCommandBarExtensionMethods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerCommandBarExtension;
         }
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IFileExplorerCommandBarExtension => ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerCommandBarExtension ?? Make___objRef_global__WindowsUdk_UI_Shell_IFileExplorerCommandBarExtension();
@@ -83,20 +83,20 @@ namespace WindowsUdk.UI.Shell
     public bool Equals(FileExplorerCommandBarExtension other) => this == other;
     public override bool Equals(object obj) => obj is FileExplorerCommandBarExtension that && this == that;
     public override int GetHashCode() => ThisPtr.GetHashCode();
-    protected FileExplorerCommandBarExtension(WinRT.DerivedComposed _) { }
+    protected FileExplorerCommandBarExtension(global::WinRT.DerivedComposed _) { }
     bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(FileExplorerCommandBarExtension);
     global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
 
 
     private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
     {
-        System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>(), null);
+        global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
         return _queryInterfaceCache;
     }
-    global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+    global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
     private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
     {
-        System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+        global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
         return _additionalTypeData;
     }
     global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();

@@ -1,8 +1,8 @@
 namespace WindowsUdk.System.Profile;
 
-[WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("0A6662AC-A148-5EDD-A315-E73E399EEB1C")]
-[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.Profile.ISystemSettingEntryPointIndex))]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.Profile.ISystemSettingEntryPointIndex))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(SystemSettingsProfileContract), 131072u)]
 public interface ISystemSettingEntryPointIndex
 {
@@ -10,9 +10,9 @@ public interface ISystemSettingEntryPointIndex
     global::WindowsUdk.System.Profile.SynonymsAndRanksIndexState SynonymsAndRanksIndexState { get; }
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("C1EC743C-4B23-5D1E-A169-9356A5697E50")]
-[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.Profile.ISystemSetupManagerStatics))]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.Profile.ISystemSetupManagerStatics))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(SystemSetupContract), 65536u)]
 public interface ISystemSetupManagerStatics
 {
@@ -24,8 +24,8 @@ public interface ISystemSetupManagerStatics
     string ProductKey { get; }
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
-[WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.Profile.SynonymsAndRanksIndexState>))]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.Profile.SynonymsAndRanksIndexState>))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(SystemSettingsProfileContract), 131072u)]
 public enum SynonymsAndRanksIndexState
 {
@@ -34,8 +34,8 @@ public enum SynonymsAndRanksIndexState
     Populated = 2,
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
-[WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.Profile.SystemSettingValueKind>))]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.Profile.SystemSettingValueKind>))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(SystemSettingsProfileContract), 196608u)]
 public enum SystemSettingValueKind
 {

@@ -1,8 +1,8 @@
 namespace WindowsUdk.System.Update;
 
-[WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("476A2CEE-E8A8-5E78-906D-FAD59C4DF2CB")]
-[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.Update.IBeginScenarioResults))]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.Update.IBeginScenarioResults))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(UpdateContract), 65536u)]
 public interface IBeginScenarioResults
 {
@@ -11,9 +11,9 @@ public interface IBeginScenarioResults
     ulong SpaceGranted { get; }
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("3157B2B4-2E73-505A-9032-1BAD5BDEA24F")]
-[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.Update.IImageOperationResult))]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.Update.IImageOperationResult))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(UpdateContract), 65536u)]
 public interface IImageOperationResult
 {
@@ -21,9 +21,9 @@ public interface IImageOperationResult
     bool Succeeded { get; }
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("F092EEE6-3D57-563C-871D-77E8B370A459")]
-[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.Update.IImageUpdatePackageInfo))]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.Update.IImageUpdatePackageInfo))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(UpdateContract), 65536u)]
 public interface IImageUpdatePackageInfo
 {
@@ -32,9 +32,9 @@ public interface IImageUpdatePackageInfo
     string Version { get; }
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("A8D16E10-4210-55B5-A912-D5C016827D8A")]
-[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.Update.IImageUpdateProgress))]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.Update.IImageUpdateProgress))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(UpdateContract), 65536u)]
 public interface IImageUpdateProgress
 {
@@ -43,9 +43,9 @@ public interface IImageUpdateProgress
     global::WindowsUdk.System.Update.ImageUpdatePhase Phase { get; }
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("901537ED-C023-5872-8500-F89B3D9E27C2")]
-[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.Update.IImageUpdateResults))]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.Update.IImageUpdateResults))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(UpdateContract), 65536u)]
 public interface IImageUpdateResults
 {
@@ -55,9 +55,9 @@ public interface IImageUpdateResults
     global::WindowsUdk.System.Update.ImageUpdateRollbackFailureReason RollbackReason { get; }
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("B021EA2D-5C5E-5214-B3C9-27FFE735AB24")]
-[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.Update.IImageUpdater))]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.Update.IImageUpdater))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(UpdateContract), 65536u)]
 public interface IImageUpdater
 {
@@ -65,18 +65,18 @@ public interface IImageUpdater
     string GetPartitionPath(string partition);
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("F66EA3E0-C81A-50F9-99B3-A00466E22C72")]
-[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.Update.IImageUpdaterStatics))]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.Update.IImageUpdaterStatics))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(UpdateContract), 65536u)]
 public interface IImageUpdaterStatics
 {
     bool IsSupported();
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("EFCEF6B6-CBDA-59C0-9031-AAFCB459B052")]
-[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.Update.IIntelligenceScenarioRegistrationManagerStatics))]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.Update.IIntelligenceScenarioRegistrationManagerStatics))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(ModelsContract), 65536u)]
 public interface IIntelligenceScenarioRegistrationManagerStatics
 {
@@ -84,18 +84,18 @@ public interface IIntelligenceScenarioRegistrationManagerStatics
     void UnregisterAllWithTag(string tag);
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("0B9B55A0-263E-5263-BE1F-F12F0CAEC57B")]
-[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.Update.IReserveManager))]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.Update.IReserveManager))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(UpdateContract), 65536u)]
 public interface IReserveManager
 {
     void End(global::WindowsUdk.System.Update.ReserveScenario value);
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("8557E755-D270-5FE8-80E9-1A8806E26532")]
-[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.Update.ISystemUpdateConfigurationStatics))]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.Update.ISystemUpdateConfigurationStatics))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(UpdateContract), 65536u)]
 public interface ISystemUpdateConfigurationStatics
 {
@@ -130,8 +130,8 @@ public interface ISystemUpdateConfigurationStatics
     global::WindowsUdk.System.Update.ShutdownMenuOptions ShutdownMenuOptions { get; set; }
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
-[WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.Update.ImageUpdateNotification>))]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.Update.ImageUpdateNotification>))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(UpdateContract), 65536u)]
 public enum ImageUpdateNotification
 {
@@ -141,8 +141,8 @@ public enum ImageUpdateNotification
     CompleteFailedOK = 3,
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
-[WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.Update.ImageUpdateOutputState>))]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.Update.ImageUpdateOutputState>))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(UpdateContract), 65536u)]
 public enum ImageUpdateOutputState
 {
@@ -156,8 +156,8 @@ public enum ImageUpdateOutputState
     CommitPending = 7,
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
-[WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.Update.ImageUpdatePhase>))]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.Update.ImageUpdatePhase>))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(UpdateContract), 65536u)]
 public enum ImageUpdatePhase
 {
@@ -168,8 +168,8 @@ public enum ImageUpdatePhase
     Flashing = 4,
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
-[WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.Update.ImageUpdateRollbackFailureReason>))]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.Update.ImageUpdateRollbackFailureReason>))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(UpdateContract), 65536u)]
 public enum ImageUpdateRollbackFailureReason
 {
@@ -178,8 +178,8 @@ public enum ImageUpdateRollbackFailureReason
     DataMigrationFailure = 2,
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
-[WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.Update.ReserveScenario>))]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.Update.ReserveScenario>))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(UpdateContract), 65536u)]
 public enum ReserveScenario
 {
@@ -190,8 +190,8 @@ public enum ReserveScenario
 };
 
 [global::System.Flags]
-[WinRT.WindowsRuntimeType("windowsudk")]
-[WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.Update.ShutdownMenuOptions>))]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.Update.ShutdownMenuOptions>))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(UpdateContract), 65536u)]
 public enum ShutdownMenuOptions : uint
 {
@@ -203,8 +203,8 @@ public enum ShutdownMenuOptions : uint
 };
 
 [global::System.Flags]
-[WinRT.WindowsRuntimeType("windowsudk")]
-[WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.Update.StageUpdateOptions>))]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.Update.StageUpdateOptions>))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(UpdateContract), 65536u)]
 public enum StageUpdateOptions : uint
 {

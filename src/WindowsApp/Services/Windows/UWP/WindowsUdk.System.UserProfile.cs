@@ -1,8 +1,8 @@
 namespace WindowsUdk.System.UserProfile;
 
 [global::System.Flags]
-[WinRT.WindowsRuntimeType("windowsudk")]
-[WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.UserProfile.BrowserEngagementStatus>))]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.UserProfile.BrowserEngagementStatus>))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(EngagementUserProfileContract), 65536u)]
 public enum BrowserEngagementStatus : uint
 {
@@ -12,8 +12,8 @@ public enum BrowserEngagementStatus : uint
     IsBrowserDecluttered = 4,
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
-[WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.UserProfile.DesktopSpotlightStatus>))]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.UserProfile.DesktopSpotlightStatus>))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(PersonalizationSettingsContract), 65536u)]
 public enum DesktopSpotlightStatus
 {
@@ -22,8 +22,8 @@ public enum DesktopSpotlightStatus
     DisabledByPolicy = 2,
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
-[WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.UserProfile.EngagementFeature>))]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.UserProfile.EngagementFeature>))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(EngagementUserProfileContract), 65536u)]
 public enum EngagementFeature
 {
@@ -42,8 +42,8 @@ public enum EngagementFeature
     MsaBackupAccount = 12,
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
-[WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.UserProfile.EngagementStatus>))]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.UserProfile.EngagementStatus>))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(EngagementUserProfileContract), 65536u)]
 public enum EngagementStatus
 {
@@ -52,8 +52,8 @@ public enum EngagementStatus
     Ineligible = 2,
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
-[WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.UserProfile.ExtensionNavigationAction>))]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.System.UserProfile.ExtensionNavigationAction>))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(UserOnboardingContract), 65536u)]
 public enum ExtensionNavigationAction
 {
@@ -65,9 +65,9 @@ public enum ExtensionNavigationAction
     Skip = 5,
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("EE273F4D-847E-58C4-88DD-F0C9634D7496")]
-[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IAccountSwitcherAction))]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IAccountSwitcherAction))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(AccountSwitcherContract), 65536u)]
 public interface IAccountSwitcherAction
 {
@@ -76,9 +76,9 @@ public interface IAccountSwitcherAction
     string Glyph { get; }
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("08B8FF4F-7243-5AA6-8336-6755540BBB02")]
-[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IAccountSwitcherUser))]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IAccountSwitcherUser))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(AccountSwitcherContract), 65536u)]
 public interface IAccountSwitcherUser
 {
@@ -88,45 +88,45 @@ public interface IAccountSwitcherUser
     bool IsSignedIn { get; }
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("2C92B5E4-06D2-5EA5-B3E8-874B955CFEAF")]
-[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IAppListBackupExtensionStatics))]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IAppListBackupExtensionStatics))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(AppListBackupContract), 65536u)]
 public interface IAppListBackupExtensionStatics
 {
     global::Windows.Foundation.IAsyncAction BackupAsync();
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("131925F1-0BF3-597C-9935-53C42355A7EA")]
-[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IAppListBackupExtensionStatics2))]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IAppListBackupExtensionStatics2))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(AppListBackupContract), 131072u)]
 public interface IAppListBackupExtensionStatics2
 {
     global::Windows.Foundation.IAsyncAction BackupAppAsync(string appId, string deploymentOperation, string appType);
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("37EEF34D-5E13-53E1-969D-36FD7EFA85B3")]
-[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IAppListBackupExtensionStatics4))]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IAppListBackupExtensionStatics4))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(AppListBackupContract), 262144u)]
 public interface IAppListBackupExtensionStatics4
 {
     global::Windows.Foundation.IAsyncAction BackupAppCompatInfoAsync(string compatFilePath);
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("A5DBF9FA-846A-542B-BF51-AF11092A1A67")]
-[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IAppListBackupExtensionStatics5))]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IAppListBackupExtensionStatics5))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(AppListBackupContract), 327680u)]
 public interface IAppListBackupExtensionStatics5
 {
     global::Windows.Foundation.IAsyncAction BackupAllTilesAsync();
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("9227FD0E-3B8C-593B-AA62-3481106326CD")]
-[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IAppListBackupExtensionStatics7))]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IAppListBackupExtensionStatics7))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(AppListBackupContract), 458752u)]
 public interface IAppListBackupExtensionStatics7
 {
@@ -134,9 +134,9 @@ public interface IAppListBackupExtensionStatics7
     global::Windows.Foundation.IAsyncAction BackupDeveloperModeAsync();
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("3AE10AA1-4E7E-5A22-8784-9D983BF74628")]
-[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IBrowserEngagementManager))]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IBrowserEngagementManager))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(EngagementUserProfileContract), 65536u)]
 public interface IBrowserEngagementManager
 {
@@ -146,9 +146,9 @@ public interface IBrowserEngagementManager
     global::Windows.Foundation.IAsyncOperation<bool> DeclutterBrowsersAfterUserConsentAsync();
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("07C37FA8-8BB6-55D4-884F-7B8BC5529CC1")]
-[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IBrowserEngagementManager2))]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IBrowserEngagementManager2))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(EngagementUserProfileContract), 262144u)]
 public interface IBrowserEngagementManager2
 {
@@ -156,27 +156,27 @@ public interface IBrowserEngagementManager2
     global::Windows.Foundation.IAsyncOperation<bool> ResetDefaultBrowserAsync(string partnerCode);
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("37BFEA15-7AFC-51D6-B816-2E19245E28F2")]
-[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IEngagementManager))]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IEngagementManager))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(EngagementUserProfileContract), 65536u)]
 public interface IEngagementManager
 {
     global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.System.UserProfile.EngagementStatus> GetEngagementStatusAsync(global::WindowsUdk.System.UserProfile.EngagementFeature feature);
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("6BA3A184-4933-59F9-BACB-090DD77728B9")]
-[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IGetStartedEligibilityExtension))]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IGetStartedEligibilityExtension))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(GetStartedExperienceContract), 65536u)]
 public interface IGetStartedEligibilityExtension
 {
     global::Windows.Foundation.IAsyncOperation<string> GetTriggeredExperienceUriAsync();
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("77A1B61B-99AF-5556-9674-90DB542F3FAF")]
-[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IIntendedSystemUse))]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IIntendedSystemUse))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(IntendedSystemUseContract), 65536u)]
 public interface IIntendedSystemUse
 {
@@ -184,9 +184,9 @@ public interface IIntendedSystemUse
     global::WindowsUdk.System.UserProfile.IntendedSystemUseKind Kind { get; }
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("A8B71CEB-76FC-53A3-80C4-38264F760A84")]
-[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IIntendedSystemUseManagerStatics))]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IIntendedSystemUseManagerStatics))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(IntendedSystemUseContract), 65536u)]
 public interface IIntendedSystemUseManagerStatics
 {
@@ -194,9 +194,9 @@ public interface IIntendedSystemUseManagerStatics
     string GetEncodedIntendedSystemUse();
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("5CAC4853-6421-5A37-A54B-F8625A8F1A7C")]
-[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IMicrosoftAccountEngagementCoordinator))]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IMicrosoftAccountEngagementCoordinator))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(MicrosoftAccountEngagementCoordinatorContract), 65536u)]
 public interface IMicrosoftAccountEngagementCoordinator
 {
@@ -204,9 +204,9 @@ public interface IMicrosoftAccountEngagementCoordinator
     void ReportImpression(string engagementId, global::WindowsUdk.System.UserProfile.ImpressionType type);
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("56E2AE58-09F3-5FC0-B535-16DBBB67C6AD")]
-[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IMicrosoftAccountEngagementCoordinatorExtension))]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IMicrosoftAccountEngagementCoordinatorExtension))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(MicrosoftAccountEngagementCoordinatorContract), 65536u)]
 public interface IMicrosoftAccountEngagementCoordinatorExtension
 {
@@ -214,18 +214,18 @@ public interface IMicrosoftAccountEngagementCoordinatorExtension
     void ReportImpression(string engagementId, global::WindowsUdk.System.UserProfile.ImpressionType type);
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("5B2716D7-A7D7-5FDD-AE0E-9C19A7DF4B8E")]
-[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IMicrosoftAccountEngagementCoordinatorStatics))]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IMicrosoftAccountEngagementCoordinatorStatics))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(MicrosoftAccountEngagementCoordinatorContract), 131072u)]
 public interface IMicrosoftAccountEngagementCoordinatorStatics
 {
     bool IsDisabledByPolicy();
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("F55AD083-4488-5779-87DC-0DB04A464C9D")]
-[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IMicrosoftAccountFamilyManager))]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IMicrosoftAccountFamilyManager))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(UserProfileContract), 65536u)]
 public interface IMicrosoftAccountFamilyManager
 {
@@ -236,9 +236,9 @@ public interface IMicrosoftAccountFamilyManager
     bool IsAutomaticAddFamilyMembersToLocalUsers { get; }
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("28D6415F-4D03-5BF1-A86D-16B08DB47A3A")]
-[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IModalUserSetupEligibilityExtension))]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IModalUserSetupEligibilityExtension))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(ModalUserSetupExperienceContract), 65536u)]
 public interface IModalUserSetupEligibilityExtension
 {
@@ -248,18 +248,18 @@ public interface IModalUserSetupEligibilityExtension
     global::Windows.Foundation.IAsyncOperation<global::System.Uri> GetModalExperienceAsync(string surfaceId);
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("D7F39DF4-5E84-5E17-B836-7E52EB46EB40")]
-[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IOemConfigurationManager))]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IOemConfigurationManager))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(UserProfileOemConfigurationContract), 65536u)]
 public interface IOemConfigurationManager
 {
     global::Windows.Foundation.IAsyncAction SaveUserRegistrationAsync(string userInfoJson);
 };
 
-[WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("661E3B14-D411-5913-AF0E-9E3EE775C466")]
-[WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IOfficeEnrollManager))]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IOfficeEnrollManager))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(UserSetupContract), 65536u)]
 public interface IOfficeEnrollManager
 {

@@ -11,7 +11,7 @@ namespace ABI.WindowsUdk.Media.Devices
     {
             public static readonly IntPtr AbiToProjectionVftablePtr;
             [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-            private unsafe static int Do_Abi_CreateInstance_0(IntPtr thisPtr, System.UInt16 pciVendorId, System.UInt16 pciDeviceId, System.UInt32 pciSsubsystemId, System.UInt16 pciRevision, IntPtr* value)
+            private unsafe static int Do_Abi_CreateInstance_0(IntPtr thisPtr, global::System.UInt16 pciVendorId, global::System.UInt16 pciDeviceId, global::System.UInt32 pciSsubsystemId, global::System.UInt16 pciRevision, IntPtr* value)
             {
                 global::WindowsUdk.Media.Devices.VirtualAudioPnpInfo __value = default;
                 *value = default;

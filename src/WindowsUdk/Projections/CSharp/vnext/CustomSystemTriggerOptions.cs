@@ -8,9 +8,9 @@ namespace ABI.WindowsUdk.ApplicationModel.Background {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct CustomSystemTriggerOptions
     {
-        public static WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.ApplicationModel.Background.CustomSystemTriggerOptions obj) => obj is not null ? WinRT.MarshalInspectable<global::WindowsUdk.ApplicationModel.Background.CustomSystemTriggerOptions>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.ApplicationModel.Background.ICustomSystemTriggerOptionsMethods.IID, true) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.ApplicationModel.Background.CustomSystemTriggerOptions obj) => MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.ApplicationModel.Background.ICustomSystemTriggerOptionsMethods.IID);
-        public static IntPtr GetAbi(WinRT.IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.ApplicationModel.Background.CustomSystemTriggerOptions obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.ApplicationModel.Background.CustomSystemTriggerOptions>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.ApplicationModel.Background.ICustomSystemTriggerOptionsMethods.IID, true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.ApplicationModel.Background.CustomSystemTriggerOptions obj) => MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.ApplicationModel.Background.ICustomSystemTriggerOptionsMethods.IID);
+        public static IntPtr GetAbi(global::WinRT.IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
 
         public static global::WindowsUdk.ApplicationModel.Background.CustomSystemTriggerOptions FromAbi(IntPtr thisPtr) => global::WindowsUdk.ApplicationModel.Background.CustomSystemTriggerOptions.FromAbi(thisPtr);
         public static unsafe IntPtr FromManaged(global::WindowsUdk.ApplicationModel.Background.CustomSystemTriggerOptions obj) => obj is not null ? CreateMarshaler2(obj).Detach() : IntPtr.Zero;
@@ -20,7 +20,7 @@ namespace ABI.WindowsUdk.ApplicationModel.Background {
         public static void CopyAbiArray(global::WindowsUdk.ApplicationModel.Background.CustomSystemTriggerOptions[] array, object box) => MarshalInterfaceHelper<global::WindowsUdk.ApplicationModel.Background.CustomSystemTriggerOptions>.CopyAbiArray(array, box, FromAbi);
         public static unsafe (int length, IntPtr data) FromManagedArray(global::WindowsUdk.ApplicationModel.Background.CustomSystemTriggerOptions[] array) => MarshalInterfaceHelper<global::WindowsUdk.ApplicationModel.Background.CustomSystemTriggerOptions>.FromManagedArray(array, (o) => FromManaged(o));
 
-        public static void DisposeMarshaler(WinRT.IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
         public static void DisposeMarshalerArray(MarshalInterfaceHelper<global::WindowsUdk.ApplicationModel.Background.CustomSystemTriggerOptions>.MarshalerArray array) => MarshalInterfaceHelper<global::WindowsUdk.ApplicationModel.Background.CustomSystemTriggerOptions>.DisposeMarshalerArray(array);
         public static void DisposeAbi(IntPtr abi) => MarshalInspectable<object>.DisposeAbi(abi);
         public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
@@ -184,9 +184,9 @@ namespace ABI.WindowsUdk.ApplicationModel.AppExtensions {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct AppExtension
     {
-        public static WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.ApplicationModel.AppExtensions.AppExtension obj) => obj is not null ? WinRT.MarshalInspectable<global::WindowsUdk.ApplicationModel.AppExtensions.AppExtension>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.ApplicationModel.AppExtensions.IAppExtensionMethods.IID, true) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.ApplicationModel.AppExtensions.AppExtension obj) => MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.ApplicationModel.AppExtensions.IAppExtensionMethods.IID);
-        public static IntPtr GetAbi(WinRT.IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.ApplicationModel.AppExtensions.AppExtension obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.ApplicationModel.AppExtensions.AppExtension>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.ApplicationModel.AppExtensions.IAppExtensionMethods.IID, true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.ApplicationModel.AppExtensions.AppExtension obj) => MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.ApplicationModel.AppExtensions.IAppExtensionMethods.IID);
+        public static IntPtr GetAbi(global::WinRT.IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
 
         public static global::WindowsUdk.ApplicationModel.AppExtensions.AppExtension FromAbi(IntPtr thisPtr) => global::WindowsUdk.ApplicationModel.AppExtensions.AppExtension.FromAbi(thisPtr);
         public static unsafe IntPtr FromManaged(global::WindowsUdk.ApplicationModel.AppExtensions.AppExtension obj) => obj is not null ? CreateMarshaler2(obj).Detach() : IntPtr.Zero;
@@ -196,7 +196,7 @@ namespace ABI.WindowsUdk.ApplicationModel.AppExtensions {
         public static void CopyAbiArray(global::WindowsUdk.ApplicationModel.AppExtensions.AppExtension[] array, object box) => MarshalInterfaceHelper<global::WindowsUdk.ApplicationModel.AppExtensions.AppExtension>.CopyAbiArray(array, box, FromAbi);
         public static unsafe (int length, IntPtr data) FromManagedArray(global::WindowsUdk.ApplicationModel.AppExtensions.AppExtension[] array) => MarshalInterfaceHelper<global::WindowsUdk.ApplicationModel.AppExtensions.AppExtension>.FromManagedArray(array, (o) => FromManaged(o));
 
-        public static void DisposeMarshaler(WinRT.IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
         public static void DisposeMarshalerArray(MarshalInterfaceHelper<global::WindowsUdk.ApplicationModel.AppExtensions.AppExtension>.MarshalerArray array) => MarshalInterfaceHelper<global::WindowsUdk.ApplicationModel.AppExtensions.AppExtension>.DisposeMarshalerArray(array);
         public static void DisposeAbi(IntPtr abi) => MarshalInspectable<object>.DisposeAbi(abi);
         public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);

@@ -40,7 +40,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
     [EditorBrowsable(EditorBrowsableState.Never)]
     public struct AlternatesReportedEventArgs
     {
-        public static IObjectReference CreateMarshaler(global::WindowsUdk.UI.Input.Text.AlternatesReportedEventArgs obj) => obj is null ? default : MarshalInspectable<global::WindowsUdk.UI.Input.Text.AlternatesReportedEventArgs>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, ABI.WindowsUdk.UI.Input.Text.IAlternatesReportedEventArgsMethods.IID);
+        public static IObjectReference CreateMarshaler(global::WindowsUdk.UI.Input.Text.AlternatesReportedEventArgs obj) => obj is null ? default : MarshalInspectable<global::WindowsUdk.UI.Input.Text.AlternatesReportedEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.WindowsUdk.UI.Input.Text.IAlternatesReportedEventArgsMethods.IID);
         public static ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Input.Text.AlternatesReportedEventArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, ABI.WindowsUdk.UI.Input.Text.IAlternatesReportedEventArgsMethods.IID);
         public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::WindowsUdk.UI.Input.Text.AlternatesReportedEventArgs FromAbi(IntPtr thisPtr) => global::WindowsUdk.UI.Input.Text.AlternatesReportedEventArgs.FromAbi(thisPtr);
@@ -56,7 +56,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
         public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
-    internal sealed class AlternatesReportedEventArgsRcwFactoryAttribute : WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    internal sealed class AlternatesReportedEventArgsRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
     {
         public override object CreateInstance(IInspectable inspectable)
         {

@@ -44,7 +44,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
     [EditorBrowsable(EditorBrowsableState.Never)]
     public struct DictatedSessionEventArgs
     {
-        public static IObjectReference CreateMarshaler(global::WindowsUdk.UI.Input.Text.DictatedSessionEventArgs obj) => obj is null ? default : MarshalInspectable<global::WindowsUdk.UI.Input.Text.DictatedSessionEventArgs>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, ABI.WindowsUdk.UI.Input.Text.IDictatedSessionEventArgsMethods.IID);
+        public static IObjectReference CreateMarshaler(global::WindowsUdk.UI.Input.Text.DictatedSessionEventArgs obj) => obj is null ? default : MarshalInspectable<global::WindowsUdk.UI.Input.Text.DictatedSessionEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.WindowsUdk.UI.Input.Text.IDictatedSessionEventArgsMethods.IID);
         public static ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Input.Text.DictatedSessionEventArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, ABI.WindowsUdk.UI.Input.Text.IDictatedSessionEventArgsMethods.IID);
         public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::WindowsUdk.UI.Input.Text.DictatedSessionEventArgs FromAbi(IntPtr thisPtr) => global::WindowsUdk.UI.Input.Text.DictatedSessionEventArgs.FromAbi(thisPtr);
@@ -60,7 +60,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
         public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
-    internal sealed class DictatedSessionEventArgsRcwFactoryAttribute : WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    internal sealed class DictatedSessionEventArgsRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
     {
         public override object CreateInstance(IInspectable inspectable)
         {

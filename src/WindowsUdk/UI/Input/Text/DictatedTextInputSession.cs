@@ -10,7 +10,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
     [EditorBrowsable(EditorBrowsableState.Never)]
     public struct DictatedTextInputSession
     {
-        public static IObjectReference CreateMarshaler(global::WindowsUdk.UI.Input.Text.DictatedTextInputSession obj) => obj is null ? default : MarshalInspectable<global::WindowsUdk.UI.Input.Text.DictatedTextInputSession>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, ABI.WindowsUdk.UI.Input.Text.IDictatedTextInputSessionMethods.IID);
+        public static IObjectReference CreateMarshaler(global::WindowsUdk.UI.Input.Text.DictatedTextInputSession obj) => obj is null ? default : MarshalInspectable<global::WindowsUdk.UI.Input.Text.DictatedTextInputSession>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.WindowsUdk.UI.Input.Text.IDictatedTextInputSessionMethods.IID);
         public static ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Input.Text.DictatedTextInputSession obj) => MarshalInspectable<object>.CreateMarshaler2(obj, ABI.WindowsUdk.UI.Input.Text.IDictatedTextInputSessionMethods.IID);
         public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::WindowsUdk.UI.Input.Text.DictatedTextInputSession FromAbi(IntPtr thisPtr) => global::WindowsUdk.UI.Input.Text.DictatedTextInputSession.FromAbi(thisPtr);
@@ -26,7 +26,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
         public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
-    internal sealed class DictatedTextInputSessionRcwFactoryAttribute : WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    internal sealed class DictatedTextInputSessionRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
     {
         public override object CreateInstance(IInspectable inspectable)
         {

@@ -10,7 +10,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
     [EditorBrowsable(EditorBrowsableState.Never)]
     public struct HardwareKeyboardSettings
     {
-        public static IObjectReference CreateMarshaler(global::WindowsUdk.UI.Input.Text.HardwareKeyboardSettings obj) => obj is null ? default : MarshalInspectable<global::WindowsUdk.UI.Input.Text.HardwareKeyboardSettings>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, ABI.WindowsUdk.UI.Input.Text.IHardwareKeyboardSettingsMethods.IID);
+        public static IObjectReference CreateMarshaler(global::WindowsUdk.UI.Input.Text.HardwareKeyboardSettings obj) => obj is null ? default : MarshalInspectable<global::WindowsUdk.UI.Input.Text.HardwareKeyboardSettings>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.WindowsUdk.UI.Input.Text.IHardwareKeyboardSettingsMethods.IID);
         public static ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Input.Text.HardwareKeyboardSettings obj) => MarshalInspectable<object>.CreateMarshaler2(obj, ABI.WindowsUdk.UI.Input.Text.IHardwareKeyboardSettingsMethods.IID);
         public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::WindowsUdk.UI.Input.Text.HardwareKeyboardSettings FromAbi(IntPtr thisPtr) => global::WindowsUdk.UI.Input.Text.HardwareKeyboardSettings.FromAbi(thisPtr);
@@ -26,7 +26,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
         public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
-    internal sealed class HardwareKeyboardSettingsRcwFactoryAttribute : WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    internal sealed class HardwareKeyboardSettingsRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
     {
         public override object CreateInstance(IInspectable inspectable)
         {

@@ -18,21 +18,21 @@ namespace WindowsUdk.UI.Shell
         private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_IDesktopVisualExtension;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IDesktopVisualExtension()
         {
-            System.Threading.Interlocked.CompareExchange<global::WinRT.IObjectReference>(ref ___objRef_global__WindowsUdk_UI_Shell_IDesktopVisualExtension, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IDesktopVisualExtensionMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange<global::WinRT.IObjectReference>(ref ___objRef_global__WindowsUdk_UI_Shell_IDesktopVisualExtension, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IDesktopVisualExtensionMethods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Shell_IDesktopVisualExtension;
         }
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IDesktopVisualExtension => ___objRef_global__WindowsUdk_UI_Shell_IDesktopVisualExtension ?? Make___objRef_global__WindowsUdk_UI_Shell_IDesktopVisualExtension();
         private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_IDesktopVisualExtension2;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IDesktopVisualExtension2()
         {
-            System.Threading.Interlocked.CompareExchange<global::WinRT.IObjectReference>(ref ___objRef_global__WindowsUdk_UI_Shell_IDesktopVisualExtension2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IDesktopVisualExtension2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange<global::WinRT.IObjectReference>(ref ___objRef_global__WindowsUdk_UI_Shell_IDesktopVisualExtension2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IDesktopVisualExtension2Methods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Shell_IDesktopVisualExtension2;
         }
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IDesktopVisualExtension2 => ___objRef_global__WindowsUdk_UI_Shell_IDesktopVisualExtension2 ?? Make___objRef_global__WindowsUdk_UI_Shell_IDesktopVisualExtension2();
         private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_IDesktopVisualExtension3;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IDesktopVisualExtension3()
         {
-            System.Threading.Interlocked.CompareExchange<global::WinRT.IObjectReference>(ref ___objRef_global__WindowsUdk_UI_Shell_IDesktopVisualExtension3, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IDesktopVisualExtension3Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange<global::WinRT.IObjectReference>(ref ___objRef_global__WindowsUdk_UI_Shell_IDesktopVisualExtension3, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IDesktopVisualExtension3Methods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Shell_IDesktopVisualExtension3;
         }
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IDesktopVisualExtension3 => ___objRef_global__WindowsUdk_UI_Shell_IDesktopVisualExtension3 ?? Make___objRef_global__WindowsUdk_UI_Shell_IDesktopVisualExtension3();
@@ -98,27 +98,27 @@ namespace WindowsUdk.UI.Shell
         public override bool Equals(object obj) => obj is DesktopVisualExtension other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
 
-        protected DesktopVisualExtension(WinRT.DerivedComposed _) { }
+        protected DesktopVisualExtension(global::WinRT.DerivedComposed _) { }
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(global::WindowsUdk.UI.Shell.DesktopVisualExtension);
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
 
-        private System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, WinRT.IObjectReference> _queryInterfaceCache;
-        private System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            global::System.Threading.Interlocked.CompareExchange(ref this._queryInterfaceCache, new System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, WinRT.IObjectReference>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref this._queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
 
-        System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => this._queryInterfaceCache ?? MakeQueryInterfaceCache();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => this._queryInterfaceCache ?? MakeQueryInterfaceCache();
 
-        private System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object> _additionalTypeData;
-        private System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            global::System.Threading.Interlocked.CompareExchange(ref this._additionalTypeData, new System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref this._additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
 
-        System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => this._additionalTypeData ?? MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => this._additionalTypeData ?? MakeAdditionalTypeData();
 
         public unsafe void Start(global::WindowsUdk.UI.Shell.DesktopVisualStartHint hint)
         {
@@ -194,12 +194,12 @@ namespace WindowsUdk.UI.Shell
         unsafe global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
         {
             ppv = default;
-            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
 
-            if (((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }

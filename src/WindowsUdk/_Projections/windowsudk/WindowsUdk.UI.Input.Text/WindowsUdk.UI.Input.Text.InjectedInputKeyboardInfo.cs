@@ -9,7 +9,7 @@ namespace WindowsUdk.UI.Input.Text
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Input.Text.TextInjectionContract), 0x10000u)]
     public sealed unsafe partial class InjectedInputKeyboardInfo : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
-        private System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Text_IInjectedInputKeyboardInfo
         {
             get
@@ -33,8 +33,8 @@ namespace WindowsUdk.UI.Input.Text
         public InjectedInputKeyboardInfo()
         {
             _inner = ABI.WinRT.Interop.IActivationFactoryMethods.ActivateInstanceUnsafe(_objRef_global__WindowsUdk_UI_Input_Text_InjectedInputKeyboardInfo, ABI.WindowsUdk.UI.Input.Text.IInjectedInputKeyboardInfoMethods.IID);
-            WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
-            WinRT.ComWrappersHelper.Init(_inner, isAggregation: false);
+            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
+            global::WinRT.ComWrappersHelper.Init(_inner, isAggregation: false);
         }
 
         public static WindowsUdk.UI.Input.Text.InjectedInputKeyboardInfo FromAbi(nint thisPtr) => thisPtr == default ? default : (global::WindowsUdk.UI.Input.Text.InjectedInputKeyboardInfo)global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Input.Text.InjectedInputKeyboardInfo>.FromAbi(thisPtr);
@@ -71,7 +71,7 @@ namespace WindowsUdk.UI.Input.Text
             get => global::ABI.WindowsUdk.UI.Input.Text.IInjectedInputKeyboardInfoMethods.get_KeyOptions(_objRef_global__WindowsUdk_UI_Input_Text_IInjectedInputKeyboardInfo);
             set => global::ABI.WindowsUdk.UI.Input.Text.IInjectedInputKeyboardInfoMethods.set_KeyOptions(_objRef_global__WindowsUdk_UI_Input_Text_IInjectedInputKeyboardInfo, value);
         }
-        public System.UInt16 ScanCode
+        public global::System.UInt16 ScanCode
         {
             get => global::ABI.WindowsUdk.UI.Input.Text.IInjectedInputKeyboardInfoMethods.get_ScanCode(_objRef_global__WindowsUdk_UI_Input_Text_IInjectedInputKeyboardInfo);
             set => global::ABI.WindowsUdk.UI.Input.Text.IInjectedInputKeyboardInfoMethods.set_ScanCode(_objRef_global__WindowsUdk_UI_Input_Text_IInjectedInputKeyboardInfo, value);

@@ -28,13 +28,13 @@ namespace WindowsUdk.UI.Input.Text
                 return ___objRef_global__WindowsUdk_UI_Input_Text_InputFontInfo = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Input.Text.InputFontInfo");
             }
         }
-        private System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         public InputFontInfo()
         {
             _inner = ABI.WinRT.Interop.IActivationFactoryMethods.ActivateInstanceUnsafe(_objRef_global__WindowsUdk_UI_Input_Text_InputFontInfo, ABI.WindowsUdk.UI.Input.Text.IInputFontInfoMethods.IID);
-            WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
-            WinRT.ComWrappersHelper.Init(_inner, isAggregation: false);
+            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
+            global::WinRT.ComWrappersHelper.Init(_inner, isAggregation: false);
         }
 
         public static WindowsUdk.UI.Input.Text.InputFontInfo FromAbi(nint thisPtr) => thisPtr == default ? default : (global::WindowsUdk.UI.Input.Text.InputFontInfo)global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Input.Text.InputFontInfo>.FromAbi(thisPtr);

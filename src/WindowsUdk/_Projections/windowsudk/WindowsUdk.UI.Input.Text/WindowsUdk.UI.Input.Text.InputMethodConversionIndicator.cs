@@ -16,7 +16,7 @@ namespace WindowsUdk.UI.Input.Text
                 return _inner;
             }
         }
-        private System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         public static unsafe I As<I>()
         {

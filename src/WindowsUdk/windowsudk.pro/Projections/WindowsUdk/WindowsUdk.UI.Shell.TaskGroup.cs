@@ -52,18 +52,18 @@ namespace WindowsUdk.UI.Shell
         public override int GetHashCode() => ThisPtr.GetHashCode();
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             global::System.Threading.Interlocked.CompareExchange(ref this._queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
-        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             global::System.Threading.Interlocked.CompareExchange(ref this._additionalTypeData, new(), null);
             return _additionalTypeData;
         }
-        System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         public void ReportClicked(global::Windows.System.LauncherOptions options) => global::ABI.WindowsUdk.UI.Shell.ITaskGroupMethods.ReportClicked(_objRef_global__WindowsUdk_UI_Shell_ITaskGroup, options);
         public void ReportContextRequested() => global::ABI.WindowsUdk.UI.Shell.ITaskGroupMethods.ReportContextRequested(_objRef_global__WindowsUdk_UI_Shell_ITaskGroup);
         public global::System.String AccessibleName => global::ABI.WindowsUdk.UI.Shell.ITaskGroupMethods.get_AccessibleName(_objRef_global__WindowsUdk_UI_Shell_ITaskGroup);
@@ -87,7 +87,7 @@ namespace WindowsUdk.UI.Shell
         public global::WindowsUdk.UI.Shell.TaskItemProgress Progress => global::ABI.WindowsUdk.UI.Shell.ITaskGroupMethods.get_Progress(_objRef_global__WindowsUdk_UI_Shell_ITaskGroup);
         public global::System.TimeSpan SystemRelativeLastActivatedTime => global::ABI.WindowsUdk.UI.Shell.ITaskGroup3Methods.get_SystemRelativeLastActivatedTime(_objRef_global__WindowsUdk_UI_Shell_ITaskGroup3);
         public global::Windows.Foundation.Collections.IObservableVector<global::WindowsUdk.UI.Shell.TaskItemThumbnail> Thumbnails => global::ABI.WindowsUdk.UI.Shell.ITaskGroup5Methods.get_Thumbnails(_objRef_global__WindowsUdk_UI_Shell_ITaskGroup5);
-        public System.UInt64 UniqueId => global::ABI.WindowsUdk.UI.Shell.ITaskGroupMethods.get_UniqueId(_objRef_global__WindowsUdk_UI_Shell_ITaskGroup);
+        public global::System.UInt64 UniqueId => global::ABI.WindowsUdk.UI.Shell.ITaskGroupMethods.get_UniqueId(_objRef_global__WindowsUdk_UI_Shell_ITaskGroup);
         public global::WindowsUdk.UI.Shell.TaskItemVisualState VisualState { get => global::ABI.WindowsUdk.UI.Shell.ITaskGroupMethods.get_VisualState(_objRef_global__WindowsUdk_UI_Shell_ITaskGroup); set => global::ABI.WindowsUdk.UI.Shell.ITaskGroupMethods.set_VisualState(_objRef_global__WindowsUdk_UI_Shell_ITaskGroup, value); }
         private bool IsOverridableInterface(in Guid iid) => false;
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)

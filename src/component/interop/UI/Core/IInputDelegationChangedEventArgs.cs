@@ -48,22 +48,22 @@ namespace ABI.WindowsUdk.UI.Core
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct InputDelegationChangedEventArgs
     {
-        public static WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Core.InputDelegationChangedEventArgs obj) => obj is not null ? MarshalInspectable<global::WindowsUdk.UI.Core.InputDelegationChangedEventArgs>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, typeof(ABI.WindowsUdk.UI.Core.IInputDelegationChangedEventArgs).GUID) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Core.InputDelegationChangedEventArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, typeof(ABI.WindowsUdk.UI.Core.IInputDelegationChangedEventArgs).GUID);
-        public static IntPtr GetAbi(WinRT.IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Core.InputDelegationChangedEventArgs obj) => obj is not null ? MarshalInspectable<global::WindowsUdk.UI.Core.InputDelegationChangedEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, typeof(ABI.WindowsUdk.UI.Core.IInputDelegationChangedEventArgs).GUID) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Core.InputDelegationChangedEventArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, typeof(ABI.WindowsUdk.UI.Core.IInputDelegationChangedEventArgs).GUID);
+        public static IntPtr GetAbi(global::WinRT.IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::WindowsUdk.UI.Core.InputDelegationChangedEventArgs FromAbi(IntPtr thisPtr) => global::WindowsUdk.UI.Core.InputDelegationChangedEventArgs.FromAbi(thisPtr);
         
         public static IntPtr FromManaged(global::WindowsUdk.UI.Core.InputDelegationChangedEventArgs obj) => obj is not null ? CreateMarshaler2(obj).Detach() : IntPtr.Zero;
         
-        public static WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Core.InputDelegationChangedEventArgs>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Core.InputDelegationChangedEventArgs[] array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Core.InputDelegationChangedEventArgs>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Core.InputDelegationChangedEventArgs>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Core.InputDelegationChangedEventArgs[] array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Core.InputDelegationChangedEventArgs>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
         public static (int length, IntPtr data) GetAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Core.InputDelegationChangedEventArgs>.GetAbiArray(box);
         public static global::WindowsUdk.UI.Core.InputDelegationChangedEventArgs[] FromAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Core.InputDelegationChangedEventArgs>.FromAbiArray(box, FromAbi);
         
         public static void CopyAbiArray(global::WindowsUdk.UI.Core.InputDelegationChangedEventArgs[] array, object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Core.InputDelegationChangedEventArgs>.CopyAbiArray(array, box, FromAbi);
         public static (int length, IntPtr data) FromManagedArray(global::WindowsUdk.UI.Core.InputDelegationChangedEventArgs[] array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Core.InputDelegationChangedEventArgs>.FromManagedArray(array, (o) => FromManaged(o));
         
-        public static void DisposeMarshaler(WinRT.IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
-        public static void DisposeMarshalerArray(WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Core.InputDelegationChangedEventArgs>.MarshalerArray array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Core.InputDelegationChangedEventArgs>.DisposeMarshalerArray(array);
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Core.InputDelegationChangedEventArgs>.MarshalerArray array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Core.InputDelegationChangedEventArgs>.DisposeMarshalerArray(array);
         public static void DisposeAbi(IntPtr abi) => MarshalInspectable<object>.DisposeAbi(abi);
 
         public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);

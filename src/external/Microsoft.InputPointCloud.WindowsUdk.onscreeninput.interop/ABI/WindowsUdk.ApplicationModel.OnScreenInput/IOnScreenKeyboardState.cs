@@ -21,7 +21,7 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
     {
         public static new readonly nint AbiToProjectionVftablePtr;
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_DoublePinyinShowing_4(nint thisPtr, byte* value)
         {
             bool __value = default;
@@ -39,7 +39,7 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
             return 0;
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_put_IsVisible_1(nint thisPtr, byte value)
         {
             try
@@ -54,7 +54,7 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
             return 0;
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_IsVisible_0(nint thisPtr, byte* value)
         {
             bool __value = default;
@@ -72,7 +72,7 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
             return 0;
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_KeypadCyclingMode_6(nint thisPtr, nint* value)
         {
             global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState __value = default;
@@ -90,7 +90,7 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
             return 0;
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_put_LayoutName_3(nint thisPtr, nint value)
         {
             try
@@ -105,7 +105,7 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
             return 0;
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_LayoutName_2(nint thisPtr, nint* value)
         {
             string __value = default;
@@ -123,7 +123,7 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
             return 0;
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_ShapeWriting_5(nint thisPtr, nint* value)
         {
             global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenShapeWritingState __value = default;
@@ -149,7 +149,7 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
 
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenKeyboardState, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenKeyboardState, object>>> _DoublePinyinShowingChanged_TokenTables => _DoublePinyinShowingChanged_tokenTables ?? MakeDoublePinyinShowingChangedTable();
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_remove_DoublePinyinShowingChanged_8(nint thisPtr, global::WinRT.EventRegistrationToken token)
         {
             try

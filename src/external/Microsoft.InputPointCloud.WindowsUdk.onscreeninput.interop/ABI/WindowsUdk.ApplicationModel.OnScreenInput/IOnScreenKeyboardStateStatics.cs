@@ -16,7 +16,7 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
     {
         public static new readonly nint AbiToProjectionVftablePtr;
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Current_0(nint thisPtr, nint* value)
         {
             global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenKeyboardState __value = default;

@@ -21,7 +21,7 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
     {
         public static new readonly nint AbiToProjectionVftablePtr;
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_ReportPointerPressed_1(nint thisPtr, global::Windows.Foundation.Point point)
         {
             try
@@ -36,7 +36,7 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
             return 0;
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_ReportPointerMoved_2(nint thisPtr, global::Windows.Foundation.Point point)
         {
             try
@@ -51,7 +51,7 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
             return 0;
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_ReportPointerReleased_3(nint thisPtr, global::Windows.Foundation.Point point)
         {
             try
@@ -66,7 +66,7 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
             return 0;
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_SetKeyboardConfiguration_4(nint thisPtr, nint keys, global::Windows.Foundation.Size keyboardSize)
         {
             global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IIterable_1_WindowsUdk_ApplicationModel_OnScreenInput_KeyboardKeyDefinition.EnsureInitialized();
@@ -82,7 +82,7 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
             return 0;
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_IsEnabled_0(nint thisPtr, byte* value)
         {
             bool __value = default;
@@ -108,7 +108,7 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
 
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenShapeWritingState, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenShapeWritingState, object>>> _IsEnabledChanged_TokenTables => _IsEnabledChanged_tokenTables ?? MakeIsEnabledChangedTable();
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_remove_IsEnabledChanged_6(nint thisPtr, global::WinRT.EventRegistrationToken token)
         {
             try

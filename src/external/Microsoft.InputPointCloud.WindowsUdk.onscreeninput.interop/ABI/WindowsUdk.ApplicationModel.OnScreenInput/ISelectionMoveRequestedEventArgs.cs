@@ -16,7 +16,7 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
     {
         public static new readonly nint AbiToProjectionVftablePtr;
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Action_0(nint thisPtr, global::WindowsUdk.ApplicationModel.OnScreenInput.SelectionTarget* value)
         {
             global::WindowsUdk.ApplicationModel.OnScreenInput.SelectionTarget __value = default;

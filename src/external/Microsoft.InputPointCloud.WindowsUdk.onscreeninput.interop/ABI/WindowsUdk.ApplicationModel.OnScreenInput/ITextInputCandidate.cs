@@ -16,7 +16,7 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
     {
         public static new readonly nint AbiToProjectionVftablePtr;
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_ReportCommand_3(nint thisPtr, global::WindowsUdk.ApplicationModel.OnScreenInput.CandidateCommand command)
         {
             try
@@ -31,7 +31,7 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
             return 0;
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Attributes_2(nint thisPtr, global::WindowsUdk.ApplicationModel.OnScreenInput.CandidateAttributes* value)
         {
             global::WindowsUdk.ApplicationModel.OnScreenInput.CandidateAttributes __value = default;
@@ -49,7 +49,7 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
             return 0;
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Metadata_1(nint thisPtr, nint* value)
         {
             string __value = default;
@@ -67,7 +67,7 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
             return 0;
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Text_0(nint thisPtr, nint* value)
         {
             string __value = default;

@@ -44,7 +44,7 @@ namespace ABI.WindowsUdk.Security.Authentication.Web
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetQueryParamsAsync_1(IntPtr thisPtr, IntPtr* operation)
         {
-            WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Foundation_Collections_IPropertySet.EnsureInitialized();
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Foundation_Collections_IPropertySet.EnsureInitialized();
             global::Windows.Foundation.IAsyncOperation<global::Windows.Foundation.Collections.IPropertySet> __operation = default;
             *operation = default;
             try

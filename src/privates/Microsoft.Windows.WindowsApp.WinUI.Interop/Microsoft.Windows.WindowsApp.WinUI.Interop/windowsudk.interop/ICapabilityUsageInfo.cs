@@ -65,7 +65,7 @@ namespace ABI.WindowsUdk.Security.Authorization.AppCapabilityAccess
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetDisplayNamesForAppsUsingCapability_1(IntPtr thisPtr, IntPtr* result)
         {
-            WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_String.EnsureInitialized();
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_String.EnsureInitialized();
             global::System.Collections.Generic.IReadOnlyList<string> __result = default;
             *result = default;
             try

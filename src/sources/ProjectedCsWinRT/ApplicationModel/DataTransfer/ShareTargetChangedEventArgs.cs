@@ -20,7 +20,7 @@ namespace WindowsUdk.ApplicationModel.DataTransfer
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IShareTargetChangedEventArgs => _inner;
 
         public static global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetChangedEventArgs FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetChangedEventArgs>.FromAbi(thisPtr);
-        internal ShareTargetChangedEventArgs(WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.WindowsUdk.ApplicationModel.DataTransfer.IShareTargetChangedEventArgsMethods.IID);
+        internal ShareTargetChangedEventArgs(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.WindowsUdk.ApplicationModel.DataTransfer.IShareTargetChangedEventArgsMethods.IID);
         public static bool operator ==(global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetChangedEventArgs x, global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetChangedEventArgs y) => (x is not null ? x.ThisPtr : default) == (y is not null ? y.ThisPtr : default);
         public static bool operator !=(global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetChangedEventArgs x, global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetChangedEventArgs y) => !(x == y);
         public bool Equals(ShareTargetChangedEventArgs other) => this == other;
@@ -39,7 +39,7 @@ namespace WindowsUdk.ApplicationModel.DataTransfer
             return _additionalTypeData;
         }
         ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
-        WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
 
         public IReadOnlyList<WindowsUdk.ApplicationModel.DataTransfer.ShareTarget> Targets
         {
@@ -54,7 +54,7 @@ namespace WindowsUdk.ApplicationModel.DataTransfer
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out nint ppv)
         {
             ppv = default;
-            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }

@@ -37,7 +37,7 @@ namespace WindowsUdk.ApplicationModel.DataTransfer
         }
 
         public static global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetDiscoveryFilter FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetDiscoveryFilter>.FromAbi(thisPtr);
-        internal ShareTargetDiscoveryFilter(WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.WindowsUdk.ApplicationModel.DataTransfer.IShareTargetDiscoveryFilterMethods.IID);
+        internal ShareTargetDiscoveryFilter(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.WindowsUdk.ApplicationModel.DataTransfer.IShareTargetDiscoveryFilterMethods.IID);
         public static bool operator ==(global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetDiscoveryFilter x, global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetDiscoveryFilter y) => (x is not null ? x.ThisPtr : default) == (y is not null ? y.ThisPtr : default);
         public static bool operator !=(global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetDiscoveryFilter x, global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetDiscoveryFilter y) => !(x == y);
         public bool Equals(ShareTargetDiscoveryFilter other) => this == other;
@@ -56,7 +56,7 @@ namespace WindowsUdk.ApplicationModel.DataTransfer
             return _additionalTypeData;
         }
         ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
-        WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
 
         public global::Windows.ApplicationModel.DataTransfer.DataPackageView DataPackage
         {
@@ -101,7 +101,7 @@ namespace WindowsUdk.ApplicationModel.DataTransfer
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out nint ppv)
         {
             ppv = default;
-            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }

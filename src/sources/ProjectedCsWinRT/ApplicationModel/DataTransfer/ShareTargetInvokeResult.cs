@@ -19,7 +19,7 @@ namespace WindowsUdk.ApplicationModel.DataTransfer
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IShareTargetInvokeResult => _inner;
 
         public static global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult>.FromAbi(thisPtr);
-        internal ShareTargetInvokeResult(WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.WindowsUdk.ApplicationModel.DataTransfer.IShareTargetInvokeResultMethods.IID);
+        internal ShareTargetInvokeResult(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.WindowsUdk.ApplicationModel.DataTransfer.IShareTargetInvokeResultMethods.IID);
         public static bool operator ==(global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult x, global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult y) => (x is not null ? x.ThisPtr : default) == (y is not null ? y.ThisPtr : default);
         public static bool operator !=(global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult x, global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult y) => !(x == y);
         public bool Equals(ShareTargetInvokeResult other) => this == other;
@@ -38,9 +38,9 @@ namespace WindowsUdk.ApplicationModel.DataTransfer
             return _additionalTypeData;
         }
         ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
-        WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
 
-        public System.Exception ExtendedError
+        public global::System.Exception ExtendedError
         {
             get => global::ABI.WindowsUdk.ApplicationModel.DataTransfer.IShareTargetInvokeResultMethods.get_ExtendedError(_objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IShareTargetInvokeResult);
         }
@@ -58,7 +58,7 @@ namespace WindowsUdk.ApplicationModel.DataTransfer
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out nint ppv)
         {
             ppv = default;
-            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }

@@ -5,16 +5,16 @@ namespace WindowsUdk.UI.Input
     [WindowsRuntimeType("windowsudk")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Input.InputGestureManager))]
     [ABI.WindowsUdk.UI.Input.InputGestureManagerRcwFactory]
-    [WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Input.IInputGestureManager))]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Input.IInputGestureManager))]
     [Windows.Foundation.Metadata.ContractVersion(typeof(TouchProcessorsContract), 65536u)]
     public sealed partial class InputGestureManager : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
         private nint ThisPtr => ((_inner != null) ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr);
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_IInputGestureManager => _inner;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_IInputGestureManager => _inner;
 
-        public static I As<I>() => WinRT.ActivationFactory.Get("WindowsUdk.UI.Input.InputGestureManager").AsInterface<I>();
+        public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Input.InputGestureManager").AsInterface<I>();
 
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_IInputGestureManagerStatics
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_IInputGestureManagerStatics
         {
             get
             {
@@ -23,13 +23,13 @@ namespace WindowsUdk.UI.Input
                 {
                     return factory;
                 }
-                return ___objRef_global__WindowsUdk_UI_Input_IInputGestureManagerStatics = WinRT.ActivationFactory.Get("WindowsUdk.UI.Input.InputGestureManager", ABI.WindowsUdk.UI.Input.IInputGestureManagerStaticsMethods.IID);
+                return ___objRef_global__WindowsUdk_UI_Input_IInputGestureManagerStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Input.InputGestureManager", ABI.WindowsUdk.UI.Input.IInputGestureManagerStaticsMethods.IID);
             }
         }
 
-        public static InputGestureManager FromAbi(nint thisPtr) => thisPtr == default ? null : WinRT.MarshalInspectable<global::WindowsUdk.UI.Input.InputGestureManager>.FromAbi(thisPtr);
+        public static InputGestureManager FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Input.InputGestureManager>.FromAbi(thisPtr);
 
-        internal InputGestureManager(WinRT.IObjectReference obj)
+        internal InputGestureManager(global::WinRT.IObjectReference obj)
         {
             _inner = obj.As(ABI.WindowsUdk.UI.Input.IInputGestureManagerMethods.IID);
         }
@@ -41,9 +41,9 @@ namespace WindowsUdk.UI.Input
         public override bool Equals(object obj) => obj is InputGestureManager that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         bool IWinRTObject.HasUnwrappableNativeObject => true;
-        WinRT.IObjectReference IWinRTObject.NativeObject => _inner;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache() { global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null); return _queryInterfaceCache; }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> IWinRTObject.QueryInterfaceCache => _queryInterfaceCache  ?? MakeQueryInterfaceCache();
+        global::WinRT.IObjectReference IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() { global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null); return _queryInterfaceCache; }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> IWinRTObject.QueryInterfaceCache => _queryInterfaceCache  ?? MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() { global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null); return _additionalTypeData; }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
 
@@ -60,7 +60,7 @@ namespace WindowsUdk.UI.Input
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = default;
-            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }

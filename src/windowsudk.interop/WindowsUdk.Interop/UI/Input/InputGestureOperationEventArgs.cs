@@ -5,13 +5,13 @@ namespace WindowsUdk.UI.Input
     [WindowsRuntimeType("windowsudk")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Input.InputGestureOperationEventArgs))]
     [ABI.WindowsUdk.UI.Input.InputGestureOperationEventArgsRcwFactory]
-    [WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Input.IInputGestureOperationEventArgs))]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Input.IInputGestureOperationEventArgs))]
     [Windows.Foundation.Metadata.ContractVersion(typeof(TouchProcessorsContract), 65536u)]
     public sealed partial class InputGestureOperationEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
-        public static InputGestureOperationEventArgs FromAbi(nint thisPtr) => thisPtr == default ? null : WinRT.MarshalInspectable<global::WindowsUdk.UI.Input.InputGestureOperationEventArgs>.FromAbi(thisPtr);
+        public static InputGestureOperationEventArgs FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Input.InputGestureOperationEventArgs>.FromAbi(thisPtr);
 
-        internal InputGestureOperationEventArgs(WinRT.IObjectReference obj)
+        internal InputGestureOperationEventArgs(global::WinRT.IObjectReference obj)
         {
             _inner = obj.As(ABI.WindowsUdk.UI.Input.IInputGestureOperationEventArgsMethods.IID);
         }
@@ -23,12 +23,12 @@ namespace WindowsUdk.UI.Input
         public override bool Equals(object obj) => obj is InputGestureOperationEventArgs that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         bool IWinRTObject.HasUnwrappableNativeObject => true;
-        WinRT.IObjectReference IWinRTObject.NativeObject => _inner;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache() { global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null); return _queryInterfaceCache; }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> IWinRTObject.QueryInterfaceCache => _queryInterfaceCache  ?? MakeQueryInterfaceCache();
+        global::WinRT.IObjectReference IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() { global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null); return _queryInterfaceCache; }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> IWinRTObject.QueryInterfaceCache => _queryInterfaceCache  ?? MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() { global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null); return _additionalTypeData; }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_IInputGestureOperationEventArgs => _inner;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_IInputGestureOperationEventArgs => _inner;
         private nint ThisPtr => ((_inner != null) ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr);
 
         public global::System.Collections.Generic.IList<global::Windows.Foundation.Point> GesturePoints => ABI.WindowsUdk.UI.Input.IInputGestureOperationEventArgsMethods.get_GesturePoints(_objRef_global__WindowsUdk_UI_Input_IInputGestureOperationEventArgs);
@@ -45,7 +45,7 @@ namespace WindowsUdk.UI.Input
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = default;
-            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }

@@ -26,19 +26,19 @@ namespace WindowsUdk.UI.Input.Text
     {
         private IntPtr ThisPtr => _inner is null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Text_ISimplifiedChinesePinyinSettings => _inner;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Text_ISimplifiedChinesePinyinSettings => _inner;
 
-        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Input_Text_ISimplifiedChinesePinyinSettings2()
+        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Input_Text_ISimplifiedChinesePinyinSettings2()
         {
             Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Input_Text_ISimplifiedChinesePinyinSettings2, ((IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.WindowsUdk.UI.Input.Text.ISimplifiedChinesePinyinSettings2Methods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Input_Text_ISimplifiedChinesePinyinSettings2;
         }
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Text_ISimplifiedChinesePinyinSettings2 => ___objRef_global__WindowsUdk_UI_Input_Text_ISimplifiedChinesePinyinSettings2 ?? Make___objRef_global__WindowsUdk_UI_Input_Text_ISimplifiedChinesePinyinSettings2();
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Text_ISimplifiedChinesePinyinSettings2 => ___objRef_global__WindowsUdk_UI_Input_Text_ISimplifiedChinesePinyinSettings2 ?? Make___objRef_global__WindowsUdk_UI_Input_Text_ISimplifiedChinesePinyinSettings2();
 
         public static global::WindowsUdk.UI.Input.Text.SimplifiedChinesePinyinSettings FromAbi(nint thisPtr) =>
             thisPtr != IntPtr.Zero ? global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Input.Text.SimplifiedChinesePinyinSettings>.FromAbi(thisPtr) : null;
 
-        internal SimplifiedChinesePinyinSettings(WinRT.IObjectReference objRef) => _inner = objRef.As(ABI.WindowsUdk.UI.Input.Text.ISimplifiedChinesePinyinSettingsMethods.IID);
+        internal SimplifiedChinesePinyinSettings(global::WinRT.IObjectReference objRef) => _inner = objRef.As(ABI.WindowsUdk.UI.Input.Text.ISimplifiedChinesePinyinSettingsMethods.IID);
         public static bool operator ==(SimplifiedChinesePinyinSettings x, SimplifiedChinesePinyinSettings y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
         public static bool operator !=(SimplifiedChinesePinyinSettings x, SimplifiedChinesePinyinSettings y) => !(x == y);
         public bool Equals(SimplifiedChinesePinyinSettings other) => this == other;
@@ -46,7 +46,7 @@ namespace WindowsUdk.UI.Input.Text
         public override int GetHashCode() => ThisPtr.GetHashCode();
 
         bool IWinRTObject.HasUnwrappableNativeObject => true;
-        IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
+        IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
         private ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> MakeQueryInterfaceCache() => Interlocked.CompareExchange(ref _queryInterfaceCache, [], null) ?? _queryInterfaceCache;
         ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private ConcurrentDictionary<RuntimeTypeHandle, object> MakeAdditionalTypeData() => Interlocked.CompareExchange(ref _additionalTypeData, [], null) ?? _additionalTypeData;

@@ -26,12 +26,12 @@ namespace WindowsUdk.UI.Input.Text
     {
         private IntPtr ThisPtr => _inner is null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Text_ISimplifiedChineseWubiSettings => _inner;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Text_ISimplifiedChineseWubiSettings => _inner;
 
         public static global::WindowsUdk.UI.Input.Text.SimplifiedChineseWubiSettings FromAbi(nint thisPtr) =>
             thisPtr != IntPtr.Zero ? global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Input.Text.SimplifiedChineseWubiSettings>.FromAbi(thisPtr) : null;
 
-        internal SimplifiedChineseWubiSettings(WinRT.IObjectReference objRef) => _inner = objRef.As(ABI.WindowsUdk.UI.Input.Text.ISimplifiedChineseWubiSettingsMethods.IID);
+        internal SimplifiedChineseWubiSettings(global::WinRT.IObjectReference objRef) => _inner = objRef.As(ABI.WindowsUdk.UI.Input.Text.ISimplifiedChineseWubiSettingsMethods.IID);
         public static bool operator ==(SimplifiedChineseWubiSettings x, SimplifiedChineseWubiSettings y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
         public static bool operator !=(SimplifiedChineseWubiSettings x, SimplifiedChineseWubiSettings y) => !(x == y);
         public bool Equals(SimplifiedChineseWubiSettings other) => this == other;
@@ -39,7 +39,7 @@ namespace WindowsUdk.UI.Input.Text
         public override int GetHashCode() => ThisPtr.GetHashCode();
 
         bool IWinRTObject.HasUnwrappableNativeObject => true;
-        IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
+        IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
         private ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> MakeQueryInterfaceCache() => Interlocked.CompareExchange(ref _queryInterfaceCache, [], null) ?? _queryInterfaceCache;
         ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private ConcurrentDictionary<RuntimeTypeHandle, object> MakeAdditionalTypeData() => Interlocked.CompareExchange(ref _additionalTypeData, [], null) ?? _additionalTypeData;

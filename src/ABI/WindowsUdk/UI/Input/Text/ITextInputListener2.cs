@@ -18,7 +18,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
 
 namespace ABI.WindowsUdk.UI.Input.Text
 {
-    [Guid("2171E35C-FA54-544F-B32F-AF33702C3D97")]
+    [global::System.Runtime.InteropServices.Guid("2171E35C-FA54-544F-B32F-AF33702C3D97")]
     internal unsafe interface ITextInputListener2 : global::WindowsUdk.UI.Input.Text.ITextInputListener2
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;

@@ -18,7 +18,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
 
 namespace ABI.WindowsUdk.UI.Input.Text
 {
-    [Guid("1D73520B-3DA9-5343-BAC3-9F8CE5D718B1")]
+    [global::System.Runtime.InteropServices.Guid("1D73520B-3DA9-5343-BAC3-9F8CE5D718B1")]
     internal unsafe interface ITextInputListenerStatics : global::WindowsUdk.UI.Input.Text.ITextInputListenerStatics
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;

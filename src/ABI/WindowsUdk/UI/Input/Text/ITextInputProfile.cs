@@ -18,7 +18,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
 
 namespace ABI.WindowsUdk.UI.Input.Text
 {
-    [Guid("BE656A1F-2F82-5E4C-AA49-350C32FADDAF")]
+    [global::System.Runtime.InteropServices.Guid("BE656A1F-2F82-5E4C-AA49-350C32FADDAF")]
     internal unsafe interface ITextInputProfile : global::WindowsUdk.UI.Input.Text.ITextInputProfile
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;

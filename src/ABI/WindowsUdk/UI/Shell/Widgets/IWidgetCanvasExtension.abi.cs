@@ -5,7 +5,7 @@
 namespace ABI.WindowsUdk.UI.Shell.Widgets
 {
     using global::System;
-    using System.Collections.Generic;
+    using global::System.Collections.Generic;
     using global::System.ComponentModel;
     using global::System.Runtime.CompilerServices;
     using global::System.Runtime.InteropServices;

@@ -67,7 +67,7 @@ namespace ABI.WindowsUdk.Graphics.Capture
         public static unsafe global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.Graphics.Capture.DisplayCaptureWindowFilter obj)
         => obj is not null ? MarshalInspectable<global::WindowsUdk.Graphics.Capture.DisplayCaptureWindowFilter>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.Graphics.Capture.IDisplayCaptureWindowFilterMethods.IID, true) : null;
 
-        public static unsafe WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.Graphics.Capture.DisplayCaptureWindowFilter obj)
+        public static unsafe global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.Graphics.Capture.DisplayCaptureWindowFilter obj)
         => MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.Graphics.Capture.IDisplayCaptureWindowFilterMethods.IID, true);
 
         public static unsafe IntPtr GetAbi(global::WinRT.IObjectReference value)

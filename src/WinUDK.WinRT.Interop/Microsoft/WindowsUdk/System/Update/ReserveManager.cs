@@ -13,13 +13,13 @@ namespace ABI.WindowsUdk.System.Update
         public static unsafe IObjectReference CreateMarshaler(global::WindowsUdk.System.Update.ReserveManager obj) =>
             
             obj is not null ?
-            WinRT.MarshalInspectable<global::WindowsUdk.System.Update.ReserveManager>.CreateMarshaler<IUnknownVftbl>(
+            global::WinRT.MarshalInspectable<global::WindowsUdk.System.Update.ReserveManager>.CreateMarshaler<IUnknownVftbl>(
                 obj,
                 global::ABI.WindowsUdk.System.Update.IReserveManagerMethods.IID,
                 true) : null;
 
         public static ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.System.Update.ReserveManager obj) => 
-            WinRT.MarshalInspectable<object>.CreateMarshaler2(
+            global::WinRT.MarshalInspectable<object>.CreateMarshaler2(
                 (object)obj,
                 global::ABI.WindowsUdk.System.Update.IReserveManagerMethods.IID,
                 true);

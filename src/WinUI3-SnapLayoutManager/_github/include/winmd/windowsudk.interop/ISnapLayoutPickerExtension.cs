@@ -75,8 +75,8 @@ namespace ABI.WindowsUdk.UI.Shell
             {
                 var thisPtr = _obj.ThisPtr;
                 return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_SnapLayoutPickerExtension__object_(_obj,
-                    (delegate* unmanaged[Stdcall]<System.IntPtr, System.IntPtr, global::WinRT.EventRegistrationToken*, int>)(*(void***)thisPtr)[8],
-                    (delegate* unmanaged[Stdcall]<System.IntPtr, global::WinRT.EventRegistrationToken, int>)(*(void***)thisPtr)[9], 0);
+                    (delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>)(*(void***)thisPtr)[8],
+                    (delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>)(*(void***)thisPtr)[9], 0);
             });
         }
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ISnapLayoutPickerExtension2.AbiToProjectionVftablePtr;

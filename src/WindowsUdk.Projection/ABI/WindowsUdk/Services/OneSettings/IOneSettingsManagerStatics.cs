@@ -8,7 +8,7 @@ using global::WindowsUdk.Services.OneSettings;
 
 namespace ABI.WindowsUdk.Services.OneSettings
 {
-    [Guid("1EA95298-8257-597F-AC75-A3052E439CAB")]
+    [global::System.Runtime.InteropServices.Guid("1EA95298-8257-597F-AC75-A3052E439CAB")]
     internal interface IOneSettingsManagerStatics : global::WindowsUdk.Services.OneSettings.IOneSettingsManagerStatics
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
@@ -84,7 +84,7 @@ namespace ABI.WindowsUdk.Services.OneSettings
         public static IntPtr AbiToProjectionVftablePtr => ABI.WindowsUdk.Services.OneSettings.IOneSettingsManagerStatics2.AbiToProjectionVftablePtr;
     }
 
-    [Guid("B0B539CC-F1CE-5A6C-A692-07A696C19042")]
+    [global::System.Runtime.InteropServices.Guid("B0B539CC-F1CE-5A6C-A692-07A696C19042")]
     internal interface IOneSettingsManagerStatics2 : global::WindowsUdk.Services.OneSettings.IOneSettingsManagerStatics2
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
@@ -109,7 +109,7 @@ namespace ABI.WindowsUdk.Services.OneSettings
         public static IntPtr AbiToProjectionVftablePtr => ABI.WindowsUdk.Services.OneSettings.IOneSettingsManagerStatics3.AbiToProjectionVftablePtr;
     }
 
-    [Guid("E2010C35-2AFA-5B23-9000-85237D0E7799")]
+    [global::System.Runtime.InteropServices.Guid("E2010C35-2AFA-5B23-9000-85237D0E7799")]
     internal interface IOneSettingsManagerStatics3 : global::WindowsUdk.Services.OneSettings.IOneSettingsManagerStatics3
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
@@ -138,7 +138,7 @@ namespace ABI.WindowsUdk.Services.OneSettings
         public static IntPtr AbiToProjectionVftablePtr => ABI.WindowsUdk.Services.OneSettings.IOneSettingsManagerStatics4.AbiToProjectionVftablePtr;
     }
 
-    [Guid("88F878E1-57EB-52A1-B73A-0CF52E83A696")]
+    [global::System.Runtime.InteropServices.Guid("88F878E1-57EB-52A1-B73A-0CF52E83A696")]
     internal interface IOneSettingsManagerStatics4 : global::WindowsUdk.Services.OneSettings.IOneSettingsManagerStatics4
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
@@ -168,7 +168,7 @@ namespace ABI.WindowsUdk.Services.OneSettings
         public static IntPtr AbiToProjectionVftablePtr => ABI.WindowsUdk.Services.OneSettings.IOneSettingsPayload.AbiToProjectionVftablePtr;
     }
 
-    [Guid("A447C7E6-693C-5E89-B4BC-E7B1CCEDA885")]
+    [global::System.Runtime.InteropServices.Guid("A447C7E6-693C-5E89-B4BC-E7B1CCEDA885")]
     internal interface IOneSettingsPayload : global::WindowsUdk.Services.OneSettings.IOneSettingsPayload
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
@@ -369,7 +369,7 @@ namespace ABI.WindowsUdk.Services.OneSettings
         public static IntPtr AbiToProjectionVftablePtr => ABI.WindowsUdk.Services.OneSettings.IOneSettingsPayload2.AbiToProjectionVftablePtr;
     }
 
-    [Guid("D65556D3-CCA9-5B76-8F75-6BB6B9B106D7")]
+    [global::System.Runtime.InteropServices.Guid("D65556D3-CCA9-5B76-8F75-6BB6B9B106D7")]
     internal interface IOneSettingsPayload2 : global::WindowsUdk.Services.OneSettings.IOneSettingsPayload2
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;

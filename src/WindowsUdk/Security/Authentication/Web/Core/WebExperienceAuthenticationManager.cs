@@ -1,25 +1,25 @@
 namespace WindowsUdk.Security.Authentication.Web.Core
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
-    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Security.Authentication.Web.Core.WebExperienceAuthenticationManager))]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Security.Authentication.Web.Core.WebExperienceAuthenticationManager))]
     [global::ABI.WindowsUdk.Security.Authentication.Web.Core.WebExperienceAuthenticationManagerRcwFactory]
     [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.Security.Authentication.Web.Core.IWebExperienceAuthenticationManager))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Security.Authentication.Web.Core.WebCoreContract), 65536u)]
-    public sealed partial class WebExperienceAuthenticationManager : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    public sealed partial class WebExperienceAuthenticationManager : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
-        private nint ThisPtr => _inner is null ? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_Security_Authentication_Web_Core_IWebExperienceAuthenticationManager => _inner;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Security_Authentication_Web_Core_IWebExperienceAuthenticationManager => _inner;
 
-        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_Security_Authentication_Web_Core_IWebExperienceAuthenticationManager2()
+        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_Security_Authentication_Web_Core_IWebExperienceAuthenticationManager2()
         {
             global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_Security_Authentication_Web_Core_IWebExperienceAuthenticationManager2,
-                ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.Security.Authentication.Web.Core.IWebExperienceAuthenticationManager2Methods.IID), null);
+                ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.Security.Authentication.Web.Core.IWebExperienceAuthenticationManager2Methods.IID), null);
             return ___objRef_global__WindowsUdk_Security_Authentication_Web_Core_IWebExperienceAuthenticationManager2;
         }
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_Security_Authentication_Web_Core_IWebExperienceAuthenticationManager2 => ___objRef_global__WindowsUdk_Security_Authentication_Web_Core_IWebExperienceAuthenticationManager2 ?? Make___objRef_global__WindowsUdk_Security_Authentication_Web_Core_IWebExperienceAuthenticationManager2();
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Security_Authentication_Web_Core_IWebExperienceAuthenticationManager2 => ___objRef_global__WindowsUdk_Security_Authentication_Web_Core_IWebExperienceAuthenticationManager2 ?? Make___objRef_global__WindowsUdk_Security_Authentication_Web_Core_IWebExperienceAuthenticationManager2();
 
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_Security_Authentication_Web_Core_IWebExperienceAuthenticationManagerFactory
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Security_Authentication_Web_Core_IWebExperienceAuthenticationManagerFactory
         {
             get
             {
@@ -28,7 +28,7 @@ namespace WindowsUdk.Security.Authentication.Web.Core
                     return objRef;
                 }
 
-                return ___objRef_global__WindowsUdk_Security_Authentication_Web_Core_IWebExperienceAuthenticationManagerFactory = WinRT.ActivationFactory.Get("WindowsUdk.Security.Authentication.Web.Core.WebExperienceAuthenticationManager", global::ABI.WindowsUdk.Security.Authentication.Web.Core.IWebExperienceAuthenticationManagerFactoryMethods.IID);
+                return ___objRef_global__WindowsUdk_Security_Authentication_Web_Core_IWebExperienceAuthenticationManagerFactory = global::WinRT.ActivationFactory.Get("WindowsUdk.Security.Authentication.Web.Core.WebExperienceAuthenticationManager", global::ABI.WindowsUdk.Security.Authentication.Web.Core.IWebExperienceAuthenticationManagerFactoryMethods.IID);
             }
         }
 
@@ -37,19 +37,19 @@ namespace WindowsUdk.Security.Authentication.Web.Core
             var __h = WebExperienceAuthenticationManager._IWebExperienceAuthenticationManagerFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_Security_Authentication_Web_Core_IWebExperienceAuthenticationManagerFactory, scenarioId, activityId);
             try
             {
-                _inner = WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__h, global::ABI.WindowsUdk.Security.Authentication.Web.Core.IWebExperienceAuthenticationManagerMethods.IID, false);
+                _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__h, global::ABI.WindowsUdk.Security.Authentication.Web.Core.IWebExperienceAuthenticationManagerMethods.IID, false);
             }
             finally
             {
-                WinRT.MarshalInspectable<object>.DisposeAbi(__h);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__h);
             }
-            WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
-            WinRT.ComWrappersHelper.Init(_inner, false);
+            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
+            global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
 
-        public static global::WindowsUdk.Security.Authentication.Web.Core.WebExperienceAuthenticationManager FromAbi(nint thisPtr) => thisPtr == default(nint) ? null : WinRT.MarshalInspectable<global::WindowsUdk.Security.Authentication.Web.Core.WebExperienceAuthenticationManager>.FromAbi(thisPtr);
+        public static global::WindowsUdk.Security.Authentication.Web.Core.WebExperienceAuthenticationManager FromAbi(nint thisPtr) => thisPtr == default(nint) ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.Security.Authentication.Web.Core.WebExperienceAuthenticationManager>.FromAbi(thisPtr);
 
-        internal WebExperienceAuthenticationManager(WinRT.IObjectReference objRef)
+        internal WebExperienceAuthenticationManager(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.Security.Authentication.Web.Core.IWebExperienceAuthenticationManagerMethods.IID);
         }
@@ -60,12 +60,12 @@ namespace WindowsUdk.Security.Authentication.Web.Core
         public override bool Equals(object obj) => obj is WebExperienceAuthenticationManager other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
 
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache() => global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null) ?? _queryInterfaceCache;
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache is null ? MakeQueryInterfaceCache() : _queryInterfaceCache;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() => global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null) ?? _queryInterfaceCache;
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache is null ? MakeQueryInterfaceCache() : _queryInterfaceCache;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() => global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null) ?? _additionalTypeData;
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData is null ? MakeAdditionalTypeData() : _additionalTypeData;
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData is null ? MakeAdditionalTypeData() : _additionalTypeData;
 
         public global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Security.Authentication.Web.Core.WebExperienceAuthenticationTokenResult>
         RequestDeviceTokenForUrlAsync(global::Windows.System.User user, string targetUrl, string policy, string appGuid) => global::ABI.WindowsUdk.Security.Authentication.Web.Core.IWebExperienceAuthenticationManagerMethods.RequestDeviceTokenForUrlAsync(_objRef_global__WindowsUdk_Security_Authentication_Web_Core_IWebExperienceAuthenticationManager, user, targetUrl, policy, appGuid);
@@ -85,12 +85,12 @@ namespace WindowsUdk.Security.Authentication.Web.Core
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = default;
-            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
 
-            if (((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }

@@ -13,14 +13,14 @@ namespace WindowsUdk.UI.Shell
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.InputExperienceContract), 65536u)]
     public unsafe partial class InputExperienceControl : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
     {
-        private IntPtr ThisPtr => _inner?.ThisPtr ?? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IInputExperienceControl()
         {
-            Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_IInputExperienceControl, ((WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IInputExperienceControlMethods.IID), null);
+            Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_IInputExperienceControl, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IInputExperienceControlMethods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Shell_IInputExperienceControl;
         }
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IInputExperienceControl => ___objRef_global__WindowsUdk_UI_Shell_IInputExperienceControl ?? Make___objRef_global__WindowsUdk_UI_Shell_IInputExperienceControl();
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IInputExperienceControlFactory
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IInputExperienceControlFactory
         {
             get
             {
@@ -55,26 +55,26 @@ namespace WindowsUdk.UI.Shell
         {
             _inner = objRef.As(global::ABI.WindowsUdk.UI.Shell.IInputExperienceControlMethods.IID);
         }
-        public static bool operator ==(global::WindowsUdk.UI.Shell.InputExperienceControl x, global::WindowsUdk.UI.Shell.InputExperienceControl y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(global::WindowsUdk.UI.Shell.InputExperienceControl x, global::WindowsUdk.UI.Shell.InputExperienceControl y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator !=(global::WindowsUdk.UI.Shell.InputExperienceControl x, global::WindowsUdk.UI.Shell.InputExperienceControl y) => !(x == y);
         public bool Equals(global::WindowsUdk.UI.Shell.InputExperienceControl other) => this == other;
         public override bool Equals(object obj) => obj is global::WindowsUdk.UI.Shell.InputExperienceControl other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         protected InputExperienceControl(global::WinRT.DerivedComposed _) { }
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => this.GetType() == typeof(global::WindowsUdk.UI.Shell.InputExperienceControl);
-        global::WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => this.GetType() == typeof(global::WindowsUdk.UI.Shell.InputExperienceControl);
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
         ConcurrentDictionary<RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             Interlocked.CompareExchange(ref _queryInterfaceCache, new ConcurrentDictionary<RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
-        ConcurrentDictionary<RuntimeTypeHandle, global::WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        ConcurrentDictionary<RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         ConcurrentDictionary<RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             Interlocked.CompareExchange(ref _additionalTypeData, new ConcurrentDictionary<RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
-        ConcurrentDictionary<RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        ConcurrentDictionary<RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         public void Activate(string activatorName) => global::ABI.WindowsUdk.UI.Shell.IInputExperienceControlMethods.Activate(_objRef_global__WindowsUdk_UI_Shell_IInputExperienceControl, activatorName);
         public void Deactivate(string activatorName) => global::ABI.WindowsUdk.UI.Shell.IInputExperienceControlMethods.Deactivate(_objRef_global__WindowsUdk_UI_Shell_IInputExperienceControl, activatorName);
         public event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.InputExperienceControl, object> Activated

@@ -33,7 +33,7 @@ namespace WindowsUdk.UI.Shell
         {
             _inner = objRef.As(global::ABI.WindowsUdk.UI.Shell.IInputExperienceHostModelMethods.IID);
         }
-        public static bool operator ==(global::WindowsUdk.UI.Shell.InputExperienceHostModel x, global::WindowsUdk.UI.Shell.InputExperienceHostModel y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(global::WindowsUdk.UI.Shell.InputExperienceHostModel x, global::WindowsUdk.UI.Shell.InputExperienceHostModel y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator !=(global::WindowsUdk.UI.Shell.InputExperienceHostModel x, global::WindowsUdk.UI.Shell.InputExperienceHostModel y) => !(x == y);
         public bool Equals(global::WindowsUdk.UI.Shell.InputExperienceHostModel other) => this == other;
         public override bool Equals(object obj) => obj is global::WindowsUdk.UI.Shell.InputExperienceHostModel other && this == other;

@@ -13,14 +13,14 @@ namespace WindowsUdk.UI.Shell
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.InputExperienceContract), 65536u)]
     public unsafe partial class InputSwitcherExtension : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
     {
-        private IntPtr ThisPtr => _inner?.ThisPtr ?? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IInputSwitcherExtension()
         {
-            Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_IInputSwitcherExtension, ((WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IInputSwitcherExtensionMethods.IID), null);
+            Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_IInputSwitcherExtension, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IInputSwitcherExtensionMethods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Shell_IInputSwitcherExtension;
         }
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IInputSwitcherExtension => ___objRef_global__WindowsUdk_UI_Shell_IInputSwitcherExtension ?? Make___objRef_global__WindowsUdk_UI_Shell_IInputSwitcherExtension();
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IInputSwitcherExtensionFactory
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IInputSwitcherExtensionFactory
         {
             get
             {
@@ -54,26 +54,26 @@ namespace WindowsUdk.UI.Shell
         {
             _inner = objRef.As(global::ABI.WindowsUdk.UI.Shell.IInputSwitcherExtensionMethods.IID);
         }
-        public static bool operator ==(global::WindowsUdk.UI.Shell.InputSwitcherExtension x, global::WindowsUdk.UI.Shell.InputSwitcherExtension y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
+        public static bool operator ==(global::WindowsUdk.UI.Shell.InputSwitcherExtension x, global::WindowsUdk.UI.Shell.InputSwitcherExtension y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator !=(global::WindowsUdk.UI.Shell.InputSwitcherExtension x, global::WindowsUdk.UI.Shell.InputSwitcherExtension y) => !(x == y);
         public bool Equals(global::WindowsUdk.UI.Shell.InputSwitcherExtension other) => this == other;
         public override bool Equals(object obj) => obj is global::WindowsUdk.UI.Shell.InputSwitcherExtension other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         protected InputSwitcherExtension(global::WinRT.DerivedComposed _) { }
-        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => this.GetType() == typeof(global::WindowsUdk.UI.Shell.InputSwitcherExtension);
-        global::WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => this.GetType() == typeof(global::WindowsUdk.UI.Shell.InputSwitcherExtension);
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
         ConcurrentDictionary<RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             Interlocked.CompareExchange(ref _queryInterfaceCache, new ConcurrentDictionary<RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
-        ConcurrentDictionary<RuntimeTypeHandle, global::WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        ConcurrentDictionary<RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         ConcurrentDictionary<RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             Interlocked.CompareExchange(ref _additionalTypeData, new ConcurrentDictionary<RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
-        ConcurrentDictionary<RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        ConcurrentDictionary<RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         public void Show() => global::ABI.WindowsUdk.UI.Shell.IInputSwitcherExtensionMethods.Show(_objRef_global__WindowsUdk_UI_Shell_IInputSwitcherExtension);
         public void Hide() => global::ABI.WindowsUdk.UI.Shell.IInputSwitcherExtensionMethods.Hide(_objRef_global__WindowsUdk_UI_Shell_IInputSwitcherExtension);
         public void InvokeCurrentItem() => global::ABI.WindowsUdk.UI.Shell.IInputSwitcherExtensionMethods.InvokeCurrentItem(_objRef_global__WindowsUdk_UI_Shell_IInputSwitcherExtension);

@@ -5,9 +5,9 @@
 namespace WindowsUdk.UI.StartScreen.Implementation
 {
     using System;
-    using System.Collections.Concurrent;
-    using System.Runtime.InteropServices;
-    using System.Threading;
+    using global::System.Collections.Concurrent;
+    using global::System.Runtime.InteropServices;
+    using global::System.Threading;
 
     using global::Windows.Foundation;
     using global::Windows.Foundation.Collections;
@@ -23,7 +23,7 @@ namespace WindowsUdk.UI.StartScreen.Implementation
         private IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_StartScreen_Implementation_IReactivatingForDragEventArgs => _inner;
         public static ReactivatingForDragEventArgs FromAbi(nint thisPtr) => thisPtr == default ? null : (ReactivatingForDragEventArgs)global::WinRT.MarshalInspectable<ReactivatingForDragEventArgs>.FromAbi(thisPtr);
-        internal ReactivatingForDragEventArgs(WinRT.IObjectReference objRef)
+        internal ReactivatingForDragEventArgs(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.UI.StartScreen.Implementation.IReactivatingForDragEventArgsMethods.IID);
         }
@@ -35,14 +35,14 @@ namespace WindowsUdk.UI.StartScreen.Implementation
         public override int GetHashCode() => ThisPtr.GetHashCode();
 
         bool IWinRTObject.HasUnwrappableNativeObject => true;
-        WinRT.IObjectReference IWinRTObject.NativeObject => _inner;
-        private ConcurrentDictionary<RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        global::WinRT.IObjectReference IWinRTObject.NativeObject => _inner;
+        private ConcurrentDictionary<RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            Interlocked.CompareExchange(ref _queryInterfaceCache, new ConcurrentDictionary<RuntimeTypeHandle, WinRT.IObjectReference>(), null);
+            Interlocked.CompareExchange(ref _queryInterfaceCache, new ConcurrentDictionary<RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
 
-        ConcurrentDictionary<RuntimeTypeHandle, WinRT.IObjectReference> IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        ConcurrentDictionary<RuntimeTypeHandle, global::WinRT.IObjectReference> IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private ConcurrentDictionary<RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             Interlocked.CompareExchange(ref _additionalTypeData, new ConcurrentDictionary<RuntimeTypeHandle, object>(), null);

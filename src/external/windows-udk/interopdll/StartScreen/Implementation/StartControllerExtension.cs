@@ -5,10 +5,10 @@
 namespace WindowsUdk.UI.StartScreen.Implementation
 {
     using System;
-    using System.Collections.Concurrent;
-    using System.Collections.Generic;
-    using System.Runtime.InteropServices;
-    using System.Threading;
+    using global::System.Collections.Concurrent;
+    using global::System.Collections.Generic;
+    using global::System.Runtime.InteropServices;
+    using global::System.Threading;
 
     using global::Windows.Foundation;
     using global::Windows.Foundation.Collections;
@@ -24,7 +24,7 @@ namespace WindowsUdk.UI.StartScreen.Implementation
         private IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IStartControllerExtension()
         {
-            Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IStartControllerExtension, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.StartScreen.Implementation.IStartControllerExtensionMethods.IID), null);
+            Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IStartControllerExtension, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.StartScreen.Implementation.IStartControllerExtensionMethods.IID), null);
             return ___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IStartControllerExtension;
         }
 
@@ -34,17 +34,17 @@ namespace WindowsUdk.UI.StartScreen.Implementation
             get
             {
                 if (___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IStartControllerExtensionFactory is {} objRef && objRef.IsInCurrentContext) return objRef;
-                return ___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IStartControllerExtensionFactory = WinRT.ActivationFactory.Get("WindowsUdk.UI.StartScreen.Implementation.StartControllerExtension", global::ABI.WindowsUdk.UI.StartScreen.Implementation.IStartControllerExtensionFactoryMethods.IID);
+                return ___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IStartControllerExtensionFactory = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.StartScreen.Implementation.StartControllerExtension", global::ABI.WindowsUdk.UI.StartScreen.Implementation.IStartControllerExtensionFactoryMethods.IID);
             }
         }
 
-        public static I As<I>() => WinRT.ActivationFactory.Get("WindowsUdk.UI.StartScreen.Implementation.StartControllerExtension").AsInterface<I>();
+        public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.UI.StartScreen.Implementation.StartControllerExtension").AsInterface<I>();
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_StartScreen_Implementation_IStartControllerExtensionStatics
         {
             get
             {
                 if (___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IStartControllerExtensionStatics is {} objRef && objRef.IsInCurrentContext) return objRef;
-                return ___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IStartControllerExtensionStatics = WinRT.ActivationFactory.Get("WindowsUdk.UI.StartScreen.Implementation.StartControllerExtension", global::ABI.WindowsUdk.UI.StartScreen.Implementation.IStartControllerExtensionStaticsMethods.IID);
+                return ___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IStartControllerExtensionStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.StartScreen.Implementation.StartControllerExtension", global::ABI.WindowsUdk.UI.StartScreen.Implementation.IStartControllerExtensionStaticsMethods.IID);
             }
         }
 
@@ -63,7 +63,7 @@ namespace WindowsUdk.UI.StartScreen.Implementation
             get
             {
                 if (___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IStartControllerExtensionStatics2 is {} objRef && objRef.IsInCurrentContext) return objRef;
-                return ___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IStartControllerExtensionStatics2 = WinRT.ActivationFactory.Get("WindowsUdk.UI.StartScreen.Implementation.StartControllerExtension", global::ABI.WindowsUdk.UI.StartScreen.Implementation.IStartControllerExtensionStatics2Methods.IID);
+                return ___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IStartControllerExtensionStatics2 = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.StartScreen.Implementation.StartControllerExtension", global::ABI.WindowsUdk.UI.StartScreen.Implementation.IStartControllerExtensionStatics2Methods.IID);
             }
         }
 
@@ -73,7 +73,7 @@ namespace WindowsUdk.UI.StartScreen.Implementation
         }
 
         public static StartControllerExtension FromAbi(nint thisPtr) => thisPtr == default ? null : (StartControllerExtension)global::WinRT.MarshalInspectable<StartControllerExtension>.FromAbi(thisPtr);
-        protected internal StartControllerExtension(WinRT.IObjectReference objRef)
+        protected internal StartControllerExtension(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.UI.StartScreen.Implementation.IStartControllerExtensionMethods.IID);
         }
@@ -83,19 +83,19 @@ namespace WindowsUdk.UI.StartScreen.Implementation
         public bool Equals(StartControllerExtension other) => this == other;
         public override bool Equals(object obj) => obj is StartControllerExtension other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();
-        protected StartControllerExtension(WinRT.DerivedComposed _)
+        protected StartControllerExtension(global::WinRT.DerivedComposed _)
         {
         }
 
         bool IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(StartControllerExtension);
-        WinRT.IObjectReference IWinRTObject.NativeObject => _inner;
-        private ConcurrentDictionary<RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        global::WinRT.IObjectReference IWinRTObject.NativeObject => _inner;
+        private ConcurrentDictionary<RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            Interlocked.CompareExchange(ref _queryInterfaceCache, new ConcurrentDictionary<RuntimeTypeHandle, WinRT.IObjectReference>(), null);
+            Interlocked.CompareExchange(ref _queryInterfaceCache, new ConcurrentDictionary<RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
 
-        ConcurrentDictionary<RuntimeTypeHandle, WinRT.IObjectReference> IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        ConcurrentDictionary<RuntimeTypeHandle, global::WinRT.IObjectReference> IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private ConcurrentDictionary<RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             Interlocked.CompareExchange(ref _additionalTypeData, new ConcurrentDictionary<RuntimeTypeHandle, object>(), null);

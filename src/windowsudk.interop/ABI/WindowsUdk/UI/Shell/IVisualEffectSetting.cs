@@ -15,7 +15,7 @@ namespace ABI.WindowsUdk.UI.Shell
                 {
                     var thisPtr = _obj.ThisPtr;
                     return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_VisualEffectSetting__object_(_obj,
-                        (*(delegate* unmanaged[Stdcall]<IntPtr, System.IntPtr, global::WinRT.EventRegistrationToken*, int>**)thisPtr)[12],
+                        (*(delegate* unmanaged[Stdcall]<IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>**)thisPtr)[12],
                         (*(delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>**)thisPtr)[13], 0);
                 });
         private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.VisualEffectSetting, object>>> MakeValueChangedTable() =>
@@ -25,7 +25,7 @@ namespace ABI.WindowsUdk.UI.Shell
                 {
                     var thisPtr = _obj.ThisPtr;
                     return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_VisualEffectSetting__object_(_obj,
-                        (*(delegate* unmanaged[Stdcall]<IntPtr, System.IntPtr, global::WinRT.EventRegistrationToken*, int>**)thisPtr)[14],
+                        (*(delegate* unmanaged[Stdcall]<IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>**)thisPtr)[14],
                         (*(delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>**)thisPtr)[15], 1);
                 });
     }

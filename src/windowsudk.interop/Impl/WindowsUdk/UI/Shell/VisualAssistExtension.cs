@@ -14,15 +14,15 @@ namespace WindowsUdk.UI.Shell
     {
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
-        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IVisualAssistExtension()
+        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IVisualAssistExtension()
         {
             global::System.Threading.Interlocked.CompareExchange(ref this.___objRef_global__WindowsUdk_UI_Shell_IVisualAssistExtension, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.WindowsUdk.UI.Shell.IVisualAssistExtensionMethods.IID), null);
             return this.___objRef_global__WindowsUdk_UI_Shell_IVisualAssistExtension;
         }
 
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IVisualAssistExtension => this.___objRef_global__WindowsUdk_UI_Shell_IVisualAssistExtension ?? Make___objRef_global__WindowsUdk_UI_Shell_IVisualAssistExtension();
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IVisualAssistExtension => this.___objRef_global__WindowsUdk_UI_Shell_IVisualAssistExtension ?? Make___objRef_global__WindowsUdk_UI_Shell_IVisualAssistExtension();
 
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IVisualAssistExtensionFactory 
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IVisualAssistExtensionFactory 
         { 
             get
             {
@@ -40,7 +40,7 @@ namespace WindowsUdk.UI.Shell
         public static global::WindowsUdk.UI.Shell.VisualAssistExtension FromAbi(global::System.IntPtr thisPtr)
             => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.VisualAssistExtension>.FromAbi(thisPtr);
 
-        protected internal VisualAssistExtension(WinRT.IObjectReference objRef)
+        protected internal VisualAssistExtension(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(ABI.WindowsUdk.UI.Shell.IVisualAssistExtensionMethods.IID);
         }
@@ -50,7 +50,7 @@ namespace WindowsUdk.UI.Shell
         public bool Equals(VisualAssistExtension other) => this == other;
         public override bool Equals(object obj) => obj is VisualAssistExtension that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
-        protected VisualAssistExtension(WinRT.DerivedComposed _)
+        protected VisualAssistExtension(global::WinRT.DerivedComposed _)
         {
         }
 
@@ -58,13 +58,13 @@ namespace WindowsUdk.UI.Shell
 
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
 
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
 
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => this._queryInterfaceCache ?? MakeQueryInterfaceCache();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => this._queryInterfaceCache ?? MakeQueryInterfaceCache();
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {

@@ -14,15 +14,15 @@ namespace WindowsUdk.UI.Shell
     {
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
-        private WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IVisualEffectSetting()
+        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IVisualEffectSetting()
         {
             global::System.Threading.Interlocked.CompareExchange(ref this.___objRef_global__WindowsUdk_UI_Shell_IVisualEffectSetting, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.WindowsUdk.UI.Shell.IVisualEffectSettingMethods.IID), null);
             return this.___objRef_global__WindowsUdk_UI_Shell_IVisualEffectSetting;
         }
 
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IVisualEffectSetting => this.___objRef_global__WindowsUdk_UI_Shell_IVisualEffectSetting ?? Make___objRef_global__WindowsUdk_UI_Shell_IVisualEffectSetting();
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IVisualEffectSetting => this.___objRef_global__WindowsUdk_UI_Shell_IVisualEffectSetting ?? Make___objRef_global__WindowsUdk_UI_Shell_IVisualEffectSetting();
 
-        private static WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IVisualEffectSettingFactory 
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IVisualEffectSettingFactory 
         { 
             get
             {
@@ -40,7 +40,7 @@ namespace WindowsUdk.UI.Shell
         public static global::WindowsUdk.UI.Shell.VisualEffectSetting FromAbi(global::System.IntPtr thisPtr)
             => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.VisualEffectSetting>.FromAbi(thisPtr);
 
-        protected internal VisualEffectSetting(WinRT.IObjectReference objRef)
+        protected internal VisualEffectSetting(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(ABI.WindowsUdk.UI.Shell.IVisualEffectSettingMethods.IID);
         }
@@ -50,7 +50,7 @@ namespace WindowsUdk.UI.Shell
         public bool Equals(VisualEffectSetting other) => this == other;
         public override bool Equals(object obj) => obj is VisualEffectSetting that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
-        protected VisualEffectSetting(WinRT.DerivedComposed _)
+        protected VisualEffectSetting(global::WinRT.DerivedComposed _)
         {
         }
 
@@ -58,13 +58,13 @@ namespace WindowsUdk.UI.Shell
 
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
 
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
 
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => this._queryInterfaceCache ?? MakeQueryInterfaceCache();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => this._queryInterfaceCache ?? MakeQueryInterfaceCache();
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {

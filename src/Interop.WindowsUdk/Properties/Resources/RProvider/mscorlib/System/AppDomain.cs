@@ -9,7 +9,7 @@ using WinRT;
 namespace WindowsUdk.UI.Shell
 {
     [WindowsRuntimeType("windowsudk")]
-    [Guid("5CDC6C8A-1C5C-5BF8-A39B-66A0EAB27FB9")]
+    [global::System.Runtime.InteropServices.Guid("5CDC6C8A-1C5C-5BF8-A39B-66A0EAB27FB9")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.IFileExplorerStorageProviderStatusUISource))]
     [ContractVersion(typeof(FileExplorerContract), 131072)]
     public interface IFileExplorerStorageProviderStatusUISource
@@ -18,7 +18,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("736B7B59-2C42-5B89-8B28-E9757DD57101")]
+    [global::System.Runtime.InteropServices.Guid("736B7B59-2C42-5B89-8B28-E9757DD57101")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.IFileExplorerTab))]
     [ContractVersion(typeof(FileExplorerContract), 262144)]
     public interface IFileExplorerTab
@@ -28,7 +28,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("8804BB50-2652-5FF6-9F6A-D560B3D8990A")]
+    [global::System.Runtime.InteropServices.Guid("8804BB50-2652-5FF6-9F6A-D560B3D8990A")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.IFileExplorerTab2))]
     [ContractVersion(typeof(FileExplorerContract), 327680)]
     public interface IFileExplorerTab2
@@ -38,7 +38,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("00D256AD-7D12-554F-B49B-A2A3975E2651")]
+    [global::System.Runtime.InteropServices.Guid("00D256AD-7D12-554F-B49B-A2A3975E2651")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.IFileExplorerTabUpdatedEventArgs))]
     [ContractVersion(typeof(FileExplorerContract), 262144)]
     public interface IFileExplorerTabUpdatedEventArgs
@@ -47,7 +47,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("C111530F-30A2-5AD9-9670-0FB2AF117FB9")]
+    [global::System.Runtime.InteropServices.Guid("C111530F-30A2-5AD9-9670-0FB2AF117FB9")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.IFileExplorerTabsController))]
     [ContractVersion(typeof(FileExplorerContract), 262144)]
     public interface IFileExplorerTabsController
@@ -56,7 +56,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("6CD1549A-10F5-541E-8DDB-974652DDE0D6")]
+    [global::System.Runtime.InteropServices.Guid("6CD1549A-10F5-541E-8DDB-974652DDE0D6")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.IFileExplorerTabsController2))]
     [ContractVersion(typeof(FileExplorerContract), 327680)]
     public interface IFileExplorerTabsController2
@@ -67,7 +67,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("4FC9CACB-DC9B-5810-B747-B67D2B064ABB")]
+    [global::System.Runtime.InteropServices.Guid("4FC9CACB-DC9B-5810-B747-B67D2B064ABB")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.IFileExplorerTabsSettings))]
     [ContractVersion(typeof(FileExplorerContract), 262144)]
     public interface IFileExplorerTabsSettings
@@ -76,7 +76,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("541A751C-910C-54D9-8644-87683DCBB8D8")]
+    [global::System.Runtime.InteropServices.Guid("541A751C-910C-54D9-8644-87683DCBB8D8")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.IFileExplorerView))]
     [ContractVersion(typeof(FileExplorerContract), 327680)]
     public interface IFileExplorerView
@@ -85,7 +85,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("F4B9FDF0-E8C1-5F24-A9D0-E1A278CEAE31")]
+    [global::System.Runtime.InteropServices.Guid("F4B9FDF0-E8C1-5F24-A9D0-E1A278CEAE31")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.IFileExplorerView2))]
     [ContractVersion(typeof(FileExplorerContract), 327680)]
     public interface IFileExplorerView2
@@ -94,7 +94,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("507611D2-11BD-59BA-95C5-CF24536D3DED")]
+    [global::System.Runtime.InteropServices.Guid("507611D2-11BD-59BA-95C5-CF24536D3DED")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.IFileExplorerView3))]
     [ContractVersion(typeof(FileExplorerContract), 655360)]
     public interface IFileExplorerView3
@@ -103,7 +103,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("8B82C132-D2A3-57E5-818F-7882133B8295")]
+    [global::System.Runtime.InteropServices.Guid("8B82C132-D2A3-57E5-818F-7882133B8295")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.IFileExplorerView4))]
     [ContractVersion(typeof(FileExplorerContract), 720896)]
     public interface IFileExplorerView4
@@ -112,7 +112,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("EBA603E7-6C30-50BF-A710-E50324CA3B37")]
+    [global::System.Runtime.InteropServices.Guid("EBA603E7-6C30-50BF-A710-E50324CA3B37")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.IFolderViewSettings))]
     [ContractVersion(typeof(FileExplorerContract), 327680)]
     public interface IFolderViewSettings
@@ -126,7 +126,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("D7549FDE-A255-59D7-BF79-97F1DCEFB189")]
+    [global::System.Runtime.InteropServices.Guid("D7549FDE-A255-59D7-BF79-97F1DCEFB189")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.IGleamHoverAction))]
     [ContractVersion(typeof(SearchContract), 655360)]
     public interface IGleamHoverAction
@@ -135,7 +135,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("5D94F431-BBE8-5BF0-A153-724072A6A39B")]
+    [global::System.Runtime.InteropServices.Guid("5D94F431-BBE8-5BF0-A153-724072A6A39B")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.IGleamInvokeAction))]
     [ContractVersion(typeof(SearchContract), 655360)]
     public interface IGleamInvokeAction
@@ -144,7 +144,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("1F863557-C868-58E3-A79B-AD1FF46DF9B6")]
+    [global::System.Runtime.InteropServices.Guid("1F863557-C868-58E3-A79B-AD1FF46DF9B6")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.IHideViewRequestedEventArgs))]
     [ContractVersion(typeof(ShellContract), 65536)]
     public interface IHideViewRequestedEventArgs
@@ -154,7 +154,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("7B059F73-877E-58A1-9AEC-2D1CA1982586")]
+    [global::System.Runtime.InteropServices.Guid("7B059F73-877E-58A1-9AEC-2D1CA1982586")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.IIdealStateFeatureExtension))]
     [ContractVersion(typeof(ValueBannerContract), 65536)]
     public interface IIdealStateFeatureExtension
@@ -164,7 +164,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("280E692D-7D94-5C79-8E68-9B12A83853C9")]
+    [global::System.Runtime.InteropServices.Guid("280E692D-7D94-5C79-8E68-9B12A83853C9")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.IInputDeviceInfo))]
     [ContractVersion(typeof(FileExplorerContract), 327680)]
     public interface IInputDeviceInfo
@@ -176,7 +176,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("A450AAC4-F7C1-5F3D-A3B6-AF17B2072B77")]
+    [global::System.Runtime.InteropServices.Guid("A450AAC4-F7C1-5F3D-A3B6-AF17B2072B77")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.IInputExperienceControl))]
     [ContractVersion(typeof(InputExperienceContract), 65536)]
     public interface IInputExperienceControl
@@ -189,7 +189,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("86A7D671-B7CF-5ACD-B947-E32A53BE8678")]
+    [global::System.Runtime.InteropServices.Guid("86A7D671-B7CF-5ACD-B947-E32A53BE8678")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.IInputExperienceControlStatics))]
     [ContractVersion(typeof(InputExperienceContract), 65536)]
     public interface IInputExperienceControlStatics
@@ -198,7 +198,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("DC065712-521A-5C97-B4F7-A5B0DF5FA48C")]
+    [global::System.Runtime.InteropServices.Guid("DC065712-521A-5C97-B4F7-A5B0DF5FA48C")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.IInputExperienceHostModel))]
     [ContractVersion(typeof(InputExperienceContract), 65536)]
     public interface IInputExperienceHostModel
@@ -207,7 +207,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("616829A5-C432-5F49-A402-FF5C7BBC4C72")]
+    [global::System.Runtime.InteropServices.Guid("616829A5-C432-5F49-A402-FF5C7BBC4C72")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.IInputSwitcherExtension))]
     [ContractVersion(typeof(InputExperienceContract), 65536)]
     public interface IInputSwitcherExtension
@@ -223,7 +223,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("8E0C79C6-74AF-5B83-9F7D-DF98684BA708")]
+    [global::System.Runtime.InteropServices.Guid("8E0C79C6-74AF-5B83-9F7D-DF98684BA708")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.IInstallProgress))]
     [ContractVersion(typeof(TaskbarContract), 983040)]
     public interface IInstallProgress
@@ -234,7 +234,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("EC897550-AF6C-5E13-9DE4-B58EA17B51FF")]
+    [global::System.Runtime.InteropServices.Guid("EC897550-AF6C-5E13-9DE4-B58EA17B51FF")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.ILaunchUriGleamInvokeAction))]
     [ContractVersion(typeof(SearchContract), 655360)]
     public interface ILaunchUriGleamInvokeAction
@@ -243,7 +243,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("C3C382EE-FD0D-5302-B0C4-416D68CFA6FD")]
+    [global::System.Runtime.InteropServices.Guid("C3C382EE-FD0D-5302-B0C4-416D68CFA6FD")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.ILiveCaptionsBackgroundServiceExtension))]
     [ContractVersion(typeof(LiveCaptionsContract), 65537)]
     public interface ILiveCaptionsBackgroundServiceExtension
@@ -253,7 +253,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("45AE9C36-9025-589F-BF6A-9B178B26B208")]
+    [global::System.Runtime.InteropServices.Guid("45AE9C36-9025-589F-BF6A-9B178B26B208")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.ILiveCaptionsExtensionStatics))]
     [ContractVersion(typeof(LiveCaptionsContract), 65536)]
     public interface ILiveCaptionsExtensionStatics
@@ -263,7 +263,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("7C7C6DB8-4514-58F0-BE56-435597312CE9")]
+    [global::System.Runtime.InteropServices.Guid("7C7C6DB8-4514-58F0-BE56-435597312CE9")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.IMaximumSnappedWindowsPolicy))]
     [ContractVersion(typeof(SnapLayoutManagerContract), 65536)]
     public interface IMaximumSnappedWindowsPolicy
@@ -273,7 +273,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("030CB103-2BF7-522D-9548-03CCC0A2B3F3")]
+    [global::System.Runtime.InteropServices.Guid("030CB103-2BF7-522D-9548-03CCC0A2B3F3")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.IMessageReceivedEventArgs))]
     [ContractVersion(typeof(ShellContentContract), 65536)]
     public interface IMessageReceivedEventArgs
@@ -282,7 +282,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("E9D5EB85-203E-533D-9319-5C72C3304477")]
+    [global::System.Runtime.InteropServices.Guid("E9D5EB85-203E-533D-9319-5C72C3304477")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.IModalDialog))]
     [ContractVersion(typeof(ShellContentContract), 65536)]
     public interface IModalDialog
@@ -292,7 +292,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("7A96B97C-187C-550A-B6B9-9B9853C405AE")]
+    [global::System.Runtime.InteropServices.Guid("7A96B97C-187C-550A-B6B9-9B9853C405AE")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.IMonitorConfigurationStore))]
     [ContractVersion(typeof(MonitorConfigurationContract), 131072)]
     public interface IMonitorConfigurationStore
@@ -301,7 +301,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("17332906-4607-544D-9509-45CF42383EFC")]
+    [global::System.Runtime.InteropServices.Guid("17332906-4607-544D-9509-45CF42383EFC")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.INetworkIconInfo))]
     [ContractVersion(typeof(NetworkIconContract), 65536)]
     public interface INetworkIconInfo
@@ -314,7 +314,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("9B9AB462-EEDB-5E11-9CA6-471B6E503B63")]
+    [global::System.Runtime.InteropServices.Guid("9B9AB462-EEDB-5E11-9CA6-471B6E503B63")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.INotificationAreaControllerExtension))]
     [ContractVersion(typeof(NotificationAreaContract), 65536)]
     public interface INotificationAreaControllerExtension
@@ -323,7 +323,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("6130D2BF-470D-5859-A5AF-9517EB7D37E7")]
+    [global::System.Runtime.InteropServices.Guid("6130D2BF-470D-5859-A5AF-9517EB7D37E7")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.INotificationAreaIcon))]
     [ContractVersion(typeof(NotificationAreaContract), 131072)]
     public interface INotificationAreaIcon
@@ -339,7 +339,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("A28815EF-846A-5081-BEA9-D1B0896C8D89")]
+    [global::System.Runtime.InteropServices.Guid("A28815EF-846A-5081-BEA9-D1B0896C8D89")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.INotificationAreaIcon2))]
     [ContractVersion(typeof(NotificationAreaContract), 196608)]
     public interface INotificationAreaIcon2
@@ -348,7 +348,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("C6B02C4B-0F3A-5B2E-B9D5-9DA5C74B6917")]
+    [global::System.Runtime.InteropServices.Guid("C6B02C4B-0F3A-5B2E-B9D5-9DA5C74B6917")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.INotificationAreaIcon3))]
     [ContractVersion(typeof(NotificationAreaContract), 262144)]
     public interface INotificationAreaIcon3
@@ -357,7 +357,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("5543EB52-6A39-5CBE-859C-435FFC50DFA0")]
+    [global::System.Runtime.InteropServices.Guid("5543EB52-6A39-5CBE-859C-435FFC50DFA0")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.INotificationAreaIcon4))]
     [ContractVersion(typeof(NotificationAreaContract), 327680)]
     public interface INotificationAreaIcon4
@@ -366,7 +366,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("088F3C9B-D9B9-53A0-96F1-8D34279338A3")]
+    [global::System.Runtime.InteropServices.Guid("088F3C9B-D9B9-53A0-96F1-8D34279338A3")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.INotificationAreaIcon5))]
     [ContractVersion(typeof(NotificationAreaContract), 393216)]
     public interface INotificationAreaIcon5
@@ -375,7 +375,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("D76CAD80-3103-54F4-9ABE-5F047CBFE85C")]
+    [global::System.Runtime.InteropServices.Guid("D76CAD80-3103-54F4-9ABE-5F047CBFE85C")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.INotificationAreaIcon6))]
     [ContractVersion(typeof(NotificationAreaContract), 458752)]
     public interface INotificationAreaIcon6
@@ -384,7 +384,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("31E744D0-F386-5099-8C29-BC371C71F895")]
+    [global::System.Runtime.InteropServices.Guid("31E744D0-F386-5099-8C29-BC371C71F895")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.INotificationAreaIcon7))]
     [ContractVersion(typeof(NotificationAreaContract), 524288)]
     public interface INotificationAreaIcon7
@@ -393,7 +393,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("36B8C357-19DC-5968-9F32-15132B1A96DB")]
+    [global::System.Runtime.InteropServices.Guid("36B8C357-19DC-5968-9F32-15132B1A96DB")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.IPenMenuSettings))]
     [ContractVersion(typeof(PenMenuContract), 65536)]
     public interface IPenMenuSettings
@@ -402,7 +402,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("836317FB-958D-5CB5-915F-3CE89ACEECA9")]
+    [global::System.Runtime.InteropServices.Guid("836317FB-958D-5CB5-915F-3CE89ACEECA9")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.ISearchAppActivatedEventArgs))]
     [ContractVersion(typeof(ShellContract), 65536)]
     public interface ISearchAppActivatedEventArgs
@@ -414,7 +414,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("528C35B6-FA25-5F0B-9DD0-791454030A21")]
+    [global::System.Runtime.InteropServices.Guid("528C35B6-FA25-5F0B-9DD0-791454030A21")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.ISearchAppActivatedEventArgsStatics2))]
     [ContractVersion(typeof(ShellContract), 131072)]
     public interface ISearchAppActivatedEventArgsStatics2
@@ -423,7 +423,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("59C4753F-91F1-5E51-8FA4-17F5A37418E4")]
+    [global::System.Runtime.InteropServices.Guid("59C4753F-91F1-5E51-8FA4-17F5A37418E4")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.ISearchAppHost2))]
     [ContractVersion(typeof(ShellContract), 655360)]
     public interface ISearchAppHost2
@@ -432,7 +432,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("F515031F-9EC4-5A03-BCEC-A922AE2AA5F0")]
+    [global::System.Runtime.InteropServices.Guid("F515031F-9EC4-5A03-BCEC-A922AE2AA5F0")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.ISearchAppHost3))]
     [ContractVersion(typeof(ShellContract), 720896)]
     public interface ISearchAppHost3
@@ -441,7 +441,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("DF0BF3CD-5369-50BF-95DA-7C9E016E234A")]
+    [global::System.Runtime.InteropServices.Guid("DF0BF3CD-5369-50BF-95DA-7C9E016E234A")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.ISearchAppHost4))]
     [ContractVersion(typeof(ShellContract), 786432)]
     public interface ISearchAppHost4
@@ -450,7 +450,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("2090D6CD-0212-5F03-9E18-B843E964ADBF")]
+    [global::System.Runtime.InteropServices.Guid("2090D6CD-0212-5F03-9E18-B843E964ADBF")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.ISearchAppearanceExtensionStatics))]
     [ContractVersion(typeof(SearchContract), 655360)]
     public interface ISearchAppearanceExtensionStatics
@@ -459,7 +459,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("836C3376-B51D-5C99-BC01-06E1177C9369")]
+    [global::System.Runtime.InteropServices.Guid("836C3376-B51D-5C99-BC01-06E1177C9369")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.ISearchBoxPlaceholder))]
     [ContractVersion(typeof(SearchContract), 65536)]
     public interface ISearchBoxPlaceholder
@@ -474,7 +474,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("910C8584-3946-53FC-962D-4791432DEC65")]
+    [global::System.Runtime.InteropServices.Guid("910C8584-3946-53FC-962D-4791432DEC65")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.ISearchBoxPlaceholder2))]
     [ContractVersion(typeof(SearchContract), 131072)]
     public interface ISearchBoxPlaceholder2
@@ -483,7 +483,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("245D583D-481E-5F5E-BBB8-4B849DAAF1F1")]
+    [global::System.Runtime.InteropServices.Guid("245D583D-481E-5F5E-BBB8-4B849DAAF1F1")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.ISearchBoxPlaceholder3))]
     [ContractVersion(typeof(SearchContract), 327680)]
     public interface ISearchBoxPlaceholder3
@@ -492,7 +492,7 @@ namespace WindowsUdk.UI.Shell
     }
 
     [WindowsRuntimeType("windowsudk")]
-    [Guid("0A9A42ED-40C8-5F74-BFD4-A8FBC09AB22E")]
+    [global::System.Runtime.InteropServices.Guid("0A9A42ED-40C8-5F74-BFD4-A8FBC09AB22E")]
     [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.UI.Shell.ISearchBoxPlaceholder4))]
     [ContractVersion(typeof(SearchContract), 589824)]
     public interface ISearchBoxPlaceholder4

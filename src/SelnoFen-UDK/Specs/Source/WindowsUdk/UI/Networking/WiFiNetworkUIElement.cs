@@ -16,10 +16,10 @@ namespace WindowsUdk.UI.Networking
     public sealed partial class WiFiNetworkUIElement : global::WindowsUdk.UI.Networking.INetworkUIElement, ICustomQueryInterface, IWinRTObject
     {
         private nint ThisPtr => _inner?.ThisPtr ?? ((IWinRTObject)this).NativeObject.ThisPtr;
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Networking_IWiFiNetworkUIElement => _inner;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Networking_IWiFiNetworkUIElement => _inner;
         private IObjectReference Make___objRef_global__WindowsUdk_UI_Networking_INetworkUIElement()
         {
-            Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Networking_INetworkUIElement, ((IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Networking.INetworkUIElementMethods.IID), null);
+            Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Networking_INetworkUIElement, ((IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Networking.INetworkUIElementMethods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Networking_INetworkUIElement;
         }
         private IObjectReference _objRef_global__WindowsUdk_UI_Networking_INetworkUIElement => ___objRef_global__WindowsUdk_UI_Networking_INetworkUIElement ?? Make___objRef_global__WindowsUdk_UI_Networking_INetworkUIElement();
@@ -28,7 +28,7 @@ namespace WindowsUdk.UI.Networking
         {
             if (thisPtr == default(nint)) return default;
 
-            return WinRT.MarshalInspectable<global::WindowsUdk.UI.Networking.WiFiNetworkUIElement>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Networking.WiFiNetworkUIElement>.FromAbi(thisPtr);
         }
 
         /// <summary>
@@ -51,7 +51,7 @@ namespace WindowsUdk.UI.Networking
         /// in a single-threaded apartment (STA).
         /// </exception>
         internal WiFiNetworkUIElement(
-            WinRT.IObjectReference objRef)
+            global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.UI.Networking.IWiFiNetworkUIElementMethods.IID);
         }
@@ -64,7 +64,7 @@ namespace WindowsUdk.UI.Networking
 
         bool IWinRTObject.HasUnwrappableNativeObject => true;
 
-        WinRT.IObjectReference IWinRTObject.NativeObject => _inner;
+        global::WinRT.IObjectReference IWinRTObject.NativeObject => _inner;
 
         private ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> MakeQueryInterfaceCache()
         {
@@ -453,7 +453,7 @@ namespace WindowsUdk.UI.Networking
         {
             ppv = default(nint);
 
-            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return CustomQueryInterfaceResult.NotHandled;
             }

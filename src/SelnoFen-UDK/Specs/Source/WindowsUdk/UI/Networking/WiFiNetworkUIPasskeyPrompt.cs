@@ -15,10 +15,10 @@ namespace WindowsUdk.UI.Networking
     public sealed partial class WiFiNetworkUIPasskeyPrompt : global::WindowsUdk.UI.Networking.INetworkPromptUI, ICustomQueryInterface, IWinRTObject
     {
         private nint ThisPtr => _inner?.ThisPtr ?? ((IWinRTObject)this).NativeObject.ThisPtr;
-        private WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Networking_IWiFiNetworkUIPasskeyPrompt => _inner;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Networking_IWiFiNetworkUIPasskeyPrompt => _inner;
         private IObjectReference Make___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI()
         {
-            Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI, ((IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Networking.INetworkPromptUIMethods.IID), null);
+            Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI, ((IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Networking.INetworkPromptUIMethods.IID), null);
             return ___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI;
         }
         private IObjectReference _objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI => ___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI ?? Make___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI();
@@ -27,7 +27,7 @@ namespace WindowsUdk.UI.Networking
         {
             if (thisPtr == default(nint)) return default;
 
-            return WinRT.MarshalInspectable<global::WindowsUdk.UI.Networking.WiFiNetworkUIPasskeyPrompt>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Networking.WiFiNetworkUIPasskeyPrompt>.FromAbi(thisPtr);
         }
 
         /// <summary>
@@ -50,7 +50,7 @@ namespace WindowsUdk.UI.Networking
         /// in a single-threaded apartment (STA).
         /// </exception>
         internal WiFiNetworkUIPasskeyPrompt(
-            WinRT.IObjectReference objRef)
+            global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.WindowsUdk.UI.Networking.IWiFiNetworkUIPasskeyPromptMethods.IID);
         }
@@ -63,7 +63,7 @@ namespace WindowsUdk.UI.Networking
 
         bool IWinRTObject.HasUnwrappableNativeObject => true;
 
-        WinRT.IObjectReference IWinRTObject.NativeObject => _inner;
+        global::WinRT.IObjectReference IWinRTObject.NativeObject => _inner;
 
         private ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> MakeQueryInterfaceCache()
         {
@@ -133,7 +133,7 @@ namespace WindowsUdk.UI.Networking
         {
             ppv = default(nint);
 
-            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return CustomQueryInterfaceResult.NotHandled;
             }

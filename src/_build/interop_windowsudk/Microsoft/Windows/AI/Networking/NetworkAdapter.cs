@@ -34,8 +34,8 @@ namespace WindowsUdk.UI.Networking
         /// <inheritdoc />
         public override int GetHashCode() => ThisPtr.GetHashCode();
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-        WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
@@ -56,15 +56,15 @@ namespace WindowsUdk.UI.Networking
         public bool IsIPEnabled => global::ABI.WindowsUdk.UI.Networking.INetworkAdapterMethods.get_IsIPEnabled(_objRef_global__WindowsUdk_UI_Networking_INetworkAdapter);
         public global::System.Guid NetworkInterfaceId => global::ABI.WindowsUdk.UI.Networking.INetworkAdapterMethods.get_NetworkInterfaceId(_objRef_global__WindowsUdk_UI_Networking_INetworkAdapter);
 
-        private bool IsOverridableInterface(System.Guid iid)
+        private bool IsOverridableInterface(global::System.Guid iid)
         {
             return false;
         }
 
-        CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref System.Guid iid, out IntPtr ppv)
+        CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out IntPtr ppv)
         {
             ppv = IntPtr.Zero;
-            if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
                 return CustomQueryInterfaceResult.NotHandled;
 
             if (((IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)

@@ -240,7 +240,7 @@ namespace ABI.WindowsUdk.UI.Shell
             Interlocked.CompareExchange(ref _IsShownChanged_, new ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.InputSwitcherExtension, object>>>(), null);
             return _IsShownChanged_;
         }
-        internal static global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.InputSwitcherExtension, object>> Get_IsShownChanged2(WinRT.IObjectReference _obj, object _thisObj) => _IsShownChanged.GetValue(_thisObj, (key) => {
+        internal static global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.InputSwitcherExtension, object>> Get_IsShownChanged2(global::WinRT.IObjectReference _obj, object _thisObj) => _IsShownChanged.GetValue(_thisObj, (key) => {
         IntPtr thisPtr = _obj.ThisPtr;
         return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_InputSwitcherExtension__object_(_obj,
             ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>)(*(void***)thisPtr)[17]),

@@ -6,7 +6,7 @@ namespace WindowsUdk.UI.Shell
     [global::ABI.WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgsRcwFactory]
     [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.IWindowTabThumbnailRequestedEventArgs))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.ShellWindowTabContract), 131072u)]
-    public sealed class WindowTabThumbnailRequestedEventArgs : System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    public sealed class WindowTabThumbnailRequestedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
         private global::WinRT.IObjectReference _inner = null;
         private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
@@ -47,24 +47,24 @@ namespace WindowsUdk.UI.Shell
         public global::Windows.Graphics.Imaging.BitmapSize RequestedSize => global::ABI.WindowsUdk.UI.Shell.IWindowTabThumbnailRequestedEventArgsMethods.get_RequestedSize(_objRef_global__WindowsUdk_UI_Shell_IWindowTabThumbnailRequestedEventArgs);
         public global::WindowsUdk.UI.Shell.WindowTab Tab => global::ABI.WindowsUdk.UI.Shell.IWindowTabThumbnailRequestedEventArgsMethods.get_Tab(_objRef_global__WindowsUdk_UI_Shell_IWindowTabThumbnailRequestedEventArgs);
 
-        private bool IsOverridableInterface(System.Guid iid)
+        private bool IsOverridableInterface(global::System.Guid iid)
         {
             return false;
         }
 
-        System.Runtime.InteropServices.CustomQueryInterfaceResult System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref System.Guid iid, out System.IntPtr ppv)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
         {
             ppv = default;
             // Prevent the inspectable's IInspectable implementation from being exposed, use default COM marshalling.
             if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
-                return System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
             if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
-                return System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
-            return System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
     }
 }

@@ -59,24 +59,24 @@ namespace WindowsUdk.UI.Shell
         public bool IsThirdPartyChatProviderSupported => global::ABI.WindowsUdk.UI.Shell.IWindowsCopilotWindowMethods.get_IsThirdPartyChatProviderSupported(_objRef_global__WindowsUdk_UI_Shell_IWindowsCopilotWindow);
         public global::WindowsUdk.UI.Shell.WindowsCopilotWindowVersionInfo Version => global::ABI.WindowsUdk.UI.Shell.IWindowsCopilotWindowMethods.get_Version(_objRef_global__WindowsUdk_UI_Shell_IWindowsCopilotWindow);
 
-        protected virtual bool IsOverridableInterface(System.Guid iid)
+        protected virtual bool IsOverridableInterface(global::System.Guid iid)
         {
             return false;
         }
 
-        System.Runtime.InteropServices.CustomQueryInterfaceResult System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref System.Guid iid, out System.IntPtr ppv)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
         {
             ppv = default;
             // Prevent the inspectable's IInspectable implementation from being exposed, use default COM marshalling.
             if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
-                return System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
             if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
-                return System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
-            return System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
     }
 }

@@ -92,7 +92,7 @@ namespace WindowsUdk.System.UserProfile
         /// <returns>A hash code for the current object.</returns>
         public override int GetHashCode() => ThisPtr.GetHashCode();
 
-        protected UserStateMigrationOrchestratorExtension(WinRT.DerivedComposed d) { }
+        protected UserStateMigrationOrchestratorExtension(global::WinRT.DerivedComposed d) { }
 
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(UserStateMigrationOrchestratorExtension);
 

@@ -41,7 +41,7 @@ namespace ABI.WindowsUdk.UI.Shell.Widgets
     {
         public static readonly nint AbiToProjectionVftablePtr;
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Verb_0(nint thisPtr, global::System.IntPtr* value)
         {
             *value = default;
@@ -58,7 +58,7 @@ namespace ABI.WindowsUdk.UI.Shell.Widgets
             }
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Data_1(nint thisPtr, global::System.IntPtr* value)
         {
             *value = default;
@@ -75,7 +75,7 @@ namespace ABI.WindowsUdk.UI.Shell.Widgets
             }
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Cancel_2(nint thisPtr, byte* value)
         {
             *value = default;
@@ -92,7 +92,7 @@ namespace ABI.WindowsUdk.UI.Shell.Widgets
             }
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_put_Cancel_3(nint thisPtr, byte value)
         {
             try
@@ -107,7 +107,7 @@ namespace ABI.WindowsUdk.UI.Shell.Widgets
             }
         }
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_GetDeferral_4(nint thisPtr, global::System.IntPtr* result)
         {
             *result = default;
@@ -159,7 +159,7 @@ namespace ABI.WindowsUdk.UI.Shell.Widgets
     {
         public static readonly nint AbiToProjectionVftablePtr;
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_InstanceId_0(nint thisPtr, global::System.IntPtr* value)
         {
             *value = default;
@@ -188,7 +188,7 @@ namespace ABI.WindowsUdk.UI.Shell.Widgets
     {
         public static readonly nint AbiToProjectionVftablePtr;
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_GetOrderedWidgetInstancesAsync_0(nint thisPtr, global::System.IntPtr* operation)
         {
             global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Shell_Widgets_WidgetInstance_.EnsureInitialized();
@@ -219,7 +219,7 @@ namespace ABI.WindowsUdk.UI.Shell.Widgets
     {
         public static readonly nint AbiToProjectionVftablePtr;
 
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_GetDefault_0(nint thisPtr, global::System.IntPtr* result)
         {
             *result = default;
