@@ -12,6 +12,16 @@ namespace WindowsUdk.Storage
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Storage.StorageContract), 65536u)]
     public sealed partial class CloudStore : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Storage_ICloudStore2;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Storage_ICloudStore3;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Storage_ICloudStore4;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Storage_ICloudStore5;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Storage_ICloudStore6;
+        private readonly global::WinRT.IObjectReference _inner;
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Storage_ICloudStoreStatics;
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Storage_ICloudStoreStatics2;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Storage_ICloudStore => _inner;

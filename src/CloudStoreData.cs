@@ -10,6 +10,11 @@ namespace WindowsUdk.Storage
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(StorageContract), 65536u)]
     public sealed partial class CloudStoreData : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Storage_ICloudStoreData2;
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Storage_ICloudStoreDataStatics;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private readonly global::WinRT.IObjectReference _inner;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_WindowsUdk_Storage_ICloudStoreData => _inner;
         private global::WinRT.IObjectReference Make___objRef_WindowsUdk_Storage_ICloudStoreData2() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_Storage_ICloudStoreData2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.Storage.ICloudStoreData2Methods.IID), null) ?? ___objRef_global__WindowsUdk_Storage_ICloudStoreData2;

@@ -7,6 +7,11 @@ namespace WindowsUdk.Storage
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Storage.StorageContract), 131072u)]
     public sealed unsafe partial class CloudRestore : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Storage_ICloudRestore2;
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Storage_ICloudRestoreStatics;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private readonly global::WinRT.IObjectReference _inner;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Storage_ICloudRestore => _inner;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Storage_ICloudRestore2 => ___objRef_global__WindowsUdk_Storage_ICloudRestore2 ?? Make___objRef_global__WindowsUdk_Storage_ICloudRestore2();
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_Storage_ICloudRestore2()

@@ -15,5 +15,8 @@ namespace WindowsUdk.Storage
     {
         void Unregister(string rootFolderPath);
         void UnregisterAllForCurrentApp();
+        global::WindowsUdk.Storage.ExtraFolderPropertiesRegistrationResult Register(global::WindowsUdk.Storage.ExtraFolderPropertiesInfo info);
+        global::WindowsUdk.Storage.ExtraFolderPropertiesInfo GetInfo(string path);
+        global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.Storage.ExtraFolderPropertiesInfo> GetRegisteredFolderInfos();
     }
 }

@@ -1,7 +1,7 @@
 namespace WindowsUdk.Storage.Provider
 {
     [global::WinRT.WindowsRuntimeTypeAttribute("windowsudk")]
-    [Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Storage.Provider.StorageProviderContract), 131072u)]
+    [Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::WindowsUdk.Storage.Provider.StorageProviderContract), 131072u)]
     public static class MicrosoftGraphRecentItemsDestinationListKnownPropertyNames
     {
         private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Storage_Provider_IMicrosoftGraphRecentItemsDestinationListKnownPropertyNamesStatics;

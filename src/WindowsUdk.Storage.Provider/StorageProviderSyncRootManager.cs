@@ -1,7 +1,7 @@
 namespace WindowsUdk.Storage.Provider
 {
     [global::WinRT.WindowsRuntimeTypeAttribute("windowsudk")]
-    [Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Storage.Provider.StorageProviderContract), 196608u)]
+    [Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::WindowsUdk.Storage.Provider.StorageProviderContract), 196608u)]
     public static class StorageProviderSyncRootManager
     {
         private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Storage_Provider_IStorageProviderSyncRootManagerStatics;

@@ -31,10 +31,10 @@ namespace WindowsUdk.Storage
         /// </summary>
         public ExtraFolderPropertiesInfo(string rootFolderPath)
         {
-            var __params = _IExtraFolderPropertiesInfoFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_Storage_IExtraFolderPropertiesInfoFactory, rootFolderPath);
+            var __params = global::ABI.WindowsUdk.Storage.IExtraFolderPropertiesInfoFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_Storage_IExtraFolderPropertiesInfoFactory, rootFolderPath);
             try
             {
-                _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__params, global::ABI.WindowsUdk.Storage.IExtraFolderPropertiesInfoMethods.IID, unwrapObject: false);
+                _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__params, global::ABI.WindowsUdk.Storage.IExtraFolderPropertiesInfoMethods.IID, false);
             }
             finally
             {

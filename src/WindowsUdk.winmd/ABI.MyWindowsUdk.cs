@@ -50,14 +50,6 @@ namespace ABI.WindowsUdk.Services.Experiences
         public static readonly nint AbiToProjectionVftablePtr;
     }
 }
-namespace ABI.WindowsUdk.Storage
-{
-    [global::System.Runtime.InteropServices.Guid("6C1A374B-B040-5CFA-97C8-359756DE2F3B")]
-    internal interface ICloudStoreDataEventArgs : global::WindowsUdk.Storage.ICloudStoreDataEventArgs
-    {
-        public static readonly nint AbiToProjectionVftablePtr;
-    }
-}
 namespace ABI.WindowsUdk.System
 {
     [global::System.Runtime.InteropServices.Guid("D3113C15-A330-54A5-BACC-89069F787C53")]

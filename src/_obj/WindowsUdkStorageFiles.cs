@@ -73,6 +73,31 @@ namespace ABI.WindowsUdk.Storage
         /// Provides a mapping of abstract methods to their ABI implementation.
         /// </summary>
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Storage.ICloudRestore.AbiToProjectionVftablePtr;
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.CloudStoreData> GetCurrentRestoredDeviceProfileAsync(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.CloudStoreData>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("9405E9AB-5AE6-56D0-AF6F-D713D55BD166");
+        public static unsafe global::WindowsUdk.Storage.CloudDataRestoreStatus get_Status(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.Storage.CloudDataRestoreStatus __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.Storage.CloudDataRestoreStatus*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
     
     [global::System.Runtime.InteropServices.Guid("9405E9AB-5AE6-56D0-AF6F-D713D55BD166")]
@@ -85,7 +110,6 @@ namespace ABI.WindowsUdk.Storage
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_GetCurrentRestoredDeviceProfileAsync_1(nint thisPtr, nint* operation)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_WindowsUdk_Storage_CloudStoreData.EnsureInitialized();
             global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.CloudStoreData> __operation = default;
             *operation = default;
             try
@@ -126,6 +150,7 @@ namespace ABI.WindowsUdk.Storage
     /// </summary>
     public static partial class ICloudRestore2Methods
     {
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Storage.CloudRestore, object?>>> _StatusChanged_;
 #nullable enable
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Storage.CloudRestore, object?>>> MakeStatusChangedTable() =>
             global::System.Threading.Interlocked.CompareExchange(ref _StatusChanged_, new(), null) ?? _StatusChanged_;
@@ -147,11 +172,14 @@ namespace ABI.WindowsUdk.Storage
         /// Provides a mapping of abstract methods to their ABI implementation.
         /// </summary>
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Storage.ICloudRestore2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("228BC8D9-B4B8-50C9-A6B3-99ED3631886C");
     }
     
     [global::System.Runtime.InteropServices.Guid("228BC8D9-B4B8-50C9-A6B3-99ED3631886C")]
     internal unsafe partial interface ICloudRestore2 : global::WindowsUdk.Storage.ICloudRestore2
     {
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Storage.ICloudRestore2, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Storage.CloudRestore, object?>>> _StatusChanged_tokenTables;
         /// <summary>
         /// Provides a mapping of abstract methods to their ABI implementation.
         /// </summary>
@@ -195,6 +223,41 @@ namespace ABI.WindowsUdk.Storage
         /// Provides a mapping of abstract methods to their ABI implementation.
         /// </summary>
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Storage.ICloudRestoreStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.Storage.CloudRestore GetDefault(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.Storage.CloudRestore.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.Storage.CloudRestore GetForUser(global::WinRT.IObjectReference _obj, global::Windows.System.User user)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __user = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __user = global::ABI.Windows.System.User.FromManaged(user);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, __user, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.Storage.CloudRestore.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__user);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("A9917C7F-AE33-5482-A557-66143507A942");
     }
     
     [global::System.Runtime.InteropServices.Guid("A9917C7F-AE33-5482-A557-66143507A942")]
@@ -251,5 +314,162 @@ namespace ABI.WindowsUdk.Storage
         /// Provides a mapping of abstract methods to their ABI implementation.
         /// </summary>
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Storage.ICloudStore.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.Storage.CloudStoreCollectionNotifier CreateCollectionNotifier(global::WinRT.IObjectReference _obj, string bondDataType, string collectionName, global::WindowsUdk.Storage.CloudStoreDataOptions loadOptions)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __bondDataType = default;
+            global::System.IntPtr __collectionName = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __bondDataType = global::WinRT.MarshalString.FromManaged(bondDataType);
+                __collectionName = global::WinRT.MarshalString.FromManaged(collectionName);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.Storage.CloudStoreDataOptions, global::System.IntPtr*, int>**)ThisPtr)[11](ThisPtr, __bondDataType, __collectionName, loadOptions, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return CloudStoreCollectionNotifier.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__bondDataType);
+                global::WinRT.MarshalString.DisposeAbi(__collectionName);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.Storage.CloudStoreDataId>> GetCollectionDataIdsAsync(global::WinRT.IObjectReference _obj, string bondDataType, string collectionName, global::WindowsUdk.Storage.CloudStoreDataOptions loadOptions)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __bondDataType = default;
+            global::System.IntPtr __collectionName = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __bondDataType = global::WinRT.MarshalString.FromManaged(bondDataType);
+                __collectionName = global::WinRT.MarshalString.FromManaged(collectionName);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.Storage.CloudStoreDataOptions, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, __bondDataType, __collectionName, loadOptions, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.Storage.CloudStoreDataId>>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__bondDataType);
+                global::WinRT.MarshalString.DisposeAbi(__collectionName);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe ulong GetNextVersion(global::WinRT.IObjectReference _obj, string bondDataType)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __bondDataType = default;
+            ulong __retval = default;
+            try
+            {
+                __bondDataType = global::WinRT.MarshalString.FromManaged(bondDataType);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, ulong*, int>**)ThisPtr)[12](ThisPtr, __bondDataType, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__bondDataType);
+            }
+        }
+        public static unsafe ulong GetNextVersion(global::WinRT.IObjectReference _obj, string bondDataType, global::System.DateTimeOffset dateTime)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __bondDataType = default;
+            global::ABI.System.DateTimeOffset __dateTime = default;
+            ulong __retval = default;
+            try
+            {
+                __bondDataType = global::WinRT.MarshalString.FromManaged(bondDataType);
+                __dateTime = global::ABI.System.DateTimeOffset.FromManaged(dateTime);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::ABI.System.DateTimeOffset, ulong*, int>**)ThisPtr)[13](ThisPtr, __bondDataType, __dateTime, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__bondDataType);
+                global::ABI.System.DateTimeOffset.DisposeAbi(__dateTime);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("7BE33E0A-1257-54C0-8C26-8414B413A312");
+
+        public static unsafe global::WindowsUdk.Storage.CloudStoreDataNotifier CreateDataNotifier(global::WinRT.IObjectReference _obj, global::WindowsUdk.Storage.CloudStoreDataId dataId)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.WindowsUdk.Storage.CloudStoreDataId __dataId = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __dataId = global::ABI.WindowsUdk.Storage.CloudStoreDataId.FromManaged(dataId);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.WindowsUdk.Storage.CloudStoreDataId, global::System.IntPtr*, int>**)ThisPtr)[10](ThisPtr, __dataId, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return CloudStoreDataNotifier.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.WindowsUdk.Storage.CloudStoreDataId.DisposeAbi(__dataId);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.CloudStoreDataSaveResult> DeleteDataAsync(global::WinRT.IObjectReference _obj, global::WindowsUdk.Storage.CloudStoreData loadedData, global::WindowsUdk.Storage.CloudStoreDataUpdatePriority updateOptions)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __loadedData = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __loadedData = global::ABI.WindowsUdk.Storage.CloudStoreData.FromManaged(loadedData);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.Storage.CloudStoreDataUpdatePriority, global::System.IntPtr*, int>**)ThisPtr)[9](ThisPtr, __loadedData, updateOptions, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.CloudStoreDataSaveResult>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__loadedData);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.CloudStoreData> LoadDataAsync(global::WinRT.IObjectReference _obj, global::WindowsUdk.Storage.CloudStoreDataId dataId, global::WindowsUdk.Storage.CloudStoreDataOptions options)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.WindowsUdk.Storage.CloudStoreDataId __dataId = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __dataId = global::ABI.WindowsUdk.Storage.CloudStoreDataId.FromManaged(dataId);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.WindowsUdk.Storage.CloudStoreDataId, global::WindowsUdk.Storage.CloudStoreDataOptions, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __dataId, options, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.CloudStoreData>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.WindowsUdk.Storage.CloudStoreDataId.DisposeAbi(__dataId);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.CloudStoreDataSaveResult> SaveDataAsync(global::WinRT.IObjectReference _obj, global::WindowsUdk.Storage.CloudStoreData loadedData, global::WindowsUdk.Storage.CloudStoreData saveData, global::WindowsUdk.Storage.CloudStoreDataUpdatePriority updateOptions)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __loadedData = default;
+            global::System.IntPtr __saveData = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __loadedData = global::ABI.WindowsUdk.Storage.CloudStoreData.FromManaged(loadedData);
+                __saveData = global::ABI.WindowsUdk.Storage.CloudStoreData.FromManaged(saveData);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.Storage.CloudStoreDataUpdatePriority, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, __loadedData, __saveData, updateOptions, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.CloudStoreDataSaveResult>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__loadedData);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__saveData);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 }

@@ -5,6 +5,62 @@ namespace ABI.WindowsUdk.Storage.Provider
     public static class IMicrosoftGraphRecentItemsManagerExtension11Methods
     {
         public static unsafe nint AbiToProjectionVftablePtr => ABI.WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsManagerExtension11.AbiToProjectionVftablePtr;
+
+        public static unsafe void AddItemsToRecommendedBlockList(global::WinRT.IObjectReference _obj, global::System.Collections.Generic.IEnumerable<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemInfo> items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __items = default;
+            try
+            {
+                __items = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemInfo>>.FromManaged(items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, __items));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__items);
+            }
+        }
+        public static unsafe void ClearRecommendedBlockList(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("82EE680C-31D8-5BC8-B0E1-55C433D736E8");
+        public static unsafe void RemoveItemsFromRecommendedBlockListIfPresent(global::WinRT.IObjectReference _obj, global::System.Collections.Generic.IEnumerable<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemInfo> items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __items = default;
+            try
+            {
+                __items = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemInfo>>.FromManaged(items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[8](ThisPtr, __items));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__items);
+            }
+        }
+        public static unsafe void UpdateItemsInRecommendedBlockListIfPresent(global::WinRT.IObjectReference _obj, global::System.Collections.Generic.IEnumerable<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemInfo> oldItems, global::System.Collections.Generic.IEnumerable<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemInfo> newItems)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __oldItems = default;
+            global::System.IntPtr __newItems = default;
+            try
+            {
+                __oldItems = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemInfo>>.FromManaged(oldItems);
+                __newItems = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemInfo>>.FromManaged(newItems);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __oldItems, __newItems));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__oldItems);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__newItems);
+            }
+        }
     }
     [global::System.Runtime.InteropServices.Guid("82EE680C-31D8-5BC8-B0E1-55C433D736E8")]
     internal interface IMicrosoftGraphRecentItemsManagerExtension11 : global::WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsManagerExtension11
@@ -14,7 +70,6 @@ namespace ABI.WindowsUdk.Storage.Provider
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static unsafe int Do_Abi_AddItemsToRecommendedBlockList_0(nint thisPtr, nint items)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IIterable_1_WindowsUdk_Storage_Provider_MicrosoftGraphRecentItemInfo.EnsureInitialized();
             try
             {
                 global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsManagerExtension11>(thisPtr).AddItemsToRecommendedBlockList(global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemInfo>>.FromAbi(items));
@@ -30,7 +85,6 @@ namespace ABI.WindowsUdk.Storage.Provider
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static unsafe int Do_Abi_UpdateItemsInRecommendedBlockListIfPresent_1(nint thisPtr, nint oldItems, nint newItems)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IIterable_1_WindowsUdk_Storage_Provider_MicrosoftGraphRecentItemInfo.EnsureInitialized();
             try
             {
                 global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsManagerExtension11>(thisPtr).UpdateItemsInRecommendedBlockListIfPresent(global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemInfo>>.FromAbi(oldItems), global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemInfo>>.FromAbi(newItems));
@@ -46,7 +100,6 @@ namespace ABI.WindowsUdk.Storage.Provider
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static unsafe int Do_Abi_RemoveItemsFromRecommendedBlockListIfPresent_2(nint thisPtr, nint items)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IIterable_1_WindowsUdk_Storage_Provider_MicrosoftGraphRecentItemInfo.EnsureInitialized();
             try
             {
                 global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsManagerExtension11>(thisPtr).RemoveItemsFromRecommendedBlockListIfPresent(global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemInfo>>.FromAbi(items));

@@ -79,7 +79,6 @@ namespace ABI.WindowsUdk.Storage
         [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
         private static unsafe int Do_Abi_GetRegisteredFolderInfos_4(nint thisPtr, nint* result)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_WindowsUdk_Storage_ExtraFolderPropertiesInfo.EnsureInitialized();
             *result = default;
             try
             {
@@ -110,6 +109,16 @@ namespace ABI.WindowsUdk.Storage
     public static class IExtraFolderPropertiesManagerStatics2Methods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Storage.IExtraFolderPropertiesManagerStatics2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("576A5C68-5FE5-5920-831D-3958B89D4328");
+        public static unsafe bool IsSupported(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
 
     #region Interface IID constants

@@ -41,6 +41,47 @@ namespace ABI.WindowsUdk.Storage
     public static class IExtraFolderPropertiesRegistrationResultMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Storage.IExtraFolderPropertiesRegistrationResult.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("8F945686-5702-5FF4-91E6-A3F148F09277");
+        public static unsafe global::WindowsUdk.Storage.ExtraFolderPropertiesInfo get_PreviousRegistration(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.Storage.ExtraFolderPropertiesInfo.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe bool get_Succeeded(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+
+        public static unsafe global::System.Exception get_ExtendedError(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.System.Exception __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.Exception*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.System.Exception.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.System.Exception.DisposeAbi(__retval);
+            }
+        }
     }
 
     #region Interface IID constants

@@ -55,11 +55,47 @@ namespace ABI.WindowsUdk.Storage
             ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Succeeded_0;
             ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_PreviousRegistration_2;
         }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_ExtendedError_1(nint thisPtr, global::ABI.System.Exception* value)
+        {
+            global::System.Exception __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Storage.IExtraFolderPropertiesRegistrationResult>(thisPtr).ExtendedError;
+                *value = global::ABI.System.Exception.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
     }
 
     public static class IFullVolumeEncryptionStatusStaticsMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Storage.IFullVolumeEncryptionStatusStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.Storage.FullVolumeEncryptionStates GetForVolume(global::WinRT.IObjectReference _obj, string volumePath)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __volumePath = default;
+            global::WindowsUdk.Storage.FullVolumeEncryptionStates __retval = default;
+            try
+            {
+                __volumePath = global::WinRT.MarshalString.FromManaged(volumePath);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.Storage.FullVolumeEncryptionStates*, int>**)ThisPtr)[6](ThisPtr, __volumePath, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__volumePath);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("5B87C6A9-997A-5745-B926-CB1E7ECA3D27");
     }
 
     #region Interface IID constants

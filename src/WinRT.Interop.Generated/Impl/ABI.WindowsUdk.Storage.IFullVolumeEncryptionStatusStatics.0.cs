@@ -41,6 +41,8 @@ namespace ABI.WindowsUdk.Storage
     public static class IStorageFileProviderMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Storage.IStorageFileProvider.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("49800C6D-9926-554A-AA40-C19C6775EF2D");
     }
 
     #region Interface IID constants

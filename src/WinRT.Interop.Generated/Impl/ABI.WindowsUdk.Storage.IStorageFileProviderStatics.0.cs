@@ -15,7 +15,6 @@ namespace ABI.WindowsUdk.Storage
         [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
         private static unsafe int Do_Abi_GetFileForReadAsync_0(nint thisPtr, nint path, nint* operation)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Storage_StorageFile.EnsureInitialized();
             *operation = default;
             try
             {
@@ -34,7 +33,6 @@ namespace ABI.WindowsUdk.Storage
         [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
         private static unsafe int Do_Abi_GetFileStreamForReadAsUserAsync_1(nint thisPtr, nint user, nint path, nint* operation)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Storage_Streams_IRandomAccessStream.EnsureInitialized();
             *operation = default;
             try
             {
@@ -57,11 +55,6 @@ namespace ABI.WindowsUdk.Storage
             ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetFileForReadAsync_0;
             ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetFileStreamForReadAsUserAsync_1;
         }
-    }
-
-    public static class IStorageItemStaticsMethods
-    {
-        public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Storage.IStorageItemStatics.AbiToProjectionVftablePtr;
     }
 
     #region Interface IID constants

@@ -99,6 +99,11 @@ namespace ABI.WindowsUdk.Storage
         }
     }
 
+    public static class IStorageItemStaticsMethods
+    {
+        public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Storage.IStorageItemStatics.AbiToProjectionVftablePtr;
+    }
+
     public static class IStorageItemStatics2Methods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Storage.IStorageItemStatics2.AbiToProjectionVftablePtr;

@@ -10,6 +10,16 @@ namespace ABI.WindowsUdk.Storage.Search
     public static class IPolarisConfigurationStaticsMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Storage.Search.IPolarisConfigurationStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("819E1699-04AC-592C-B381-414216CE8359");
+        public static unsafe global::WindowsUdk.Storage.Search.PolarisStatus IsPolarisSupported(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.Storage.Search.PolarisStatus __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.Storage.Search.PolarisStatus*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 
     [Guid("819E1699-04AC-592C-B381-414216CE8359")]
@@ -46,6 +56,16 @@ namespace ABI.WindowsUdk.Storage.Search
     public static class IPolarisConfigurationStatics2Methods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Storage.Search.IPolarisConfigurationStatics2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("9938355B-E513-5449-9903-2B1725BA32FD");
+        public static unsafe bool IsCurrentDisplayLanguageSupported(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
 
     #region Interface IID constants

@@ -41,6 +41,16 @@ namespace ABI.WindowsUdk.Storage.Search
     public static class IPolarisConfigurationStatics3Methods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Storage.Search.IPolarisConfigurationStatics3.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("8A35E03B-96F9-5B8E-AEF6-D78668A16CB3");
+        public static unsafe bool IsInitialIndexingCompleted(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
 
     #region Interface IID constants

@@ -13,12 +13,12 @@ namespace ABI.WindowsUdk.Storage.Provider
     [Guid("852DB36A-8F9A-592A-A23B-42770C0ACC3A")]
     internal partial interface IMicrosoftGraphRecentItemsManagerExtension6 : global::WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsManagerExtension6
     {
+        private static ConditionalWeakTable<global::WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsManagerExtension6, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerExtension, object>>> _WebAccountsNeedingAccountSyncConsentChanged_tokenTables;
         public static readonly unsafe nint AbiToProjectionVftablePtr;
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetWebAccountsNeedingAccountSyncConsent_0(nint thisPtr, nint* result)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_Windows_Security_Credentials_WebAccount.EnsureInitialized();
             IReadOnlyList<global::Windows.Security.Credentials.WebAccount> __result = default;
             *result = default;
 
@@ -38,7 +38,6 @@ namespace ABI.WindowsUdk.Storage.Provider
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_RequestAccountSyncConsentAsync_3(nint thisPtr, nint webAccount, global::Windows.UI.WindowId parentWindowId, nint* operation)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_WindowsUdk_Storage_Provider_MicrosoftGraphRecentItemsManagerRequestResult.EnsureInitialized();
             IAsyncOperation<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult> __operation = default;
             *operation = default;
 

@@ -13,6 +13,29 @@ namespace ABI.WindowsUdk.Storage.Provider
     public static class IMicrosoftGraphRecentItemsManagerExtension7Methods
     {
         public static nint AbiToProjectionVftablePtr => IMicrosoftGraphRecentItemsManagerExtension7.AbiToProjectionVftablePtr;
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.SoftwareBitmap> GetProfilePhotoAsync(global::WinRT.IObjectReference _obj, string userPrincipalName, string webAccountId, uint width, uint height)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __userPrincipalName = default;
+            global::System.IntPtr __webAccountId = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __userPrincipalName = global::WinRT.MarshalString.FromManaged(userPrincipalName);
+                __webAccountId = global::WinRT.MarshalString.FromManaged(webAccountId);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, uint, uint, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __userPrincipalName, __webAccountId, width, height, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.SoftwareBitmap>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__userPrincipalName);
+                global::WinRT.MarshalString.DisposeAbi(__webAccountId);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("79997077-4ACA-5848-8D72-34CCBC8B346E");
     }
 
     [Guid("79997077-4ACA-5848-8D72-34CCBC8B346E")]
@@ -23,7 +46,6 @@ namespace ABI.WindowsUdk.Storage.Provider
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetProfilePhotoAsync_0(nint thisPtr, nint userPrincipalName, nint webAccountId, uint width, uint height, nint* operation)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Graphics_Imaging_SoftwareBitmap.EnsureInitialized();
             IAsyncOperation<SoftwareBitmap> __operation = default;
             *operation = default;
 

@@ -12,6 +12,16 @@ namespace ABI.WindowsUdk.Storage.Provider
     public static class IMicrosoftGraphRecentItemsManagerExtension8Methods
     {
         public static nint AbiToProjectionVftablePtr => IMicrosoftGraphRecentItemsManagerExtension8.AbiToProjectionVftablePtr;
+
+        public static unsafe bool HasMultipleWebAccounts(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("E0421817-29BB-587D-8C2B-717F383CE0CD");
     }
 
     [Guid("E0421817-29BB-587D-8C2B-717F383CE0CD")]

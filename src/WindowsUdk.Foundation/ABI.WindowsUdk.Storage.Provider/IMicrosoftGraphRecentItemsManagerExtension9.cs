@@ -12,6 +12,26 @@ namespace ABI.WindowsUdk.Storage.Provider
     public static class IMicrosoftGraphRecentItemsManagerExtension9Methods
     {
         public static nint AbiToProjectionVftablePtr => IMicrosoftGraphRecentItemsManagerExtension9.AbiToProjectionVftablePtr;
+
+        public static unsafe string GetFileLocationForIconUrl(global::WinRT.IObjectReference _obj, global::System.Uri iconUrl)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __iconUrl = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __iconUrl = global::ABI.System.Uri.FromManaged(iconUrl);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __iconUrl, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__iconUrl);
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("6FFAC143-6380-5A4A-AA5E-5428CF3054BD");
     }
 
     [Guid("6FFAC143-6380-5A4A-AA5E-5428CF3054BD")]

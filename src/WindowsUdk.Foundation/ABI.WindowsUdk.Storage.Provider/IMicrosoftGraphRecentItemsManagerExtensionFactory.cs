@@ -12,6 +12,8 @@ namespace ABI.WindowsUdk.Storage.Provider
     public static class IMicrosoftGraphRecentItemsManagerExtensionFactoryMethods
     {
         public static nint AbiToProjectionVftablePtr => IMicrosoftGraphRecentItemsManagerExtensionFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("B04B3FD8-BEA7-5B93-89A8-4DE3A667003F");
     }
 
     [Guid("B04B3FD8-BEA7-5B93-89A8-4DE3A667003F")]

@@ -12,6 +12,26 @@ namespace ABI.WindowsUdk.Storage.Provider
     public static class IMicrosoftGraphRecentItemsManagerExtensionStaticsMethods
     {
         public static nint AbiToProjectionVftablePtr => IMicrosoftGraphRecentItemsManagerExtensionStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerExtension GetDefault(global::WinRT.IObjectReference _obj, string userAgent)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __userAgent = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __userAgent = global::WinRT.MarshalString.FromManaged(userAgent);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __userAgent, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return MicrosoftGraphRecentItemsManagerExtension.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__userAgent);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("D2D4A57A-ABDE-518C-979F-1EF768BE2E14");
     }
 
     [Guid("D2D4A57A-ABDE-518C-979F-1EF768BE2E14")]

@@ -13,6 +13,28 @@ namespace ABI.WindowsUdk.Storage.Provider
     public static class IMicrosoftGraphRecentItemsManagerRequestResultFactoryMethods
     {
         public static nint AbiToProjectionVftablePtr => IMicrosoftGraphRecentItemsManagerRequestResultFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("17A4496E-0B74-5B48-8C73-138A39D44BD4");
+        public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, bool succeeded, global::System.Collections.Generic.IReadOnlyList<global::Windows.Security.Credentials.WebAccount> involvedAccounts, global::System.Collections.Generic.IReadOnlyList<global::Windows.Security.Credentials.WebAccount> silentTokenRetrievalFailedAccounts, global::System.Exception extendedError)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __involvedAccounts = default;
+            global::System.IntPtr __silentTokenRetrievalFailedAccounts = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __involvedAccounts = global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::Windows.Security.Credentials.WebAccount>>.FromManaged(involvedAccounts);
+                __silentTokenRetrievalFailedAccounts = global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::Windows.Security.Credentials.WebAccount>>.FromManaged(silentTokenRetrievalFailedAccounts);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, global::System.IntPtr, global::System.IntPtr, global::ABI.System.Exception, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, (byte)(succeeded ? 1 : 0), __involvedAccounts, __silentTokenRetrievalFailedAccounts, global::ABI.System.Exception.FromManaged(extendedError), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__involvedAccounts);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__silentTokenRetrievalFailedAccounts);
+            }
+        }
     }
 
     [Guid("17A4496E-0B74-5B48-8C73-138A39D44BD4")]
@@ -23,7 +45,6 @@ namespace ABI.WindowsUdk.Storage.Provider
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_CreateInstance_0(nint thisPtr, byte succeeded, nint involvedAccounts, nint silentTokenRetrievalFailedAccounts, global::ABI.System.Exception extendedError, nint* value)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_Windows_Security_Credentials_WebAccount.EnsureInitialized();
             global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult __value = default;
             *value = default;
 

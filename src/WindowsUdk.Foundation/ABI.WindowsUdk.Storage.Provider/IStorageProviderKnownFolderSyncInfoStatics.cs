@@ -12,6 +12,23 @@ namespace ABI.WindowsUdk.Storage.Provider
     public static class IStorageProviderKnownFolderSyncInfoStaticsMethods
     {
         public static nint AbiToProjectionVftablePtr => IStorageProviderKnownFolderSyncInfoStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("E6D69971-8393-5A5B-89DE-03DF1325B626");
+        public static unsafe object CreateInfoSourceFactory(global::WinRT.IObjectReference _obj, global::System.Guid factoryId)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Guid, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, factoryId, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<object>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 
     [Guid("E6D69971-8393-5A5B-89DE-03DF1325B626")]

@@ -13,6 +13,65 @@ namespace ABI.WindowsUdk.Storage.Provider
     public static class IStorageProviderSyncRootManagerStaticsMethods
     {
         public static nint AbiToProjectionVftablePtr => IStorageProviderSyncRootManagerStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe ISysStorageProviderEventSource CreateEventSourceForId(global::WinRT.IObjectReference _obj, string syncRootId, string eventName)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __syncRootId = default;
+            global::System.IntPtr __eventName = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __syncRootId = global::WinRT.MarshalString.FromManaged(syncRootId);
+                __eventName = global::WinRT.MarshalString.FromManaged(eventName);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, __syncRootId, __eventName, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.System.Implementation.FileExplorer.ISysStorageProviderEventSource>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__syncRootId);
+                global::WinRT.MarshalString.DisposeAbi(__eventName);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe ISysStorageProviderHttpRequestProvider CreateHttpRequestProviderForId(global::WinRT.IObjectReference _obj, string syncRootId)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __syncRootId = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __syncRootId = global::WinRT.MarshalString.FromManaged(syncRootId);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __syncRootId, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.System.Implementation.FileExplorer.ISysStorageProviderHttpRequestProvider>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__syncRootId);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe string GetHydratedPath(global::WinRT.IObjectReference _obj, string url)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __url = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __url = global::WinRT.MarshalString.FromManaged(url);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, __url, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__url);
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("151E3197-3DF0-5017-957F-FA871177D51E");
     }
 
     [Guid("151E3197-3DF0-5017-957F-FA871177D51E")]

@@ -12,6 +12,26 @@ namespace ABI.WindowsUdk.Storage.Provider
     public static class IStorageProviderSyncRootManagerStatics2Methods
     {
         public static nint AbiToProjectionVftablePtr => IStorageProviderSyncRootManagerStatics2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("DAB7FD60-FC8E-5833-8666-7DEC0797952D");
+        public static unsafe object TryCreateSearchHandler(global::WinRT.IObjectReference _obj, string providerId)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __providerId = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __providerId = global::WinRT.MarshalString.FromManaged(providerId);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __providerId, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<object>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__providerId);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 
     [Guid("DAB7FD60-FC8E-5833-8666-7DEC0797952D")]

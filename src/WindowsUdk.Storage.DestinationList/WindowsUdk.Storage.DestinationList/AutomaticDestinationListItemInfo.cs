@@ -14,6 +14,10 @@ namespace WindowsUdk.Storage.DestinationList
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Storage.DestinationList.DestinationListContract), 65536u)]
     public sealed partial class AutomaticDestinationListItemInfo : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Storage_DestinationList_AutomaticDestinationListItemInfo;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private readonly global::WinRT.IObjectReference _inner;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         private IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         private global::WinRT.IObjectReference _objRef_WindowsUdk_Storage_DestinationList_IAutomaticDestinationListItemInfo => _inner;

@@ -14,6 +14,10 @@ namespace WindowsUdk.Storage.Provider
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Storage.Provider.StorageProviderContract), 131072u)]
     public sealed partial class MicrosoftGraphRecentItemsManagerRequestResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Storage_Provider_IMicrosoftGraphRecentItemsManagerRequestResultFactory;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private readonly global::WinRT.IObjectReference _inner;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         private IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         private global::WinRT.IObjectReference _objRef_WindowsUdk_Storage_Provider_IMicrosoftGraphRecentItemsManagerRequestResult => _inner;
@@ -32,7 +36,7 @@ namespace WindowsUdk.Storage.Provider
 
         public MicrosoftGraphRecentItemsManagerRequestResult(bool succeeded, global::System.Collections.Generic.IReadOnlyList<global::Windows.Security.Credentials.WebAccount> involvedAccounts, global::System.Collections.Generic.IReadOnlyList<global::Windows.Security.Credentials.WebAccount> silentTokenRetrievalFailedAccounts, global::System.Exception extendedError)
         {
-            IntPtr __retval = _IMicrosoftGraphRecentItemsManagerRequestResultFactoryMethods.CreateInstance(_objRef_WindowsUdk_Storage_Provider_IMicrosoftGraphRecentItemsManagerRequestResultFactory, succeeded, involvedAccounts, silentTokenRetrievalFailedAccounts, extendedError);
+            IntPtr __retval = global::ABI.WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsManagerRequestResultFactoryMethods.CreateInstance(_objRef_WindowsUdk_Storage_Provider_IMicrosoftGraphRecentItemsManagerRequestResultFactory, succeeded, involvedAccounts, silentTokenRetrievalFailedAccounts, extendedError);
             try
             {
                 _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__retval, global::ABI.WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsManagerRequestResultMethods.IID, false);

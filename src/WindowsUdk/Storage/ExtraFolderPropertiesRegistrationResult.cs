@@ -15,5 +15,6 @@ namespace WindowsUdk.Storage
     {
         global::System.Exception ExtendedError { get; }
         bool Succeeded { get; }
+        global::WindowsUdk.Storage.ExtraFolderPropertiesInfo PreviousRegistration { get; }
     }
 }

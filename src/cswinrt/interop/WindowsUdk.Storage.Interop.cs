@@ -10,6 +10,9 @@ namespace ABI.WindowsUdk.Storage
     [global::System.Runtime.InteropServices.Guid("02D00461-4011-5A05-8E13-F53246706077")]
     internal partial interface ICloudStoreDataNotifier : global::WindowsUdk.Storage.ICloudStoreDataNotifier
     {
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Storage.ICloudStoreDataNotifier, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Storage.CloudStoreDataNotifier, global::WindowsUdk.Storage.CloudStoreDataChangedEventArgs>>> _Changed_tokenTables;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Storage.ICloudStoreDataNotifier, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Storage.CloudStoreDataNotifier, global::WindowsUdk.Storage.CloudStoreDataEventArgs>>> _DownloadFailed_tokenTables;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Storage.ICloudStoreDataNotifier, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Storage.CloudStoreDataNotifier, global::WindowsUdk.Storage.CloudStoreDataEventArgs>>> _DownloadStarting_tokenTables;
         public unsafe static readonly nint AbiToProjectionVftablePtr;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Storage.ICloudStoreDataNotifier, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Storage.CloudStoreDataNotifier, global::WindowsUdk.Storage.CloudStoreDataChangedEventArgs>>> MakeChangedTable()
         {
@@ -308,7 +311,6 @@ namespace ABI.WindowsUdk.Storage
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetProperties_0(void* thisPtr, int __propertyStringsSize, void* propertyStrings, void* rootFolderPath, void* relativePath, void** result)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IMap_2_String__object.EnsureInitialized();
             global::System.Collections.Generic.IDictionary<string, object> __result = default;
             *result = default;
             try
@@ -397,6 +399,40 @@ namespace ABI.WindowsUdk.Storage
             }
             return 0;
         }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_FolderType_4(nint thisPtr, global::System.Guid* value)
+        {
+            global::System.Guid __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Storage.IExtraFolderPropertiesInfo>(thisPtr).FolderType;
+                *value = __value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_HandlerClsid_2(nint thisPtr, global::System.Guid* value)
+        {
+            global::System.Guid __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Storage.IExtraFolderPropertiesInfo>(thisPtr).HandlerClsid;
+                *value = __value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
     }
 }
 namespace ABI.WindowsUdk.Storage
@@ -429,6 +465,23 @@ namespace ABI.WindowsUdk.Storage
     public static class ICloudStoreDataSaveResultMethods
     {
         public static unsafe nint AbiToProjectionVftablePtr => ABI.WindowsUdk.Storage.ICloudStoreDataSaveResult.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("D649DF0A-292D-5041-96D8-D49F592E2656");
+        public static unsafe global::WindowsUdk.Storage.CloudStoreData get_MergedData(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.Storage.CloudStoreData.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 }
 namespace ABI.WindowsUdk.Storage
@@ -436,6 +489,16 @@ namespace ABI.WindowsUdk.Storage
     public static class ICloudStoreDataSaveResult2Methods
     {
         public static unsafe nint AbiToProjectionVftablePtr => ABI.WindowsUdk.Storage.ICloudStoreDataSaveResult2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("94630A4F-1E91-5B93-9192-49EA4DB0FA72");
+        public static unsafe global::WindowsUdk.Storage.CloudStoreStatus get_Status(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.Storage.CloudStoreStatus __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.Storage.CloudStoreStatus*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 }
 namespace ABI.WindowsUdk.Storage
@@ -443,6 +506,92 @@ namespace ABI.WindowsUdk.Storage
     public static class ICloudStoreDataStaticsMethods
     {
         public static unsafe nint AbiToProjectionVftablePtr => ABI.WindowsUdk.Storage.ICloudStoreDataStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.Storage.CloudStoreData Create(global::WinRT.IObjectReference _obj, global::WindowsUdk.Storage.CloudStoreDataId dataId, global::Windows.Data.Json.JsonObject jsonData)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __jsonData = default;
+            ABI.WindowsUdk.Storage.CloudStoreDataId __dataId = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __jsonData = global::ABI.Windows.Data.Json.JsonObject.FromManaged(jsonData);
+                __dataId = global::ABI.WindowsUdk.Storage.CloudStoreDataId.FromManaged(dataId);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ABI.WindowsUdk.Storage.CloudStoreDataId, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __dataId, __jsonData, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.Storage.CloudStoreData.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__jsonData);
+                global::ABI.WindowsUdk.Storage.CloudStoreDataId.DisposeAbi(__dataId);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.Storage.CloudStoreData Create(global::WinRT.IObjectReference _obj, global::WindowsUdk.Storage.CloudStoreDataId dataId, global::Windows.Data.Json.JsonObject jsonData, ulong version)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __jsonData = default;
+            ABI.WindowsUdk.Storage.CloudStoreDataId __dataId = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __jsonData = global::ABI.Windows.Data.Json.JsonObject.FromManaged(jsonData);
+                __dataId = global::ABI.WindowsUdk.Storage.CloudStoreDataId.FromManaged(dataId);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ABI.WindowsUdk.Storage.CloudStoreDataId, global::System.IntPtr, ulong, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, __dataId, __jsonData, version, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.Storage.CloudStoreData.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__jsonData);
+                global::ABI.WindowsUdk.Storage.CloudStoreDataId.DisposeAbi(__dataId);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.Storage.CloudStoreData CreateForJsonString(global::WinRT.IObjectReference _obj, global::WindowsUdk.Storage.CloudStoreDataId dataId, string jsonString)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __jsonString = default;
+            ABI.WindowsUdk.Storage.CloudStoreDataId __dataId = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __jsonString = global::WinRT.MarshalString.FromManaged(jsonString);
+                __dataId = global::ABI.WindowsUdk.Storage.CloudStoreDataId.FromManaged(dataId);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ABI.WindowsUdk.Storage.CloudStoreDataId, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, __dataId, __jsonString, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.Storage.CloudStoreData.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__jsonString);
+                global::ABI.WindowsUdk.Storage.CloudStoreDataId.DisposeAbi(__dataId);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.Storage.CloudStoreData CreateForJsonString(global::WinRT.IObjectReference _obj, global::WindowsUdk.Storage.CloudStoreDataId dataId, string jsonString, ulong version)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __jsonString = default;
+            ABI.WindowsUdk.Storage.CloudStoreDataId __dataId = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __jsonString = global::WinRT.MarshalString.FromManaged(jsonString);
+                __dataId = global::ABI.WindowsUdk.Storage.CloudStoreDataId.FromManaged(dataId);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ABI.WindowsUdk.Storage.CloudStoreDataId, global::System.IntPtr, ulong, global::System.IntPtr*, int>**)ThisPtr)[9](ThisPtr, __dataId, __jsonString, version, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.Storage.CloudStoreData.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__jsonString);
+                global::ABI.WindowsUdk.Storage.CloudStoreDataId.DisposeAbi(__dataId);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("F435C196-62E8-5FA7-9228-4170D87E9494");
     }
 }
 namespace ABI.WindowsUdk.Storage
@@ -450,6 +599,41 @@ namespace ABI.WindowsUdk.Storage
     public static class ICloudStoreStaticsMethods
     {
         public static unsafe nint AbiToProjectionVftablePtr => ABI.WindowsUdk.Storage.ICloudStoreStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.Storage.CloudStore GetDefault(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.Storage.CloudStore.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.Storage.CloudStore GetForUser(global::WinRT.IObjectReference _obj, global::Windows.System.User user)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __user = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __user = global::ABI.Windows.System.User.FromManaged(user);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, __user, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.Storage.CloudStore.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__user);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("D274568A-F5EE-5FBB-83A8-DD86577E09AB");
     }
 }
 namespace ABI.WindowsUdk.Storage
@@ -457,6 +641,41 @@ namespace ABI.WindowsUdk.Storage
     public static class ICloudStoreStatics2Methods
     {
         public static unsafe nint AbiToProjectionVftablePtr => ABI.WindowsUdk.Storage.ICloudStoreStatics2.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.Storage.CloudStore GetDefaultWithWaitTime(global::WinRT.IObjectReference _obj, uint initWaitTimeMilliSeconds, uint operationWaitTimeMilliSeconds)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, uint, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, initWaitTimeMilliSeconds, operationWaitTimeMilliSeconds, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.Storage.CloudStore.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.Storage.CloudStore GetForUserWithWaitTime(global::WinRT.IObjectReference _obj, global::Windows.System.User user, uint initWaitTimeMilliSeconds, uint operationWaitTimeMilliSeconds)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __user = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __user = global::ABI.Windows.System.User.FromManaged(user);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, uint, uint, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, __user, initWaitTimeMilliSeconds, operationWaitTimeMilliSeconds, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.Storage.CloudStore.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__user);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("FC447EB5-4665-5A8E-9014-FC914A5A9F1F");
     }
 }
 namespace ABI.WindowsUdk.Storage
@@ -464,6 +683,34 @@ namespace ABI.WindowsUdk.Storage
     public static class IExtraFolderPropertiesHandlerMethods
     {
         public static unsafe nint AbiToProjectionVftablePtr => ABI.WindowsUdk.Storage.IExtraFolderPropertiesHandler.AbiToProjectionVftablePtr;
+        public static global::System.Guid IID { get; } = new global::System.Guid("2BAD396A-6641-50B7-993A-FF0E8754431F");
+        public static unsafe global::System.Collections.Generic.IDictionary<string, object> GetProperties(global::WinRT.IObjectReference _obj, string[] propertyStrings, string rootFolderPath, string relativePath)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.MarshalerArray __propertyStrings = default;
+            int __propertyStrings_length = default;
+            global::System.IntPtr __propertyStrings_data = default;
+            global::System.IntPtr __rootFolderPath = default;
+            global::System.IntPtr __relativePath = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __propertyStrings = global::WinRT.MarshalString.CreateMarshalerArray(propertyStrings);
+                (__propertyStrings_length, __propertyStrings_data) = global::WinRT.MarshalString.GetAbiArray(__propertyStrings);
+                __rootFolderPath = global::WinRT.MarshalString.FromManaged(rootFolderPath);
+                __relativePath = global::WinRT.MarshalString.FromManaged(relativePath);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __propertyStrings_length, __propertyStrings_data, __rootFolderPath, __relativePath, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IDictionary<string, object>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshalerArray(__propertyStrings);
+                global::WinRT.MarshalString.DisposeAbi(__rootFolderPath);
+                global::WinRT.MarshalString.DisposeAbi(__relativePath);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 }
 namespace ABI.WindowsUdk.Storage
@@ -471,6 +718,67 @@ namespace ABI.WindowsUdk.Storage
     public static class IExtraFolderPropertiesInfoMethods
     {
         public static unsafe nint AbiToProjectionVftablePtr => ABI.WindowsUdk.Storage.IExtraFolderPropertiesInfo.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("2D57F2D3-CFF2-5B45-BE64-A56552A42076");
+        public static unsafe string get_AppId(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe string get_RootFolderPath(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe void set_FolderType(global::WinRT.IObjectReference _obj, global::System.Guid value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Guid, int>**)ThisPtr)[11](ThisPtr, value));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void set_HandlerClsid(global::WinRT.IObjectReference _obj, global::System.Guid value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Guid, int>**)ThisPtr)[9](ThisPtr, value));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe global::System.Guid get_FolderType(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.Guid __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Guid*, int>**)ThisPtr)[10](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe global::System.Guid get_HandlerClsid(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.Guid __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Guid*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 }
 namespace ABI.WindowsUdk.Storage
@@ -478,6 +786,25 @@ namespace ABI.WindowsUdk.Storage
     public static class IExtraFolderPropertiesInfoFactoryMethods
     {
         public static unsafe nint AbiToProjectionVftablePtr => ABI.WindowsUdk.Storage.IExtraFolderPropertiesInfoFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("92FB1245-3AB9-5E4F-9BBE-CB6FD06582BF");
+        public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, string rootFolderPath)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __rootFolderPath = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __rootFolderPath = global::WinRT.MarshalString.FromManaged(rootFolderPath);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __rootFolderPath, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__rootFolderPath);
+            }
+        }
     }
 }
 namespace ABI.WindowsUdk.Storage
@@ -485,5 +812,79 @@ namespace ABI.WindowsUdk.Storage
     public static class IExtraFolderPropertiesManagerStaticsMethods
     {
         public static unsafe nint AbiToProjectionVftablePtr => ABI.WindowsUdk.Storage.IExtraFolderPropertiesManagerStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.Storage.ExtraFolderPropertiesInfo GetInfo(global::WinRT.IObjectReference _obj, string path)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __path = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __path = global::WinRT.MarshalString.FromManaged(path);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[9](ThisPtr, __path, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.Storage.ExtraFolderPropertiesInfo.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__path);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.Storage.ExtraFolderPropertiesInfo> GetRegisteredFolderInfos(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[10](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.Storage.ExtraFolderPropertiesInfo>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("64BB368F-B398-5EC1-B425-B0D3ADAD652C");
+        public static unsafe global::WindowsUdk.Storage.ExtraFolderPropertiesRegistrationResult Register(global::WinRT.IObjectReference _obj, global::WindowsUdk.Storage.ExtraFolderPropertiesInfo info)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __info = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __info = global::ABI.WindowsUdk.Storage.ExtraFolderPropertiesInfo.FromManaged(info);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __info, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.Storage.ExtraFolderPropertiesRegistrationResult.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__info);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe void Unregister(global::WinRT.IObjectReference _obj, string rootFolderPath)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __rootFolderPath = default;
+            try
+            {
+                __rootFolderPath = global::WinRT.MarshalString.FromManaged(rootFolderPath);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __rootFolderPath));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__rootFolderPath);
+            }
+        }
+        public static unsafe void UnregisterAllForCurrentApp(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[8](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 }

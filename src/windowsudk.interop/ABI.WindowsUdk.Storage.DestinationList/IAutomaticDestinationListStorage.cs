@@ -5,5 +5,7 @@ namespace ABI.WindowsUdk.Storage.DestinationList
     public static partial class IAutomaticDestinationListStorageMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Storage.DestinationList.IAutomaticDestinationListStorage.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("7B251A22-0D39-5B7F-88D8-2BC278072E1C");
     }
 }

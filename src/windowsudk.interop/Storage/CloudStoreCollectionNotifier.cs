@@ -6,14 +6,14 @@ namespace ABI.WindowsUdk.Storage {
     using global::System.Runtime.InteropServices;
     using global::System.Runtime.InteropServices.Marshalling;
     using global::System.Threading;
-    using global::WindowPrototype.WinUi;
     using global::WindowsUdk.Storage;
     using global::Windows.Foundation;
     using global::WinRT;
     using global::WinRT.Interop;
-    using global::WindowsUdk.Foundation.Collections; using global::WindowsUdk.Foundation; using global::WindowsUdk.Storage.Streams; using global::Windows.Storage.Streams; using global::Windows.Storage; using global::WindowsUdk.System; using global::Windows.System; using global::WindowsUdk.UI; using global::Windows.UI; using global::Windows.Media.Transcoding;
+    using global::WindowsUdk.Foundation; using global::Windows.Storage.Streams; using global::Windows.Storage; using global::WindowsUdk.System; using global::Windows.System; using global::WindowsUdk.UI; using global::Windows.UI; using global::Windows.Media.Transcoding;
     public static partial class ICloudStoreCollectionNotifierMethods
     {
+        private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<TypedEventHandler<global::WindowsUdk.Storage.CloudStoreCollectionNotifier, global::WindowsUdk.Storage.CloudStoreCollectionEventArgs>>> _Changed_;
         static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<TypedEventHandler<global::WindowsUdk.Storage.CloudStoreCollectionNotifier, global::WindowsUdk.Storage.CloudStoreCollectionEventArgs>>> MakeChangedTable() =>
             Interlocked.CompareExchange(ref _Changed_, new ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<TypedEventHandler<global::WindowsUdk.Storage.CloudStoreCollectionNotifier, global::WindowsUdk.Storage.CloudStoreCollectionEventArgs>>>(), null) ??
             _Changed_;
@@ -32,11 +32,14 @@ namespace ABI.WindowsUdk.Storage {
             }
         });
         public static IntPtr AbiToProjectionVftablePtr => ICloudStoreCollectionNotifier.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("C2DE529E-8244-5288-9174-0754547E3B56");
     }
     [Guid("C2DE529E-8244-5288-9174-0754547E3B56")]
     partial interface ICloudStoreCollectionNotifier :
         global::WindowsUdk.Storage.ICloudStoreCollectionNotifier
     {
+        private static ConditionalWeakTable<global::WindowsUdk.Storage.ICloudStoreCollectionNotifier, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.Storage.CloudStoreCollectionNotifier, global::WindowsUdk.Storage.CloudStoreCollectionEventArgs>>> _Changed_tokenTables;
         new static readonly IntPtr AbiToProjectionVftablePtr;
         private static ConditionalWeakTable<global::WindowsUdk.Storage.ICloudStoreCollectionNotifier, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.Storage.CloudStoreCollectionNotifier, global::WindowsUdk.Storage.CloudStoreCollectionEventArgs>>> MakeChangedTable() =>
             Interlocked.CompareExchange(ref _Changed_tokenTables, new ConditionalWeakTable<global::WindowsUdk.Storage.ICloudStoreCollectionNotifier, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.Storage.CloudStoreCollectionNotifier, global::WindowsUdk.Storage.CloudStoreCollectionEventArgs>>>(), null) ??

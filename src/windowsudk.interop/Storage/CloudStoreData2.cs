@@ -4,15 +4,24 @@ namespace ABI.WindowsUdk.Storage {
     using global::System.Runtime.CompilerServices;
     using global::System.Runtime.InteropServices;
     using global::System.Runtime.InteropServices.Marshalling;
-    using global::WindowPrototype.WinUi;
     using global::WindowsUdk.Storage;
     using global::Windows.Foundation;
     using global::WinRT;
     using global::WinRT.Interop;
-    using global::WindowsUdk.Foundation.Collections; using global::WindowsUdk.Foundation; using global::WindowsUdk.Storage.Streams; using global::Windows.Storage.Streams; using global::Windows.Storage; using global::WindowsUdk.System; using global::Windows.System; using global::WindowsUdk.UI; using global::Windows.UI; using global::Windows.Media.Transcoding;
+    using global::WindowsUdk.Foundation; using global::Windows.Storage.Streams; using global::Windows.Storage; using global::WindowsUdk.System; using global::Windows.System; using global::WindowsUdk.UI; using global::Windows.UI; using global::Windows.Media.Transcoding;
     public static class ICloudStoreData2Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => ICloudStoreData2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("247420DD-9DCD-556B-8342-A06853543C69");
+        public static unsafe global::WindowsUdk.Storage.CloudStoreStatus get_Status(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            CloudStoreStatus __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, CloudStoreStatus*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
     [Guid("247420DD-9DCD-556B-8342-A06853543C69")]
     interface ICloudStoreData2 :

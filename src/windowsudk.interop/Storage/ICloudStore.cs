@@ -24,5 +24,10 @@ namespace WindowsUdk.Storage
         ulong GetNextVersion(string bondDataType);
         [global::Windows.Foundation.Metadata.Overload("GetNextVersion2")]
         ulong GetNextVersion(string bondDataType, DateTimeOffset dateTime);
+        global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.CloudStoreData> LoadDataAsync(global::WindowsUdk.Storage.CloudStoreDataId dataId, global::WindowsUdk.Storage.CloudStoreDataOptions options);
+        global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.CloudStoreDataSaveResult> SaveDataAsync(global::WindowsUdk.Storage.CloudStoreData loadedData, global::WindowsUdk.Storage.CloudStoreData saveData, global::WindowsUdk.Storage.CloudStoreDataUpdatePriority updateOptions);
+        global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.CloudStoreDataSaveResult> DeleteDataAsync(global::WindowsUdk.Storage.CloudStoreData loadedData, global::WindowsUdk.Storage.CloudStoreDataUpdatePriority updateOptions);
+        global::WindowsUdk.Storage.CloudStoreDataNotifier CreateDataNotifier(global::WindowsUdk.Storage.CloudStoreDataId dataId);
+        global::WindowsUdk.Storage.CloudStoreCollectionNotifier CreateCollectionNotifier(string bondDataType, string collectionName, global::WindowsUdk.Storage.CloudStoreDataOptions loadOptions);
     }
 }

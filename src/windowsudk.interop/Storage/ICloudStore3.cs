@@ -20,5 +20,10 @@ namespace WindowsUdk.Storage
         Windows.Foundation.IAsyncOperation<Windows.Storage.Streams.IRandomAccessStream> LoadAssetAsync(string assetId, global::WindowsUdk.Storage.CloudStoreDataOptions loadOptions, string correlationVector);
         Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.Storage.CloudStoreDataId>> GetCollectionDataIdsAsync(string bondDataType, string collectionName, global::WindowsUdk.Storage.CloudStoreDataOptions loadOptions, string correlationVector);
         Windows.Foundation.IAsyncOperation<string> SaveAssetAsync(Windows.Storage.Streams.IRandomAccessStreamReference assetData, string correlationVector);
+        global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.CloudStoreData> LoadDataAsync(global::WindowsUdk.Storage.CloudStoreDataId dataId, global::WindowsUdk.Storage.CloudStoreDataOptions options, string correlationVector);
+        global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.CloudStoreDataSaveResult> SaveDataAsync(global::WindowsUdk.Storage.CloudStoreData loadedData, global::WindowsUdk.Storage.CloudStoreData saveData, global::WindowsUdk.Storage.CloudStoreDataUpdatePriority updateOptions, string correlationVector);
+        global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.CloudStoreDataSaveResult> DeleteDataAsync(global::WindowsUdk.Storage.CloudStoreData loadedData, global::WindowsUdk.Storage.CloudStoreDataUpdatePriority updateOptions, string correlationVector);
+        global::WindowsUdk.Storage.CloudStoreDataNotifier CreateDataNotifier(global::WindowsUdk.Storage.CloudStoreDataId dataId, string correlationVector);
+        global::WindowsUdk.Storage.CloudStoreCollectionNotifier CreateCollectionNotifier(string bondDataType, string collectionName, global::WindowsUdk.Storage.CloudStoreDataOptions loadOptions, string correlationVector);
     }
 }

@@ -17,5 +17,6 @@ namespace WindowsUdk.Storage
     public interface ICloudStoreDataChangedEventArgs
     {
         global::WindowsUdk.Storage.CloudStoreDataChangeOrigin Origin { get; }
+        global::WindowsUdk.Storage.CloudStoreData Data { get; }
     }
 }

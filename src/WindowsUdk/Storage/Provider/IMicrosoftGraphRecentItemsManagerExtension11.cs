@@ -19,6 +19,9 @@ namespace WindowsUdk.Storage
         public interface IMicrosoftGraphRecentItemsManagerExtension11
         {
             void ClearRecommendedBlockList();
+            void AddItemsToRecommendedBlockList(global::System.Collections.Generic.IEnumerable<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemInfo> items);
+            void UpdateItemsInRecommendedBlockListIfPresent(global::System.Collections.Generic.IEnumerable<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemInfo> oldItems, global::System.Collections.Generic.IEnumerable<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemInfo> newItems);
+            void RemoveItemsFromRecommendedBlockListIfPresent(global::System.Collections.Generic.IEnumerable<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemInfo> items);
         }
     }
 }

@@ -23,6 +23,8 @@ namespace WindowsUdk.Storage
             global::System.Collections.Generic.IReadOnlyList<Windows.Security.Credentials.WebAccount> GetWebAccountsNeedingAuthentication();
             Windows.Foundation.IAsyncOperation<Windows.Graphics.Imaging.SoftwareBitmap> GetThumbnailForUriAsync(Uri contentUri, string webAccountId, uint preferredWidth, uint preferredHeight);
             Windows.Foundation.IAsyncOperation<Windows.Graphics.Imaging.SoftwareBitmap> GetThumbnailForDriveAndItemIdAsync(string driveId, string itemId, string webAccountId, uint preferredWidth, uint preferredHeight);
+            global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult> AuthenticateAsync(global::Windows.Security.Credentials.WebAccount webAccount);
+            event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerExtension, object> WebAccountsNeedingAuthenticationChanged;
         }
     }
 }

@@ -22,6 +22,7 @@ namespace WindowsUdk.Storage
             void RequestDismissRecommendation(string recommendationResultSourceId, string webAccountId);
             void RequestDismissRecommendationUntil(string recommendationResultSourceId, string webAccountId, DateTimeOffset dismissalExpiration);
             Windows.Foundation.IAsyncOperation<string> GetRecommendationsJsonAsync(string compositeId, string webAccountId);
+            global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult> RequestRefreshRecommendationsIfOlderThanAsync(global::System.TimeSpan desiredMaxCacheAge);
         }
     }
 }

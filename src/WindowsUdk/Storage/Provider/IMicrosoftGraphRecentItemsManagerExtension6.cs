@@ -19,6 +19,8 @@ namespace WindowsUdk.Storage
         public interface IMicrosoftGraphRecentItemsManagerExtension6
         {
             global::System.Collections.Generic.IReadOnlyList<Windows.Security.Credentials.WebAccount> GetWebAccountsNeedingAccountSyncConsent();
+            global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult> RequestAccountSyncConsentAsync(global::Windows.Security.Credentials.WebAccount webAccount, global::Windows.UI.WindowId parentWindowId);
+            event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerExtension, object> WebAccountsNeedingAccountSyncConsentChanged;
         }
     }
 }

@@ -14,16 +14,15 @@ namespace ABI.WindowsUdk.Storage
         public static readonly nint AbiToProjectionVftablePtr;
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static unsafe int Do_Abi_LoadDataAsync_0(nint thisPtr, CloudStoreDataId dataId, global::WindowsUdk.Storage.CloudStoreDataOptions options, nint* operation)
+        private static unsafe int Do_Abi_LoadDataAsync_0(nint thisPtr, global::ABI.WindowsUdk.Storage.CloudStoreDataId dataId, global::WindowsUdk.Storage.CloudStoreDataOptions options, nint* operation)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_WindowsUdk_Storage_CloudStoreData.EnsureInitialized();
 
             global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.CloudStoreData> __operation = default;
             *operation = default;
 
             try
             {
-                __operation = (global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Storage.ICloudStore>((nint)thisPtr)).LoadDataAsync(CloudStoreDataId.FromAbi(dataId), options);
+                __operation = (global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Storage.ICloudStore>((nint)thisPtr)).LoadDataAsync(global::ABI.WindowsUdk.Storage.CloudStoreDataId.FromAbi(dataId), options);
                 *operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.CloudStoreData>>.FromManaged(__operation);
             }
             catch (Exception __exception__)
@@ -38,7 +37,6 @@ namespace ABI.WindowsUdk.Storage
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetCollectionDataIdsAsync_1(nint thisPtr, nint bondDataType, nint collectionName, global::WindowsUdk.Storage.CloudStoreDataOptions loadOptions, nint* operation)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Foundation_Collections_IVectorView_1_WindowsUdk_Storage_CloudStoreDataId_.EnsureInitialized();
 
             global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.Storage.CloudStoreDataId>> __operation = default;
             *operation = default;
@@ -60,14 +58,13 @@ namespace ABI.WindowsUdk.Storage
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_SaveDataAsync_2(nint thisPtr, nint loadedData, nint saveData, global::WindowsUdk.Storage.CloudStoreDataUpdatePriority updateOptions, nint* operation)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_WindowsUdk_Storage_CloudStoreDataSaveResult.EnsureInitialized();
 
             global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.CloudStoreDataSaveResult> __operation = default;
             *operation = default;
 
             try
             {
-                __operation = (global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Storage.ICloudStore>((nint)thisPtr)).SaveDataAsync(CloudStoreData.FromAbi(loadedData), CloudStoreData.FromAbi(saveData), updateOptions);
+                __operation = (global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Storage.ICloudStore>((nint)thisPtr)).SaveDataAsync(global::ABI.WindowsUdk.Storage.CloudStoreData.FromAbi(loadedData), global::ABI.WindowsUdk.Storage.CloudStoreData.FromAbi(saveData), updateOptions);
                 *operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.CloudStoreDataSaveResult>>.FromManaged(__operation);
             }
             catch (Exception __exception__)
@@ -82,14 +79,13 @@ namespace ABI.WindowsUdk.Storage
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_DeleteDataAsync_3(nint thisPtr, nint loadedData, global::WindowsUdk.Storage.CloudStoreDataUpdatePriority updateOptions, nint* operation)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_WindowsUdk_Storage_CloudStoreDataSaveResult.EnsureInitialized();
 
             global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.CloudStoreDataSaveResult> __operation = default;
             *operation = default;
 
             try
             {
-                __operation = (global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Storage.ICloudStore>((nint)thisPtr)).DeleteDataAsync(CloudStoreData.FromAbi(loadedData), updateOptions);
+                __operation = (global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Storage.ICloudStore>((nint)thisPtr)).DeleteDataAsync(global::ABI.WindowsUdk.Storage.CloudStoreData.FromAbi(loadedData), updateOptions);
                 *operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.CloudStoreDataSaveResult>>.FromManaged(__operation);
             }
             catch (Exception __exception__)
@@ -102,7 +98,7 @@ namespace ABI.WindowsUdk.Storage
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static unsafe int Do_Abi_CreateDataNotifier_4(nint thisPtr, CloudStoreDataId dataId, nint* result)
+        private static unsafe int Do_Abi_CreateDataNotifier_4(nint thisPtr, global::ABI.WindowsUdk.Storage.CloudStoreDataId dataId, nint* result)
         {
 
             global::WindowsUdk.Storage.CloudStoreDataNotifier __result = default;
@@ -110,7 +106,7 @@ namespace ABI.WindowsUdk.Storage
 
             try
             {
-                __result = (global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Storage.ICloudStore>((nint)thisPtr)).CreateDataNotifier(CloudStoreDataId.FromAbi(dataId));
+                __result = (global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Storage.ICloudStore>((nint)thisPtr)).CreateDataNotifier(global::ABI.WindowsUdk.Storage.CloudStoreDataId.FromAbi(dataId));
                 *result = CloudStoreDataNotifier.FromManaged(__result);
             }
             catch (Exception __exception__)
@@ -196,6 +192,76 @@ namespace ABI.WindowsUdk.Storage
                 return ABI.WindowsUdk.Storage.ICloudStore2.AbiToProjectionVftablePtr;
             }
         }
+
+        public static unsafe global::WindowsUdk.Storage.CloudStoreSyncSetting GetSyncSetting(global::WinRT.IObjectReference _obj, string syncSettingName)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __syncSettingName = default;
+            global::WindowsUdk.Storage.CloudStoreSyncSetting __retval = default;
+            try
+            {
+                __syncSettingName = global::WinRT.MarshalString.FromManaged(syncSettingName);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.Storage.CloudStoreSyncSetting*, int>**)ThisPtr)[8](ThisPtr, __syncSettingName, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__syncSettingName);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("C3EF5F5F-36A8-5AB6-A0C1-01DF247E1487");
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.Streams.IRandomAccessStream> LoadAssetAsync(global::WinRT.IObjectReference _obj, string assetId, global::WindowsUdk.Storage.CloudStoreDataOptions loadOptions)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __assetId = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __assetId = global::WinRT.MarshalString.FromManaged(assetId);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.Storage.CloudStoreDataOptions, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __assetId, loadOptions, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.Streams.IRandomAccessStream>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__assetId);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::Windows.Foundation.IAsyncOperation<string> SaveAssetAsync(global::WinRT.IObjectReference _obj, global::Windows.Storage.Streams.IRandomAccessStreamReference assetData)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __assetData = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __assetData = global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IRandomAccessStreamReference>.FromManaged(assetData);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, __assetData, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<string>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__assetData);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe void SetSyncSetting(global::WinRT.IObjectReference _obj, string syncSettingName, global::WindowsUdk.Storage.CloudStoreSyncSetting syncSetting)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __syncSettingName = default;
+            try
+            {
+                __syncSettingName = global::WinRT.MarshalString.FromManaged(syncSettingName);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.Storage.CloudStoreSyncSetting, int>**)ThisPtr)[9](ThisPtr, __syncSettingName, syncSetting));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__syncSettingName);
+            }
+        }
     }
 
 
@@ -207,7 +273,6 @@ namespace ABI.WindowsUdk.Storage
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_LoadAssetAsync_0(nint thisPtr, nint assetId, global::WindowsUdk.Storage.CloudStoreDataOptions loadOptions, nint* operation)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Storage_Streams_IRandomAccessStream.EnsureInitialized();
 
             global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.Streams.IRandomAccessStream> __operation = default;
             *operation = default;
@@ -229,7 +294,6 @@ namespace ABI.WindowsUdk.Storage
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_SaveAssetAsync_1(nint thisPtr, nint assetData, nint* operation)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_String.EnsureInitialized();
 
             global::Windows.Foundation.IAsyncOperation<string> __operation = default;
             *operation = default;
@@ -297,6 +361,186 @@ namespace ABI.WindowsUdk.Storage
             }
         }
 
+
+        public static unsafe global::WindowsUdk.Storage.CloudStoreCollectionNotifier CreateCollectionNotifier(global::WinRT.IObjectReference _obj, string bondDataType, string collectionName, global::WindowsUdk.Storage.CloudStoreDataOptions loadOptions, string correlationVector)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __bondDataType = default;
+            global::System.IntPtr __collectionName = default;
+            global::System.IntPtr __correlationVector = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __bondDataType = global::WinRT.MarshalString.FromManaged(bondDataType);
+                __collectionName = global::WinRT.MarshalString.FromManaged(collectionName);
+                __correlationVector = global::WinRT.MarshalString.FromManaged(correlationVector);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.Storage.CloudStoreDataOptions, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[13](ThisPtr, __bondDataType, __collectionName, loadOptions, __correlationVector, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return CloudStoreCollectionNotifier.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__bondDataType);
+                global::WinRT.MarshalString.DisposeAbi(__collectionName);
+                global::WinRT.MarshalString.DisposeAbi(__correlationVector);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.Storage.CloudStoreDataId>> GetCollectionDataIdsAsync(global::WinRT.IObjectReference _obj, string bondDataType, string collectionName, global::WindowsUdk.Storage.CloudStoreDataOptions loadOptions, string correlationVector)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __bondDataType = default;
+            global::System.IntPtr __collectionName = default;
+            global::System.IntPtr __correlationVector = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __bondDataType = global::WinRT.MarshalString.FromManaged(bondDataType);
+                __collectionName = global::WinRT.MarshalString.FromManaged(collectionName);
+                __correlationVector = global::WinRT.MarshalString.FromManaged(correlationVector);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.Storage.CloudStoreDataOptions, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, __bondDataType, __collectionName, loadOptions, __correlationVector, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.Storage.CloudStoreDataId>>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__bondDataType);
+                global::WinRT.MarshalString.DisposeAbi(__collectionName);
+                global::WinRT.MarshalString.DisposeAbi(__correlationVector);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("152F1D30-F812-55FC-9502-5AB34BD0EBDF");
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.Streams.IRandomAccessStream> LoadAssetAsync(global::WinRT.IObjectReference _obj, string assetId, global::WindowsUdk.Storage.CloudStoreDataOptions loadOptions, string correlationVector)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __assetId = default;
+            global::System.IntPtr __correlationVector = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __assetId = global::WinRT.MarshalString.FromManaged(assetId);
+                __correlationVector = global::WinRT.MarshalString.FromManaged(correlationVector);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.Storage.CloudStoreDataOptions, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, __assetId, loadOptions, __correlationVector, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.Streams.IRandomAccessStream>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__assetId);
+                global::WinRT.MarshalString.DisposeAbi(__correlationVector);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::Windows.Foundation.IAsyncOperation<string> SaveAssetAsync(global::WinRT.IObjectReference _obj, global::Windows.Storage.Streams.IRandomAccessStreamReference assetData, string correlationVector)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __assetData = default;
+            global::System.IntPtr __correlationVector = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __assetData = global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IRandomAccessStreamReference>.FromManaged(assetData);
+                __correlationVector = global::WinRT.MarshalString.FromManaged(correlationVector);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[10](ThisPtr, __assetData, __correlationVector, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<string>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__assetData);
+                global::WinRT.MarshalString.DisposeAbi(__correlationVector);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe global::WindowsUdk.Storage.CloudStoreDataNotifier CreateDataNotifier(global::WinRT.IObjectReference _obj, global::WindowsUdk.Storage.CloudStoreDataId dataId, string correlationVector)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.WindowsUdk.Storage.CloudStoreDataId __dataId = default;
+            global::System.IntPtr __correlationVector = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __dataId = global::ABI.WindowsUdk.Storage.CloudStoreDataId.FromManaged(dataId);
+                __correlationVector = global::WinRT.MarshalString.FromManaged(correlationVector);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.WindowsUdk.Storage.CloudStoreDataId, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[12](ThisPtr, __dataId, __correlationVector, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return CloudStoreDataNotifier.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.WindowsUdk.Storage.CloudStoreDataId.DisposeAbi(__dataId);
+                global::WinRT.MarshalString.DisposeAbi(__correlationVector);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.CloudStoreDataSaveResult> DeleteDataAsync(global::WinRT.IObjectReference _obj, global::WindowsUdk.Storage.CloudStoreData loadedData, global::WindowsUdk.Storage.CloudStoreDataUpdatePriority updateOptions, string correlationVector)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __loadedData = default;
+            global::System.IntPtr __correlationVector = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __loadedData = global::ABI.WindowsUdk.Storage.CloudStoreData.FromManaged(loadedData);
+                __correlationVector = global::WinRT.MarshalString.FromManaged(correlationVector);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.Storage.CloudStoreDataUpdatePriority, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[11](ThisPtr, __loadedData, updateOptions, __correlationVector, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.CloudStoreDataSaveResult>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__loadedData);
+                global::WinRT.MarshalString.DisposeAbi(__correlationVector);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.CloudStoreData> LoadDataAsync(global::WinRT.IObjectReference _obj, global::WindowsUdk.Storage.CloudStoreDataId dataId, global::WindowsUdk.Storage.CloudStoreDataOptions options, string correlationVector)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.WindowsUdk.Storage.CloudStoreDataId __dataId = default;
+            global::System.IntPtr __correlationVector = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __dataId = global::ABI.WindowsUdk.Storage.CloudStoreDataId.FromManaged(dataId);
+                __correlationVector = global::WinRT.MarshalString.FromManaged(correlationVector);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.WindowsUdk.Storage.CloudStoreDataId, global::WindowsUdk.Storage.CloudStoreDataOptions, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __dataId, options, __correlationVector, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.CloudStoreData>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.WindowsUdk.Storage.CloudStoreDataId.DisposeAbi(__dataId);
+                global::WinRT.MarshalString.DisposeAbi(__correlationVector);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.CloudStoreDataSaveResult> SaveDataAsync(global::WinRT.IObjectReference _obj, global::WindowsUdk.Storage.CloudStoreData loadedData, global::WindowsUdk.Storage.CloudStoreData saveData, global::WindowsUdk.Storage.CloudStoreDataUpdatePriority updateOptions, string correlationVector)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __loadedData = default;
+            global::System.IntPtr __saveData = default;
+            global::System.IntPtr __correlationVector = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __loadedData = global::ABI.WindowsUdk.Storage.CloudStoreData.FromManaged(loadedData);
+                __saveData = global::ABI.WindowsUdk.Storage.CloudStoreData.FromManaged(saveData);
+                __correlationVector = global::WinRT.MarshalString.FromManaged(correlationVector);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.Storage.CloudStoreDataUpdatePriority, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[9](ThisPtr, __loadedData, __saveData, updateOptions, __correlationVector, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.CloudStoreDataSaveResult>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__loadedData);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__saveData);
+                global::WinRT.MarshalString.DisposeAbi(__correlationVector);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("152F1D30-F812-55FC-9502-5AB34BD0EBDF")]
@@ -305,16 +549,15 @@ namespace ABI.WindowsUdk.Storage
         public static readonly nint AbiToProjectionVftablePtr;
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static unsafe int Do_Abi_LoadDataAsync_0(nint thisPtr, CloudStoreDataId dataId, global::WindowsUdk.Storage.CloudStoreDataOptions options, nint correlationVector, nint* operation)
+        private static unsafe int Do_Abi_LoadDataAsync_0(nint thisPtr, global::ABI.WindowsUdk.Storage.CloudStoreDataId dataId, global::WindowsUdk.Storage.CloudStoreDataOptions options, nint correlationVector, nint* operation)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_WindowsUdk_Storage_CloudStoreData.EnsureInitialized();
 
             global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.CloudStoreData> __operation = default;
             *operation = default;
 
             try
             {
-                __operation = (global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Storage.ICloudStore3>((nint)thisPtr)).LoadDataAsync(CloudStoreDataId.FromAbi(dataId), options, MarshalString.FromAbi(correlationVector));
+                __operation = (global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Storage.ICloudStore3>((nint)thisPtr)).LoadDataAsync(global::ABI.WindowsUdk.Storage.CloudStoreDataId.FromAbi(dataId), options, MarshalString.FromAbi(correlationVector));
                 *operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.CloudStoreData>>.FromManaged(__operation);
             }
             catch (Exception __exception__)
@@ -329,7 +572,6 @@ namespace ABI.WindowsUdk.Storage
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_LoadAssetAsync_1(nint thisPtr, nint assetId, global::WindowsUdk.Storage.CloudStoreDataOptions loadOptions, nint correlationVector, nint* operation)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Storage_Streams_IRandomAccessStream.EnsureInitialized();
 
             global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.Streams.IRandomAccessStream> __operation = default;
             *operation = default;
@@ -351,7 +593,6 @@ namespace ABI.WindowsUdk.Storage
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetCollectionDataIdsAsync_2(nint thisPtr, nint bondDataType, nint collectionName, global::WindowsUdk.Storage.CloudStoreDataOptions loadOptions, nint correlationVector, nint* operation)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Foundation_Collections_IVectorView_1_WindowsUdk_Storage_CloudStoreDataId_.EnsureInitialized();
 
             global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.Storage.CloudStoreDataId>> __operation = default;
             *operation = default;
@@ -373,14 +614,13 @@ namespace ABI.WindowsUdk.Storage
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_SaveDataAsync_3(nint thisPtr, nint loadedData, nint saveData, global::WindowsUdk.Storage.CloudStoreDataUpdatePriority updateOptions, nint correlationVector, nint* operation)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_WindowsUdk_Storage_CloudStoreDataSaveResult.EnsureInitialized();
 
             global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.CloudStoreDataSaveResult> __operation = default;
             *operation = default;
 
             try
             {
-                __operation = (global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Storage.ICloudStore3>((nint)thisPtr)).SaveDataAsync(CloudStoreData.FromAbi(loadedData), CloudStoreData.FromAbi(saveData), updateOptions, MarshalString.FromAbi(correlationVector));
+                __operation = (global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Storage.ICloudStore3>((nint)thisPtr)).SaveDataAsync(global::ABI.WindowsUdk.Storage.CloudStoreData.FromAbi(loadedData), global::ABI.WindowsUdk.Storage.CloudStoreData.FromAbi(saveData), updateOptions, MarshalString.FromAbi(correlationVector));
                 *operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.CloudStoreDataSaveResult>>.FromManaged(__operation);
             }
             catch (Exception __exception__)
@@ -395,7 +635,6 @@ namespace ABI.WindowsUdk.Storage
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_SaveAssetAsync_4(nint thisPtr, nint assetData, nint correlationVector, nint* operation)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_String.EnsureInitialized();
 
             global::Windows.Foundation.IAsyncOperation<string> __operation = default;
             *operation = default;
@@ -417,14 +656,13 @@ namespace ABI.WindowsUdk.Storage
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_DeleteDataAsync_5(nint thisPtr, nint loadedData, global::WindowsUdk.Storage.CloudStoreDataUpdatePriority updateOptions, nint correlationVector, nint* operation)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_WindowsUdk_Storage_CloudStoreDataSaveResult.EnsureInitialized();
 
             global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.CloudStoreDataSaveResult> __operation = default;
             *operation = default;
 
             try
             {
-                __operation = (global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Storage.ICloudStore3>((nint)thisPtr)).DeleteDataAsync(CloudStoreData.FromAbi(loadedData), updateOptions, MarshalString.FromAbi(correlationVector));
+                __operation = (global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Storage.ICloudStore3>((nint)thisPtr)).DeleteDataAsync(global::ABI.WindowsUdk.Storage.CloudStoreData.FromAbi(loadedData), updateOptions, MarshalString.FromAbi(correlationVector));
                 *operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.CloudStoreDataSaveResult>>.FromManaged(__operation);
             }
             catch (Exception __exception__)
@@ -437,7 +675,7 @@ namespace ABI.WindowsUdk.Storage
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static unsafe int Do_Abi_CreateDataNotifier_6(nint thisPtr, CloudStoreDataId dataId, nint correlationVector, nint* result)
+        private static unsafe int Do_Abi_CreateDataNotifier_6(nint thisPtr, global::ABI.WindowsUdk.Storage.CloudStoreDataId dataId, nint correlationVector, nint* result)
         {
 
             global::WindowsUdk.Storage.CloudStoreDataNotifier __result = default;
@@ -445,7 +683,7 @@ namespace ABI.WindowsUdk.Storage
 
             try
             {
-                __result = (global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Storage.ICloudStore3>((nint)thisPtr)).CreateDataNotifier(CloudStoreDataId.FromAbi(dataId), MarshalString.FromAbi(correlationVector));
+                __result = (global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Storage.ICloudStore3>((nint)thisPtr)).CreateDataNotifier(global::ABI.WindowsUdk.Storage.CloudStoreDataId.FromAbi(dataId), MarshalString.FromAbi(correlationVector));
                 *result = CloudStoreDataNotifier.FromManaged(__result);
             }
             catch (Exception __exception__)
@@ -489,6 +727,23 @@ namespace ABI.WindowsUdk.Storage
             }
         }
 
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.UploadStatus> GetBackupStatusAsync(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.UploadStatus>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("2FA2D89D-25B0-5CB4-8BCE-8ECA733EB45A");
     }
 
     [global::System.Runtime.InteropServices.Guid("2FA2D89D-25B0-5CB4-8BCE-8ECA733EB45A")]
@@ -499,7 +754,6 @@ namespace ABI.WindowsUdk.Storage
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetBackupStatusAsync_0(nint thisPtr, nint* operation)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_WindowsUdk_Storage_UploadStatus.EnsureInitialized();
 
             global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.UploadStatus> __operation = default;
             *operation = default;
@@ -529,6 +783,26 @@ namespace ABI.WindowsUdk.Storage
             }
         }
 
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.UploadStatus> GetBackupStatusAsync(global::WinRT.IObjectReference _obj, string correlationVector)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __correlationVector = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __correlationVector = global::WinRT.MarshalString.FromManaged(correlationVector);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __correlationVector, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.UploadStatus>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__correlationVector);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("744B446E-A871-5070-9D01-EEBC1D636A97");
     }
 
     [global::System.Runtime.InteropServices.Guid("744B446E-A871-5070-9D01-EEBC1D636A97")]
@@ -539,7 +813,6 @@ namespace ABI.WindowsUdk.Storage
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetBackupStatusAsync_0(nint thisPtr, nint correlationVector, nint* operation)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_WindowsUdk_Storage_UploadStatus.EnsureInitialized();
 
             global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.UploadStatus> __operation = default;
             *operation = default;
@@ -569,6 +842,23 @@ namespace ABI.WindowsUdk.Storage
             }
         }
 
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("4A42454E-1069-56A7-BFCA-6FF29DEECF8B");
+        public static unsafe void SetSyncSetting(global::WinRT.IObjectReference _obj, string syncSettingName, global::WindowsUdk.Storage.CloudStoreSyncSetting syncSetting, global::WindowsUdk.Storage.CloudStoreSyncSettingSaveOptions options)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __syncSettingName = default;
+            try
+            {
+                __syncSettingName = global::WinRT.MarshalString.FromManaged(syncSettingName);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.Storage.CloudStoreSyncSetting, global::WindowsUdk.Storage.CloudStoreSyncSettingSaveOptions, int>**)ThisPtr)[6](ThisPtr, __syncSettingName, syncSetting, options));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__syncSettingName);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("4A42454E-1069-56A7-BFCA-6FF29DEECF8B")]
@@ -602,6 +892,23 @@ namespace ABI.WindowsUdk.Storage
                 return ABI.WindowsUdk.Storage.ICloudStoreCollectionEventArgs.AbiToProjectionVftablePtr;
             }
         }
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("2D4E5711-7AE2-5B71-82D4-8DBC1313A01F");
+        public static unsafe global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.Storage.CloudStoreDataId> get_Ids(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.Storage.CloudStoreDataId>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("2D4E5711-7AE2-5B71-82D4-8DBC1313A01F")]
@@ -612,7 +919,6 @@ namespace ABI.WindowsUdk.Storage
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Ids_0(nint thisPtr, nint* value)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_WindowsUdk_Storage_CloudStoreDataId.EnsureInitialized();
 
             global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.Storage.CloudStoreDataId> __value = default;
             *value = default;

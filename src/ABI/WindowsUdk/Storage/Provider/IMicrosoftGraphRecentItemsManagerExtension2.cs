@@ -16,12 +16,12 @@ namespace ABI.WindowsUdk.Storage.Provider
     [global::System.Runtime.InteropServices.Guid("AA9712C0-2A80-5F85-B7BA-4B2841308747")]
     internal partial interface IMicrosoftGraphRecentItemsManagerExtension2 : global::WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsManagerExtension2
     {
+        private static ConditionalWeakTable<global::WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsManagerExtension2, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerExtension, object>>> _WebAccountsNeedingAuthenticationChanged_tokenTables;
         public static readonly nint AbiToProjectionVftablePtr;
 
         [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static unsafe int Do_Abi_AuthenticateAsync_0(nint thisPtr, nint webAccount, nint* operation)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_WindowsUdk_Storage_Provider_MicrosoftGraphRecentItemsManagerRequestResult.EnsureInitialized();
 
             global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult> __operation = default;
             *operation = default;
@@ -43,7 +43,6 @@ namespace ABI.WindowsUdk.Storage.Provider
         [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static unsafe int Do_Abi_GetWebAccountsNeedingAuthentication_1(nint thisPtr, nint* result)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_Windows_Security_Credentials_WebAccount.EnsureInitialized();
 
             global::System.Collections.Generic.IReadOnlyList<global::Windows.Security.Credentials.WebAccount> __result = default;
             *result = default;
@@ -65,7 +64,6 @@ namespace ABI.WindowsUdk.Storage.Provider
         [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static unsafe int Do_Abi_GetThumbnailForUriAsync_4(nint thisPtr, nint contentUri, nint webAccountId, uint preferredWidth, uint preferredHeight, nint* operation)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Graphics_Imaging_SoftwareBitmap.EnsureInitialized();
 
             global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.SoftwareBitmap> __operation = default;
             *operation = default;
@@ -87,7 +85,6 @@ namespace ABI.WindowsUdk.Storage.Provider
         [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static unsafe int Do_Abi_GetThumbnailForDriveAndItemIdAsync_5(nint thisPtr, nint driveId, nint itemId, nint webAccountId, uint preferredWidth, uint preferredHeight, nint* operation)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Graphics_Imaging_SoftwareBitmap.EnsureInitialized();
 
             global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.SoftwareBitmap> __operation = default;
             *operation = default;

@@ -15,6 +15,29 @@ namespace ABI.WindowsUdk.Storage.Provider
     public static class IMicrosoftGraphRecentItemsManagerExtension3Methods
     {
         public static nint AbiToProjectionVftablePtr => IMicrosoftGraphRecentItemsManagerExtension3.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("93AB109F-CBF0-52B5-A323-72F214B40E9A");
+        public static unsafe void ReportItemsUsage(global::WinRT.IObjectReference _obj, global::System.Collections.Generic.IEnumerable<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemInfo> reportedItems, global::System.Collections.Generic.IEnumerable<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemInfo> itemsInView, global::System.Collections.Generic.IDictionary<string, object> extraProperties)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __reportedItems = default;
+            global::System.IntPtr __itemsInView = default;
+            global::System.IntPtr __extraProperties = default;
+            try
+            {
+                __reportedItems = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemInfo>>.FromManaged(reportedItems);
+                __itemsInView = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemInfo>>.FromManaged(itemsInView);
+                __extraProperties = global::WinRT.MarshalInterface<global::System.Collections.Generic.IDictionary<string, object>>.FromManaged(extraProperties);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, __reportedItems, __itemsInView, __extraProperties));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__reportedItems);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__itemsInView);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__extraProperties);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("93AB109F-CBF0-52B5-A323-72F214B40E9A")]
@@ -25,8 +48,6 @@ namespace ABI.WindowsUdk.Storage.Provider
         [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static int Do_Abi_ReportItemsUsage_0(nint thisPtr, nint reportedItems, nint itemsInView, nint extraProperties)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IMap_2_String__object.EnsureInitialized();
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IIterable_1_WindowsUdk_Storage_Provider_MicrosoftGraphRecentItemInfo.EnsureInitialized();
 
             try
             {

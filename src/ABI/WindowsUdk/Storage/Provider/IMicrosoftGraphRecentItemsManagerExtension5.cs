@@ -15,6 +15,26 @@ namespace ABI.WindowsUdk.Storage.Provider
     public static class IMicrosoftGraphRecentItemsManagerExtension5Methods
     {
         public static nint AbiToProjectionVftablePtr => IMicrosoftGraphRecentItemsManagerExtension5.AbiToProjectionVftablePtr;
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult> AuthenticateAsync(global::WinRT.IObjectReference _obj, ulong hwnd, global::Windows.Security.Credentials.WebAccount webAccount)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __webAccount = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __webAccount = global::ABI.Windows.Security.Credentials.WebAccount.FromManaged(webAccount);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, hwnd, __webAccount, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__webAccount);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("76CD28FC-D8E9-5F2E-B458-A7C0AC952FBB");
     }
 
     [global::System.Runtime.InteropServices.Guid("76CD28FC-D8E9-5F2E-B458-A7C0AC952FBB")]
@@ -25,7 +45,6 @@ namespace ABI.WindowsUdk.Storage.Provider
         [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static unsafe int Do_Abi_AuthenticateAsync_0(nint thisPtr, ulong hwnd, nint webAccount, nint* operation)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_WindowsUdk_Storage_Provider_MicrosoftGraphRecentItemsManagerRequestResult.EnsureInitialized();
 
             global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult> __operation = default;
             *operation = default;

@@ -4,6 +4,26 @@ namespace ABI.WindowsUdk.Storage.Search
     public static class ISearchFolderHelperStaticsMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Storage.Search.ISearchFolderHelperStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe global::Windows.Storage.IStorageItem GetSearchScopeFromSearchResultFolder(global::WinRT.IObjectReference _obj, global::Windows.Storage.IStorageFolder searchFolder)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __searchFolder = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __searchFolder = global::WinRT.MarshalInterface<global::Windows.Storage.IStorageFolder>.FromManaged(searchFolder);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __searchFolder, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Storage.IStorageItem>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__searchFolder);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("70C405F4-C1C7-52CF-B707-E7D603B63735");
     }
     [global::System.Runtime.InteropServices.Guid("70C405F4-C1C7-52CF-B707-E7D603B63735")]
     internal unsafe interface ISearchFolderHelperStatics : global::WindowsUdk.Storage.Search.ISearchFolderHelperStatics

@@ -5,9 +5,7 @@ using System.Runtime.CompilerServices;
 using System.Diagnostics.CodeAnalysis;
 using System.Dynamic;
 using WinRT;
-using WindowsUdk.Foundation.Collections;
 using WindowsUdk.Storage;
-using ABI.WindowsUdk.Foundation.Collections;
 using ABI.WindowsUdk.Storage;
 #pragma warning disable CS0169
 #pragma warning disable CS0649

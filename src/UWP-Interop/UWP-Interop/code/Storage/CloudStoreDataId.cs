@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using WinRT;
-using ABI.WindowsUdk.Foundation.Collections;
 using ABI.WindowsUdk.Storage;
 
 #pragma warning disable 0169 // The field 'xxx' is never used

@@ -12,6 +12,7 @@ namespace WindowsUdk.Storage.Provider
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Storage.Provider.StorageProviderContract), 262144u)]
     public sealed partial class MicrosoftGraphRecentItemInfo : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private readonly global::WinRT.IObjectReference _inner;
 
         /// <summary>Gets the native pointer to the underlying Windows Runtime object.</summary>
         private nint ThisPtr
@@ -32,13 +33,16 @@ namespace WindowsUdk.Storage.Provider
         /// Gets the object reference for the runtime interface used to invoke methods on the runtime class.
         /// </summary>
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Storage_Provider_IMicrosoftGraphRecentItemInfo { get => _inner; }
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Storage_Provider_IMicrosoftGraphRecentItemInfoFactory;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemInfo"/> class.
         /// </summary>
         public MicrosoftGraphRecentItemInfo(global::System.Uri contentUri, global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemLocationOrigin locationOrigin, global::System.Collections.Generic.IDictionary<string, object> extraProperties)
         {
-            nint ptr = _IMicrosoftGraphRecentItemInfoFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_Storage_Provider_IMicrosoftGraphRecentItemInfoFactory, contentUri, locationOrigin, extraProperties);
+            nint ptr = global::ABI.WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemInfoFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_Storage_Provider_IMicrosoftGraphRecentItemInfoFactory, contentUri, locationOrigin, extraProperties);
             try
             {
                 _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(ptr, global::ABI.WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemInfoMethods.IID, false);
