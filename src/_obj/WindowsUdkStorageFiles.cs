@@ -107,6 +107,13 @@ namespace ABI.WindowsUdk.Storage
         /// Provides a mapping of abstract methods to their ABI implementation.
         /// </summary>
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ICloudRestore()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.ICloudRestore), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.Storage.CloudDataRestoreStatus*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Status_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetCurrentRestoredDeviceProfileAsync_1;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_GetCurrentRestoredDeviceProfileAsync_1(nint thisPtr, nint* operation)
         {
@@ -267,6 +274,13 @@ namespace ABI.WindowsUdk.Storage
         /// Provides a mapping of abstract methods to their ABI implementation.
         /// </summary>
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ICloudRestoreStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.ICloudRestoreStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetDefault_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetForUser_1;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_GetDefault_0(nint thisPtr, nint* result)
         {

@@ -33,6 +33,12 @@ namespace ABI.WindowsUdk.Storage.Provider
     internal interface IMicrosoftGraphRecentItemsManagerExtension10 : global::WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsManagerExtension10
     {
         public static new unsafe readonly nint AbiToProjectionVftablePtr;
+        unsafe static IMicrosoftGraphRecentItemsManagerExtension10()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsManagerExtension10), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, global::WindowsUdk.Storage.Provider.ProfilePhotoSize, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetProfilePhotoAsync_0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static unsafe int Do_Abi_GetProfilePhotoAsync_0(nint thisPtr, nint userPrincipalName, nint webAccountId, global::WindowsUdk.Storage.Provider.ProfilePhotoSize preferredSize, nint* operation)

@@ -35,6 +35,12 @@ namespace ABI.WindowsUdk.Storage.Provider
     internal interface IStorageProviderKnownFolderSyncInfoStatics : global::WindowsUdk.Storage.Provider.IStorageProviderKnownFolderSyncInfoStatics
     {
         public static readonly unsafe nint AbiToProjectionVftablePtr;
+        unsafe static IStorageProviderKnownFolderSyncInfoStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.Provider.IStorageProviderKnownFolderSyncInfoStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, Guid, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInfoSourceFactory_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_CreateInfoSourceFactory_0(nint thisPtr, Guid factoryId, nint* result)

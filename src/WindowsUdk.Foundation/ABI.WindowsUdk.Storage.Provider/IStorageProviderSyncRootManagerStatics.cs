@@ -78,6 +78,14 @@ namespace ABI.WindowsUdk.Storage.Provider
     internal interface IStorageProviderSyncRootManagerStatics : global::WindowsUdk.Storage.Provider.IStorageProviderSyncRootManagerStatics
     {
         public static readonly unsafe nint AbiToProjectionVftablePtr;
+        unsafe static IStorageProviderSyncRootManagerStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.Provider.IStorageProviderSyncRootManagerStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateHttpRequestProviderForId_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_CreateEventSourceForId_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_GetHydratedPath_2;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_CreateHttpRequestProviderForId_0(nint thisPtr, nint syncRootId, nint* result)

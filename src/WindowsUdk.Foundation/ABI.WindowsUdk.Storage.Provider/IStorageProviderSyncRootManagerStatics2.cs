@@ -38,6 +38,12 @@ namespace ABI.WindowsUdk.Storage.Provider
     internal interface IStorageProviderSyncRootManagerStatics2 : global::WindowsUdk.Storage.Provider.IStorageProviderSyncRootManagerStatics2
     {
         public static readonly unsafe nint AbiToProjectionVftablePtr;
+        unsafe static IStorageProviderSyncRootManagerStatics2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.Provider.IStorageProviderSyncRootManagerStatics2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_TryCreateSearchHandler_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_TryCreateSearchHandler_0(nint thisPtr, nint providerId, nint* result)

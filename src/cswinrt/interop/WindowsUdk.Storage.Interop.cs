@@ -97,6 +97,12 @@ namespace ABI.WindowsUdk.Storage
     internal interface ICloudStoreDataSaveResult : global::WindowsUdk.Storage.ICloudStoreDataSaveResult
     {
         public unsafe static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ICloudStoreDataSaveResult()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.ICloudStoreDataSaveResult), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, void**, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_MergedData_0;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_MergedData_0(void* thisPtr, void** value)
         {
@@ -122,6 +128,12 @@ namespace ABI.WindowsUdk.Storage
     internal interface ICloudStoreDataSaveResult2 : global::WindowsUdk.Storage.ICloudStoreDataSaveResult2
     {
         public unsafe static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ICloudStoreDataSaveResult2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.ICloudStoreDataSaveResult2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, global::WindowsUdk.Storage.CloudStoreStatus*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Status_0;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Status_0(void* thisPtr, global::WindowsUdk.Storage.CloudStoreStatus* value)
         {
@@ -147,6 +159,15 @@ namespace ABI.WindowsUdk.Storage
     internal interface ICloudStoreDataStatics : global::WindowsUdk.Storage.ICloudStoreDataStatics
     {
         public unsafe static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ICloudStoreDataStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.ICloudStoreDataStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, ABI.WindowsUdk.Storage.CloudStoreDataId, void*, void**, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_Create_0;
+            ((delegate* unmanaged[Stdcall]<void*, ABI.WindowsUdk.Storage.CloudStoreDataId, void*, ulong, void**, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_Create_1;
+            ((delegate* unmanaged[Stdcall]<void*, ABI.WindowsUdk.Storage.CloudStoreDataId, void*, void**, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_CreateForJsonString_2;
+            ((delegate* unmanaged[Stdcall]<void*, ABI.WindowsUdk.Storage.CloudStoreDataId, void*, ulong, void**, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_CreateForJsonString_3;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_Create_0(void* thisPtr, ABI.WindowsUdk.Storage.CloudStoreDataId dataId, void* jsonData, void** result)
         {
@@ -223,6 +244,13 @@ namespace ABI.WindowsUdk.Storage
     internal interface ICloudStoreStatics : global::WindowsUdk.Storage.ICloudStoreStatics
     {
         public unsafe static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ICloudStoreStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.ICloudStoreStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, void**, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetDefault_0;
+            ((delegate* unmanaged[Stdcall]<void*, void*, void**, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetForUser_1;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetDefault_0(void* thisPtr, void** result)
         {
@@ -265,6 +293,13 @@ namespace ABI.WindowsUdk.Storage
     internal interface ICloudStoreStatics2 : global::WindowsUdk.Storage.ICloudStoreStatics2
     {
         public unsafe static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ICloudStoreStatics2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.ICloudStoreStatics2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, uint, uint, void**, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetDefaultWithWaitTime_0;
+            ((delegate* unmanaged[Stdcall]<void*, void*, uint, uint, void**, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetForUserWithWaitTime_1;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetDefaultWithWaitTime_0(void* thisPtr, uint initWaitTimeMilliSeconds, uint operationWaitTimeMilliSeconds, void** result)
         {
@@ -308,6 +343,12 @@ namespace ABI.WindowsUdk.Storage
     internal interface IExtraFolderPropertiesHandler : global::WindowsUdk.Storage.IExtraFolderPropertiesHandler
     {
         public unsafe static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IExtraFolderPropertiesHandler()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.IExtraFolderPropertiesHandler), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, int, void*, void*, void*, void**, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetProperties_0;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetProperties_0(void* thisPtr, int __propertyStringsSize, void* propertyStrings, void* rootFolderPath, void* relativePath, void** result)
         {
@@ -337,6 +378,17 @@ namespace ABI.WindowsUdk.Storage
     internal interface IExtraFolderPropertiesInfo : global::WindowsUdk.Storage.IExtraFolderPropertiesInfo
     {
         public unsafe static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IExtraFolderPropertiesInfo()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.IExtraFolderPropertiesInfo), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, void**, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_RootFolderPath_0;
+            ((delegate* unmanaged[Stdcall]<void*, void**, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_AppId_1;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.Guid*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_HandlerClsid_2;
+            ((delegate* unmanaged[Stdcall]<void*, global::System.Guid, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_HandlerClsid_3;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.Guid*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_FolderType_4;
+            ((delegate* unmanaged[Stdcall]<void*, global::System.Guid, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_FolderType_5;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_AppId_1(void* thisPtr, void** value)
         {
@@ -441,6 +493,12 @@ namespace ABI.WindowsUdk.Storage
     internal interface IExtraFolderPropertiesInfoFactory : global::WindowsUdk.Storage.IExtraFolderPropertiesInfoFactory
     {
         public unsafe static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IExtraFolderPropertiesInfoFactory()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.IExtraFolderPropertiesInfoFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, void*, void**, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_CreateInstance_0(void* thisPtr, void* rootFolderPath, void** value)
         {

@@ -101,6 +101,20 @@ namespace ABI.WindowsUdk.Storage.DestinationList
     internal interface IAutomaticDestinationListItemInfo : global::WindowsUdk.Storage.DestinationList.IAutomaticDestinationListItemInfo
     {
         static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IAutomaticDestinationListItemInfo()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.DestinationList.IAutomaticDestinationListItemInfo), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 9);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, double*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_UsagePoints_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, double, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_UsagePoints_1;
+            ((delegate* unmanaged[Stdcall]<nint, global::ABI.System.DateTimeOffset*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_LastUsed_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.DateTimeOffset, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_LastUsed_3;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_ActionCount_4;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_ActionCount_5;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_PinPosition_6;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_PinPosition_7;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_get_ExtendedProperties_8;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_put_ActionCount_5(global::System.IntPtr thisPtr, uint value)

@@ -6,6 +6,11 @@ namespace ABI.WindowsUdk.Storage.DestinationList
     internal interface IAutomaticDestinationListStorage : global::WindowsUdk.Storage.DestinationList.IAutomaticDestinationListStorage
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IAutomaticDestinationListStorage()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.DestinationList.IAutomaticDestinationListStorage), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 0);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        }
     }
     public static class IAutomaticDestinationListStorage2Methods
     {
@@ -16,5 +21,10 @@ namespace ABI.WindowsUdk.Storage.DestinationList
     internal interface IAutomaticDestinationListStorage2 : global::WindowsUdk.Storage.DestinationList.IAutomaticDestinationListStorage2
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IAutomaticDestinationListStorage2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.DestinationList.IAutomaticDestinationListStorage2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 0);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        }
     }
 }

@@ -6,6 +6,12 @@ namespace ABI.WindowsUdk.Storage
     internal interface ICloudStoreDataEventArgs : global::WindowsUdk.Storage.ICloudStoreDataEventArgs
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ICloudStoreDataEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.ICloudStoreDataEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::ABI.WindowsUdk.Storage.CloudStoreDataId*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_DataId_0;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_DataId_0(nint thisPtr, global::ABI.WindowsUdk.Storage.CloudStoreDataId* value)
         {

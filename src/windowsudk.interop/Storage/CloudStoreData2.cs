@@ -28,6 +28,12 @@ namespace ABI.WindowsUdk.Storage {
         global::WindowsUdk.Storage.ICloudStoreData2
     {
         new static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ICloudStoreData2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.ICloudStoreData2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, CloudStoreStatus*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Status_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         unsafe private static int Do_Abi_get_Status_0(IntPtr thisPtr, CloudStoreStatus* value)

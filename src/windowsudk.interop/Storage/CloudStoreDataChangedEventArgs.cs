@@ -45,6 +45,13 @@ namespace ABI.WindowsUdk.Storage {
         global::WindowsUdk.Storage.ICloudStoreDataChangedEventArgs
     {
         new static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ICloudStoreDataChangedEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.ICloudStoreDataChangedEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Data_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, CloudStoreDataChangeOrigin*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Origin_1;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         unsafe private static int Do_Abi_get_Data_0(IntPtr thisPtr, IntPtr* value)

@@ -12,6 +12,19 @@ namespace ABI.WindowsUdk.Storage
     internal interface ICloudStore : global::WindowsUdk.Storage.ICloudStore
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ICloudStore()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.ICloudStore), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 8);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::ABI.WindowsUdk.Storage.CloudStoreDataId, global::WindowsUdk.Storage.CloudStoreDataOptions, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_LoadDataAsync_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, global::WindowsUdk.Storage.CloudStoreDataOptions, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetCollectionDataIdsAsync_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, global::WindowsUdk.Storage.CloudStoreDataUpdatePriority, nint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_SaveDataAsync_2;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WindowsUdk.Storage.CloudStoreDataUpdatePriority, nint*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_DeleteDataAsync_3;
+            ((delegate* unmanaged[Stdcall]<nint, global::ABI.WindowsUdk.Storage.CloudStoreDataId, nint*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_CreateDataNotifier_4;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, global::WindowsUdk.Storage.CloudStoreDataOptions, nint*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_CreateCollectionNotifier_5;
+            ((delegate* unmanaged[Stdcall]<nint, nint, ulong*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_GetNextVersion_6;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::ABI.System.DateTimeOffset, ulong*, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_GetNextVersion_7;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_LoadDataAsync_0(nint thisPtr, global::ABI.WindowsUdk.Storage.CloudStoreDataId dataId, global::WindowsUdk.Storage.CloudStoreDataOptions options, nint* operation)
@@ -269,6 +282,15 @@ namespace ABI.WindowsUdk.Storage
     internal interface ICloudStore2 : global::WindowsUdk.Storage.ICloudStore2
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ICloudStore2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.ICloudStore2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WindowsUdk.Storage.CloudStoreDataOptions, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_LoadAssetAsync_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_SaveAssetAsync_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WindowsUdk.Storage.CloudStoreSyncSetting*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_GetSyncSetting_2;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WindowsUdk.Storage.CloudStoreSyncSetting, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_SetSyncSetting_3;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_LoadAssetAsync_0(nint thisPtr, nint assetId, global::WindowsUdk.Storage.CloudStoreDataOptions loadOptions, nint* operation)
@@ -547,6 +569,19 @@ namespace ABI.WindowsUdk.Storage
     internal interface ICloudStore3 : global::WindowsUdk.Storage.ICloudStore3
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ICloudStore3()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.ICloudStore3), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 8);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::ABI.WindowsUdk.Storage.CloudStoreDataId, global::WindowsUdk.Storage.CloudStoreDataOptions, nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_LoadDataAsync_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WindowsUdk.Storage.CloudStoreDataOptions, nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_LoadAssetAsync_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, global::WindowsUdk.Storage.CloudStoreDataOptions, nint, nint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_GetCollectionDataIdsAsync_2;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, global::WindowsUdk.Storage.CloudStoreDataUpdatePriority, nint, nint*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_SaveDataAsync_3;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_SaveAssetAsync_4;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WindowsUdk.Storage.CloudStoreDataUpdatePriority, nint, nint*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_DeleteDataAsync_5;
+            ((delegate* unmanaged[Stdcall]<nint, global::ABI.WindowsUdk.Storage.CloudStoreDataId, nint, nint*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_CreateDataNotifier_6;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, global::WindowsUdk.Storage.CloudStoreDataOptions, nint, nint*, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_CreateCollectionNotifier_7;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_LoadDataAsync_0(nint thisPtr, global::ABI.WindowsUdk.Storage.CloudStoreDataId dataId, global::WindowsUdk.Storage.CloudStoreDataOptions options, nint correlationVector, nint* operation)
@@ -750,6 +785,12 @@ namespace ABI.WindowsUdk.Storage
     internal interface ICloudStore4 : global::WindowsUdk.Storage.ICloudStore4
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ICloudStore4()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.ICloudStore4), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetBackupStatusAsync_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetBackupStatusAsync_0(nint thisPtr, nint* operation)
@@ -809,6 +850,12 @@ namespace ABI.WindowsUdk.Storage
     internal interface ICloudStore5 : global::WindowsUdk.Storage.ICloudStore5
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ICloudStore5()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.ICloudStore5), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetBackupStatusAsync_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetBackupStatusAsync_0(nint thisPtr, nint correlationVector, nint* operation)
@@ -865,6 +912,12 @@ namespace ABI.WindowsUdk.Storage
     internal interface ICloudStore6 : global::WindowsUdk.Storage.ICloudStore6
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ICloudStore6()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.ICloudStore6), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WindowsUdk.Storage.CloudStoreSyncSetting, global::WindowsUdk.Storage.CloudStoreSyncSettingSaveOptions, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_SetSyncSetting_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_SetSyncSetting_0(nint thisPtr, nint syncSettingName, global::WindowsUdk.Storage.CloudStoreSyncSetting syncSetting, global::WindowsUdk.Storage.CloudStoreSyncSettingSaveOptions options)
@@ -915,6 +968,12 @@ namespace ABI.WindowsUdk.Storage
     internal interface ICloudStoreCollectionEventArgs : global::WindowsUdk.Storage.ICloudStoreCollectionEventArgs
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ICloudStoreCollectionEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.ICloudStoreCollectionEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Ids_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Ids_0(nint thisPtr, nint* value)

@@ -44,6 +44,12 @@ namespace ABI.WindowsUdk.Storage.Provider
     internal interface IMicrosoftGraphRecentItemsManagerExtension3 : global::WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsManagerExtension3
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IMicrosoftGraphRecentItemsManagerExtension3()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsManagerExtension3), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_ReportItemsUsage_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static int Do_Abi_ReportItemsUsage_0(nint thisPtr, nint reportedItems, nint itemsInView, nint extraProperties)

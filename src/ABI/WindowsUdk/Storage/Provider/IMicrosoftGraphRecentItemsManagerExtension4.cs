@@ -146,6 +146,17 @@ namespace ABI.WindowsUdk.Storage.Provider
     internal interface IMicrosoftGraphRecentItemsManagerExtension4 : global::WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsManagerExtension4
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IMicrosoftGraphRecentItemsManagerExtension4()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsManagerExtension4), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::ABI.System.TimeSpan, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_RequestRefreshRecommendationsIfOlderThanAsync_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetActivityForUriAsync_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_GetActivityForDriveAndItemIdAsync_2;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_RequestDismissRecommendation_3;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, global::ABI.System.DateTimeOffset, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_RequestDismissRecommendationUntil_4;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_GetRecommendationsJsonAsync_5;
+        }
 
         [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static unsafe int Do_Abi_RequestRefreshRecommendationsIfOlderThanAsync_0(nint thisPtr, global::ABI.System.TimeSpan desiredMaxCacheAge, nint* operation)

@@ -41,6 +41,12 @@ namespace ABI.WindowsUdk.Storage.Provider
     internal interface IMicrosoftGraphRecentItemsManagerExtension5 : global::WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsManagerExtension5
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IMicrosoftGraphRecentItemsManagerExtension5()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsManagerExtension5), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, ulong, nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_AuthenticateAsync_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static unsafe int Do_Abi_AuthenticateAsync_0(nint thisPtr, ulong hwnd, nint webAccount, nint* operation)

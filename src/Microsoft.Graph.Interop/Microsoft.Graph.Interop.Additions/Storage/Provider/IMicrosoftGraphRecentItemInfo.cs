@@ -52,6 +52,14 @@ namespace ABI.WindowsUdk.Storage.Provider
         // Helper to maintain a vtable pointer to the
         // projections vtable implementation.
         public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        unsafe static IMicrosoftGraphRecentItemInfo()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemInfo), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_ContentUri_0;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemLocationOrigin*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_LocationOrigin_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_ExtraProperties_2;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_ContentUri_0(nint thisPtr, nint* value)

@@ -34,6 +34,12 @@ namespace ABI.WindowsUdk.Storage.Provider
         // Helper to maintain a vtable pointer to the
         // projections vtable implementation.
         public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        unsafe static IMicrosoftGraphRecentItemInfoFactory()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemInfoFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemLocationOrigin, nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_CreateInstance_0(nint thisPtr, nint contentUri, global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemLocationOrigin locationOrigin, nint extraProperties, nint* value)
