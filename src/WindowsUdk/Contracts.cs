@@ -991,6 +991,19 @@ namespace WindowsUdk.UI.StartScreen.Implementation
     }
 }
 
+namespace WindowsUdk.UI.Themes
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public enum ThemeColorsContract
+    {
+    }
+
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public enum ThemesContract
+    {
+    }
+}
+
 namespace WindowsUdk.Web.WebView2
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]

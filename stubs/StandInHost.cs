@@ -1,0 +1,155 @@
+// Stands in for the Windows Runtime's activation of WindowsUdk components (RoGetActivationFactory): answers
+// WinRT.ActivationFactory.ActivationHandler with the host's stand-in objects, and gives tests and the example a small
+// API to raise events, read the calls received and make calls fail.
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+
+namespace WindowsUdkStandIn;
+
+public static class StandInHost
+{
+    private static readonly object Gate = new();
+    private static bool started;
+    private static readonly List<Call> calls = new();
+    private static readonly ConcurrentDictionary<(string, string), int> failures = new();
+    private static readonly ConcurrentDictionary<string, StandInState> statics = new();
+    private static readonly ConcurrentDictionary<(string, Guid), object> factories = new();
+    private static Dictionary<Guid, Type> interfacesByIid;
+    private static Assembly[] projections;
+
+    /// <summary>Maps the Windows entry points and answers activation. Safe to call more than once.</summary>
+    public static void Start()
+    {
+        lock (Gate)
+        {
+            if (started) return;
+            started = true;
+            NativeEntryPoints.Map();
+            projections = new[] { Assembly.Load("WindowsUdk.Interop"), typeof(global::Windows.Foundation.IStringable).Assembly };
+            interfacesByIid = projections.SelectMany(a => a.GetExportedTypes())
+                .Where(t => t.IsInterface && t.IsDefined(typeof(global::WinRT.WindowsRuntimeHelperTypeAttribute)) && t.IsDefined(typeof(GuidAttribute)))
+                .GroupBy(t => t.GUID).ToDictionary(g => g.Key, g => g.First());
+            global::WinRT.ActivationFactory.ActivationHandler = Activate;
+        }
+    }
+
+    /// <summary>Every call received so far, in order.</summary>
+    public static IReadOnlyList<Call> Calls
+    {
+        get { lock (calls) return calls.ToArray(); }
+    }
+
+    /// <summary>The calls received by a class's statics and instances (or by stand-ins of an interface).</summary>
+    public static IReadOnlyList<Call> CallsTo(string className) => Calls.Where(c => c.ClassName == className).ToArray();
+
+    /// <summary>From now on, member (e.g. "get_Current", "put_Name", "add_Changed", "Refresh") of className fails with hresult.</summary>
+    public static void Fail(string className, string member, int hresult) => failures[(className, member)] = hresult;
+
+    public static void ClearFailures() => failures.Clear();
+
+    /// <summary>Raises an event on a class's statics; returns how many handlers ran.</summary>
+    public static int Raise(string className, string eventName, params object[] args) =>
+        Raise(statics.GetOrAdd(className, n => new StandInState(n)), eventName, args);
+
+    /// <summary>Raises an event on an instance that the projection got from the host; returns how many handlers ran.</summary>
+    public static unsafe int Raise(object instance, string eventName, params object[] args)
+    {
+        IntPtr ptr = ((global::WinRT.IWinRTObject)instance).NativeObject.ThisPtr;
+        var proxy = ComWrappers.ComInterfaceDispatch.GetInstance<StandInProxy>((ComWrappers.ComInterfaceDispatch*)ptr);
+        return Raise(proxy.State, eventName, args);
+    }
+
+    private static int Raise(StandInState state, string eventName, object[] args)
+    {
+        var handlers = state.HandlersSnapshot(eventName);
+        foreach (var handler in handlers) handler.DynamicInvoke(args);
+        return handlers.Length;
+    }
+
+    internal static void Record(Call call)
+    {
+        lock (calls) calls.Add(call);
+    }
+
+    internal static void ThrowIfFailing(string className, string member)
+    {
+        if (failures.TryGetValue((className, member), out int hr))
+            throw new COMException($"stand-in host: {className}.{member} fails", hr);
+    }
+
+    /// <summary>ActivationHandler: the class's IActivationFactory, or its statics/factory object for iid.</summary>
+    private static IntPtr Activate(string className, Guid iid)
+    {
+        object target = factories.GetOrAdd((className, iid), key =>
+        {
+            if (key.Item2 == HostComWrappers.IID_IActivationFactory) return new ActivationFactoryStandIn(className);
+            Type iface = interfacesByIid.GetValueOrDefault(key.Item2)
+                ?? throw new InvalidOperationException($"stand-in host: no projected interface has IID {key.Item2} (asked by {className})");
+            return StandInProxy.Create(statics.GetOrAdd(className, n => new StandInState(n)), WithBases(iface));
+        });
+        return HostComWrappers.Instance.GetInterface(target, iid);
+    }
+
+    /// <summary>A new instance of a class, as a pointer to its default interface (for IActivationFactory.ActivateInstance).</summary>
+    internal static IntPtr NewInstancePointer(string className)
+    {
+        Type type = projections.Select(a => a.GetType(className)).FirstOrDefault(t => t != null)
+            ?? throw new InvalidOperationException($"stand-in host: no projected class {className}");
+        var proxy = NewProxy(type);
+        return HostComWrappers.Instance.GetInterface(proxy, proxy.Interfaces[0].GUID);
+    }
+
+    /// <summary>A new stand-in of a declared type (a projected class or interface), else the type's default.</summary>
+    internal static object NewValue(Type type)
+    {
+        if (type == typeof(void)) return null;
+        if (type.IsValueType) return Activator.CreateInstance(type);
+        bool projectedClass = type.IsClass && type.IsDefined(typeof(global::WinRT.ProjectedRuntimeClassAttribute));
+        bool projectedInterface = type.IsInterface && interfacesByIid.ContainsKey(type.GUID) && interfacesByIid[type.GUID] == type;
+        if (!projectedClass && !projectedInterface) return null;
+        var proxy = NewProxy(type);
+        IntPtr ptr = HostComWrappers.Instance.GetInterface(proxy, proxy.Interfaces[0].GUID);
+        try
+        {
+            var marshaler = projectedClass ? typeof(global::WinRT.MarshalInspectable<>) : typeof(global::WinRT.MarshalInterface<>);
+            return marshaler.MakeGenericType(type).GetMethod("FromAbi", new[] { typeof(IntPtr) }).Invoke(null, new object[] { ptr });
+        }
+        finally
+        {
+            Marshal.Release(ptr);
+        }
+    }
+
+    /// <summary>A stand-in for a class (its default interface first, then the others it implements) or an interface.</summary>
+    private static StandInProxy NewProxy(Type type)
+    {
+        Type[] interfaces;
+        if (type.IsInterface)
+        {
+            interfaces = WithBases(type);
+        }
+        else
+        {
+            Type first = DefaultInterface(type);
+            interfaces = type.GetInterfaces().Where(i => interfacesByIid.GetValueOrDefault(i.GUID) == i)
+                .OrderBy(i => i == first ? 0 : 1).ToArray();
+        }
+        return StandInProxy.Create(new StandInState(type.FullName), interfaces);
+    }
+
+    private static Type[] WithBases(Type iface) =>
+        new[] { iface }.Concat(iface.GetInterfaces().Where(i => interfacesByIid.GetValueOrDefault(i.GUID) == i)).ToArray();
+
+    private static Type DefaultInterface(Type type)
+    {
+        var attribute = type.GetCustomAttribute<global::WinRT.ProjectedRuntimeClassAttribute>();
+        if (attribute?.DefaultInterface != null) return attribute.DefaultInterface;
+        var property = attribute?.DefaultInterfaceProperty == null ? null
+            : type.GetProperty(attribute.DefaultInterfaceProperty, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+        return property?.PropertyType ?? type.GetInterfaces().First(i => interfacesByIid.GetValueOrDefault(i.GUID) == i);
+    }
+}
