@@ -12,6 +12,11 @@ namespace WindowsUdk.Management.UndockedFlighting
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Management.UndockedFlighting.ManagementUndockedFlightingContract), 1U)]
     public partial class PackageManagerExtension : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Management_UndockedFlighting_IPackageManagerExtension;
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Management_UndockedFlighting_IPackageManagerExtensionFactory;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private readonly global::WinRT.IObjectReference _inner;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_Management_UndockedFlighting_IPackageManagerExtension()
         {

@@ -12,6 +12,9 @@ namespace WindowsUdk.Management.Update
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Management.Update.ManagementUpdateContract), 65537U)]
     public sealed partial class ExperimentalFeature : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private readonly global::WinRT.IObjectReference _inner;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         global::WinRT.IObjectReference _objRef_global__WindowsUdk_Management_Update_IExperimentalFeature => _inner;
         public static global::WindowsUdk.Management.Update.ExperimentalFeature FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.Management.Update.ExperimentalFeature>.FromAbi(thisPtr);
@@ -77,6 +80,11 @@ namespace WindowsUdk.Management.Update
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Management.Update.ManagementUpdateContract), 65537U)]
     public sealed partial class ExperimentalFeaturesManager : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Management_Update_ExperimentalFeaturesManager;
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Management_Update_IExperimentalFeaturesManagerStatics;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private readonly global::WinRT.IObjectReference _inner;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         global::WinRT.IObjectReference _objRef_global__WindowsUdk_Management_Update_IExperimentalFeaturesManager => _inner;
         static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Management_Update_ExperimentalFeaturesManager => ___objRef_global__WindowsUdk_Management_Update_ExperimentalFeaturesManager is { } objRef && objRef.IsInCurrentContext ? objRef : ___objRef_global__WindowsUdk_Management_Update_ExperimentalFeaturesManager = global::WinRT.ActivationFactory.Get("WindowsUdk.Management.Update.ExperimentalFeaturesManager");
@@ -138,6 +146,9 @@ namespace WindowsUdk.Management.Update
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Management.Update.ManagementUpdateContract), 262144U)]
     public sealed partial class FeatureMetadata : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+                private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+                private readonly global::WinRT.IObjectReference _inner;
+                private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         global::WinRT.IObjectReference _objRef_global__WindowsUdk_Management_Update_IFeatureMetadata => _inner;
         public static global::WindowsUdk.Management.Update.FeatureMetadata FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.Management.Update.FeatureMetadata>.FromAbi(thisPtr);

@@ -7,6 +7,15 @@ namespace WindowsUdk.System.A9Settings
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.System.A9Settings.A9SettingsContract), 786432u)]
     public unsafe partial class RecallPrivacyIndicatorExtension : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_A9Settings_IRecallPrivacyIndicatorExtension;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_A9Settings_IRecallPrivacyIndicatorExtension2;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_A9Settings_IRecallPrivacyIndicatorExtension3;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_A9Settings_IRecallPrivacyIndicatorExtension4;
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_A9Settings_IRecallPrivacyIndicatorExtensionFactory;
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_A9Settings_IRecallPrivacyIndicatorExtensionStatics;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private readonly global::WinRT.IObjectReference _inner;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_System_A9Settings_IRecallPrivacyIndicatorExtension => ___objRef_global__WindowsUdk_System_A9Settings_IRecallPrivacyIndicatorExtension ?? Make___objRef_global__WindowsUdk_System_A9Settings_IRecallPrivacyIndicatorExtension();
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_System_A9Settings_IRecallPrivacyIndicatorExtension()
         {

@@ -15,6 +15,12 @@ namespace WindowsUdk.Foundation
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Foundation.FoundationContract), 0x10000)]
     public partial class ComponentExtension : ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Foundation_IComponentExtension;
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Foundation_IComponentExtensionFactory;
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Foundation_IComponentExtensionStatics;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private readonly global::WinRT.IObjectReference _inner;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         private nint ThisPtr => _inner is null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_Foundation_IComponentExtension()
         {

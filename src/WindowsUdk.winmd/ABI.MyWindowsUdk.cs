@@ -16,14 +16,6 @@ namespace ABI.WindowsUdk.Graphics.Capture
         public static readonly nint AbiToProjectionVftablePtr;
     }
 }
-namespace ABI.WindowsUdk.Management.Deployment
-{
-    [global::System.Runtime.InteropServices.Guid("903D2740-E173-5C9C-9488-18D1D901DDFD")]
-    internal interface IPackageManagerStatics2 : global::WindowsUdk.Management.Deployment.IPackageManagerStatics2
-    {
-        public static readonly nint AbiToProjectionVftablePtr;
-    }
-}
 namespace ABI.WindowsUdk.Security.Isolation
 {
     [global::System.Runtime.InteropServices.Guid("053CC3E0-CDC1-5F99-830E-0253015A6443")]
@@ -46,22 +38,6 @@ namespace ABI.WindowsUdk.Services.Experiences
     }
     [global::System.Runtime.InteropServices.Guid("92767966-72A9-59BC-90E8-929F718B780D")]
     internal interface INewExperiencePackAvailableEventArgs : global::WindowsUdk.Services.Experiences.INewExperiencePackAvailableEventArgs
-    {
-        public static readonly nint AbiToProjectionVftablePtr;
-    }
-}
-namespace ABI.WindowsUdk.System
-{
-    [global::System.Runtime.InteropServices.Guid("D3113C15-A330-54A5-BACC-89069F787C53")]
-    internal interface ILauncherStatics2 : global::WindowsUdk.System.ILauncherStatics2
-    {
-        public static readonly nint AbiToProjectionVftablePtr;
-    }
-}
-namespace ABI.WindowsUdk.System.A9Settings
-{
-    [global::System.Runtime.InteropServices.Guid("E8E05BBA-AB19-58E3-947A-5DFC896E0E3C")]
-    internal interface IAutomatedCaptureControllerExtension6 : global::WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension6
     {
         public static readonly nint AbiToProjectionVftablePtr;
     }

@@ -539,6 +539,11 @@ namespace WindowsUdk.System.Profile
     public enum SystemSettingsProfileContract
     {
     }
+
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public enum SystemSetupContract
+    {
+    }
 }
 
 namespace WindowsUdk.System.Update

@@ -10,6 +10,7 @@ namespace ABI.WindowsUdk.System.ConnectedDevices
 {
     public static partial class IConnectedDevicesExperienceExtensionMethods 
     {
+        private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ConnectedDevices.ConnectedDevicesExperienceExtension,object>>> _Changed_;
         private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ConnectedDevices.ConnectedDevicesExperienceExtension,object>>> MakeChangedTable() =>
             global::System.Threading.Interlocked.CompareExchange(ref _Changed_, new (), null) ?? _Changed_;
         private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ConnectedDevices.ConnectedDevicesExperienceExtension,object>>> _Changed => _Changed_ ?? MakeChangedTable();
@@ -25,16 +26,51 @@ namespace ABI.WindowsUdk.System.ConnectedDevices
             });
         }
         public static unsafe global::System.IntPtr AbiToProjectionVftablePtr => WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtension.AbiToProjectionVftablePtr;
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.Security.Credentials.WebAccount>> GetAccountsAsync(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.Security.Credentials.WebAccount>>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.ConnectedDevices.ShareDevice>> GetShareDevicesForAccountAsync(global::WinRT.IObjectReference _obj, global::Windows.Security.Credentials.WebAccount account)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __account = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __account = global::ABI.Windows.Security.Credentials.WebAccount.FromManaged(account);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[9](ThisPtr, __account, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.ConnectedDevices.ShareDevice>>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__account);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("64274464-42C5-5CE3-B28A-AEC7B16E3327");
     }
     [global::System.Runtime.InteropServices.Guid("64274464-42C5-5CE3-B28A-AEC7B16E3327")]
     internal partial interface IConnectedDevicesExperienceExtension : global::WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtension
     {
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ConnectedDevices.ConnectedDevicesExperienceExtension, object>>> _Changed_tokenTables;
         public static new readonly unsafe global::System.IntPtr AbiToProjectionVftablePtr;
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static unsafe int Do_Abi_GetAccountsAsync_2(global::System.IntPtr thisPtr, global::System.IntPtr* operation)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Foundation_Collections_IVectorView_1_Windows_Security_Credentials_WebAccount_.EnsureInitialized();
             *operation = default;
             global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.Security.Credentials.WebAccount>> __operation = default;
             try
@@ -55,7 +91,6 @@ namespace ABI.WindowsUdk.System.ConnectedDevices
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static unsafe int Do_Abi_GetShareDevicesForAccountAsync_3(global::System.IntPtr thisPtr, global::System.IntPtr account, global::System.IntPtr* operation)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Foundation_Collections_IVectorView_1_WindowsUdk_System_ConnectedDevices_ShareDevice_.EnsureInitialized();
             *operation = default;
             global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.ConnectedDevices.ShareDevice>> __operation = default;
             try
@@ -79,6 +114,23 @@ namespace ABI.WindowsUdk.System.ConnectedDevices
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ConnectedDevices.ConnectedDevicesExperienceExtension, object>>> _Changed_TokenTables => _Changed_tokenTables ?? MakeChangedTable();
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_Changed_0(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtension>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ConnectedDevices.ConnectedDevicesExperienceExtension, object>.FromAbi(handler);
+                *token = _Changed_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.Changed += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_remove_Changed_1(global::System.IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
             try
@@ -99,6 +151,26 @@ namespace ABI.WindowsUdk.System.ConnectedDevices
     public static class IConnectedDevicesExperienceExtension2Methods 
     {
         public static unsafe global::System.IntPtr AbiToProjectionVftablePtr => WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtension2.AbiToProjectionVftablePtr;
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.ConnectedDevices.ContinuityDevice>> GetContinuityDevicesForAccountAsync(global::WinRT.IObjectReference _obj, global::Windows.Security.Credentials.WebAccount account)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __account = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __account = global::ABI.Windows.Security.Credentials.WebAccount.FromManaged(account);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __account, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.ConnectedDevices.ContinuityDevice>>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__account);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("0412E04E-2405-5311-99BC-96DF2793002C");
     }
     [global::System.Runtime.InteropServices.Guid("0412E04E-2405-5311-99BC-96DF2793002C")]
     internal interface IConnectedDevicesExperienceExtension2 : global::WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtension2
@@ -108,7 +180,6 @@ namespace ABI.WindowsUdk.System.ConnectedDevices
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static unsafe int Do_Abi_GetContinuityDevicesForAccountAsync_0(global::System.IntPtr thisPtr, global::System.IntPtr account, global::System.IntPtr* operation)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Foundation_Collections_IVectorView_1_WindowsUdk_System_ConnectedDevices_ContinuityDevice_.EnsureInitialized();
             *operation = default;
             global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.ConnectedDevices.ContinuityDevice>> __operation = default;
             try
@@ -130,6 +201,8 @@ namespace ABI.WindowsUdk.System.ConnectedDevices
     public static class IConnectedDevicesExperienceExtensionFactoryMethods 
     {
         public static unsafe global::System.IntPtr AbiToProjectionVftablePtr => WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtensionFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("BD68A53E-E127-5C2B-89D4-201AE1B1828B");
     }
     [global::System.Runtime.InteropServices.Guid("BD68A53E-E127-5C2B-89D4-201AE1B1828B")]
     internal interface IConnectedDevicesExperienceExtensionFactory : global::WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtensionFactory
@@ -146,6 +219,23 @@ namespace ABI.WindowsUdk.System.ConnectedDevices
     public static class IConnectedDevicesExperienceExtensionStaticsMethods 
     {
         public static unsafe global::System.IntPtr AbiToProjectionVftablePtr => WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtensionStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.System.ConnectedDevices.ConnectedDevicesExperienceExtension GetDefault(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.System.ConnectedDevices.ConnectedDevicesExperienceExtension.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("2978A621-2AE3-5CD7-9BB9-E35FEB1F57C9");
     }
     [global::System.Runtime.InteropServices.Guid("2978A621-2AE3-5CD7-9BB9-E35FEB1F57C9")]
     internal interface IConnectedDevicesExperienceExtensionStatics : global::WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtensionStatics
@@ -176,6 +266,49 @@ namespace ABI.WindowsUdk.System.ConnectedDevices
     public static class IConnectedDevicesExperienceManagerStaticsMethods 
     {
         public static unsafe global::System.IntPtr AbiToProjectionVftablePtr => WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceManagerStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.System.ConnectedDevices.ConnectedDevicesExperienceExtension GetDefault(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.System.ConnectedDevices.ConnectedDevicesExperienceExtension.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("FE7DE0BE-4F57-5EFA-928E-0316B60ECA90");
+        public static unsafe bool IsSupported(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+        public static unsafe global::Windows.Foundation.IAsyncAction ShowSettingsUI(global::WinRT.IObjectReference _obj, global::Windows.UI.WindowId parentWindowId, string callerId)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __callerId = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __callerId = global::WinRT.MarshalString.FromManaged(callerId);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.WindowId, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, parentWindowId, __callerId, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__callerId);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
     [global::System.Runtime.InteropServices.Guid("FE7DE0BE-4F57-5EFA-928E-0316B60ECA90")]
     internal interface IConnectedDevicesExperienceManagerStatics : global::WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceManagerStatics
@@ -245,6 +378,7 @@ namespace ABI.WindowsUdk.System.ConnectedDevices
     }
     public static partial class IContinuityDeviceMethods 
     {
+    private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ConnectedDevices.ContinuityDevice,object>>> _ContinuityItemsChanged_;
         private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ConnectedDevices.ContinuityDevice,object>>> MakeContinuityItemsChangedTable() =>
             global::System.Threading.Interlocked.CompareExchange(ref _ContinuityItemsChanged_, new (), null) ?? _ContinuityItemsChanged_;
         private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ConnectedDevices.ContinuityDevice,object>>> _ContinuityItemsChanged => _ContinuityItemsChanged_ ?? MakeContinuityItemsChangedTable();
@@ -260,16 +394,86 @@ namespace ABI.WindowsUdk.System.ConnectedDevices
             });
         }
         public static unsafe global::System.IntPtr AbiToProjectionVftablePtr => WindowsUdk.System.ConnectedDevices.IContinuityDevice.AbiToProjectionVftablePtr;
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.ConnectedDevices.ContinuityItem>> GetContinuityItemsAsync(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[12](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.ConnectedDevices.ContinuityItem>>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.Streams.IRandomAccessStream> GetPictureAsync(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[9](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.Streams.IRandomAccessStream>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("F28E0252-6FCB-52EE-9AA0-306A3BF67A25");
+        public static unsafe string get_DisplayName(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe string get_Id(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe bool get_IsConnectable(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
     [global::System.Runtime.InteropServices.Guid("F28E0252-6FCB-52EE-9AA0-306A3BF67A25")]
     internal partial interface IContinuityDevice : global::WindowsUdk.System.ConnectedDevices.IContinuityDevice
     {
+            private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.ConnectedDevices.IContinuityDevice, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ConnectedDevices.ContinuityDevice, object>>> _ContinuityItemsChanged_tokenTables;
         public static new readonly unsafe global::System.IntPtr AbiToProjectionVftablePtr;
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static unsafe int Do_Abi_GetPictureAsync_3(global::System.IntPtr thisPtr, global::System.IntPtr* operation)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Storage_Streams_IRandomAccessStream.EnsureInitialized();
             *operation = default;
             global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.Streams.IRandomAccessStream> __operation = default;
             try
@@ -290,7 +494,6 @@ namespace ABI.WindowsUdk.System.ConnectedDevices
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static unsafe int Do_Abi_GetContinuityItemsAsync_6(global::System.IntPtr thisPtr, global::System.IntPtr* operation)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Foundation_Collections_IVectorView_1_WindowsUdk_System_ConnectedDevices_ContinuityItem_.EnsureInitialized();
             *operation = default;
             global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.ConnectedDevices.ContinuityItem>> __operation = default;
             try
@@ -373,6 +576,23 @@ namespace ABI.WindowsUdk.System.ConnectedDevices
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.ConnectedDevices.IContinuityDevice, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ConnectedDevices.ContinuityDevice, object>>> _ContinuityItemsChanged_TokenTables => _ContinuityItemsChanged_tokenTables ?? MakeContinuityItemsChangedTable();
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_ContinuityItemsChanged_4(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.ConnectedDevices.IContinuityDevice>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ConnectedDevices.ContinuityDevice, object>.FromAbi(handler);
+                *token = _ContinuityItemsChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.ContinuityItemsChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_remove_ContinuityItemsChanged_5(global::System.IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
             try
@@ -388,5 +608,34 @@ namespace ABI.WindowsUdk.System.ConnectedDevices
             }
             return 0x0;
         }
+    }
+}
+
+namespace WindowsUdk.System.ConnectedDevices
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("2978A621-2AE3-5CD7-9BB9-E35FEB1F57C9")]
+    internal interface IConnectedDevicesExperienceExtensionStatics
+    {
+        global::WindowsUdk.System.ConnectedDevices.ConnectedDevicesExperienceExtension GetDefault();
+    }
+}
+
+namespace WindowsUdk.System.ConnectedDevices
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("BD68A53E-E127-5C2B-89D4-201AE1B1828B")]
+    internal interface IConnectedDevicesExperienceExtensionFactory
+    {
+    }
+}
+
+namespace WindowsUdk.System.ConnectedDevices
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("0412E04E-2405-5311-99BC-96DF2793002C")]
+    public interface IConnectedDevicesExperienceExtension2
+    {
+        global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.ConnectedDevices.ContinuityDevice>> GetContinuityDevicesForAccountAsync(global::Windows.Security.Credentials.WebAccount account);
     }
 }

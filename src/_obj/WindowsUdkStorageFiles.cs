@@ -191,6 +191,13 @@ namespace ABI.WindowsUdk.Storage
         /// Provides a mapping of abstract methods to their ABI implementation.
         /// </summary>
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ICloudRestore2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.ICloudRestore2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_add_StatusChanged_0;
+            ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_remove_StatusChanged_1;
+        }
 #nullable disable
 #nullable enable
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Storage.ICloudRestore2, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Storage.CloudRestore, object?>>> MakeStatusChangedTable() =>
@@ -199,6 +206,23 @@ namespace ABI.WindowsUdk.Storage
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Storage.ICloudRestore2, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Storage.CloudRestore, object?>>> _StatusChanged_TokenTables => _StatusChanged_tokenTables ?? MakeStatusChangedTable();
         
 #nullable disable
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_StatusChanged_0(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Storage.ICloudRestore2>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.Storage.CloudRestore, object?>.FromAbi(handler);
+                *token = _StatusChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.StatusChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_remove_StatusChanged_1(nint thisPtr, global::WinRT.EventRegistrationToken token)
         {

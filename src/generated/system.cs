@@ -10,6 +10,7 @@ namespace WinRT
     /// </summary>
     internal sealed partial class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_ShutdownManager__object_ : ABI.WinRT.Interop.EventSource<Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ShutdownManager, global::System.Object>>
     {
+        private static readonly bool initialized;
         internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_ShutdownManager__object_(IObjectReference obj, delegate* unmanaged[Stdcall]<IntPtr, IntPtr, EventRegistrationToken*, int> addHandler, delegate* unmanaged[Stdcall]<IntPtr, EventRegistrationToken, int> removeHandler, int index) : base(obj, addHandler, removeHandler, index)
         {
             _ = initialized;
@@ -18,7 +19,6 @@ namespace WinRT
         protected override ABI.WinRT.Interop.EventSourceState<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ShutdownManager, global::System.Object>> CreateEventSourceState() => new EventState(ObjectReference.ThisPtr, Index);
         static _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_ShutdownManager__object_()
         {
-            initialized = global::WinRT.GenericTypeInstantiations.Windows_Foundation_TypedEventHandler_2_WindowsUdk_System_ShutdownManager__object.EnsureInitialized();
         }
         private sealed class EventState : ABI.WinRT.Interop.EventSourceState<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ShutdownManager, global::System.Object>>
         {

@@ -14,6 +14,9 @@ namespace WindowsUdk.Management.UndockedFlighting
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Management.UndockedFlighting.ManagementUndockedFlightingContract), 1U)]
     public sealed partial class UndockedFlightingPackage : ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
     {
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private readonly global::WinRT.IObjectReference _inner;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr;
         private IObjectReference _objRef_global__WindowsUdk_Management_UndockedFlighting_IUndockedFlightingPackage => _inner;
         public static global::WindowsUdk.Management.UndockedFlighting.UndockedFlightingPackage FromAbi(nint thisPtr)

@@ -20,6 +20,7 @@ namespace WindowsUdk.Management.UndockedFlighting
         global::Windows.Foundation.IAsyncAction UpdatePersistedPackageStateAsync();
         void ReportRolloutCompleted(global::System.Collections.Generic.IReadOnlyList<uint> featureIds);
 
+        global::WindowsUdk.Management.UndockedFlighting.UndockedFlightingPackage TryGetApplicablePackageForFeature(uint featureId);
     }
 }
 #pragma warning restore 0108

@@ -17,6 +17,7 @@ namespace WindowsUdk.Management.Update
 
         global::Windows.Foundation.IAsyncOperation<bool> ApplyAsync();
 
+        global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.Management.Update.ExperimentalFeature> Features { get; }
     }
 }
 #pragma warning restore 0108

@@ -11,6 +11,11 @@ namespace WindowsUdk.System.Update
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.System.Update.UpdateContract), 65536u)]
     public sealed partial class ImageUpdater : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_Update_IImageUpdaterFactory;
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_Update_IImageUpdaterStatics;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private readonly global::WinRT.IObjectReference _inner;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_System_Update_IImageUpdater => _inner;
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_System_Update_IImageUpdaterFactory
@@ -26,7 +31,7 @@ namespace WindowsUdk.System.Update
         public ImageUpdater(string clientId)
         {
             {
-                var __result = _IImageUpdaterFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_System_Update_IImageUpdaterFactory, clientId);
+                var __result = global::ABI.WindowsUdk.System.Update.IImageUpdaterFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_System_Update_IImageUpdaterFactory, clientId);
                 try
                 {
                     _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__result, global::ABI.WindowsUdk.System.Update.IImageUpdaterMethods.IID, false);

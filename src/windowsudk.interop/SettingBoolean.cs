@@ -10,6 +10,10 @@ namespace WindowsUdk.System.Profile
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.System.Profile.SystemSettingsProfileContract), 196608u)]
     public sealed partial class SettingBoolean : global::WindowsUdk.System.Profile.ISystemSetting, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_Profile_ISystemSetting;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private readonly global::WinRT.IObjectReference _inner;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_System_Profile_ISettingBoolean => _inner;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_System_Profile_ISystemSetting()

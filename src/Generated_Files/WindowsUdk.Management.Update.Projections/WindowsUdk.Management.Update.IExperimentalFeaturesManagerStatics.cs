@@ -50,5 +50,30 @@ namespace ABI.WindowsUdk.Management.Update
     static class IExperimentalFeaturesManagerStaticsMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Management.Update.IExperimentalFeaturesManagerStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe void BeginShutdown(global::WinRT.IObjectReference _obj, global::Windows.System.ShutdownKind shutdownKind, global::System.TimeSpan timeout)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.System.TimeSpan __timeout = default;
+            try
+            {
+                __timeout = global::ABI.System.TimeSpan.FromManaged(timeout);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.System.ShutdownKind, global::ABI.System.TimeSpan, int>**)ThisPtr)[7](ThisPtr, shutdownKind, __timeout));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::ABI.System.TimeSpan.DisposeAbi(__timeout);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("D6E7AF65-3B2C-5C7D-8CC9-E12A069857C1");
+        public static unsafe bool get_IsSupported(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
 }

@@ -20,6 +20,7 @@ namespace ABI.WindowsUdk.System.A9Settings
 
     public static unsafe partial class IAutomatedCaptureControllerExtensionMethods
     {
+        private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension, global::WindowsUdk.System.A9Settings.A9AutomatedCaptureChangedEventArgs>>> _StatusChanged_;
         private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension, global::WindowsUdk.System.A9Settings.A9AutomatedCaptureChangedEventArgs>>> MakeStatusChangedTable() => Interlocked.CompareExchange(ref _StatusChanged_, [], null) ?? _StatusChanged_;
         private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension, global::WindowsUdk.System.A9Settings.A9AutomatedCaptureChangedEventArgs>>> _StatusChanged => _StatusChanged_ ?? MakeStatusChangedTable();
 
@@ -37,12 +38,61 @@ namespace ABI.WindowsUdk.System.A9Settings
 
         // Get the pointer to the abi delegate vftable.
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("40066816-A854-564B-BBCF-AA73DD890CFD");
+
+        public static unsafe void AddA9CaptureExclusion(global::WinRT.IObjectReference _obj, global::WindowsUdk.System.A9Settings.A9CaptureExclusion exclusion)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __exclusion = default;
+            try
+            {
+                __exclusion = global::ABI.WindowsUdk.System.A9Settings.A9CaptureExclusion.FromManaged(exclusion);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr, __exclusion));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__exclusion);
+            }
+        }
+        public static unsafe void RemoveA9CaptureExclusion(global::WinRT.IObjectReference _obj, global::WindowsUdk.System.A9Settings.A9CaptureExclusion exclusion)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __exclusion = default;
+            try
+            {
+                __exclusion = global::ABI.WindowsUdk.System.A9Settings.A9CaptureExclusion.FromManaged(exclusion);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[10](ThisPtr, __exclusion));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__exclusion);
+            }
+        }
+        public static unsafe global::WindowsUdk.System.A9Settings.A9AutomatedCaptureStatus get_Status(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[11](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.System.A9Settings.A9AutomatedCaptureStatus.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 
     [DynamicInterfaceCastableImplementation]
     [Guid("40066816-A854-564B-BBCF-AA73DD890CFD")]
     unsafe partial interface IAutomatedCaptureControllerExtension : global::WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension
     {
+        private static ConditionalWeakTable<global::WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension, global::WindowsUdk.System.A9Settings.A9AutomatedCaptureChangedEventArgs>>> _StatusChanged_tokenTables;
         // Setup AbiToProjectionVftablePtr.
         public static readonly IntPtr AbiToProjectionVftablePtr;
 
@@ -98,6 +148,23 @@ namespace ABI.WindowsUdk.System.A9Settings
         private static ConditionalWeakTable<global::WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension, global::WindowsUdk.System.A9Settings.A9AutomatedCaptureChangedEventArgs>>> MakeStatusChangedTable() => Interlocked.CompareExchange(ref _StatusChanged_tokenTables, [], null) ?? _StatusChanged_tokenTables;
         private static ConditionalWeakTable<global::WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension, global::WindowsUdk.System.A9Settings.A9AutomatedCaptureChangedEventArgs>>> _StatusChanged_TokenTables => _StatusChanged_tokenTables ?? MakeStatusChangedTable();
 
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_StatusChanged_7(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension, global::WindowsUdk.System.A9Settings.A9AutomatedCaptureChangedEventArgs>.FromAbi(handler);
+                *token = _StatusChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.StatusChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static global::System.Int32 Do_Abi_remove_StatusChanged_8(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {

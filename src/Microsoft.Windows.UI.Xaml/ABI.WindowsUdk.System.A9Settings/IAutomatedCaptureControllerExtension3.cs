@@ -20,6 +20,7 @@ namespace ABI.WindowsUdk.System.A9Settings
 
     public static unsafe partial class IAutomatedCaptureControllerExtension3Methods
     {
+        private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension, object>>> _IsEnabledChanged_;
         private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension, object>>> MakeIsEnabledChangedTable() => Interlocked.CompareExchange(ref _IsEnabledChanged_, [], null) ?? _IsEnabledChanged_;
         private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension, object>>> _IsEnabledChanged => _IsEnabledChanged_ ?? MakeIsEnabledChangedTable();
 
@@ -37,18 +38,38 @@ namespace ABI.WindowsUdk.System.A9Settings
 
         // Get the pointer to the abi delegate vftable.
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension3.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("790550DF-4AF5-5591-9989-56F24B00F806");
     }
 
     [DynamicInterfaceCastableImplementation]
     [Guid("790550DF-4AF5-5591-9989-56F24B00F806")]
     unsafe partial interface IAutomatedCaptureControllerExtension3 : global::WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension3
     {
+        private static ConditionalWeakTable<global::WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension3, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension, object>>> _IsEnabledChanged_tokenTables;
         // Setup AbiToProjectionVftablePtr.
         public static readonly IntPtr AbiToProjectionVftablePtr;
 
         private static ConditionalWeakTable<global::WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension3, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension, object>>> MakeIsEnabledChangedTable() => Interlocked.CompareExchange(ref _IsEnabledChanged_tokenTables, [], null) ?? _IsEnabledChanged_tokenTables;
         private static ConditionalWeakTable<global::WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension3, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension, object>>> _IsEnabledChanged_TokenTables => _IsEnabledChanged_tokenTables ?? MakeIsEnabledChangedTable();
 
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_IsEnabledChanged_0(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension3>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension, object>.FromAbi(handler);
+                *token = _IsEnabledChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.IsEnabledChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static global::System.Int32 Do_Abi_remove_IsEnabledChanged_1(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
@@ -64,5 +85,15 @@ namespace ABI.WindowsUdk.System.A9Settings
             }
             return 0;
         }
+    }
+}
+
+namespace WindowsUdk.System.A9Settings
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("790550DF-4AF5-5591-9989-56F24B00F806")]
+    public interface IAutomatedCaptureControllerExtension3
+    {
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension, object> IsEnabledChanged;
     }
 }

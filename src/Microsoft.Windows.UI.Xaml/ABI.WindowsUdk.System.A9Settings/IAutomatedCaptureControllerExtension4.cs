@@ -22,6 +22,24 @@ namespace ABI.WindowsUdk.System.A9Settings
 
         // Get the pointer to the abi delegate vftable.
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension4.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("64D3E841-56A6-532F-805E-1230C2C22EBB");
+
+        public static unsafe void RemoveA9CaptureExclusion(global::WinRT.IObjectReference _obj, global::Windows.UI.WindowId windowId, global::WindowsUdk.System.A9Settings.A9CaptureExclusion exclusion)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __exclusion = default;
+            try
+            {
+                __exclusion = global::ABI.WindowsUdk.System.A9Settings.A9CaptureExclusion.FromManaged(exclusion);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.WindowId, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, windowId, __exclusion));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__exclusion);
+            }
+        }
     }
 
     [DynamicInterfaceCastableImplementation]
@@ -30,6 +48,12 @@ namespace ABI.WindowsUdk.System.A9Settings
     {
         // Setup AbiToProjectionVftablePtr.
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IAutomatedCaptureControllerExtension4()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension4), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.UI.WindowId, IntPtr, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_RemoveA9CaptureExclusion_0;
+        }
 
         // Adding method table entries.
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
@@ -46,5 +70,15 @@ namespace ABI.WindowsUdk.System.A9Settings
             }
             return 0;
         }
+    }
+}
+
+namespace WindowsUdk.System.A9Settings
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("64D3E841-56A6-532F-805E-1230C2C22EBB")]
+    public interface IAutomatedCaptureControllerExtension4
+    {
+        void RemoveA9CaptureExclusion(global::Windows.UI.WindowId windowId, global::WindowsUdk.System.A9Settings.A9CaptureExclusion exclusion);
     }
 }

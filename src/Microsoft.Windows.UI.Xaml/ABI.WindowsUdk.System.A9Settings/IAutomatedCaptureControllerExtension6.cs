@@ -22,5 +22,7 @@ namespace ABI.WindowsUdk.System.A9Settings
 
         // Get the pointer to the abi delegate vftable.
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension6.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("E8E05BBA-AB19-58E3-947A-5DFC896E0E3C");
     }
 }

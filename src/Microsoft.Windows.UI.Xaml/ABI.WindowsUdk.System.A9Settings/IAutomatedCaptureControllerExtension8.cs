@@ -22,6 +22,36 @@ namespace ABI.WindowsUdk.System.A9Settings
 
         // Get the pointer to the abi delegate vftable.
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension8.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("CC2FC55B-C6B4-5C5B-8D46-EA89E72F61B1");
+
+        public static unsafe void AddA9CaptureExclusion2(global::WinRT.IObjectReference _obj, global::Windows.UI.WindowId windowId, global::WindowsUdk.System.A9Settings.A9CaptureExclusion exclusion)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __exclusion = default;
+            try
+            {
+                __exclusion = global::ABI.WindowsUdk.System.A9Settings.A9CaptureExclusion.FromManaged(exclusion);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.WindowId, global::System.IntPtr, int>**)ThisPtr)[8](ThisPtr, windowId, __exclusion));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__exclusion);
+            }
+        }
+        public static unsafe void SetIsContentFilteringEnabled(global::WinRT.IObjectReference _obj, global::Windows.UI.WindowId windowId, bool value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.WindowId, byte, int>**)ThisPtr)[7](ThisPtr, windowId, (byte)(value ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void SetIsEnabled(global::WinRT.IObjectReference _obj, global::Windows.UI.WindowId windowId, bool enable)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.WindowId, byte, int>**)ThisPtr)[6](ThisPtr, windowId, (byte)(enable ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 
     [DynamicInterfaceCastableImplementation]

@@ -22,6 +22,8 @@ namespace ABI.WindowsUdk.System.A9Settings
 
         // Get the pointer to the abi delegate vftable.
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtensionFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("2A01E011-0A2B-53DF-AA89-270303B2FA28");
     }
 
     [DynamicInterfaceCastableImplementation]
@@ -34,5 +36,14 @@ namespace ABI.WindowsUdk.System.A9Settings
         {
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
         }
+    }
+}
+
+namespace WindowsUdk.System.A9Settings
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("2A01E011-0A2B-53DF-AA89-270303B2FA28")]
+    internal interface IAutomatedCaptureControllerExtensionFactory
+    {
     }
 }

@@ -22,6 +22,24 @@ namespace ABI.WindowsUdk.System.A9Settings
 
         // Get the pointer to the abi delegate vftable.
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtensionStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("0690CDDB-46FB-593C-9611-2C6D661DAA86");
+
+        public static unsafe global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension GetDefault(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 
     [DynamicInterfaceCastableImplementation]
@@ -49,5 +67,15 @@ namespace ABI.WindowsUdk.System.A9Settings
             }
             return 0;
         }
+    }
+}
+
+namespace WindowsUdk.System.A9Settings
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("0690CDDB-46FB-593C-9611-2C6D661DAA86")]
+    internal interface IAutomatedCaptureControllerExtensionStatics
+    {
+        global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension GetDefault();
     }
 }

@@ -15,6 +15,15 @@ namespace ABI.WindowsUdk.Storage.Provider
     {
         private static ConditionalWeakTable<global::WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsManagerExtension6, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerExtension, object>>> _WebAccountsNeedingAccountSyncConsentChanged_tokenTables;
         public static readonly unsafe nint AbiToProjectionVftablePtr;
+        unsafe static IMicrosoftGraphRecentItemsManagerExtension6()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsManagerExtension6), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetWebAccountsNeedingAccountSyncConsent_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_add_WebAccountsNeedingAccountSyncConsentChanged_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_remove_WebAccountsNeedingAccountSyncConsentChanged_2;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::Windows.UI.WindowId, nint*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_RequestAccountSyncConsentAsync_3;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetWebAccountsNeedingAccountSyncConsent_0(nint thisPtr, nint* result)
@@ -60,6 +69,23 @@ namespace ABI.WindowsUdk.Storage.Provider
         private static ConditionalWeakTable<global::WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsManagerExtension6, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerExtension, object>>> _WebAccountsNeedingAccountSyncConsentChanged_TokenTables => 
             _WebAccountsNeedingAccountSyncConsentChanged_tokenTables ?? MakeWebAccountsNeedingAccountSyncConsentChangedTable();
 
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_WebAccountsNeedingAccountSyncConsentChanged_1(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsManagerExtension6>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerExtension, object>.FromAbi(handler);
+                *token = _WebAccountsNeedingAccountSyncConsentChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.WebAccountsNeedingAccountSyncConsentChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_remove_WebAccountsNeedingAccountSyncConsentChanged_2(IntPtr thisPtr, EventRegistrationToken token)
         {

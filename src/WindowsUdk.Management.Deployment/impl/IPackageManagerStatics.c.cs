@@ -51,5 +51,40 @@ namespace ABI.WindowsUdk.Management.Deployment
     public static class IPackageManagerStaticsMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr { get => global::ABI.WindowsUdk.Management.Deployment.IPackageManagerStatics.AbiToProjectionVftablePtr; }
+
+        public static unsafe string FindAssetReferencePath(global::WinRT.IObjectReference _obj, string assetExtensionId)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __assetExtensionId = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __assetExtensionId = global::WinRT.MarshalString.FromManaged(assetExtensionId);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, __assetExtensionId, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__assetExtensionId);
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::Windows.ApplicationModel.Package FindDefaultUndockedPackage(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.ApplicationModel.Package.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("8A0B02BC-16BA-5E93-9CB3-FD279A27CAEF");
     }
 }

@@ -20,5 +20,16 @@ namespace ABI.WindowsUdk.Management.UndockedFlighting
     public static class IPackageManagerExtensionFactoryMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr { get => global::ABI.WindowsUdk.Management.UndockedFlighting.IPackageManagerExtensionFactory.AbiToProjectionVftablePtr; }
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("85865B9E-904C-5919-BCC7-4DD638BB980D");
+    }
+}
+
+namespace WindowsUdk.Management.UndockedFlighting
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("85865B9E-904C-5919-BCC7-4DD638BB980D")]
+    internal interface IPackageManagerExtensionFactory
+    {
     }
 }

@@ -9,6 +9,10 @@ namespace WindowsUdk.System;
 [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.System.UserContract), 65536u)]
 public sealed partial class User : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
 {
+    private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_IUserStatics;
+    private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+    private readonly global::WinRT.IObjectReference _inner;
+    private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
     private nint ThisPtr
     {
         get

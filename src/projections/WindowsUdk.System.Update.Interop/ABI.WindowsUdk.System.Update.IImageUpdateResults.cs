@@ -17,6 +17,15 @@ namespace ABI.WindowsUdk.System.Update
     internal interface IImageUpdateResults : global::WindowsUdk.System.Update.IImageUpdateResults
     {
         static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IImageUpdateResults()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.Update.IImageUpdateResults), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.System.Update.ImageUpdateOutputState*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_OutputState_0;
+            ((delegate* unmanaged[Stdcall]<nint, global::ABI.System.Exception*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Result_1;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_IsExclusive_2;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.System.Update.ImageUpdateRollbackFailureReason*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_RollbackReason_3;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         unsafe private static int Do_Abi_get_IsExclusive_2(nint thisPtr, byte* value)
@@ -63,6 +72,23 @@ namespace ABI.WindowsUdk.System.Update
             {
                 __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.Update.IImageUpdateResults>(thisPtr).RollbackReason;
                 *(int*)value = (int)(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Result_1(nint thisPtr, global::ABI.System.Exception* value)
+        {
+            global::System.Exception __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.Update.IImageUpdateResults>(thisPtr).Result;
+                *value = global::ABI.System.Exception.FromManaged(__value);
             }
             catch (global::System.Exception __exception__)
             {

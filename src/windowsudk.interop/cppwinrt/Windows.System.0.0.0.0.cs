@@ -66,6 +66,10 @@ namespace WindowsUdk.System
     public interface IShutdownManager
     {
         global::WindowsUdk.System.ShutdownUIKind UIKind { get; }
+        global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.ShutdownMenuCommand> Commands { get; }
+        global::WindowsUdk.System.ShutdownReasons Reasons { get; }
+        global::WindowsUdk.System.ShutdownConfirmation Confirmation { get; }
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ShutdownManager, object> UIRequested;
     }
 
     [global::WinRT.WindowsRuntimeTypeAttribute("windowsudk")]

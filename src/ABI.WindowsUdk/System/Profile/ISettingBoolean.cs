@@ -16,6 +16,22 @@ namespace ABI.WindowsUdk.System.Profile
     static unsafe class ISettingBooleanMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => ISettingBoolean.AbiToProjectionVftablePtr;
+
+        public static unsafe bool GetValue(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("19A4A40F-D4F5-5C96-8585-1D3B937C8291");
+        public static unsafe void SetValue(global::WinRT.IObjectReference _obj, bool value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[7](ThisPtr, (byte)(value ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 
     [Guid("19A4A40F-D4F5-5C96-8585-1D3B937C8291")]

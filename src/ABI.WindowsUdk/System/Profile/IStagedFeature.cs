@@ -14,6 +14,76 @@ namespace ABI.WindowsUdk.System.Profile
     static unsafe class IStagedFeatureMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => IStagedFeature.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("143DFED7-42C2-51D9-9855-191E4A1A2CCC");
+        public static unsafe void ReportCustomUsage(global::WinRT.IObjectReference _obj, bool isEnabled, byte kind)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, byte, int>**)ThisPtr)[12](ThisPtr, (byte)(isEnabled ? 1 : 0), kind));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void ReportCustomUsage(global::WinRT.IObjectReference _obj, bool isEnabled, byte kind, uint addend)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, byte, uint, int>**)ThisPtr)[13](ThisPtr, (byte)(isEnabled ? 1 : 0), kind, addend));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void ReportUsage(global::WinRT.IObjectReference _obj, bool isEnabled, global::WindowsUdk.System.Profile.FeatureUsageReportingKind kind)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, global::WindowsUdk.System.Profile.FeatureUsageReportingKind, int>**)ThisPtr)[10](ThisPtr, (byte)(isEnabled ? 1 : 0), kind));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void ReportUsage(global::WinRT.IObjectReference _obj, bool isEnabled, global::WindowsUdk.System.Profile.FeatureUsageReportingKind kind, uint addend)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, global::WindowsUdk.System.Profile.FeatureUsageReportingKind, uint, int>**)ThisPtr)[11](ThisPtr, (byte)(isEnabled ? 1 : 0), kind, addend));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void ReportVariantUsage(global::WinRT.IObjectReference _obj, bool isEnabled, byte variant, global::WindowsUdk.System.Profile.FeatureVariantUsageReportingKind kind)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, byte, global::WindowsUdk.System.Profile.FeatureVariantUsageReportingKind, int>**)ThisPtr)[14](ThisPtr, (byte)(isEnabled ? 1 : 0), variant, kind));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void ReportVariantUsage(global::WinRT.IObjectReference _obj, bool isEnabled, byte variant, global::WindowsUdk.System.Profile.FeatureVariantUsageReportingKind kind, uint addend)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, byte, global::WindowsUdk.System.Profile.FeatureVariantUsageReportingKind, uint, int>**)ThisPtr)[15](ThisPtr, (byte)(isEnabled ? 1 : 0), variant, kind, addend));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe bool get_IsEnabled(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+        public static unsafe uint get_Payload(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            uint __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>**)ThisPtr)[9](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe bool get_ShouldBeEnabled(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+        public static unsafe byte get_Variant(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 
     [Guid("143DFED7-42C2-51D9-9855-191E4A1A2CCC")]

@@ -67,5 +67,21 @@ namespace ABI.WindowsUdk.System.Profile
     public static class IStagedFeatureTraitsFactoryMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => IStagedFeatureTraitsFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("6259A17E-9246-5EF8-AD29-4385C6E98EC5");
+    }
+}
+
+namespace WindowsUdk.System.Profile
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("6259A17E-9246-5EF8-AD29-4385C6E98EC5")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.Profile.IStagedFeatureTraitsFactory))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.System.Profile.FeatureStagingProfileContract), 65536u)]
+    internal interface IStagedFeatureTraitsFactory
+    {
+        global::WindowsUdk.System.Profile.StagedFeatureTraits CreateInstance(uint id, global::WindowsUdk.System.Profile.FeatureChangeTime changeTime, global::WindowsUdk.System.Profile.FeatureStage stage, ushort version, ushort baseVersion);
+        global::WindowsUdk.System.Profile.StagedFeatureTraits CreateInstance2(uint id, global::WindowsUdk.System.Profile.FeatureChangeTime changeTime, global::WindowsUdk.System.Profile.FeatureStage stage, ushort version, ushort baseVersion, byte defaultVariant, uint defaultPayload);
+        global::WindowsUdk.System.Profile.StagedFeatureTraits CreateInstance3(uint id, global::WindowsUdk.System.Profile.FeatureChangeTime changeTime, global::WindowsUdk.System.Profile.FeatureStage stage, ushort version, ushort baseVersion, byte defaultVariant, uint defaultPayload, global::WindowsUdk.System.Profile.FeatureDependencyTraitHandler areDependenciesEnabled, global::WindowsUdk.System.Profile.FeatureDependencyTraitHandler shouldEnableForDependents);
     }
 }

@@ -31,5 +31,15 @@ namespace ABI.WindowsUdk.System.Profile
     public static class ISystemSettingEntryPoint2Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => ISystemSettingEntryPoint2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("871FB636-A000-5784-A389-ECD932926176");
+        public static unsafe uint get_Rank(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            uint __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 }

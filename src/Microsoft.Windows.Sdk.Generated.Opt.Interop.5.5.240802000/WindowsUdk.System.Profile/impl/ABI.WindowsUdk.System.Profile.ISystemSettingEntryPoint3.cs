@@ -44,10 +44,34 @@ namespace ABI.WindowsUdk.System.Profile
         }
 
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ISystemSettingEntryPoint3()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.Profile.ISystemSettingEntryPoint3), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetSystemSetting_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.System.Profile.SystemSettingValueKind*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Kind_1;
+        }
     }
 
     public static class ISystemSettingEntryPoint3Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => ISystemSettingEntryPoint3.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.System.Profile.ISystemSetting GetSystemSetting(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::WindowsUdk.System.Profile.ISystemSetting>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("CF8C1069-ECCD-58E8-BE36-4AA3150F2C02");
     }
 }

@@ -17,5 +17,40 @@ namespace ABI.WindowsUdk.System.Profile
         }
 
         public static IntPtr AbiToProjectionVftablePtr => ISystemSettingEntryPointCatalog.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.System.Profile.SystemSettingEntryPointIndex CreateIndex(global::WinRT.IObjectReference _obj, uint defaultRank, uint defaultSynonymPenalty, string indexPath)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __indexPath = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __indexPath = global::WinRT.MarshalString.FromManaged(indexPath);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, uint, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[9](ThisPtr, defaultRank, defaultSynonymPenalty, __indexPath, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return WindowsUdk.System.Profile.SystemSettingEntryPointIndex.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__indexPath);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.Profile.SystemSettingEntryPoint> GetEntryPoints(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.Profile.SystemSettingEntryPoint>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("A2312D97-47BC-55F3-8BD6-6DF131DBD936");
     }
 }

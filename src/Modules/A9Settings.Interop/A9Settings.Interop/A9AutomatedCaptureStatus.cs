@@ -11,6 +11,11 @@ namespace WindowsUdk.System.A9Settings
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
         global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_A9Settings_IA9AutomatedCaptureStatus2;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_A9Settings_IA9AutomatedCaptureStatus3;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private readonly global::WinRT.IObjectReference _inner;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_System_A9Settings_IA9AutomatedCaptureStatus => _inner;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_System_A9Settings_IA9AutomatedCaptureStatus2() { global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_System_A9Settings_IA9AutomatedCaptureStatus2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.System.A9Settings.IA9AutomatedCaptureStatus2Methods.IID), null); return ___objRef_global__WindowsUdk_System_A9Settings_IA9AutomatedCaptureStatus2; }

@@ -3,12 +3,24 @@
 #pragma warning disable 1591 // Missing XML comment for publicly visible type or member
 namespace ABI.WindowsUdk.System.Profile
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [global::System.Runtime.InteropServices.Guid("C7DE3DE5-C0AD-5756-BBC7-BB3A82BF0B96")]
     public static partial class FeatureDependencyTraitHandler
     {
+        public static global::System.Guid IID { get; } = new global::System.Guid("C7DE3DE5-C0AD-5756-BBC7-BB3A82BF0B96");
         private sealed partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
         {
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+
+            public unsafe bool Invoke()
+            {
+                global::System.IntPtr ThisPtr = _nativeDelegate.ThisPtr;
+                var abiInvoke = ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>)(*(void***)ThisPtr)[3]);
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(abiInvoke(ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_nativeDelegate);
+                return __retval != 0;
+            }
             public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> nativeDelegate)
             {
                 _nativeDelegate = nativeDelegate;

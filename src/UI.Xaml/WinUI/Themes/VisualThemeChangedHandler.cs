@@ -65,62 +65,6 @@ namespace WinRT
             }
         }
     }
-    internal sealed partial class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_Update_ImageUpdater__object_ : ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.Update.ImageUpdater, object>>
-    {
-        internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_Update_ImageUpdater__object_(
-            global::WinRT.IObjectReference obj,
-            delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int> addHandler,
-            delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int> removeHandler,
-            int index)
-            : base(obj, addHandler, removeHandler, index)
-        {
-            _ = initialized;
-        }
-
-        protected override global::WinRT.ObjectReferenceValue CreateMarshaler(global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.Update.ImageUpdater, object> handler)
-        {
-            return ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.Update.ImageUpdater, object>.CreateMarshaler2(handler);
-        }
-        protected override ABI.WinRT.Interop.EventSourceState<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.Update.ImageUpdater, object>> CreateEventSourceState()
-        {
-            return new EventState(ObjectReference.ThisPtr, Index);
-        }
-
-        static _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_Update_ImageUpdater__object_()
-        {
-             initialized = global::WinRT.GenericTypeInstantiations.Windows_Foundation_TypedEventHandler_2_WindowsUdk_System_Update_ImageUpdater__object.EnsureInitialized();
-        }
-
-        private sealed class EventState : ABI.WinRT.Interop.EventSourceState<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.Update.ImageUpdater, object>>
-        {
-            public EventState(nint obj, int index) : base(obj, index)
-            {
-            }
-
-            protected override global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.Update.ImageUpdater, object> GetEventInvoke()
-            {
-                return new global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.Update.ImageUpdater, object>((sender, args) =>
-                {
-                    var invoke = TargetDelegate;
-                    if (invoke == null)
-                    {
-                        return;
-                    }
-                    invoke(sender, args);
-                });
-            }
-
-            private void EventInvoke(global::WindowsUdk.System.Update.ImageUpdater sender, object args)
-            {
-                var invoke = TargetDelegate;
-                if (invoke == null)
-                {
-                    return;
-                }
-                invoke(sender, args);
-            }
-        }
-    }
     internal sealed partial class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_FolderViewSettings__object_ : ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FolderViewSettings, object>>
     {
         internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_FolderViewSettings__object_(

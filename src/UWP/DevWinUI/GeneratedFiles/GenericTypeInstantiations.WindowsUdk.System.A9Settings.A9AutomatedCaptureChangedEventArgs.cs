@@ -36,7 +36,6 @@ namespace WinRT
 
         static _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_A9Settings_AutomatedCaptureControllerExtension__global__WindowsUdk_System_A9Settings_A9AutomatedCaptureChangedEventArgs_()
         {
-            initialized = GenericTypeInstantiations.Windows_Foundation_TypedEventHandler_2_WindowsUdk_System_A9Settings_AutomatedCaptureControllerExtension__WindowsUdk_System_A9Settings_A9AutomatedCaptureChangedEventArgs.EnsureInitialized();
         }
 
         private sealed class EventState : global::ABI.WinRT.Interop.EventSourceState<Windows.Foundation.TypedEventHandler<WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension, WindowsUdk.System.A9Settings.A9AutomatedCaptureChangedEventArgs>>

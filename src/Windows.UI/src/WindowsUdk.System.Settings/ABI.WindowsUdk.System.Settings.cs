@@ -9,8 +9,8 @@ namespace ABI.WindowsUdk.System.A9Settings
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public unsafe struct DataStoreManagerExtension
     {
-        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.System.A9Settings.DataStoreManagerExtension obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.System.A9Settings.DataStoreManagerExtension>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IDataStoreManagerExtensionMethods.IID, addRef: true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.System.A9Settings.DataStoreManagerExtension obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, IDataStoreManagerExtensionMethods.IID, addRef: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.System.A9Settings.DataStoreManagerExtension obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.System.A9Settings.DataStoreManagerExtension>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IDataStoreManagerExtensionMethods.IID, true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.System.A9Settings.DataStoreManagerExtension obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, IDataStoreManagerExtensionMethods.IID, true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static global::WindowsUdk.System.A9Settings.DataStoreManagerExtension FromAbi(nint thisPtr) => global::WindowsUdk.System.A9Settings.DataStoreManagerExtension.FromAbi(thisPtr);
         public static nint FromManaged(global::WindowsUdk.System.A9Settings.DataStoreManagerExtension obj) => obj is not null ? CreateMarshaler2(obj).Detach() : default;
@@ -41,8 +41,8 @@ namespace ABI.WindowsUdk.System.A9Settings
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public unsafe struct ContextEngineExtension
     {
-        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.System.A9Settings.ContextEngineExtension obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.System.A9Settings.ContextEngineExtension>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IContextEngineExtensionMethods.IID, addRef: true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.System.A9Settings.ContextEngineExtension obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, IContextEngineExtensionMethods.IID, addRef: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.System.A9Settings.ContextEngineExtension obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.System.A9Settings.ContextEngineExtension>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IContextEngineExtensionMethods.IID, true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.System.A9Settings.ContextEngineExtension obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, IContextEngineExtensionMethods.IID, true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static global::WindowsUdk.System.A9Settings.ContextEngineExtension FromAbi(nint thisPtr) => global::WindowsUdk.System.A9Settings.ContextEngineExtension.FromAbi(thisPtr);
         public static nint FromManaged(global::WindowsUdk.System.A9Settings.ContextEngineExtension obj) => obj is not null ? CreateMarshaler2(obj).Detach() : default;
@@ -70,162 +70,80 @@ namespace ABI.WindowsUdk.System.A9Settings
 }
 namespace ABI.WindowsUdk.System.A9Settings
 {
-    public static class IA9AutomatedCaptureChangedEventArgsMethods
-    {
-        public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.System.A9Settings.IA9AutomatedCaptureChangedEventArgs.AbiToProjectionVftablePtr;
-    }
 }
 namespace ABI.WindowsUdk.System.A9Settings
 {
-    [global::System.Runtime.InteropServices.Guid("F41A6D75-8955-5B6B-B5D4-CDF6BED03523")]
-    internal interface IA9AutomatedCaptureChangedEventArgs : global::WindowsUdk.System.A9Settings.IA9AutomatedCaptureChangedEventArgs
-    {
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Status_0(nint thisPtr, nint* value)
-        {
-            global::WindowsUdk.System.A9Settings.A9AutomatedCaptureStatus __value = null;
-            *value = default;
-            try
-            {
-                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.A9Settings.IA9AutomatedCaptureChangedEventArgs>(thisPtr).Status;
-                *value = global::ABI.WindowsUdk.System.A9Settings.A9AutomatedCaptureStatus.FromManaged(__value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
-
-        public static readonly nint AbiToProjectionVftablePtr;
-    }
 }
 namespace ABI.WindowsUdk.System.A9Settings
 {
-    public static class IA9AutomatedCaptureStatusMethods
-    {
-        public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.System.A9Settings.IA9AutomatedCaptureStatus.AbiToProjectionVftablePtr;
-    }
 }
 namespace ABI.WindowsUdk.System.A9Settings
 {
-    [global::System.Runtime.InteropServices.Guid("1C8C1344-AF63-56EF-B2B8-99C718DCE88A")]
-    internal interface IA9AutomatedCaptureStatus : global::WindowsUdk.System.A9Settings.IA9AutomatedCaptureStatus
-    {
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_State_0(nint thisPtr, global::WindowsUdk.System.A9Settings.CaptureState* value)
-        {
-            global::WindowsUdk.System.A9Settings.CaptureState __value = default;
-            *value = default;
-            try
-            {
-                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.A9Settings.IA9AutomatedCaptureStatus>(thisPtr).State;
-                *value = __value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
-
-        public static readonly nint AbiToProjectionVftablePtr;
-    }
 }
 namespace ABI.WindowsUdk.System.A9Settings
 {
-    public static class IA9AutomatedCaptureStatus2Methods
-    {
-        public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.System.A9Settings.IA9AutomatedCaptureStatus2.AbiToProjectionVftablePtr;
-    }
 }
 namespace ABI.WindowsUdk.System.A9Settings
 {
-    [global::System.Runtime.InteropServices.Guid("27C22EA2-FA69-545B-B74D-19C50D690894")]
-    internal interface IA9AutomatedCaptureStatus2 : global::WindowsUdk.System.A9Settings.IA9AutomatedCaptureStatus2
-    {
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_ActiveResourcePolicies_1(nint thisPtr, nint* value)
-        {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_WindowsUdk_System_A9Settings_A9CaptureResourcePolicy.EnsureInitialized();
-            global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.A9Settings.A9CaptureResourcePolicy> __value = default;
-            *value = default;
-            try
-            {
-                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.A9Settings.IA9AutomatedCaptureStatus2>(thisPtr).ActiveResourcePolicies;
-                *value = global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.A9Settings.A9CaptureResourcePolicy>>.FromManaged(__value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
-
-
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_PausedReason_0(nint thisPtr, global::WindowsUdk.System.A9Settings.A9CapturePausedReason* value)
-        {
-            global::WindowsUdk.System.A9Settings.A9CapturePausedReason __value = default;
-            *value = default;
-            try
-            {
-                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.A9Settings.IA9AutomatedCaptureStatus2>(thisPtr).PausedReason;
-                *value = __value;
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
-
-        public static readonly nint AbiToProjectionVftablePtr;
-    }
 }
 namespace ABI.WindowsUdk.System.A9Settings
 {
-    public static class IA9AutomatedCaptureStatus3Methods
-    {
-        public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.System.A9Settings.IA9AutomatedCaptureStatus3.AbiToProjectionVftablePtr;
-    }
 }
 namespace ABI.WindowsUdk.System.A9Settings
 {
-    [global::System.Runtime.InteropServices.Guid("003A4557-C1E4-58C5-9668-A65FD822B3BE")]
-    internal interface IA9AutomatedCaptureStatus3 : global::WindowsUdk.System.A9Settings.IA9AutomatedCaptureStatus3
-    {
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_ExcludedWindows_0(nint thisPtr, nint* value)
-        {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_Windows_UI_WindowId.EnsureInitialized();
-            global::System.Collections.Generic.IReadOnlyList<global::Windows.UI.WindowId> __value = default;
-            *value = default;
-            try
-            {
-                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.A9Settings.IA9AutomatedCaptureStatus3>(thisPtr).ExcludedWindows;
-                *value = global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::Windows.UI.WindowId>>.FromManaged(__value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
-
-        public static readonly nint AbiToProjectionVftablePtr;
-    }
 }
 namespace ABI.WindowsUdk.System.A9Settings
 {
     public static class IA9BlockableAppInfoMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.System.A9Settings.IA9BlockableAppInfo.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("B3146513-2B84-59DC-80DC-71D4B7C62A5F");
+        public static unsafe string get_AppId(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe string get_ExecutablePath(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe string get_TileId(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
     }
 }
 namespace ABI.WindowsUdk.System.A9Settings
@@ -290,6 +208,14 @@ namespace ABI.WindowsUdk.System.A9Settings
         }
 
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IA9BlockableAppInfo()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.A9Settings.IA9BlockableAppInfo), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_TileId_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_AppId_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_ExecutablePath_2;
+        }
     }
 }
 namespace ABI.WindowsUdk.System.A9Settings
@@ -297,6 +223,31 @@ namespace ABI.WindowsUdk.System.A9Settings
     public static class IA9CaptureExclusionMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.System.A9Settings.IA9CaptureExclusion.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("320DE9C3-8520-53E1-BC31-66D9E4F2DA81");
+        public static unsafe string get_Label(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.System.A9Settings.A9CaptureExclusionType get_Type(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.System.A9Settings.A9CaptureExclusionType __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.System.A9Settings.A9CaptureExclusionType*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 }
 namespace ABI.WindowsUdk.System.A9Settings
@@ -342,6 +293,13 @@ namespace ABI.WindowsUdk.System.A9Settings
         }
 
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IA9CaptureExclusion()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.A9Settings.IA9CaptureExclusion), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.System.A9Settings.A9CaptureExclusionType*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Type_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Label_1;
+        }
     }
 }
 namespace ABI.WindowsUdk.System.A9Settings
@@ -349,6 +307,24 @@ namespace ABI.WindowsUdk.System.A9Settings
     public static class IA9OptionalComponentControllerStaticsMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.System.A9Settings.IA9OptionalComponentControllerStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("58996E42-0D9D-5010-AC03-38997F9465C7");
+        public static unsafe bool IsAllowedByPolicy(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+        public static unsafe bool ShouldHideEntryPoint(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
 }
 namespace ABI.WindowsUdk.System.A9Settings
@@ -394,6 +370,13 @@ namespace ABI.WindowsUdk.System.A9Settings
         }
 
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IA9OptionalComponentControllerStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.A9Settings.IA9OptionalComponentControllerStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_IsAllowedByPolicy_0;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_ShouldHideEntryPoint_1;
+        }
     }
 }
 namespace ABI.WindowsUdk.System.A9Settings
@@ -401,6 +384,31 @@ namespace ABI.WindowsUdk.System.A9Settings
     public static class IA9SnapshotMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.System.A9Settings.IA9Snapshot.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("8B748037-C0C9-52B8-AD00-1AA1C041E5EF");
+        public static unsafe ulong get_ContextId(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            ulong __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe global::Windows.Storage.Streams.IRandomAccessStream get_Stream(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IRandomAccessStream>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 }
 namespace ABI.WindowsUdk.System.A9Settings
@@ -446,5 +454,16 @@ namespace ABI.WindowsUdk.System.A9Settings
         }
 
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IA9Snapshot()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.A9Settings.IA9Snapshot), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, ulong*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_ContextId_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Stream_1;
+        }
     }
+}
+
+namespace WindowsUdk.System.A9Settings
+{
 }

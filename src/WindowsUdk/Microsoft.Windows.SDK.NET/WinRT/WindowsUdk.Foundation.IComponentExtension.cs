@@ -20,5 +20,16 @@ namespace ABI.WindowsUdk.Foundation
     public static class IComponentExtensionMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Foundation.IComponentExtension.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("6E0E35F6-DEFF-5402-A556-3B52D967E4E9");
+    }
+}
+
+namespace WindowsUdk.Foundation
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("6E0E35F6-DEFF-5402-A556-3B52D967E4E9")]
+    public interface IComponentExtension
+    {
     }
 }

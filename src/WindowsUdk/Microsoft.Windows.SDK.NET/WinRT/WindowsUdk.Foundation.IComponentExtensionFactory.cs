@@ -20,5 +20,16 @@ namespace ABI.WindowsUdk.Foundation
     public static class IComponentExtensionFactoryMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Foundation.IComponentExtensionFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("A1BCD932-F686-5865-8911-6082932DB0BF");
+    }
+}
+
+namespace WindowsUdk.Foundation
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("A1BCD932-F686-5865-8911-6082932DB0BF")]
+    internal interface IComponentExtensionFactory
+    {
     }
 }

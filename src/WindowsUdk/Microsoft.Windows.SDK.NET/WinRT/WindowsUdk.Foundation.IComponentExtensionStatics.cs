@@ -28,5 +28,22 @@ namespace ABI.WindowsUdk.Foundation
     public static class IComponentExtensionStaticsMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Foundation.IComponentExtensionStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe void Configure(global::WinRT.IObjectReference _obj, uint uniqueId, object uniqueInterface)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __uniqueInterface = default;
+            try
+            {
+                __uniqueInterface = global::WinRT.MarshalInspectable<object>.FromManaged(uniqueInterface);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, uniqueId, __uniqueInterface));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__uniqueInterface);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("A1416291-52FE-565E-B928-ABBE4DE22AF9");
     }
 }

@@ -43,6 +43,42 @@ namespace ABI.WindowsUdk.Foundation.Metadata
     }
     public static class IApiInformationStaticsMethods
     {
+        public static unsafe bool IsApiContractPresent(global::WinRT.IObjectReference _obj, string contractName, ushort majorVersion)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __contractName = default;
+            byte __retval = default;
+            try
+            {
+                __contractName = global::WinRT.MarshalString.FromManaged(contractName);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, ushort, byte*, int>**)ThisPtr)[6](ThisPtr, __contractName, majorVersion, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__contractName);
+            }
+        }
+        public static unsafe bool IsApiContractPresent(global::WinRT.IObjectReference _obj, string contractName, ushort majorVersion, ushort breakingChangeVersion)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __contractName = default;
+            byte __retval = default;
+            try
+            {
+                __contractName = global::WinRT.MarshalString.FromManaged(contractName);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, ushort, ushort, byte*, int>**)ThisPtr)[7](ThisPtr, __contractName, majorVersion, breakingChangeVersion, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__contractName);
+            }
+        }
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Foundation.Metadata.IApiInformationStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("D2E08F22-7CD3-5B2E-B34F-2774E504B772");
     }
 }

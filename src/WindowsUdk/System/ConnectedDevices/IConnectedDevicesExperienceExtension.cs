@@ -19,6 +19,8 @@ namespace WindowsUdk.System.ConnectedDevices
     public interface IConnectedDevicesExperienceExtension
     {
         Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<Windows.Security.Credentials.WebAccount>> GetAccountsAsync();
+        global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.ConnectedDevices.ShareDevice>> GetShareDevicesForAccountAsync(global::Windows.Security.Credentials.WebAccount account);
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ConnectedDevices.ConnectedDevicesExperienceExtension, object> Changed;
     }
 
 }

@@ -19,6 +19,7 @@ namespace WindowsUdk.System.ConnectedDevices
     {
         bool IsSupported();
         Windows.Foundation.IAsyncAction ShowSettingsUI(Windows.UI.WindowId parentWindowId, string callerId);
+        global::WindowsUdk.System.ConnectedDevices.ConnectedDevicesExperienceExtension GetDefault();
     }
 
 }

@@ -21,6 +21,8 @@ namespace WindowsUdk.System.ConnectedDevices
         string DisplayName { get; }
         string Id { get; }
         bool IsConnectable { get; }
+        global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.ConnectedDevices.ContinuityItem>> GetContinuityItemsAsync();
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ConnectedDevices.ContinuityDevice, object> ContinuityItemsChanged;
     }
 
 }

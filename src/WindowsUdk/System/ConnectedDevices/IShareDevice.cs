@@ -23,6 +23,7 @@ namespace WindowsUdk.System.ConnectedDevices
         string Id { get; }
         bool IsConnectable { get; }
         global::System.Collections.Generic.IReadOnlyList<string> SupportedDataFormats { get; }
+        global::Windows.Foundation.IAsyncOperationWithProgress<global::WindowsUdk.System.ConnectedDevices.ShareResult, double> ShareAsync(global::Windows.ApplicationModel.DataTransfer.DataPackageView dataPackage);
     }
 
 }

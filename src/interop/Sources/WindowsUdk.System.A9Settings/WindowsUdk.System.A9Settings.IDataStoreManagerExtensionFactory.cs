@@ -10,6 +10,8 @@ namespace ABI.WindowsUdk.System.A9Settings
         /// Returns the WinRT ABI extension vtable pointer.
         /// </summary>
         public static nint AbiToProjectionVftablePtr => IDataStoreManagerExtensionFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("D58F5760-8F26-580F-ADB2-449C59BFA4FC");
     }
 }
 #pragma warning restore CA1416

@@ -14,6 +14,13 @@ namespace WindowsUdk.System.ConnectedDevices
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
         global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_ConnectedDevices_IConnectedDevicesExperienceExtension;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_ConnectedDevices_IConnectedDevicesExperienceExtension2;
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_ConnectedDevices_IConnectedDevicesExperienceExtensionFactory;
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_ConnectedDevices_IConnectedDevicesExperienceExtensionStatics;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private readonly global::WinRT.IObjectReference _inner;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         private nint ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_System_ConnectedDevices_IConnectedDevicesExperienceExtension()
         {

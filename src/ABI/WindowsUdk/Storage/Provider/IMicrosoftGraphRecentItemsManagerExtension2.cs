@@ -18,6 +18,17 @@ namespace ABI.WindowsUdk.Storage.Provider
     {
         private static ConditionalWeakTable<global::WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsManagerExtension2, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerExtension, object>>> _WebAccountsNeedingAuthenticationChanged_tokenTables;
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IMicrosoftGraphRecentItemsManagerExtension2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsManagerExtension2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_AuthenticateAsync_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetWebAccountsNeedingAuthentication_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_add_WebAccountsNeedingAuthenticationChanged_2;
+            ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_remove_WebAccountsNeedingAuthenticationChanged_3;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, uint, uint, nint*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_GetThumbnailForUriAsync_4;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint, uint, uint, nint*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_GetThumbnailForDriveAndItemIdAsync_5;
+        }
 
         [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static unsafe int Do_Abi_AuthenticateAsync_0(nint thisPtr, nint webAccount, nint* operation)
@@ -110,6 +121,23 @@ namespace ABI.WindowsUdk.Storage.Provider
         }
         private static ConditionalWeakTable<global::WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsManagerExtension2, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerExtension, object>>> _WebAccountsNeedingAuthenticationChanged_TokenTables => _WebAccountsNeedingAuthenticationChanged_tokenTables ?? MakeWebAccountsNeedingAuthenticationChangedTable();
 
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_WebAccountsNeedingAuthenticationChanged_2(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Storage.Provider.IMicrosoftGraphRecentItemsManagerExtension2>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerExtension, object>.FromAbi(handler);
+                *token = _WebAccountsNeedingAuthenticationChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.WebAccountsNeedingAuthenticationChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
         [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static int Do_Abi_remove_WebAccountsNeedingAuthenticationChanged_3(nint thisPtr, global::WinRT.EventRegistrationToken token)
         {

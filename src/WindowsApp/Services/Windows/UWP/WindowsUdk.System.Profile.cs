@@ -1,16 +1,6 @@
 namespace WindowsUdk.System.Profile;
 
 [global::WinRT.WindowsRuntimeType("windowsudk")]
-[global::System.Runtime.InteropServices.Guid("0A6662AC-A148-5EDD-A315-E73E399EEB1C")]
-[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.Profile.ISystemSettingEntryPointIndex))]
-[Windows.Foundation.Metadata.ContractVersion(typeof(SystemSettingsProfileContract), 131072u)]
-public interface ISystemSettingEntryPointIndex
-{
-    global::Windows.Foundation.IAsyncAction SetSynonymsAndRanksAsync(global::WindowsUdk.System.Profile.SystemSettingEntryPointSynonym[] synonym, global::WindowsUdk.System.Profile.SystemSettingEntryPointRank[] ranks);
-    global::WindowsUdk.System.Profile.SynonymsAndRanksIndexState SynonymsAndRanksIndexState { get; }
-};
-
-[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("C1EC743C-4B23-5D1E-A169-9356A5697E50")]
 [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.Profile.ISystemSetupManagerStatics))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(SystemSetupContract), 65536u)]

@@ -63,6 +63,12 @@ public interface IImageUpdater
 {
     string PrepareSandboxForInboxUse(string sandboxPath);
     string GetPartitionPath(string partition);
+    global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.System.Update.ImageOperationResult> StageUpdateAsync(global::WindowsUdk.System.Update.StageUpdateOptions flags, global::System.Collections.Generic.IEnumerable<string> packagePaths, string correlationVector);
+    global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.System.Update.ImageOperationResult> CommitUpdateAsync(bool reboot);
+    global::System.Collections.Generic.IList<global::WindowsUdk.System.Update.ImageUpdatePackageInfo> GetInstalledPackageInfos();
+    global::WindowsUdk.System.Update.ImageUpdateProgress Progress { get; }
+    global::WindowsUdk.System.Update.ImageUpdateResults UpdateResults { get; }
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.Update.ImageUpdater, object> ProgressChanged;
 };
 
 [global::WinRT.WindowsRuntimeType("windowsudk")]
@@ -91,6 +97,7 @@ public interface IIntelligenceScenarioRegistrationManagerStatics
 public interface IReserveManager
 {
     void End(global::WindowsUdk.System.Update.ReserveScenario value);
+    global::WindowsUdk.System.Update.BeginScenarioResults BeginExclusive(global::WindowsUdk.System.Update.ReserveScenario value);
 };
 
 [global::WinRT.WindowsRuntimeType("windowsudk")]

@@ -14,7 +14,6 @@ namespace ABI.WindowsUdk.System.A9Settings
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         unsafe private static int Do_Abi_GetRecentSnapshotAsync_0(nint thisPtr, uint imageWidth, uint imageHeight, nint* operation)
         {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_WindowsUdk_System_A9Settings_A9Snapshot.EnsureInitialized();
             global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.System.A9Settings.A9Snapshot> __operation = default;
             *operation = default;
 
@@ -33,5 +32,21 @@ namespace ABI.WindowsUdk.System.A9Settings
         }
 
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IContextEngineExtension()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.A9Settings.IContextEngineExtension), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, uint, uint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetRecentSnapshotAsync_0;
+        }
+    }
+}
+
+namespace WindowsUdk.System.A9Settings
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("B68D9CB3-DECE-5D5A-9C48-FF3E7C6EF0CD")]
+    public interface IContextEngineExtension
+    {
+        global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.System.A9Settings.A9Snapshot> GetRecentSnapshotAsync(uint imageWidth, uint imageHeight);
     }
 }

@@ -20,3 +20,12 @@ namespace ABI.WindowsUdk.System.A9Settings
         }
     }
 }
+
+namespace WindowsUdk.System.A9Settings
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("FD363DC8-596E-5E7D-AFA6-329419909451")]
+    internal interface IContextEngineExtensionFactory
+    {
+    }
+}

@@ -31,5 +31,21 @@ namespace ABI.WindowsUdk.System.A9Settings
         }
 
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IContextEngineExtensionStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.A9Settings.IContextEngineExtensionStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetDefault_0;
+        }
+    }
+}
+
+namespace WindowsUdk.System.A9Settings
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("CCBE9C31-9573-58C4-AADE-470D89ED000D")]
+    internal interface IContextEngineExtensionStatics
+    {
+        global::WindowsUdk.System.A9Settings.ContextEngineExtension GetDefault();
     }
 }

@@ -96,5 +96,15 @@ namespace ABI.WindowsUdk.System.A9Settings
         }
 
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IDataStoreManagerExtension()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.A9Settings.IDataStoreManagerExtension), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 5);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, uint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_RetentionDays_0;
+            ((delegate* unmanaged[Stdcall]<nint, uint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_RetentionDays_1;
+            ((delegate* unmanaged[Stdcall]<nint, ulong*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_GetStorageSize_2;
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_DeleteEvents_3;
+            ((delegate* unmanaged[Stdcall]<nint, global::ABI.System.DateTimeOffset, global::ABI.System.DateTimeOffset, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_DeleteEventsWithTimeRange_4;
+        }
     }
 }

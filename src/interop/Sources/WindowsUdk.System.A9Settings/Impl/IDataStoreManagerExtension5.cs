@@ -71,5 +71,14 @@ namespace ABI.WindowsUdk.System.A9Settings
         }
 
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IDataStoreManagerExtension5()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.A9Settings.IDataStoreManagerExtension5), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.UI.WindowId, uint, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_SetRetentionDays_0;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.UI.WindowId, uint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_SetStorageThresholdInMB_1;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.UI.WindowId, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_DeleteEvents2_2;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.UI.WindowId, global::ABI.System.DateTimeOffset, global::ABI.System.DateTimeOffset, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_DeleteEventsWithTimeRange2_3;
+        }
     }
 }

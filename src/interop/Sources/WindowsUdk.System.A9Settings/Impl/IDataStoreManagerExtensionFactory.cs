@@ -20,3 +20,12 @@ namespace ABI.WindowsUdk.System.A9Settings
         }
     }
 }
+
+namespace WindowsUdk.System.A9Settings
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("D58F5760-8F26-580F-ADB2-449C59BFA4FC")]
+    internal interface IDataStoreManagerExtensionFactory
+    {
+    }
+}

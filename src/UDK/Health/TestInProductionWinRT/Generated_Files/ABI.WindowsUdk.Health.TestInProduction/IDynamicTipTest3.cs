@@ -7,6 +7,23 @@ namespace ABI.WindowsUdk.Health.TestInProduction
     public static class IDynamicTipTest3Methods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr { get => global::ABI.WindowsUdk.Health.TestInProduction.IDynamicTipTest3.AbiToProjectionVftablePtr; }
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("2BE18C52-07B6-5904-989E-4D42B3F66916");
+        public static unsafe void set_FailOnProcessSuspend(global::WinRT.IObjectReference _obj, bool value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[7](ThisPtr, (byte)(value ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe bool get_FailOnProcessSuspend(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
 
     [Guid("2BE18C52-07B6-5904-989E-4D42B3F66916")]

@@ -7,6 +7,134 @@ namespace ABI.WindowsUdk.Health.TestInProduction
     public static class IDynamicTipTest4Methods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr { get => global::ABI.WindowsUdk.Health.TestInProduction.IDynamicTipTest4.AbiToProjectionVftablePtr; }
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("8540853A-31D4-5ADA-9800-5445CC35FDEC");
+        public static unsafe void SetFlagValueIfWithBoolean(global::WinRT.IObjectReference _obj, global::System.UInt16 reason, string reason_name, bool value, bool condition)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __reason_name = default;
+            try
+            {
+                __reason_name = global::WinRT.MarshalString.FromManaged(reason_name);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.UInt16, global::System.IntPtr, byte, byte, int>**)ThisPtr)[10](ThisPtr, reason, __reason_name, (byte)(value ? 1 : 0), (byte)(condition ? 1 : 0)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__reason_name);
+            }
+        }
+        public static unsafe void SetFlagValueIfWithDouble(global::WinRT.IObjectReference _obj, global::System.UInt16 reason, string reason_name, double value, bool condition)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __reason_name = default;
+            try
+            {
+                __reason_name = global::WinRT.MarshalString.FromManaged(reason_name);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.UInt16, global::System.IntPtr, double, byte, int>**)ThisPtr)[12](ThisPtr, reason, __reason_name, value, (byte)(condition ? 1 : 0)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__reason_name);
+            }
+        }
+        public static unsafe void SetFlagValueIfWithInt32(global::WinRT.IObjectReference _obj, global::System.UInt16 reason, string reason_name, int value, bool condition)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __reason_name = default;
+            try
+            {
+                __reason_name = global::WinRT.MarshalString.FromManaged(reason_name);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.UInt16, global::System.IntPtr, int, byte, int>**)ThisPtr)[11](ThisPtr, reason, __reason_name, value, (byte)(condition ? 1 : 0)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__reason_name);
+            }
+        }
+        public static unsafe void SetFlagValueIfWithString(global::WinRT.IObjectReference _obj, global::System.UInt16 reason, string reason_name, string value, bool condition)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __reason_name = default;
+            global::System.IntPtr __value = default;
+            try
+            {
+                __reason_name = global::WinRT.MarshalString.FromManaged(reason_name);
+                __value = global::WinRT.MarshalString.FromManaged(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.UInt16, global::System.IntPtr, global::System.IntPtr, byte, int>**)ThisPtr)[13](ThisPtr, reason, __reason_name, __value, (byte)(condition ? 1 : 0)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__reason_name);
+                global::WinRT.MarshalString.DisposeAbi(__value);
+            }
+        }
+        public static unsafe void SetFlagValueWithBoolean(global::WinRT.IObjectReference _obj, global::System.UInt16 reason, string reason_name, bool value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __reason_name = default;
+            try
+            {
+                __reason_name = global::WinRT.MarshalString.FromManaged(reason_name);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.UInt16, global::System.IntPtr, byte, int>**)ThisPtr)[6](ThisPtr, reason, __reason_name, (byte)(value ? 1 : 0)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__reason_name);
+            }
+        }
+        public static unsafe void SetFlagValueWithDouble(global::WinRT.IObjectReference _obj, global::System.UInt16 reason, string reason_name, double value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __reason_name = default;
+            try
+            {
+                __reason_name = global::WinRT.MarshalString.FromManaged(reason_name);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.UInt16, global::System.IntPtr, double, int>**)ThisPtr)[8](ThisPtr, reason, __reason_name, value));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__reason_name);
+            }
+        }
+        public static unsafe void SetFlagValueWithInt32(global::WinRT.IObjectReference _obj, global::System.UInt16 reason, string reason_name, int value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __reason_name = default;
+            try
+            {
+                __reason_name = global::WinRT.MarshalString.FromManaged(reason_name);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.UInt16, global::System.IntPtr, int, int>**)ThisPtr)[7](ThisPtr, reason, __reason_name, value));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__reason_name);
+            }
+        }
+        public static unsafe void SetFlagValueWithString(global::WinRT.IObjectReference _obj, global::System.UInt16 reason, string reason_name, string value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __reason_name = default;
+            global::System.IntPtr __value = default;
+            try
+            {
+                __reason_name = global::WinRT.MarshalString.FromManaged(reason_name);
+                __value = global::WinRT.MarshalString.FromManaged(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.UInt16, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr, reason, __reason_name, __value));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__reason_name);
+                global::WinRT.MarshalString.DisposeAbi(__value);
+            }
+        }
     }
 
     [Guid("8540853A-31D4-5ADA-9800-5445CC35FDEC")]

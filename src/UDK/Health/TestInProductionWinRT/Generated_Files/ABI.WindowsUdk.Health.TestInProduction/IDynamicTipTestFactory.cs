@@ -7,6 +7,8 @@ namespace ABI.WindowsUdk.Health.TestInProduction
     public static class IDynamicTipTestFactoryMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr { get => global::ABI.WindowsUdk.Health.TestInProduction.IDynamicTipTestFactory.AbiToProjectionVftablePtr; }
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("FBC9BF7A-256B-5B8B-9562-E27618AA40E9");
     }
 
     [Guid("FBC9BF7A-256B-5B8B-9562-E27618AA40E9")]
@@ -30,5 +32,15 @@ namespace ABI.WindowsUdk.Health.TestInProduction
             }
             return 0;
         }
+    }
+}
+
+namespace WindowsUdk.Health.TestInProduction
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("FBC9BF7A-256B-5B8B-9562-E27618AA40E9")]
+    internal interface IDynamicTipTestFactory
+    {
+        global::WindowsUdk.Health.TestInProduction.DynamicTipTest CreateInstance(uint testCaseId, string name);
     }
 }

@@ -7,6 +7,38 @@ namespace ABI.WindowsUdk.Health.TestInProduction
     public static class IDynamicTipTestStaticsMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr { get => global::ABI.WindowsUdk.Health.TestInProduction.IDynamicTipTestStatics.AbiToProjectionVftablePtr; }
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("C1E68DE0-4840-537F-B8CD-8D46EAC89D96");
+        public static unsafe global::WindowsUdk.Health.TestInProduction.DynamicTipTest Open(global::WinRT.IObjectReference _obj, global::System.Guid testId, uint testCaseId, global::WindowsUdk.Health.TestInProduction.TestScope scope)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Guid, uint, global::WindowsUdk.Health.TestInProduction.TestScope, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, testId, testCaseId, scope, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.Health.TestInProduction.DynamicTipTest.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.Health.TestInProduction.DynamicTipTest Open(global::WinRT.IObjectReference _obj, uint testCaseId, global::WindowsUdk.Health.TestInProduction.TestScope scope)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::WindowsUdk.Health.TestInProduction.TestScope, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, testCaseId, scope, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.Health.TestInProduction.DynamicTipTest.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 
     [Guid("C1E68DE0-4840-537F-B8CD-8D46EAC89D96")]
@@ -49,5 +81,16 @@ namespace ABI.WindowsUdk.Health.TestInProduction
             }
             return 0;
         }
+    }
+}
+
+namespace WindowsUdk.Health.TestInProduction
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("C1E68DE0-4840-537F-B8CD-8D46EAC89D96")]
+    internal interface IDynamicTipTestStatics
+    {
+        global::WindowsUdk.Health.TestInProduction.DynamicTipTest Open(global::System.Guid testId, uint testCaseId, global::WindowsUdk.Health.TestInProduction.TestScope scope);
+        global::WindowsUdk.Health.TestInProduction.DynamicTipTest Open(uint testCaseId, global::WindowsUdk.Health.TestInProduction.TestScope scope);
     }
 }

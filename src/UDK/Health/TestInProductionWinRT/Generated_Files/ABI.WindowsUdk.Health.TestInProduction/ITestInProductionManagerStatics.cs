@@ -7,6 +7,14 @@ namespace ABI.WindowsUdk.Health.TestInProduction
     public static class ITestInProductionManagerStaticsMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr { get => global::ABI.WindowsUdk.Health.TestInProduction.ITestInProductionManagerStatics.AbiToProjectionVftablePtr; }
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("DA06BC37-79B3-5E36-A0AA-FE3A5C843277");
+        public static unsafe void PersistCachedTestResults(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 
     [Guid("DA06BC37-79B3-5E36-A0AA-FE3A5C843277")]

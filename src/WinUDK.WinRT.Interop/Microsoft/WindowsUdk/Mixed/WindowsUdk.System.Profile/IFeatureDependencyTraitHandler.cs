@@ -115,11 +115,27 @@ namespace ABI.WindowsUdk.System.Profile
         }
 
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IHardwareRequirementsStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.Profile.IHardwareRequirementsStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.System.Profile.HardwareRequirement, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_MeetsRequirement_0;
+        }
     }
 
     public static class IHardwareRequirementsStaticsMethods
     {
+        public static unsafe bool MeetsRequirement(global::WinRT.IObjectReference _obj, global::WindowsUdk.System.Profile.HardwareRequirement requirement)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.System.Profile.HardwareRequirement, byte*, int>**)ThisPtr)[6](ThisPtr, requirement, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
         public static unsafe IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.System.Profile.IHardwareRequirementsStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("AA0872BC-BBF2-538F-9629-93A4CE6CAE21");
     }
 }
 

@@ -16,6 +16,16 @@ namespace ABI.WindowsUdk.System.Profile
     static unsafe class IIntegratedServicesGeographicRegionPoliciesStatics5Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => IIntegratedServicesGeographicRegionPoliciesStatics5.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("0A052916-C4A7-5D89-9CDF-74FDDD20D3F8");
+        public static unsafe bool get_IsCopilotChatProviderExtensibilityEnabled(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
 
     [Guid("0A052916-C4A7-5D89-9CDF-74FDDD20D3F8")]

@@ -16,6 +16,16 @@ namespace ABI.WindowsUdk.System.Profile
     static unsafe class IIntegratedServicesGeographicRegionPoliciesStatics6Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => IIntegratedServicesGeographicRegionPoliciesStatics6.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("53A8CD84-C5E8-596C-9F7B-0E0973AA7B97");
+        public static unsafe bool get_IsCopilotOcrContextEnabled(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
 
     [Guid("53A8CD84-C5E8-596C-9F7B-0E0973AA7B97")]

@@ -16,6 +16,16 @@ namespace ABI.WindowsUdk.System.Profile
     static unsafe class IIntegratedServicesGeographicRegionPoliciesStatics8Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => IIntegratedServicesGeographicRegionPoliciesStatics8.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("89324309-6E25-545D-B276-3B76E6F593FA");
+        public static unsafe bool get_IsOneDriveKnownFolderMoveOfferRateLimited(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
 
     [Guid("89324309-6E25-545D-B276-3B76E6F593FA")]

@@ -17,6 +17,14 @@ namespace WindowsUdk.Health.TestInProduction
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
         global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Health_TestInProduction_IDynamicTipTest2;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Health_TestInProduction_IDynamicTipTest3;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Health_TestInProduction_IDynamicTipTest4;
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Health_TestInProduction_IDynamicTipTestFactory;
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Health_TestInProduction_IDynamicTipTestStatics;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private readonly global::WinRT.IObjectReference _inner;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Health_TestInProduction_IDynamicTipTest => _inner;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_Health_TestInProduction_IDynamicTipTest2()

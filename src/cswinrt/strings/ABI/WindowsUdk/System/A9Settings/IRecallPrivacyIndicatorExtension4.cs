@@ -11,6 +11,29 @@ namespace ABI.WindowsUdk.System.A9Settings
     public static class IRecallPrivacyIndicatorExtension4Methods
     {
         public static nint AbiToProjectionVftablePtr => IRecallPrivacyIndicatorExtension4.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("2174EF6E-D110-568F-8AB0-9311FE48AC89");
+        public static unsafe void Pause(global::WinRT.IObjectReference _obj, global::Windows.UI.WindowId windowId)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.WindowId, int>**)ThisPtr)[6](ThisPtr, windowId));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void PauseUntil(global::WinRT.IObjectReference _obj, global::Windows.UI.WindowId windowId, global::System.DateTimeOffset time)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.System.DateTimeOffset __time = default;
+            try
+            {
+                __time = global::ABI.System.DateTimeOffset.FromManaged(time);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.WindowId, global::ABI.System.DateTimeOffset, int>**)ThisPtr)[7](ThisPtr, windowId, __time));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::ABI.System.DateTimeOffset.DisposeAbi(__time);
+            }
+        }
     }
 
     [Guid("2174EF6E-D110-568F-8AB0-9311FE48AC89")]

@@ -13,46 +13,7 @@ namespace ABI.WindowsUdk.System.A9Settings
     using global::WinRT;
     using global::WinRT.Interop;
 
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public struct A9AutomatedCaptureStatus
-    {
-        public static IObjectReference CreateMarshaler(global::WindowsUdk.System.A9Settings.A9AutomatedCaptureStatus obj)
-        {
-            if (obj is null) return null;
-            return MarshalInspectable<global::WindowsUdk.System.A9Settings.A9AutomatedCaptureStatus>.CreateMarshaler<IUnknownVftbl>(obj, IA9AutomatedCaptureStatusMethods.IID);
-        }
-        public static ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.System.A9Settings.A9AutomatedCaptureStatus obj) => MarshalInspectable<object>.CreateMarshaler2(obj, IA9AutomatedCaptureStatusMethods.IID);
-        public static nint GetAbi(IObjectReference value)
-        {
-            if (value is null) return IntPtr.Zero;
-            return MarshalInterfaceHelper<object>.GetAbi(value);
-        }
-        public static global::WindowsUdk.System.A9Settings.A9AutomatedCaptureStatus FromAbi(nint thisPtr) => global::WindowsUdk.System.A9Settings.A9AutomatedCaptureStatus.FromAbi(thisPtr);
-        public static nint FromManaged(global::WindowsUdk.System.A9Settings.A9AutomatedCaptureStatus obj)
-        {
-            if (obj is null) return IntPtr.Zero;
-            return CreateMarshaler2(obj).Detach();
-        }
-        public static MarshalInterfaceHelper<global::WindowsUdk.System.A9Settings.A9AutomatedCaptureStatus>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.System.A9Settings.A9AutomatedCaptureStatus[] array) => MarshalInterfaceHelper<global::WindowsUdk.System.A9Settings.A9AutomatedCaptureStatus>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
-        public static (int length, nint data) GetAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.System.A9Settings.A9AutomatedCaptureStatus>.GetAbiArray(box);
-        public static global::WindowsUdk.System.A9Settings.A9AutomatedCaptureStatus[] FromAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.System.A9Settings.A9AutomatedCaptureStatus>.FromAbiArray(box, FromAbi);
-        public static void CopyAbiArray(global::WindowsUdk.System.A9Settings.A9AutomatedCaptureStatus[] array, object box) => MarshalInterfaceHelper<global::WindowsUdk.System.A9Settings.A9AutomatedCaptureStatus>.CopyAbiArray(array, box, FromAbi);
-        public static (int length, nint data) FromManagedArray(global::WindowsUdk.System.A9Settings.A9AutomatedCaptureStatus[] array) => MarshalInterfaceHelper<global::WindowsUdk.System.A9Settings.A9AutomatedCaptureStatus>.FromManagedArray(array, (o) => FromManaged(o));
-        public static unsafe void DisposeMarshaler(IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
-        public static unsafe void DisposeMarshalerArray(MarshalInterfaceHelper<global::WindowsUdk.System.A9Settings.A9AutomatedCaptureStatus>.MarshalerArray array) => MarshalInterfaceHelper<global::WindowsUdk.System.A9Settings.A9AutomatedCaptureStatus>.DisposeMarshalerArray(array);
-        public static void DisposeAbi(nint abi) => MarshalInspectable<object>.DisposeAbi(abi);
-        public static unsafe void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
-    }
 
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    internal sealed unsafe class A9AutomatedCaptureStatusRcwFactoryAttribute : WinRTImplementationTypeRcwFactoryAttribute
-    {
-        public override object CreateInstance(
-            IInspectable inspectable)
-        {
-            return new global::WindowsUdk.System.A9Settings.A9AutomatedCaptureStatus(inspectable.ObjRef);
-        }
-    }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public struct A9BlockableAppInfo
@@ -177,44 +138,5 @@ namespace ABI.WindowsUdk.System.A9Settings
         }
     }
 
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public struct AutomatedCaptureControllerExtension
-    {
-        public static IObjectReference CreateMarshaler(global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension obj)
-        {
-            if (obj is null) return null;
-            return MarshalInspectable<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension>.CreateMarshaler<IUnknownVftbl>(obj, IAutomatedCaptureControllerExtensionMethods.IID);
-        }
-        public static ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension obj) => MarshalInspectable<object>.CreateMarshaler2(obj, IAutomatedCaptureControllerExtensionMethods.IID);
-        public static nint GetAbi(IObjectReference value)
-        {
-            if (value is null) return IntPtr.Zero;
-            return MarshalInterfaceHelper<object>.GetAbi(value);
-        }
-        public static global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension FromAbi(nint thisPtr) => global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension.FromAbi(thisPtr);
-        public static nint FromManaged(global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension obj)
-        {
-            if (obj is null) return IntPtr.Zero;
-            return CreateMarshaler2(obj).Detach();
-        }
-        public static MarshalInterfaceHelper<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension[] array) => MarshalInterfaceHelper<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
-        public static (int length, nint data) GetAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension>.GetAbiArray(box);
-        public static global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension[] FromAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension>.FromAbiArray(box, FromAbi);
-        public static void CopyAbiArray(global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension[] array, object box) => MarshalInterfaceHelper<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension>.CopyAbiArray(array, box, FromAbi);
-        public static (int length, nint data) FromManagedArray(global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension[] array) => MarshalInterfaceHelper<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension>.FromManagedArray(array, (o) => FromManaged(o));
-        public static unsafe void DisposeMarshaler(IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
-        public static unsafe void DisposeMarshalerArray(MarshalInterfaceHelper<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension>.MarshalerArray array) => MarshalInterfaceHelper<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension>.DisposeMarshalerArray(array);
-        public static void DisposeAbi(nint abi) => MarshalInspectable<object>.DisposeAbi(abi);
-        public static unsafe void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
-    }
 
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    internal sealed unsafe class AutomatedCaptureControllerExtensionRcwFactoryAttribute : WinRTImplementationTypeRcwFactoryAttribute
-    {
-        public override object CreateInstance(
-            IInspectable inspectable)
-        {
-            return new global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension(inspectable.ObjRef);
-        }
-    }
 }
