@@ -20,6 +20,7 @@ namespace WindowsUdk.UI.Shell
     {
         // Methods
         void ReportVisibilityChange(string viewId, global::WindowsUdk.UI.Shell.ShellHostViewVisibilityState state);
+        global::WindowsUdk.UI.Shell.ShellHostUIThreadServices GetUIThreadServicesForView(global::WindowsUdk.UI.Shell.ViewThreadingProperties threadingProperties);
     }
 
     [global::WinRT.WindowsRuntimeType("windowsudk")]

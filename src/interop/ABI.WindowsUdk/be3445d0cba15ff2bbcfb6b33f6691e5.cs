@@ -19,7 +19,6 @@ namespace ABI.WindowsUdk.UI.Shell {
 
     using global::Windows.Storage.Streams;
 
-    using global::Microsoft.UI.Xaml.Media;
 
     using global::Windows.Foundation;
 

@@ -9,6 +9,7 @@ namespace WindowsUdk.UI.Shell
     public interface IWindowTabGroup
     {
         string Title { get; set; }
+        global::WindowsUdk.UI.Shell.WindowTabIcon Icon { get; set; }
     }
 }
 #pragma warning restore 0108

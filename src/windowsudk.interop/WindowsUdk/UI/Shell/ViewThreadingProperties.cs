@@ -58,3 +58,40 @@ namespace ABI.WindowsUdk.UI.Shell
         }
     }
 }
+namespace WindowsUdk.UI.Shell
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk", "struct(WindowsUdk.UI.Shell.ViewThreadingProperties;string)")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ViewThreadingProperties))]
+    [global::WinRT.WinRTExposedType(typeof(global::WinRT.StructTypeDetails<global::WindowsUdk.UI.Shell.ViewThreadingProperties, global::ABI.WindowsUdk.UI.Shell.ViewThreadingProperties>))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.ShellHostManagerContract), 1u)]
+    public struct ViewThreadingProperties : global::System.IEquatable<ViewThreadingProperties>
+    {
+        public string ViewId;
+
+        public ViewThreadingProperties(string _ViewId)
+        {
+            ViewId = _ViewId;
+        }
+
+        public static bool operator ==(ViewThreadingProperties x, ViewThreadingProperties y)
+        {
+            return (x.ViewId == y.ViewId);
+        }
+        public static bool operator !=(ViewThreadingProperties x, ViewThreadingProperties y)
+        {
+            return !(x == y);
+        }
+        public bool Equals(ViewThreadingProperties other)
+        {
+            return this == other;
+        }
+        public override bool Equals(object obj)
+        {
+            return obj is ViewThreadingProperties that && this == that;
+        }
+        public override int GetHashCode()
+        {
+            return ViewId?.GetHashCode() ?? 0;
+        }
+    }
+}
