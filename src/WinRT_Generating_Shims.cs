@@ -327,6 +327,12 @@ namespace ABI.WindowsUdk.UI.Shell
     internal interface IShellContent : global::WindowsUdk.UI.Shell.IShellContent
     {
         public static readonly unsafe nint AbiToProjectionVftablePtr;
+        unsafe static IShellContent()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IShellContent), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_SetHost_0;
+        }
         // Abi Functions
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_SetHost_0(nint thisPtr, nint frame)

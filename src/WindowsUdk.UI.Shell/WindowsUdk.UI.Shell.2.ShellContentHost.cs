@@ -7,6 +7,7 @@ namespace WindowsUdk.UI.Shell
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.ShellContentContract), 65536)]
     public interface IShellContentHost
     {
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.ShellContentHost, global::WindowsUdk.UI.Shell.MessageReceivedEventArgs> MessageReceived;
         bool TryShow();
         [global::Windows.Foundation.Metadata.Overload("TryDismiss")]
         bool TryDismiss();

@@ -7,6 +7,11 @@ namespace WindowsUdk.UI.Shell
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.ShellContract), 131072)]
     public interface IShellViewCoordinator
     {
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.ShellViewCoordinator, global::WindowsUdk.UI.Shell.DismissShellViewRequestedEventArgs> DismissRequested;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.ShellViewCoordinator, global::WindowsUdk.UI.Shell.ShowShellViewRequestedEventArgs> ShowRequested;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.ShellViewCoordinator, object> VisibilityChanged;
+        global::Windows.Foundation.IAsyncOperation<bool> TryShowAsync(global::WindowsUdk.UI.Shell.ShowShellViewOptions options);
+        global::Windows.Foundation.IAsyncOperation<bool> TryDismissAsync(global::WindowsUdk.UI.Shell.DismissShellViewOptions options);
         // Methods
         void ReportVisibility(global::WindowsUdk.UI.Shell.ViewVisibility visibility);
         // Properties
@@ -31,6 +36,8 @@ namespace WindowsUdk.UI.Shell
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.ShellContract), 327680)]
     public interface IShellViewCoordinator3
     {
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.ShellViewCoordinator, global::WindowsUdk.UI.Shell.ShellViewGestureReportedArgs> InputGestureStarted;
+        void RaiseInputGestureStarted(global::WindowsUdk.UI.Shell.ShellViewGestureReportedArgs args);
         // Methods
         void ReportEdgeGestureOffset(ulong edgeGestureOffset);
         global::WindowsUdk.UI.Shell.ViewVisibility GetVisibilityForMonitor(ulong monitorId);
@@ -49,6 +56,7 @@ namespace WindowsUdk.UI.Shell
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.ShellContract), 327680)]
     public interface IShellViewGestureAnimationPropertySet
     {
+        global::WindowsUdk.UI.Shell.ShellViewAnimationProperties AnimationProperties { get; }
         // Properties
         global::Windows.UI.Composition.IAnimationObject InputAnimationObject { get; }
     }
@@ -59,6 +67,7 @@ namespace WindowsUdk.UI.Shell
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.ShellContract), 327680)]
     public interface IShellViewGestureReportedArgs
     {
+        global::WindowsUdk.UI.Shell.ShellViewAnimationProperties AnimationProperties { get; }
         // Properties
         global::Windows.Foundation.Point InvocationPoint { get; set; }
     }

@@ -17,6 +17,7 @@ namespace WindowsUdk.UI.Shell
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.SnapLayoutManagerContract), 65536)]
     public interface ISnapLayoutManager
     {
+        global::WindowsUdk.UI.Shell.MaximumSnappedWindowsPolicy MaximumSnappedWindowsPolicy { get; }
         // Methods
         void SnapWindow(ulong windowId, global::Windows.Foundation.Rect windowPosition, global::Windows.Foundation.Rect[]? snapAssistPositions);
         // Properties
@@ -29,6 +30,7 @@ namespace WindowsUdk.UI.Shell
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.SnapLayoutManagerContract), 131072)]
     public interface ISnapLayoutManager2
     {
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.SnapLayoutManager, global::WindowsUdk.UI.Shell.WindowDraggingEventArgs> WindowDragging;
         // Methods
         void ResetNotificationBoundary();
         // Properties
@@ -51,6 +53,7 @@ namespace WindowsUdk.UI.Shell
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.SnapLayoutManagerContract), 65536)]
     public interface ISnapLayoutManagerStatics
     {
+        global::WindowsUdk.UI.Shell.SnapLayoutManager GetForDisplay(global::Windows.UI.WindowManagement.DisplayRegion displayRegion);
         // Methods
         bool IsSupported();
     }
@@ -61,6 +64,7 @@ namespace WindowsUdk.UI.Shell
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.SnapLayoutManagerContract), 65536)]
     public interface ISnapLayoutPickerExtension
     {
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.SnapLayoutPickerExtension, object> DismissRequested;
         // Properties
         global::Windows.UI.Xaml.FrameworkElement View { get; }
     }
@@ -71,6 +75,7 @@ namespace WindowsUdk.UI.Shell
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.SnapLayoutManagerContract), 131072)]
     public interface ISnapLayoutPickerExtension2
     {
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.SnapLayoutPickerExtension, object> HideCompleted;
         // Methods
         void Show();
         void Hide();

@@ -1,8 +1,86 @@
 namespace ABI.WindowsUdk.UI.Shell
 {
+    public static class ISnapLayoutManagerMethods
+    {
+        public static global::System.Guid IID { get; } = new global::System.Guid("FA97DBB2-C98B-53AA-83DB-6FD7B3E716EB");
+
+        public static unsafe global::Windows.UI.WindowManagement.DisplayRegion get_DisplayRegion(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.UI.WindowManagement.DisplayRegion.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.UI.Shell.MaximumSnappedWindowsPolicy get_MaximumSnappedWindowsPolicy(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Shell.MaximumSnappedWindowsPolicy.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+    }
+
     [global::System.Runtime.InteropServices.Guid("FA97DBB2-C98B-53AA-83DB-6FD7B3E716EB")]
     internal interface ISnapLayoutManager : global::WindowsUdk.UI.Shell.ISnapLayoutManager
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ISnapLayoutManager()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ISnapLayoutManager), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 0);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_DisplayRegion_0(global::System.IntPtr thisPtr, global::System.IntPtr* value)
+        {
+            global::Windows.UI.WindowManagement.DisplayRegion __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ISnapLayoutManager>(thisPtr).DisplayRegion;
+                *value = global::ABI.Windows.UI.WindowManagement.DisplayRegion.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_MaximumSnappedWindowsPolicy_1(global::System.IntPtr thisPtr, global::System.IntPtr* value)
+        {
+            global::WindowsUdk.UI.Shell.MaximumSnappedWindowsPolicy __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ISnapLayoutManager>(thisPtr).MaximumSnappedWindowsPolicy;
+                *value = global::ABI.WindowsUdk.UI.Shell.MaximumSnappedWindowsPolicy.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
     }
 }

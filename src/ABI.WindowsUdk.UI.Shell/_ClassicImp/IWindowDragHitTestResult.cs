@@ -1,8 +1,151 @@
 namespace ABI.WindowsUdk.UI.Shell
 {
+    public static class IWindowDragHitTestResultMethods
+    {
+        public static global::System.Guid IID { get; } = new global::System.Guid("CCA769D8-CC05-54A6-B5F5-8B2CF99A3538");
+    }
+
     [global::System.Runtime.InteropServices.Guid("CCA769D8-CC05-54A6-B5F5-8B2CF99A3538")]
     internal interface IWindowDragHitTestResult : global::WindowsUdk.UI.Shell.IWindowDragHitTestResult
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IWindowDragHitTestResult()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IWindowDragHitTestResult), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 0);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_NotificationBoundary_0(global::System.IntPtr thisPtr, global::Windows.Foundation.Rect* value)
+        {
+            global::Windows.Foundation.Rect __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IWindowDragHitTestResult>(thisPtr).NotificationBoundary;
+                *value = __value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_put_NotificationBoundary_1(global::System.IntPtr thisPtr, global::Windows.Foundation.Rect value)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IWindowDragHitTestResult>(thisPtr).NotificationBoundary = value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_ShouldShowThumbnail_2(global::System.IntPtr thisPtr, byte* value)
+        {
+            bool __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IWindowDragHitTestResult>(thisPtr).ShouldShowThumbnail;
+                *value = (byte)(__value ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_put_ShouldShowThumbnail_3(global::System.IntPtr thisPtr, byte value)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IWindowDragHitTestResult>(thisPtr).ShouldShowThumbnail = value != 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_WindowAction_4(global::System.IntPtr thisPtr, global::WindowsUdk.UI.Shell.WindowDragCompletionAction* value)
+        {
+            global::WindowsUdk.UI.Shell.WindowDragCompletionAction __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IWindowDragHitTestResult>(thisPtr).WindowAction;
+                *value = __value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_put_WindowAction_5(global::System.IntPtr thisPtr, global::WindowsUdk.UI.Shell.WindowDragCompletionAction value)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IWindowDragHitTestResult>(thisPtr).WindowAction = value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_WindowPosition_6(global::System.IntPtr thisPtr, global::Windows.Foundation.Rect* value)
+        {
+            global::Windows.Foundation.Rect __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IWindowDragHitTestResult>(thisPtr).WindowPosition;
+                *value = __value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_put_WindowPosition_7(global::System.IntPtr thisPtr, global::Windows.Foundation.Rect value)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IWindowDragHitTestResult>(thisPtr).WindowPosition = value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
     }
 }

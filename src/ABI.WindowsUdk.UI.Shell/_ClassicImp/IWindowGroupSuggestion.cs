@@ -1,8 +1,46 @@
 namespace ABI.WindowsUdk.UI.Shell
 {
+    public static class IWindowGroupSuggestionMethods
+    {
+        public static global::System.Guid IID { get; } = new global::System.Guid("DC191F3B-6542-51CC-A664-B4139DD68710");
+
+        public static unsafe double get_Confidence(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            double __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, double*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+    }
+
     [global::System.Runtime.InteropServices.Guid("DC191F3B-6542-51CC-A664-B4139DD68710")]
     internal interface IWindowGroupSuggestion : global::WindowsUdk.UI.Shell.IWindowGroupSuggestion
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IWindowGroupSuggestion()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IWindowGroupSuggestion), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 0);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Confidence_0(global::System.IntPtr thisPtr, double* value)
+        {
+            double __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IWindowGroupSuggestion>(thisPtr).Confidence;
+                *value = __value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
     }
 }

@@ -14,7 +14,15 @@ namespace ABI.WindowsUdk.UI.Shell
     [global::System.Runtime.InteropServices.Guid("0A047514-583E-5164-BFBA-26A8FE4A57DC")]
     internal partial interface IWindowTabManager2 : global::WindowsUdk.UI.Shell.IWindowTabManager2
     {
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Shell.IWindowTabManager2, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.WindowTabManager, global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs>>> _TabTearOutRequested_tokenTables;
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IWindowTabManager2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IWindowTabManager2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_add_TabTearOutRequested_0;
+            ((delegate* unmanaged[Stdcall]<void*, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_remove_TabTearOutRequested_1;
+        }
 
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Shell.IWindowTabManager2, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.WindowTabManager, global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs>>> MakeTabTearOutRequestedTable()
         {
@@ -24,6 +32,24 @@ namespace ABI.WindowsUdk.UI.Shell
 
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Shell.IWindowTabManager2, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.WindowTabManager, global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs>>> _TabTearOutRequested_TokenTables =>
             _TabTearOutRequested_tokenTables ?? MakeTabTearOutRequestedTable();
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_TabTearOutRequested_0(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IWindowTabManager2>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.WindowTabManager, global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs>.FromAbi(handler);
+                *token = _TabTearOutRequested_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.TabTearOutRequested += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_remove_TabTearOutRequested_1(void* thisPtr, global::WinRT.EventRegistrationToken token)
@@ -47,6 +73,7 @@ namespace ABI.WindowsUdk.UI.Shell
 
     public static partial class IWindowTabManager2Methods
     {
+        private static volatile ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.WindowTabManager, global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs>>> _TabTearOutRequested_;
         public static nint AbiToProjectionVftablePtr => IWindowTabManager2.AbiToProjectionVftablePtr;
 
         private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.WindowTabManager, global::WindowsUdk.UI.Shell.WindowTabTearOutRequestedEventArgs>>> MakeTabTearOutRequestedTable()
@@ -70,5 +97,7 @@ namespace ABI.WindowsUdk.UI.Shell
                     0);
             });
         }
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("0A047514-583E-5164-BFBA-26A8FE4A57DC");
     }
 }

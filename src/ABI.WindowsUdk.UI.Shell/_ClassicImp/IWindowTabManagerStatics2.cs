@@ -3,6 +3,16 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class IWindowTabManagerStatics2Methods
     {
         public static nint AbiToProjectionVftablePtr => IWindowTabManagerStatics2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("16105D13-5D78-5996-A0E3-9A987C10C36F");
+        public static unsafe bool IsSupported(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
 
     /// <summary>

@@ -15,6 +15,7 @@ namespace ABI.WindowsUdk.UI.Shell
     [Guid("AAA6B5E0-2ED6-54AB-9CBD-AA635646BD76")]
     internal partial interface IShellContentHost : global::WindowsUdk.UI.Shell.IShellContentHost
     {
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Shell.IShellContentHost, EventRegistrationTokenTable> _MessageReceived_tokenTables;
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit types not necessary in generated interop code.")]
         public static new readonly unsafe nint AbiToProjectionVftablePtr;
 
@@ -166,6 +167,24 @@ namespace ABI.WindowsUdk.UI.Shell
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit types not necessary in generated interop code.")]
         public static unsafe nint AbiToProjectionVftablePtr => IShellHostComponent.AbiToProjectionVftablePtr;
         #endregion
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("A1623940-E852-502B-A564-7E86B22F6213");
+
+        public static unsafe void Launch(global::WinRT.IObjectReference _obj, global::Windows.Foundation.Collections.ValueSet context)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __context = default;
+            try
+            {
+                __context = global::ABI.Windows.Foundation.Collections.ValueSet.FromManaged(context);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, __context));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__context);
+            }
+        }
     }
 
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit types not necessary in generated interop code.")]
@@ -174,6 +193,12 @@ namespace ABI.WindowsUdk.UI.Shell
     {
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit types not necessary in generated interop code.")]
         public static new readonly unsafe nint AbiToProjectionVftablePtr;
+        unsafe static IShellHostComponent()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IShellHostComponent), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_Launch_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit typed used for projection types in ABI.")]
@@ -198,6 +223,50 @@ namespace ABI.WindowsUdk.UI.Shell
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit types not necessary in generated interop code.")]
         public static unsafe nint AbiToProjectionVftablePtr => IShellHostComponentStatics.AbiToProjectionVftablePtr;
         #endregion
+
+        public static unsafe global::WindowsUdk.UI.Shell.ShellHostComponent Create(global::WinRT.IObjectReference _obj, string componentId)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __componentId = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __componentId = global::WinRT.MarshalString.FromManaged(componentId);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __componentId, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Shell.ShellHostComponent.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__componentId);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.UI.Shell.ShellHostComponent CreateForXamlExtension(global::WinRT.IObjectReference _obj, string extensionCategory, string extensionId, string controlName)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __extensionCategory = default;
+            global::System.IntPtr __extensionId = default;
+            global::System.IntPtr __controlName = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __extensionCategory = global::WinRT.MarshalString.FromManaged(extensionCategory);
+                __extensionId = global::WinRT.MarshalString.FromManaged(extensionId);
+                __controlName = global::WinRT.MarshalString.FromManaged(controlName);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, __extensionCategory, __extensionId, __controlName, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Shell.ShellHostComponent.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__extensionCategory);
+                global::WinRT.MarshalString.DisposeAbi(__extensionId);
+                global::WinRT.MarshalString.DisposeAbi(__controlName);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("4280E929-B29C-58AA-ACAF-30DE190F1156");
     }
 
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit types not necessary in generated interop code.")]
@@ -206,6 +275,13 @@ namespace ABI.WindowsUdk.UI.Shell
     {
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit types not necessary in generated interop code.")]
         public static new readonly unsafe nint AbiToProjectionVftablePtr;
+        unsafe static IShellHostComponentStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IShellHostComponentStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_Create_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_CreateForXamlExtension_1;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit typed used for projection types in ABI.")]
@@ -253,6 +329,29 @@ namespace ABI.WindowsUdk.UI.Shell
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit types not necessary in generated interop code.")]
         public static unsafe nint AbiToProjectionVftablePtr => IShellHostManagerExtension.AbiToProjectionVftablePtr;
         #endregion
+
+        public static unsafe void AddControllers(global::WinRT.IObjectReference _obj, global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Shell.IShellHostViewController> controllers)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __controllers = default;
+            try
+            {
+                __controllers = global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Shell.IShellHostViewController>>.FromManaged(controllers);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, __controllers));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__controllers);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("95C6AFD7-90E0-55F8-9F8C-275275E310EE");
+        public static unsafe void Start(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit types not necessary in generated interop code.")]
@@ -261,6 +360,13 @@ namespace ABI.WindowsUdk.UI.Shell
     {
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit types not necessary in generated interop code.")]
         public static new readonly unsafe nint AbiToProjectionVftablePtr;
+        unsafe static IShellHostManagerExtension()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IShellHostManagerExtension), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_AddControllers_0;
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_Start_1;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit typed used for projection types in ABI.")]
@@ -303,6 +409,8 @@ namespace ABI.WindowsUdk.UI.Shell
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit types not necessary in generated interop code.")]
         public static unsafe nint AbiToProjectionVftablePtr => IShellHostManagerExtensionFactory.AbiToProjectionVftablePtr;
         #endregion
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("0BCC1AE6-29E1-57F4-B077-E9248B84890F");
     }
 
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit types not necessary in generated interop code.")]
@@ -325,6 +433,23 @@ namespace ABI.WindowsUdk.UI.Shell
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit types not necessary in generated interop code.")]
         public static unsafe nint AbiToProjectionVftablePtr => IShellHostManagerExtensionStatics.AbiToProjectionVftablePtr;
         #endregion
+
+        public static unsafe global::WindowsUdk.UI.Shell.ShellHostManagerExtension GetDefault(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Shell.ShellHostManagerExtension.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("FBBEBD0A-DB27-5D30-AEAD-5D6E444F7E7C");
     }
 
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit types not necessary in generated interop code.")]
@@ -333,6 +458,12 @@ namespace ABI.WindowsUdk.UI.Shell
     {
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit types not necessary in generated interop code.")]
         public static new readonly unsafe nint AbiToProjectionVftablePtr;
+        unsafe static IShellHostManagerExtensionStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IShellHostManagerExtensionStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetDefault_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit typed used for projection types in ABI.")]
@@ -360,6 +491,41 @@ namespace ABI.WindowsUdk.UI.Shell
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit types not necessary in generated interop code.")]
         public static unsafe nint AbiToProjectionVftablePtr => IShellHostServices.AbiToProjectionVftablePtr;
         #endregion
+
+        public static unsafe global::WindowsUdk.UI.Shell.ShellHostUIThreadServices GetUIThreadServicesForView(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.ViewThreadingProperties threadingProperties)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            ABI.WindowsUdk.UI.Shell.ViewThreadingProperties __threadingProperties = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __threadingProperties = global::ABI.WindowsUdk.UI.Shell.ViewThreadingProperties.FromManaged(threadingProperties);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ABI.WindowsUdk.UI.Shell.ViewThreadingProperties, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, __threadingProperties, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Shell.ShellHostUIThreadServices.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.WindowsUdk.UI.Shell.ViewThreadingProperties.DisposeAbi(__threadingProperties);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("1BA72747-DC73-59E7-8361-6E36D27E7651");
+        public static unsafe void ReportVisibilityChange(global::WinRT.IObjectReference _obj, string viewId, global::WindowsUdk.UI.Shell.ShellHostViewVisibilityState state)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __viewId = default;
+            try
+            {
+                __viewId = global::WinRT.MarshalString.FromManaged(viewId);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.UI.Shell.ShellHostViewVisibilityState, int>**)ThisPtr)[6](ThisPtr, __viewId, state));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__viewId);
+            }
+        }
     }
 
     [DIM]
@@ -369,6 +535,13 @@ namespace ABI.WindowsUdk.UI.Shell
     {
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit types not necessary in generated interop code.")]
         public static new readonly unsafe nint AbiToProjectionVftablePtr;
+        unsafe static IShellHostServices()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IShellHostServices), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WindowsUdk.UI.Shell.ShellHostViewVisibilityState, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_ReportVisibilityChange_0;
+            ((delegate* unmanaged[Stdcall]<nint, ABI.WindowsUdk.UI.Shell.ViewThreadingProperties, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetUIThreadServicesForView_1;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit typed used for projection types in ABI.")]
@@ -424,6 +597,23 @@ namespace ABI.WindowsUdk.UI.Shell
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit types not necessary in generated interop code.")]
         public static unsafe nint AbiToProjectionVftablePtr => IShellHostUIThreadServices.AbiToProjectionVftablePtr;
         #endregion
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("C1EF316B-ED41-551B-98B9-C5566BE8CA1E");
+        public static unsafe global::Windows.System.DispatcherQueue get_Dispatcher(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.System.DispatcherQueue.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit types not necessary in generated interop code.")]
@@ -432,6 +622,12 @@ namespace ABI.WindowsUdk.UI.Shell
     {
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit types not necessary in generated interop code.")]
         public static new readonly unsafe nint AbiToProjectionVftablePtr;
+        unsafe static IShellHostUIThreadServices()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IShellHostUIThreadServices), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Dispatcher_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit typed used for projection types in ABI.")]
@@ -459,6 +655,8 @@ namespace ABI.WindowsUdk.UI.Shell
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit types not necessary in generated interop code.")]
         public static unsafe nint AbiToProjectionVftablePtr => IShellHostUIThreadServicesFactory.AbiToProjectionVftablePtr;
         #endregion
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("35C7FBD4-F2D1-54E6-A384-0872993746FE");
     }
 
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit types not necessary in generated interop code.")]
@@ -481,6 +679,43 @@ namespace ABI.WindowsUdk.UI.Shell
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit types not necessary in generated interop code.")]
         public static unsafe nint AbiToProjectionVftablePtr => IShellHostViewController.AbiToProjectionVftablePtr;
         #endregion
+
+        public static unsafe void Initialize(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.IShellHostServices services)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __services = default;
+            try
+            {
+                __services = global::WinRT.MarshalInterface<global::WindowsUdk.UI.Shell.IShellHostServices>.FromManaged(services);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, __services));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__services);
+            }
+        }
+        public static unsafe void SetLifecycleState(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.ShellHostViewLifecycleState state)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.ShellHostViewLifecycleState, int>**)ThisPtr)[8](ThisPtr, state));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe string get_ViewId(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
     }
 
     [DIM]
@@ -490,6 +725,14 @@ namespace ABI.WindowsUdk.UI.Shell
     {
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit types not necessary in generated interop code.")]
         public static new readonly unsafe nint AbiToProjectionVftablePtr;
+        unsafe static IShellHostViewController()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IShellHostViewController), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_Initialize_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_ViewId_1;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.ShellHostViewLifecycleState, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_SetLifecycleState_2;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit typed used for projection types in ABI.")]
@@ -566,6 +809,16 @@ namespace ABI.WindowsUdk.UI.Shell
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit types not necessary in generated interop code.")]
         public static unsafe nint AbiToProjectionVftablePtr => IShellViewAnimationProperties.AbiToProjectionVftablePtr;
         #endregion
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("F6AEDD0B-306B-5FDA-96C9-76E8944EB166");
+        public static unsafe ulong get_EdgeGestureOffset(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            ulong __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit types not necessary in generated interop code.")]
@@ -574,6 +827,12 @@ namespace ABI.WindowsUdk.UI.Shell
     {
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit types not necessary in generated interop code.")]
         public static new readonly unsafe nint AbiToProjectionVftablePtr;
+        unsafe static IShellViewAnimationProperties()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IShellViewAnimationProperties), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, ulong*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_EdgeGestureOffset_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit typed used for projection types in ABI.")]
@@ -602,6 +861,8 @@ namespace ABI.WindowsUdk.UI.Shell
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit types not necessary in generated interop code.")]
         public static unsafe nint AbiToProjectionVftablePtr => IShellViewAnimationPropertiesFactory.AbiToProjectionVftablePtr;
         #endregion
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("E07F0402-2CCD-524B-A2D7-1353B33F10BD");
     }
 
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit types not necessary in generated interop code.")]
@@ -611,6 +872,12 @@ namespace ABI.WindowsUdk.UI.Shell
 
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit types not necessary in generated interop code.")]
         public static new readonly unsafe nint AbiToProjectionVftablePtr;
+        unsafe static IShellViewAnimationPropertiesFactory()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IShellViewAnimationPropertiesFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, ulong, global::WindowsUdk.UI.Input.GestureAnimationData, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0008:Use explicit type", Justification = "Explicit typed used for projection types in ABI.")]

@@ -12,6 +12,7 @@ namespace WindowsUdk.UI.Shell
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(ShellWindowTabContract), 131072)]
     public sealed partial class WindowTabSwitchRequestedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private readonly global::WinRT.IObjectReference _inner;
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IWindowTabSwitchRequestedEventArgs => _inner;

@@ -562,6 +562,9 @@ public interface IValueBannerExtension
 [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.IViewCoordinator))]
 public interface IViewCoordinator
 {
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.ViewCoordinator, global::WindowsUdk.UI.Shell.HideViewRequestedEventArgs> HideViewRequested;
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.ViewCoordinator, global::WindowsUdk.UI.Shell.TakeFocusRequestedEventArgs> TakeFocusRequested;
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.ViewCoordinator, global::WindowsUdk.UI.Shell.ViewVisibilityChangedEventArgs> ViewVisibilityChanged;
     void RequestTakeFocus(ShellView view, global::WindowsUdk.UI.Input.UdkFocusNavigationDirection navigationDirection);
 
     void ReportVisibility(ShellView view, ViewVisibility visibility);

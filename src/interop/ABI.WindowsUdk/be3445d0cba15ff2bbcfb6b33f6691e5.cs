@@ -28,10 +28,69 @@ namespace ABI.WindowsUdk.UI.Shell {
 
 
 
+    public static class IWindowTabGroupMethods
+    {
+        public static global::System.Guid IID { get; } = new global::System.Guid("B8DBA45D-EDA5-5FF2-9BD5-6677445BA21F");
+        public static unsafe global::WindowsUdk.UI.Shell.WindowTabIcon get_Icon(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return WindowTabIcon.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe string get_Title(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe void set_Title(global::WinRT.IObjectReference _obj, string value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __value = default;
+            try
+            {
+                __value = global::WinRT.MarshalString.FromManaged(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __value));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__value);
+            }
+        }
+    }
+
     [Guid("B8DBA45D-EDA5-5FF2-9BD5-6677445BA21F")]
     internal interface IWindowTabGroup : global::WindowsUdk.UI.Shell.IWindowTabGroup
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IWindowTabGroup()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IWindowTabGroup), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Title_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Title_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_Icon_2;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_Icon_3;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_put_Icon_3(nint thisPtr, nint value)
@@ -103,6 +162,8 @@ namespace ABI.WindowsUdk.UI.Shell {
     public static class IWindowTabIconMethods
     {
         public static nint AbiToProjectionVftablePtr => IWindowTabIcon.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("B2C45ADF-8E27-5232-9B9D-3D9106E117C4");
     }
 
 
@@ -120,6 +181,71 @@ namespace ABI.WindowsUdk.UI.Shell {
     public static class IWindowTabIconStaticsMethods
     {
         public static nint AbiToProjectionVftablePtr => IWindowTabIconStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.UI.Shell.WindowTabIcon CreateFromFontGlyph(global::WinRT.IObjectReference _obj, string glyph, string fontFamily)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __glyph = default;
+            global::System.IntPtr __fontFamily = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __glyph = global::WinRT.MarshalString.FromManaged(glyph);
+                __fontFamily = global::WinRT.MarshalString.FromManaged(fontFamily);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __glyph, __fontFamily, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return WindowTabIcon.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__glyph);
+                global::WinRT.MarshalString.DisposeAbi(__fontFamily);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.UI.Shell.WindowTabIcon CreateFromFontGlyph(global::WinRT.IObjectReference _obj, string glyph, string fontFamily, global::System.Uri fontUri)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __glyph = default;
+            global::System.IntPtr __fontFamily = default;
+            global::System.IntPtr __fontUri = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __glyph = global::WinRT.MarshalString.FromManaged(glyph);
+                __fontFamily = global::WinRT.MarshalString.FromManaged(fontFamily);
+                __fontUri = global::ABI.System.Uri.FromManaged(fontUri);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, __glyph, __fontFamily, __fontUri, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return WindowTabIcon.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__glyph);
+                global::WinRT.MarshalString.DisposeAbi(__fontFamily);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__fontUri);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.UI.Shell.WindowTabIcon CreateFromImage(global::WinRT.IObjectReference _obj, IRandomAccessStreamReference image)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __image = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __image = global::WinRT.MarshalInterface<IRandomAccessStreamReference>.FromManaged(image);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, __image, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return WindowTabIcon.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__image);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("D3756362-2961-5CCB-8967-4CC39AA51B4A");
     }
 
 
@@ -127,6 +253,14 @@ namespace ABI.WindowsUdk.UI.Shell {
     internal interface IWindowTabIconStatics : global::WindowsUdk.UI.Shell.IWindowTabIconStatics
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IWindowTabIconStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IWindowTabIconStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateFromFontGlyph_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_CreateFromFontGlyph_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_CreateFromImage_2;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_CreateFromFontGlyph_0(nint thisPtr, nint glyph, nint fontFamily, nint* result)
@@ -185,6 +319,9 @@ namespace ABI.WindowsUdk.UI.Shell {
 
     public static partial class IWindowTabManagerMethods
     {
+        private static volatile ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<TypedEventHandler<global::WindowsUdk.UI.Shell.WindowTabManager, global::WindowsUdk.UI.Shell.WindowTabCloseRequestedEventArgs>>> _TabCloseRequested_;
+        private static volatile ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<TypedEventHandler<global::WindowsUdk.UI.Shell.WindowTabManager, global::WindowsUdk.UI.Shell.WindowTabSwitchRequestedEventArgs>>> _TabSwitchRequested_;
+        private static volatile ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<TypedEventHandler<global::WindowsUdk.UI.Shell.WindowTabManager, global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs>>> _TabThumbnailRequested_;
         static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<TypedEventHandler<global::WindowsUdk.UI.Shell.WindowTabManager, global::WindowsUdk.UI.Shell.WindowTabCloseRequestedEventArgs>>> MakeTabCloseRequestedTable()
         {
             _ = Interlocked.CompareExchange(ref _TabCloseRequested_, new ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<TypedEventHandler<global::WindowsUdk.UI.Shell.WindowTabManager, global::WindowsUdk.UI.Shell.WindowTabCloseRequestedEventArgs>>>(), null);
@@ -237,6 +374,29 @@ namespace ABI.WindowsUdk.UI.Shell {
         }
 
         public static nint AbiToProjectionVftablePtr => IWindowTabManager.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("EF93F1CF-849D-5243-ADBF-15FCC9F8E0A7");
+        public static unsafe void SetActiveTab(global::WinRT.IObjectReference _obj, global::System.IntPtr tab)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, tab));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe global::WindowsUdk.UI.Shell.WindowTabCollection get_Tabs(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return WindowTabCollection.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 
 }

@@ -10,6 +10,15 @@ namespace WindowsUdk.UI.Shell
     [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.ISnapLayoutPickerExtension))]
     public partial class SnapLayoutPickerExtension : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private readonly global::WinRT.IObjectReference _inner;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionFactory;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics2;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics3;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtensionStatics;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtension2;
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ISnapLayoutPickerExtension;
 
         private global::System.IntPtr ThisPtr
         {

@@ -7,6 +7,11 @@ namespace WindowsUdk.UI.Shell
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::WindowsUdk.UI.Shell.ShellContentContract), 65536u)]
     public sealed partial class ModalDialog : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private readonly global::WinRT.IObjectReference _inner;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_IModalDialogStatics2;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_IModalDialogStatics;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.ModalDialog").AsInterface<I>();
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IModalDialog => _inner;
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IModalDialogStatics

@@ -7,6 +7,10 @@ namespace WindowsUdk.UI.Shell
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::WindowsUdk.UI.Shell.MonitorConfigurationContract), 131072u)]
     public sealed partial class MonitorConfigurationStore : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private readonly global::WinRT.IObjectReference _inner;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_IMonitorConfigurationStoreFactory;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IMonitorConfigurationStore => _inner;
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IMonitorConfigurationStoreFactory
         {

@@ -14,6 +14,13 @@ namespace ABI.WindowsUdk.UI.Shell
     internal interface IMonitorConfigurationStore : global::WindowsUdk.UI.Shell.IMonitorConfigurationStore
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IMonitorConfigurationStore()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IMonitorConfigurationStore), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_HasBeenConfigured_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_HasBeenConfigured_1;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_put_HasBeenConfigured_1(IntPtr thisPtr, byte value)
@@ -52,12 +59,20 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class IMonitorConfigurationStoreFactoryMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => IMonitorConfigurationStoreFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("5446D61A-7730-5990-B0C0-26FB534599D8");
     }
 
     [global::System.Runtime.InteropServices.Guid("5446D61A-7730-5990-B0C0-26FB534599D8")]
     internal interface IMonitorConfigurationStoreFactory : global::WindowsUdk.UI.Shell.IMonitorConfigurationStoreFactory
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IMonitorConfigurationStoreFactory()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IMonitorConfigurationStoreFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_CreateInstance_0(IntPtr thisPtr, IntPtr deviceId, IntPtr* value)

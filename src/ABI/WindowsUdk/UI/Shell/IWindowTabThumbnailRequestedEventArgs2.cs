@@ -41,5 +41,15 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class IWindowTabThumbnailRequestedEventArgs2Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => IWindowTabThumbnailRequestedEventArgs2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("C0160B78-FAE8-576C-AD4F-D894D0BC44A8");
+        public static unsafe bool get_IsCompositedOnWindow(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
 }

@@ -40,5 +40,22 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class IWindowThumbnailMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => IWindowThumbnail.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("4199E707-3C6D-5CDB-B8B8-F754EF8E40DE");
+        public static unsafe global::Windows.UI.Composition.Visual get_Visual(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.UI.Composition.Visual.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 }

@@ -19,6 +19,12 @@ namespace ABI.WindowsUdk.UI.Shell
     internal interface IWindowThumbnailGeneratorStatics : global::WindowsUdk.UI.Shell.IWindowThumbnailGeneratorStatics
     {
         static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IWindowThumbnailGeneratorStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IWindowThumbnailGeneratorStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.UI.WindowId, IntPtr, double, double, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetDesktopBackgroundThumbnail_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetDesktopBackgroundThumbnail_0(IntPtr thisPtr, global::Windows.UI.WindowId destinationWindow, IntPtr compositor, double width, double height, IntPtr* result)

@@ -11,6 +11,7 @@ namespace ABI.WindowsUdk.UI.Shell
 {
     public static partial class IIdealStateFeatureExtensionMethods
     {
+        private static volatile ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.IdealStateFeatureExtension, object>>> _VisibilityChanged_;
         static ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.IdealStateFeatureExtension, object>>> MakeVisibilityChangedTable()
         {
             Interlocked.CompareExchange(ref _VisibilityChanged_, new ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.IdealStateFeatureExtension, object>>>(), null);
@@ -29,12 +30,39 @@ namespace ABI.WindowsUdk.UI.Shell
             });
         }
         public static global::System.IntPtr AbiToProjectionVftablePtr => ABI.WindowsUdk.UI.Shell.IIdealStateFeatureExtension.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("7B059F73-877E-58A1-9AEC-2D1CA1982586");
+        public static unsafe global::Windows.UI.Xaml.UIElement get_View(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.UI.Xaml.UIElement.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 
     [Guid("7B059F73-877E-58A1-9AEC-2D1CA1982586")]
     internal partial interface IIdealStateFeatureExtension : global::WindowsUdk.UI.Shell.IIdealStateFeatureExtension
     {
+        private static volatile ConditionalWeakTable<global::WindowsUdk.UI.Shell.IIdealStateFeatureExtension, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.IdealStateFeatureExtension, object>>> _VisibilityChanged_tokenTables;
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IIdealStateFeatureExtension()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IIdealStateFeatureExtension), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_View_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_IsVisible_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_add_VisibilityChanged_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_remove_VisibilityChanged_3;
+        }
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_get_IsVisible_1(IntPtr thisPtr, byte* value)
         {
@@ -79,6 +107,24 @@ namespace ABI.WindowsUdk.UI.Shell
             return _VisibilityChanged_tokenTables;
         }
         private static ConditionalWeakTable<global::WindowsUdk.UI.Shell.IIdealStateFeatureExtension, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.IdealStateFeatureExtension, object>>> _VisibilityChanged_TokenTables => _VisibilityChanged_tokenTables is null ? MakeVisibilityChangedTable() : _VisibilityChanged_tokenTables;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_VisibilityChanged_2(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IIdealStateFeatureExtension>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.IdealStateFeatureExtension, object>.FromAbi(handler);
+                *token = _VisibilityChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.VisibilityChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_remove_VisibilityChanged_3(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)

@@ -6,6 +6,8 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class IIdealStateFeatureExtensionFactoryMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => ABI.WindowsUdk.UI.Shell.IIdealStateFeatureExtensionFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("3AA55E5D-6353-5333-844D-341A56E303F5");
     }
 
     [Guid("3AA55E5D-6353-5333-844D-341A56E303F5")]

@@ -8,12 +8,20 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class IIdealStateFeatureExtensionStaticsMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => ABI.WindowsUdk.UI.Shell.IIdealStateFeatureExtensionStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("F8775826-FC73-57A0-8153-9A7CF9E5FE02");
     }
 
     [Guid("F8775826-FC73-57A0-8153-9A7CF9E5FE02")]
     internal interface IIdealStateFeatureExtensionStatics : global::WindowsUdk.UI.Shell.IIdealStateFeatureExtensionStatics
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IIdealStateFeatureExtensionStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IIdealStateFeatureExtensionStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetDefault_0;
+        }
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_GetDefault_0(IntPtr thisPtr, IntPtr featureName, IntPtr* result)
         {

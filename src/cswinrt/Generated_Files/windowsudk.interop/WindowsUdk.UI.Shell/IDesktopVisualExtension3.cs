@@ -15,6 +15,12 @@ namespace ABI.WindowsUdk.UI.Shell
     internal interface IDesktopVisualExtension3 : global::WindowsUdk.UI.Shell.IDesktopVisualExtension3
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IDesktopVisualExtension3()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IDesktopVisualExtension3), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Setting_0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Setting_0(nint thisPtr, nint* value)
@@ -43,5 +49,7 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class IDesktopVisualExtension3Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.IDesktopVisualExtension3.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("3FF5F2DA-922E-5DB6-BA4C-7B0B447F9484");
     }
 }

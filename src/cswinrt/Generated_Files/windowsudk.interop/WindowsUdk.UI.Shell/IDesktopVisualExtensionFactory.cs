@@ -31,5 +31,7 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class IDesktopVisualExtensionFactoryMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.IDesktopVisualExtensionFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("92749E19-7C45-5781-8460-70C0C265AAD9");
     }
 }

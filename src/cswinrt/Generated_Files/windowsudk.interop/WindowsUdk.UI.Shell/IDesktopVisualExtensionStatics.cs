@@ -15,6 +15,12 @@ namespace ABI.WindowsUdk.UI.Shell
     internal interface IDesktopVisualExtensionStatics : global::WindowsUdk.UI.Shell.IDesktopVisualExtensionStatics
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IDesktopVisualExtensionStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IDesktopVisualExtensionStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetDefault_0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_GetDefault_0(nint thisPtr, nint* result)
@@ -43,5 +49,7 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class IDesktopVisualExtensionStaticsMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.IDesktopVisualExtensionStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("54CF98D9-9C4C-583F-BD3F-B0518ADED8C1");
     }
 }

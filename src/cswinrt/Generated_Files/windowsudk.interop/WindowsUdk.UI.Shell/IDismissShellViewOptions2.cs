@@ -15,6 +15,13 @@ namespace ABI.WindowsUdk.UI.Shell
     internal interface IDismissShellViewOptions2 : global::WindowsUdk.UI.Shell.IDismissShellViewOptions2
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IDismissShellViewOptions2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IDismissShellViewOptions2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_AnimationProperties_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_AnimationProperties_1;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_AnimationProperties_0(nint thisPtr, nint* value)
@@ -58,5 +65,22 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class IDismissShellViewOptions2Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.IDismissShellViewOptions2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("CC9291FE-FB68-5BF7-AA9E-B3A8F0D2BFFB");
+        public static unsafe void set_AnimationProperties(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.ShellViewAnimationProperties value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __value = default;
+            try
+            {
+                __value = global::ABI.WindowsUdk.UI.Shell.ShellViewAnimationProperties.FromManaged(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __value));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
+            }
+        }
     }
 }

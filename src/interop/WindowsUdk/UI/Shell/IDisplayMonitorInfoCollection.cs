@@ -11,7 +11,22 @@ namespace ABI.WindowsUdk.UI.Shell
     [global::System.Runtime.InteropServices.Guid("6E62A530-50B3-5944-821B-BB995608BEC4")]
     internal partial interface IDisplayMonitorInfoCollection : global::WindowsUdk.UI.Shell.IDisplayMonitorInfoCollection
     {
+        private static volatile ConditionalWeakTable<global::WindowsUdk.UI.Shell.IDisplayMonitorInfoCollection, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.DisplayMonitorInfoCollection, global::WindowsUdk.UI.Shell.DisplayMonitorInfoAddedEventArgs>>> _DisplayMonitorInfoAdded_tokenTables;
+        private static volatile ConditionalWeakTable<global::WindowsUdk.UI.Shell.IDisplayMonitorInfoCollection, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.DisplayMonitorInfoCollection, global::WindowsUdk.UI.Shell.DisplayMonitorInfoChangedEventArgs>>> _DisplayMonitorInfoChanged_tokenTables;
+        private static volatile ConditionalWeakTable<global::WindowsUdk.UI.Shell.IDisplayMonitorInfoCollection, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.DisplayMonitorInfoCollection, global::WindowsUdk.UI.Shell.DisplayMonitorInfoRemovedEventArgs>>> _DisplayMonitorInfoRemoved_tokenTables;
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IDisplayMonitorInfoCollection()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IDisplayMonitorInfoCollection), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 7);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, ulong, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetDisplayMonitorInfoForMonitor_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_add_DisplayMonitorInfoAdded_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_remove_DisplayMonitorInfoAdded_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_add_DisplayMonitorInfoRemoved_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_remove_DisplayMonitorInfoRemoved_4;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_add_DisplayMonitorInfoChanged_5;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_remove_DisplayMonitorInfoChanged_6;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetDisplayMonitorInfoForMonitor_0(IntPtr thisPtr, ulong monitorId, IntPtr* __return_value__)
@@ -41,6 +56,42 @@ namespace ABI.WindowsUdk.UI.Shell
         private static ConditionalWeakTable<global::WindowsUdk.UI.Shell.IDisplayMonitorInfoCollection, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.DisplayMonitorInfoCollection, global::WindowsUdk.UI.Shell.DisplayMonitorInfoAddedEventArgs>>> _DisplayMonitorInfoAdded_TokenTables =>
             _DisplayMonitorInfoAdded_tokenTables ?? MakeDisplayMonitorInfoAddedTable();
 
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_DisplayMonitorInfoAdded_1(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IDisplayMonitorInfoCollection>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.DisplayMonitorInfoCollection, global::WindowsUdk.UI.Shell.DisplayMonitorInfoAddedEventArgs>.FromAbi(handler);
+                *token = _DisplayMonitorInfoAdded_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.DisplayMonitorInfoAdded += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_DisplayMonitorInfoChanged_5(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IDisplayMonitorInfoCollection>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.DisplayMonitorInfoCollection, global::WindowsUdk.UI.Shell.DisplayMonitorInfoChangedEventArgs>.FromAbi(handler);
+                *token = _DisplayMonitorInfoChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.DisplayMonitorInfoChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
+
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_remove_DisplayMonitorInfoAdded_2(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
@@ -65,6 +116,24 @@ namespace ABI.WindowsUdk.UI.Shell
 
         private static ConditionalWeakTable<global::WindowsUdk.UI.Shell.IDisplayMonitorInfoCollection, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.DisplayMonitorInfoCollection, global::WindowsUdk.UI.Shell.DisplayMonitorInfoChangedEventArgs>>> _DisplayMonitorInfoChanged_TokenTables =>
             _DisplayMonitorInfoChanged_tokenTables ?? MakeDisplayMonitorInfoChangedTable();
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_DisplayMonitorInfoRemoved_3(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IDisplayMonitorInfoCollection>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.DisplayMonitorInfoCollection, global::WindowsUdk.UI.Shell.DisplayMonitorInfoRemovedEventArgs>.FromAbi(handler);
+                *token = _DisplayMonitorInfoRemoved_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.DisplayMonitorInfoRemoved += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_remove_DisplayMonitorInfoChanged_6(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)

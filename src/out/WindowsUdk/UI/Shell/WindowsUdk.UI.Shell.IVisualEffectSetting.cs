@@ -8,6 +8,8 @@ namespace WindowsUdk.UI.Shell
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::WindowsUdk.UI.Shell.DesktopVisualContract), 196608u)]
     public interface IVisualEffectSetting
     {
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.VisualEffectSetting, object> Changed;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.VisualEffectSetting, object> ValueChanged;
         string AdditionalDescription { get; }
         bool Applicable { get; }
         bool Enabled { get; }

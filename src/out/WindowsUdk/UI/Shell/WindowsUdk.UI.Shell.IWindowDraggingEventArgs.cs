@@ -8,6 +8,7 @@ namespace WindowsUdk.UI.Shell
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::WindowsUdk.UI.Shell.SnapLayoutManagerContract), 131072u)]
     public interface IWindowDraggingEventArgs
     {
+        global::WindowsUdk.UI.Shell.WindowDragHitTestResult HitTestResult { get; set; }
         global::Windows.Foundation.Point CursorPosition { get; set; }
     }
 }

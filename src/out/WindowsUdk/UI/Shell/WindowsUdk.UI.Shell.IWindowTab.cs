@@ -8,6 +8,8 @@ namespace WindowsUdk.UI.Shell
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::WindowsUdk.UI.Shell.ShellWindowTabContract), 131072u)]
     public interface IWindowTab
     {
+        global::WindowsUdk.UI.Shell.WindowTabGroup Group { get; set; }
+        global::WindowsUdk.UI.Shell.WindowTabIcon Icon { get; set; }
         bool IsRequestingAttention { get; set; }
         bool IsUnresponsive { get; set; }
         object Tag { get; set; }

@@ -8,6 +8,7 @@ namespace WindowsUdk.UI.Shell
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::WindowsUdk.UI.Shell.ShellWindowTabContract), 327680u)]
     public interface IWindowTabTearOutRequestedEventArgs
     {
+        global::WindowsUdk.UI.Shell.WindowTab Tab { get; }
         global::Windows.Foundation.Deferral GetDeferral();
         ulong WindowId { get; set; }
     }

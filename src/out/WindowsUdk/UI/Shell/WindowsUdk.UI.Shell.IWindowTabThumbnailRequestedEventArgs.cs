@@ -11,6 +11,7 @@ namespace WindowsUdk.UI.Shell
         global::Windows.Foundation.Deferral GetDeferral();
         global::Windows.Storage.Streams.IRandomAccessStreamReference Image { get; set; }
         global::Windows.Graphics.Imaging.BitmapSize RequestedSize { get; }
+        global::WindowsUdk.UI.Shell.WindowTab Tab { get; }
     }
 }
 #pragma warning restore 0108

@@ -366,6 +366,7 @@ namespace WindowsUdk.UI.Shell
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     public interface IDesktopVisualExtension
     {
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.DesktopVisualExtension, object> StateChanged;
         void Start(global::WindowsUdk.UI.Shell.DesktopVisualStartHint hint);
         void Stop();
         bool IsContinuous { get; }
@@ -385,6 +386,7 @@ namespace WindowsUdk.UI.Shell
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     public interface IDesktopVisualExtension2
     {
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.DesktopVisualExtension, object> EnabledChanged;
         bool Enabled { get; set; }
         string ReadyStatus { get; }
         string SettingDisplayName { get; }
@@ -419,6 +421,7 @@ namespace WindowsUdk.UI.Shell
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     public interface IDismissShellViewRequestedEventArgs
     {
+        global::WindowsUdk.UI.Shell.DismissShellViewOptions Options { get; }
         global::Windows.Foundation.Deferral GetDeferral();
         bool Result { get; set; }
         global::WindowsUdk.UI.Shell.ShellView View { get; }

@@ -11,6 +11,12 @@ namespace ABI.WindowsUdk.UI.Shell
     internal interface ISnapLayoutManager3 : global::WindowsUdk.UI.Shell.ISnapLayoutManager3
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ISnapLayoutManager3()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ISnapLayoutManager3), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int, IntPtr, int, IntPtr, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_SnapWindows_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         unsafe private static int Do_Abi_SnapWindows_0(IntPtr thisPtr, int __windowsSize, IntPtr windows, int __windowPositionsSize, IntPtr windowPositions)
@@ -31,5 +37,7 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class ISnapLayoutManager4Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ISnapLayoutManager4.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("AA1A92D5-47C3-5FB2-A5EE-F5A7C195527B");
     }
 }

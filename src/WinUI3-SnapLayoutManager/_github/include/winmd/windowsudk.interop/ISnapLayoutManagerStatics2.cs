@@ -13,6 +13,12 @@ namespace ABI.WindowsUdk.UI.Shell
     internal interface ISnapLayoutManagerStatics2 : global::WindowsUdk.UI.Shell.ISnapLayoutManagerStatics2
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ISnapLayoutManagerStatics2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ISnapLayoutManagerStatics2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Foundation.Rect, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateForWorkAreaRect_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         unsafe private static int Do_Abi_CreateForWorkAreaRect_0(IntPtr thisPtr, global::Windows.Foundation.Rect workAreaRect, IntPtr* result)
@@ -53,5 +59,22 @@ namespace ABI.WindowsUdk.UI.Shell
             });
         }
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ISnapLayoutPickerExtension.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("CA28A09D-BAFB-5473-8CB2-AE4A273D804C");
+        public static unsafe global::Windows.UI.Xaml.FrameworkElement get_View(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.UI.Xaml.FrameworkElement.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 }

@@ -13,6 +13,14 @@ namespace ABI.WindowsUdk.UI.Shell
     internal partial interface ISnapLayoutPickerExtension : global::WindowsUdk.UI.Shell.ISnapLayoutPickerExtension
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ISnapLayoutPickerExtension()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ISnapLayoutPickerExtension), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_View_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_add_DismissRequested_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_remove_DismissRequested_2;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         unsafe private static int Do_Abi_get_View_0(IntPtr thisPtr, IntPtr* value)
@@ -39,6 +47,24 @@ namespace ABI.WindowsUdk.UI.Shell
         }
 
         static ConditionalWeakTable<global::WindowsUdk.UI.Shell.ISnapLayoutPickerExtension, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Shell.SnapLayoutPickerExtension, object>>> _DismissRequested_TokenTables => _DismissRequested_tokenTables ?? MakeDismissRequestedTable();
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_DismissRequested_1(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ISnapLayoutPickerExtension>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.SnapLayoutPickerExtension, object>.FromAbi(handler);
+                *token = _DismissRequested_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.DismissRequested += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
+
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         unsafe private static int Do_Abi_remove_DismissRequested_2(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
@@ -80,5 +106,19 @@ namespace ABI.WindowsUdk.UI.Shell
             });
         }
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ISnapLayoutPickerExtension2.AbiToProjectionVftablePtr;
+
+        public static unsafe void Hide(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("8DF62FEB-67F1-5E16-9F5A-02F012B36086");
+        public static unsafe void Show(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 }

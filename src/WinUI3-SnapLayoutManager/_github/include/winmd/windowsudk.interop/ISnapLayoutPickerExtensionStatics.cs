@@ -11,6 +11,12 @@ namespace ABI.WindowsUdk.UI.Shell
     internal interface ISnapLayoutPickerExtensionStatics : global::WindowsUdk.UI.Shell.ISnapLayoutPickerExtensionStatics
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ISnapLayoutPickerExtensionStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ISnapLayoutPickerExtensionStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, ulong, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetForManagerAndWindow_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         unsafe private static int Do_Abi_GetForManagerAndWindow_0(IntPtr thisPtr, IntPtr manager, ulong windowId, IntPtr* result)
@@ -34,5 +40,43 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class ISnapLayoutPickerExtensionStatics2Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ISnapLayoutPickerExtensionStatics2.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.UI.Shell.SnapLayoutPickerExtension CreateSnapBar(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.SnapLayoutManager manager, global::WindowsUdk.UI.Shell.InputDeviceKind inputDeviceKind)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __manager = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __manager = global::WindowsUdk.UI.Shell.SnapLayoutManager.FromManaged(manager);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.UI.Shell.InputDeviceKind, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, __manager, inputDeviceKind, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Shell.SnapLayoutPickerExtension.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__manager);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.UI.Shell.SnapLayoutPickerExtension CreateSnapFlyout(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.SnapLayoutManager manager, ulong windowId, global::WindowsUdk.UI.Shell.InputDeviceKind inputDeviceKind)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __manager = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __manager = global::WindowsUdk.UI.Shell.SnapLayoutManager.FromManaged(manager);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, ulong, global::WindowsUdk.UI.Shell.InputDeviceKind, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __manager, windowId, inputDeviceKind, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Shell.SnapLayoutPickerExtension.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__manager);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("075D04BD-9CED-5888-86CC-FC64FF597219");
     }
 }

@@ -7,6 +7,8 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class IVisualEffectSettingFactoryMethods
     {
         public static nint AbiToProjectionVftablePtr => IVisualEffectSettingFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("19F2BD93-586C-54C6-8BD6-CC80648FA9B3");
     }
 
     [global::System.Runtime.InteropServices.GuidAttribute("19F2BD93-586C-54C6-8BD6-CC80648FA9B3")]

@@ -159,6 +159,7 @@ namespace WindowsUdk.UI.Shell
     [ContractVersion(typeof(ValueBannerContract), 65536)]
     public interface IIdealStateFeatureExtension
     {
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.IdealStateFeatureExtension, object> VisibilityChanged;
         bool IsVisible { get; }
         Windows.UI.Xaml.UIElement View { get; }
     }
@@ -287,6 +288,8 @@ namespace WindowsUdk.UI.Shell
     [ContractVersion(typeof(ShellContentContract), 65536)]
     public interface IModalDialog
     {
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.ModalDialog, global::WindowsUdk.UI.Shell.MessageReceivedEventArgs> MessageReceived;
+        global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.UI.Shell.ShowResult> Show();
         void RequestDismiss();
         void PostMessageToContent(Windows.Foundation.Collections.ValueSet message);
     }
