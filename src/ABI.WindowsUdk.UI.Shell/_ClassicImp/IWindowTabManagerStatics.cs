@@ -6,18 +6,21 @@ namespace ABI.WindowsUdk.UI.Shell
     {
         public static nint AbiToProjectionVftablePtr => IWindowTabManagerStatics.AbiToProjectionVftablePtr;
 
-        public static unsafe global::WindowsUdk.UI.Shell.WindowTabManager GetForAppWindow(global::WinRT.IObjectReference _obj, global::System.IntPtr appWindow)
+        public static unsafe global::WindowsUdk.UI.Shell.WindowTabManager GetForAppWindow(global::WinRT.IObjectReference _obj, global::Windows.UI.WindowManagement.AppWindow appWindow)
         {
             var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __appWindow = default;
             global::System.IntPtr __retval = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, appWindow, &__retval));
+                __appWindow = global::ABI.Windows.UI.WindowManagement.AppWindow.FromManaged(appWindow);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, __appWindow, &__retval));
                 global::System.GC.KeepAlive(_obj);
                 return WindowTabManager.FromAbi(__retval);
             }
             finally
             {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__appWindow);
                 global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
             }
         }

@@ -60,7 +60,7 @@ namespace ABI.WindowsUdk.UI.Shell
             global::System.IntPtr __retval = default;
             try
             {
-                __manager = global::WindowsUdk.UI.Shell.SnapLayoutManager.FromManaged(manager);
+                __manager = global::ABI.WindowsUdk.UI.Shell.SnapLayoutManager.FromManaged(manager);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, ulong, global::WindowsUdk.UI.Shell.InputDeviceKind, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __manager, windowId, inputDeviceKind, &__retval));
                 global::System.GC.KeepAlive(_obj);
                 return global::ABI.WindowsUdk.UI.Shell.SnapLayoutPickerExtension.FromAbi(__retval);

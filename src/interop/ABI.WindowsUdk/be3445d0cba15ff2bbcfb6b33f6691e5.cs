@@ -30,6 +30,21 @@ namespace ABI.WindowsUdk.UI.Shell {
 
     public static class IWindowTabGroupMethods
     {
+        public static unsafe void set_Icon(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.WindowTabIcon value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __value = default;
+            try
+            {
+                __value = global::ABI.WindowsUdk.UI.Shell.WindowTabIcon.FromManaged(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr, __value));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
+            }
+        }
         public static global::System.Guid IID { get; } = new global::System.Guid("B8DBA45D-EDA5-5FF2-9BD5-6677445BA21F");
         public static unsafe global::WindowsUdk.UI.Shell.WindowTabIcon get_Icon(global::WinRT.IObjectReference _obj)
         {
@@ -376,11 +391,20 @@ namespace ABI.WindowsUdk.UI.Shell {
         public static nint AbiToProjectionVftablePtr => IWindowTabManager.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("EF93F1CF-849D-5243-ADBF-15FCC9F8E0A7");
-        public static unsafe void SetActiveTab(global::WinRT.IObjectReference _obj, global::System.IntPtr tab)
+        public static unsafe void SetActiveTab(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.WindowTab tab)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, tab));
-            global::System.GC.KeepAlive(_obj);
+            global::System.IntPtr __tab = default;
+            try
+            {
+                __tab = global::ABI.WindowsUdk.UI.Shell.WindowTab.FromManaged(tab);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __tab));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__tab);
+            }
         }
         public static unsafe global::WindowsUdk.UI.Shell.WindowTabCollection get_Tabs(global::WinRT.IObjectReference _obj)
         {

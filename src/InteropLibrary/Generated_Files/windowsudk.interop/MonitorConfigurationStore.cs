@@ -7,6 +7,26 @@ namespace WindowsUdk.UI.Shell
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::WindowsUdk.UI.Shell.MonitorConfigurationContract), 131072u)]
     public sealed partial class MonitorConfigurationStore : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private static class _IMonitorConfigurationStoreFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, string deviceId)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::System.IntPtr __deviceId = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __deviceId = global::WinRT.MarshalString.FromManaged(deviceId);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __deviceId, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__deviceId);
+                }
+            }
+        }
         private readonly global::WinRT.IObjectReference _inner;
         private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_IMonitorConfigurationStoreFactory;
         private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;

@@ -7,6 +7,24 @@ namespace ABI.WindowsUdk.UI.Shell
 {
     public static class IIdealStateFeatureExtensionStaticsMethods
     {
+        public static unsafe global::WindowsUdk.UI.Shell.IdealStateFeatureExtension GetDefault(global::WinRT.IObjectReference _obj, string featureName)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __featureName = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __featureName = global::WinRT.MarshalString.FromManaged(featureName);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __featureName, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Shell.IdealStateFeatureExtension.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__featureName);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
         public static global::System.IntPtr AbiToProjectionVftablePtr => ABI.WindowsUdk.UI.Shell.IIdealStateFeatureExtensionStatics.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("F8775826-FC73-57A0-8153-9A7CF9E5FE02");

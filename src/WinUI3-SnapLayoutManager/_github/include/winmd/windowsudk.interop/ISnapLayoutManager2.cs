@@ -41,6 +41,7 @@ namespace ABI.WindowsUdk.UI.Shell
     [Guid("73C766F2-7839-5244-88C5-0CB4A47C6CD6")]
     internal partial interface ISnapLayoutManager2 : global::WindowsUdk.UI.Shell.ISnapLayoutManager2
     {
+        private static volatile ConditionalWeakTable<global::WindowsUdk.UI.Shell.ISnapLayoutManager2, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Shell.SnapLayoutManager, global::WindowsUdk.UI.Shell.WindowDraggingEventArgs>>> _WindowDragging_tokenTables;
         public static readonly IntPtr AbiToProjectionVftablePtr;
         unsafe static ISnapLayoutManager2()
         {

@@ -41,6 +41,7 @@ namespace ABI.WindowsUdk.UI.Shell
 
     public static partial class ISnapLayoutPickerExtensionMethods
     {
+        private static volatile ConditionalWeakTable<object, EventSource<TypedEventHandler<global::WindowsUdk.UI.Shell.SnapLayoutPickerExtension, object>>> _DismissRequested_;
         static ConditionalWeakTable<object, EventSource<TypedEventHandler<global::WindowsUdk.UI.Shell.SnapLayoutPickerExtension, object>>> MakeDismissRequestedTable()
         {
             Interlocked.CompareExchange(ref _DismissRequested_, new ConditionalWeakTable<object, EventSource<TypedEventHandler<global::WindowsUdk.UI.Shell.SnapLayoutPickerExtension, object>>>(), null);

@@ -12,6 +12,7 @@ namespace ABI.WindowsUdk.UI.Shell
     [Guid("CA28A09D-BAFB-5473-8CB2-AE4A273D804C")]
     internal partial interface ISnapLayoutPickerExtension : global::WindowsUdk.UI.Shell.ISnapLayoutPickerExtension
     {
+        private static volatile ConditionalWeakTable<global::WindowsUdk.UI.Shell.ISnapLayoutPickerExtension, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Shell.SnapLayoutPickerExtension, object>>> _DismissRequested_tokenTables;
         public static readonly IntPtr AbiToProjectionVftablePtr;
         unsafe static ISnapLayoutPickerExtension()
         {
@@ -88,6 +89,7 @@ namespace ABI.WindowsUdk.UI.Shell
 
     public static partial class ISnapLayoutPickerExtension2Methods
     {
+        private static volatile ConditionalWeakTable<object, EventSource<TypedEventHandler<global::WindowsUdk.UI.Shell.SnapLayoutPickerExtension, object>>> _HideCompleted_;
         static ConditionalWeakTable<object, EventSource<TypedEventHandler<global::WindowsUdk.UI.Shell.SnapLayoutPickerExtension, object>>> MakeHideCompletedTable()
         {
             Interlocked.CompareExchange(ref _HideCompleted_, new ConditionalWeakTable<object, EventSource<TypedEventHandler<global::WindowsUdk.UI.Shell.SnapLayoutPickerExtension, object>>>(), null);

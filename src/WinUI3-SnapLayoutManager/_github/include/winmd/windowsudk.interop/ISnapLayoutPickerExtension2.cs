@@ -11,6 +11,7 @@ namespace ABI.WindowsUdk.UI.Shell
     [Guid("8DF62FEB-67F1-5E16-9F5A-02F012B36086")]
     internal partial interface ISnapLayoutPickerExtension2 : global::WindowsUdk.UI.Shell.ISnapLayoutPickerExtension2
     {
+        private static volatile ConditionalWeakTable<global::WindowsUdk.UI.Shell.ISnapLayoutPickerExtension2, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Shell.SnapLayoutPickerExtension, object>>> _HideCompleted_tokenTables;
         public static readonly IntPtr AbiToProjectionVftablePtr;
         unsafe static ISnapLayoutPickerExtension2()
         {

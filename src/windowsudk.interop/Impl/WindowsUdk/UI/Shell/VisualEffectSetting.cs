@@ -16,6 +16,7 @@ namespace WindowsUdk.UI.Shell
         private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_IVisualEffectSettingFactory;
         private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_IVisualEffectSetting;
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IVisualEffectSetting()
