@@ -87,15 +87,29 @@ internal sealed unsafe class HostComWrappers : ComWrappers
         return (IntPtr)copy;
     });
 
+    // The runtime's IUnknown, reached through functions of the host's own: WinRT.Runtime unwraps a CCW whose IUnknown
+    // is the runtime's own (back to the managed object), while this one it takes as native and builds an RCW.
+    private static IntPtr queryInterfaceImpl, addRefImpl, releaseImpl;
+
     private static IntPtr MakeIUnknownVtable()
     {
-        GetIUnknownImpl(out IntPtr queryInterface, out IntPtr addRef, out IntPtr release);
+        GetIUnknownImpl(out queryInterfaceImpl, out addRefImpl, out releaseImpl);
         var vtable = (IntPtr*)RuntimeHelpers.AllocateTypeAssociatedMemory(typeof(HostComWrappers), sizeof(IntPtr) * 3);
-        vtable[0] = queryInterface;
-        vtable[1] = addRef;
-        vtable[2] = release;
+        vtable[0] = (IntPtr)(delegate* unmanaged<IntPtr, Guid*, IntPtr*, int>)&QueryInterface;
+        vtable[1] = (IntPtr)(delegate* unmanaged<IntPtr, uint>)&AddRef;
+        vtable[2] = (IntPtr)(delegate* unmanaged<IntPtr, uint>)&Release;
         return (IntPtr)vtable;
     }
+
+    [UnmanagedCallersOnly]
+    private static int QueryInterface(IntPtr thisPtr, Guid* iid, IntPtr* result) =>
+        ((delegate* unmanaged<IntPtr, Guid*, IntPtr*, int>)queryInterfaceImpl)(thisPtr, iid, result);
+
+    [UnmanagedCallersOnly]
+    private static uint AddRef(IntPtr thisPtr) => ((delegate* unmanaged<IntPtr, uint>)addRefImpl)(thisPtr);
+
+    [UnmanagedCallersOnly]
+    private static uint Release(IntPtr thisPtr) => ((delegate* unmanaged<IntPtr, uint>)releaseImpl)(thisPtr);
 
     /// <summary>IActivationFactory: IInspectable, then ActivateInstance.</summary>
     private static IntPtr MakeActivationFactoryVtable()

@@ -13,6 +13,7 @@ internal static class NativeEntryPoints
     {
         "api-ms-win-core-winrt-string-l1-1-0.dll",
         "api-ms-win-core-com-l1-1-0.dll",
+        "kernel32.dll",
     };
 
     public static void Map()

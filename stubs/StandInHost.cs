@@ -29,7 +29,7 @@ public static class StandInHost
             if (started) return;
             started = true;
             NativeEntryPoints.Map();
-            projections = new[] { Assembly.Load("WindowsUdk.Interop"), typeof(global::Windows.Foundation.IStringable).Assembly };
+            projections = new[] { Assembly.Load("WindowsUdk.Interop"), typeof(global::Windows.Data.Json.JsonObject).Assembly, typeof(global::WinRT.IObjectReference).Assembly };
             interfacesByIid = projections.SelectMany(a => a.GetExportedTypes())
                 .Where(t => t.IsInterface && t.IsDefined(typeof(global::WinRT.WindowsRuntimeHelperTypeAttribute)) && t.IsDefined(typeof(GuidAttribute)))
                 .GroupBy(t => t.GUID).ToDictionary(g => g.Key, g => g.First());
@@ -46,10 +46,17 @@ public static class StandInHost
     /// <summary>The calls received by a class's statics and instances (or by stand-ins of an interface).</summary>
     public static IReadOnlyList<Call> CallsTo(string className) => Calls.Where(c => c.ClassName == className).ToArray();
 
-    /// <summary>From now on, member (e.g. "get_Current", "put_Name", "add_Changed", "Refresh") of className fails with hresult.</summary>
-    public static void Fail(string className, string member, int hresult) => failures[(className, member)] = hresult;
+    /// <summary>Until disposed, member (e.g. "get_Current", "set_Current", "add_Changed", "Refresh") of className fails with hresult.</summary>
+    public static IDisposable Fail(string className, string member, int hresult)
+    {
+        failures[(className, member)] = hresult;
+        return new Failure(() => failures.TryRemove((className, member), out _));
+    }
 
-    public static void ClearFailures() => failures.Clear();
+    private sealed class Failure(Action end) : IDisposable
+    {
+        public void Dispose() => end();
+    }
 
     /// <summary>Raises an event on a class's statics; returns how many handlers ran.</summary>
     public static int Raise(string className, string eventName, params object[] args) =>
@@ -102,6 +109,10 @@ public static class StandInHost
         var proxy = NewProxy(type);
         return HostComWrappers.Instance.GetInterface(proxy, proxy.Interfaces[0].GUID);
     }
+
+    /// <summary>A new stand-in object of a projected class or interface, for a test to pass where an API takes one.</summary>
+    public static T Create<T>() where T : class =>
+        (T)NewValue(typeof(T)) ?? throw new ArgumentException($"stand-in host: {typeof(T)} is not a projected class or interface");
 
     /// <summary>A new stand-in of a declared type (a projected class or interface), else the type's default.</summary>
     internal static object NewValue(Type type)

@@ -1,6 +1,6 @@
 /* Stands in for the Windows DLLs that WinRT.Runtime P/Invokes and that Linux lacks:
  * api-ms-win-core-winrt-string-l1-1-0.dll (HSTRING functions) and
- * api-ms-win-core-com-l1-1-0.dll (COM context functions), plus the others named below.
+ * api-ms-win-core-com-l1-1-0.dll (COM context functions) and kernel32.dll (FormatMessageW).
  * Each function does what its public Windows documentation says, for the cases WinRT.Runtime uses.
  * Built to libwinrt_native.so by stubs/WindowsUdk.Interop.Host.csproj; NativeEntryPoints.cs maps the DLL names to it. */
 #include <stdint.h>
@@ -118,4 +118,12 @@ HRESULT CoGetContextToken(uintptr_t *token)
 HRESULT CoGetObjectContext(const GUID *riid, void **ppv)
 {
     return Context_QueryInterface(&the_context, riid, ppv);
+}
+
+/* FormatMessageW: this machine has no system message table, so no message is found for any id:
+ * the documented failure, return value 0 (the caller then words the error itself). */
+uint32_t FormatMessageW(uint32_t flags, const void *source, uint32_t messageId, uint32_t languageId, WCHAR *buffer, uint32_t size, void *arguments)
+{
+    (void)flags; (void)source; (void)messageId; (void)languageId; (void)buffer; (void)size; (void)arguments;
+    return 0;
 }
