@@ -106,7 +106,7 @@ public static class StandInHost
     {
         Type type = projections.Select(a => a.GetType(className)).FirstOrDefault(t => t != null)
             ?? throw new InvalidOperationException($"stand-in host: no projected class {className}");
-        var proxy = NewProxy(type);
+        var proxy = NewProxy(type) ?? throw new InvalidOperationException($"stand-in host: {className} has no public projected interface");
         return HostComWrappers.Instance.GetInterface(proxy, proxy.Interfaces[0].GUID);
     }
 
@@ -123,11 +123,13 @@ public static class StandInHost
         bool projectedInterface = type.IsInterface && interfacesByIid.ContainsKey(type.GUID) && interfacesByIid[type.GUID] == type;
         if (!projectedClass && !projectedInterface) return null;
         var proxy = NewProxy(type);
+        if (proxy == null) return null;
         IntPtr ptr = HostComWrappers.Instance.GetInterface(proxy, proxy.Interfaces[0].GUID);
         try
         {
             var marshaler = projectedClass ? typeof(global::WinRT.MarshalInspectable<>) : typeof(global::WinRT.MarshalInterface<>);
-            return marshaler.MakeGenericType(type).GetMethod("FromAbi", new[] { typeof(IntPtr) }).Invoke(null, new object[] { ptr });
+            return marshaler.MakeGenericType(type).GetMethod("FromAbi", new[] { typeof(IntPtr) })
+                .Invoke(null, BindingFlags.DoNotWrapExceptions, null, new object[] { ptr }, null);
         }
         finally
         {
@@ -135,7 +137,8 @@ public static class StandInHost
         }
     }
 
-    /// <summary>A stand-in for a class (its default interface first, then the others it implements) or an interface.</summary>
+    /// <summary>A stand-in for a class (its default interface first, then the others it implements) or an interface;
+    /// null if none of its interfaces is a public projected one (Windows' own classes often have internal ones).</summary>
     private static StandInProxy NewProxy(Type type)
     {
         Type[] interfaces;
@@ -149,7 +152,7 @@ public static class StandInHost
             interfaces = type.GetInterfaces().Where(i => interfacesByIid.GetValueOrDefault(i.GUID) == i)
                 .OrderBy(i => i == first ? 0 : 1).ToArray();
         }
-        return StandInProxy.Create(new StandInState(type.FullName), interfaces);
+        return interfaces.Length == 0 ? null : StandInProxy.Create(new StandInState(type.FullName), interfaces);
     }
 
     private static Type[] WithBases(Type iface) =>
@@ -161,6 +164,6 @@ public static class StandInHost
         if (attribute?.DefaultInterface != null) return attribute.DefaultInterface;
         var property = attribute?.DefaultInterfaceProperty == null ? null
             : type.GetProperty(attribute.DefaultInterfaceProperty, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-        return property?.PropertyType ?? type.GetInterfaces().First(i => interfacesByIid.GetValueOrDefault(i.GUID) == i);
+        return property?.PropertyType ?? type.GetInterfaces().FirstOrDefault(i => interfacesByIid.GetValueOrDefault(i.GUID) == i);
     }
 }
