@@ -64,6 +64,20 @@ internal sealed unsafe class HostComWrappers : ComWrappers
 
     protected override void ReleaseObjects(global::System.Collections.IEnumerable objects) => throw new NotSupportedException();
 
+    /// <summary>Whether the projected interface's ABI type has its vtable (AbiToProjectionVftablePtr set).</summary>
+    public static bool HasVtable(Type projected)
+    {
+        try
+        {
+            VtableFor(projected);
+            return true;
+        }
+        catch (InvalidOperationException)
+        {
+            return false;
+        }
+    }
+
     /// <summary>The project's vtable for a projected interface, copied, with this ComWrappers' IUnknown in slots 0-2.</summary>
     private static IntPtr VtableFor(Type projected) => Vtables.GetOrAdd(projected, static type =>
     {

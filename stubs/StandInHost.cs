@@ -30,8 +30,9 @@ public static class StandInHost
             started = true;
             NativeEntryPoints.Map();
             projections = new[] { Assembly.Load("WindowsUdk.Interop"), typeof(global::Windows.Data.Json.JsonObject).Assembly, typeof(global::WinRT.IObjectReference).Assembly };
-            interfacesByIid = projections.SelectMany(a => a.GetExportedTypes())
-                .Where(t => t.IsInterface && t.IsDefined(typeof(global::WinRT.WindowsRuntimeHelperTypeAttribute)) && t.IsDefined(typeof(GuidAttribute)))
+            interfacesByIid = projections.SelectMany(a => a.GetTypes())
+                .Where(t => t.IsInterface && t.Namespace?.StartsWith("ABI.") != true && t.IsDefined(typeof(GuidAttribute))
+                    && t.IsDefined(typeof(global::WinRT.WindowsRuntimeHelperTypeAttribute)))
                 .GroupBy(t => t.GUID).ToDictionary(g => g.Key, g => g.First());
             global::WinRT.ActivationFactory.ActivationHandler = Activate;
         }
@@ -106,7 +107,7 @@ public static class StandInHost
     {
         Type type = projections.Select(a => a.GetType(className)).FirstOrDefault(t => t != null)
             ?? throw new InvalidOperationException($"stand-in host: no projected class {className}");
-        var proxy = NewProxy(type) ?? throw new InvalidOperationException($"stand-in host: {className} has no public projected interface");
+        var proxy = NewProxy(type) ?? throw new InvalidOperationException($"stand-in host: {className} has no projected interface with an ABI helper type");
         return HostComWrappers.Instance.GetInterface(proxy, proxy.Interfaces[0].GUID);
     }
 
@@ -138,7 +139,7 @@ public static class StandInHost
     }
 
     /// <summary>A stand-in for a class (its default interface first, then the others it implements) or an interface;
-    /// null if none of its interfaces is a public projected one (Windows' own classes often have internal ones).</summary>
+    /// null if none of its interfaces is a projected one with an ABI helper type.</summary>
     private static StandInProxy NewProxy(Type type)
     {
         Type[] interfaces;
@@ -148,15 +149,26 @@ public static class StandInHost
         }
         else
         {
+            // The default interface first, then those the class implements, then those it reaches through its own
+            // _objRef_global__<interface> members (exclusive interfaces that the class does not implement in C#).
+            const string objRef = "_objRef_global__";
+            var exclusive = type.GetMembers(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .Where(m => m.Name.StartsWith(objRef))
+                .Select(m => interfacesByIid.Values.FirstOrDefault(i => i.FullName.Replace('.', '_') == m.Name[objRef.Length..]));
+            // Interfaces without a vtable are left out, except the project's own default interface: the host then says
+            // that its vtable is missing. (Windows' own exclusive interfaces have none: those classes are served as far
+            // as their other interfaces go.)
             Type first = DefaultInterface(type);
-            interfaces = type.GetInterfaces().Where(i => interfacesByIid.GetValueOrDefault(i.GUID) == i)
-                .OrderBy(i => i == first ? 0 : 1).ToArray();
+            interfaces = type.GetInterfaces().Concat(exclusive)
+                .Where(i => i != null && interfacesByIid.GetValueOrDefault(i.GUID) == i && HostComWrappers.HasVtable(i))
+                .Prepend(first != null && (first.Assembly == projections[0] || HostComWrappers.HasVtable(first)) ? first : null)
+                .Where(i => i != null).Distinct().ToArray();
         }
         return interfaces.Length == 0 ? null : StandInProxy.Create(new StandInState(type.FullName), interfaces);
     }
 
     private static Type[] WithBases(Type iface) =>
-        new[] { iface }.Concat(iface.GetInterfaces().Where(i => interfacesByIid.GetValueOrDefault(i.GUID) == i)).ToArray();
+        new[] { iface }.Concat(iface.GetInterfaces().Where(i => interfacesByIid.GetValueOrDefault(i.GUID) == i && HostComWrappers.HasVtable(i))).ToArray();
 
     private static Type DefaultInterface(Type type)
     {

@@ -68,9 +68,11 @@ public class StandInProxy : DispatchProxy
     internal StandInState State { get; private set; }
     internal Type[] Interfaces { get; private set; }
 
-    private static readonly ModuleBuilder Module = AssemblyBuilder
-        .DefineDynamicAssembly(new AssemblyName("StandInInterfaces"), AssemblyBuilderAccess.Run)
-        .DefineDynamicModule("StandInInterfaces");
+    private static readonly AssemblyBuilder Assembly =
+        AssemblyBuilder.DefineDynamicAssembly(new AssemblyName("StandInInterfaces"), AssemblyBuilderAccess.Run);
+    private static readonly ModuleBuilder Module = Assembly.DefineDynamicModule("StandInInterfaces");
+    private static readonly ConstructorInfo IgnoresAccessChecksTo = DefineIgnoresAccessChecksTo();
+    private static readonly HashSet<string> Granted = new();
     private static readonly Dictionary<string, Type> Combined = new();
 
     internal static StandInProxy Create(StandInState state, Type[] interfaces)
@@ -91,10 +93,24 @@ public class StandInProxy : DispatchProxy
         lock (Combined)
         {
             if (Combined.TryGetValue(key, out Type type)) return type;
+            // The projection's own interfaces may be internal (Statics, Factory, exclusive ones).
+            foreach (var name in interfaces.Select(i => i.Assembly.GetName().Name).Where(Granted.Add))
+                Assembly.SetCustomAttribute(new CustomAttributeBuilder(IgnoresAccessChecksTo, new object[] { name }));
             var builder = Module.DefineType("StandIn" + Combined.Count, TypeAttributes.Public | TypeAttributes.Interface | TypeAttributes.Abstract);
             foreach (var i in interfaces) builder.AddInterfaceImplementation(i);
             return Combined[key] = builder.CreateType();
         }
+    }
+
+    private static ConstructorInfo DefineIgnoresAccessChecksTo()
+    {
+        var type = Module.DefineType("System.Runtime.CompilerServices.IgnoresAccessChecksToAttribute", TypeAttributes.Public | TypeAttributes.Class, typeof(Attribute));
+        var constructor = type.DefineConstructor(MethodAttributes.Public, CallingConventions.Standard, new[] { typeof(string) });
+        var il = constructor.GetILGenerator();
+        il.Emit(OpCodes.Ldarg_0);
+        il.Emit(OpCodes.Call, typeof(Attribute).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance, Type.EmptyTypes));
+        il.Emit(OpCodes.Ret);
+        return type.CreateType().GetConstructor(new[] { typeof(string) });
     }
 }
 
