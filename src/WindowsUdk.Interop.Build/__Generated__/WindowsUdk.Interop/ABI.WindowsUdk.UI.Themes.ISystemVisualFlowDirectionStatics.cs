@@ -9,6 +9,12 @@ namespace ABI.WindowsUdk.UI.Themes
     internal interface ISystemVisualFlowDirectionStatics : global::WindowsUdk.UI.Themes.ISystemVisualFlowDirectionStatics
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ISystemVisualFlowDirectionStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Themes.ISystemVisualFlowDirectionStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Themes.VisualFlowDirection*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Current_0;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_get_Current_0(global::System.IntPtr thisPtr, global::WindowsUdk.UI.Themes.VisualFlowDirection* value)
         {

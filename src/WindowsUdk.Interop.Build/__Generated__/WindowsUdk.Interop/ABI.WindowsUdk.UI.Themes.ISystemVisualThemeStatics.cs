@@ -20,6 +20,14 @@ namespace ABI.WindowsUdk.UI.Themes
     internal interface ISystemVisualThemeStatics : global::WindowsUdk.UI.Themes.ISystemVisualThemeStatics
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ISystemVisualThemeStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Themes.ISystemVisualThemeStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Themes.VisualTheme*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Current_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_add_Changed_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_remove_Changed_2;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_get_Current_0(global::System.IntPtr thisPtr, global::WindowsUdk.UI.Themes.VisualTheme* value)
         {
@@ -36,6 +44,23 @@ namespace ABI.WindowsUdk.UI.Themes
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
             }
             return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_add_Changed_1(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                global::WindowsUdk.UI.Themes.ISystemVisualThemeStatics __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Themes.ISystemVisualThemeStatics>(thisPtr);
+                var __handler = global::ABI.WindowsUdk.UI.Themes.VisualThemeChangedHandler.FromAbi(handler);
+                *token = _Changed_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.Changed += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
         }
         private volatile static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Themes.ISystemVisualThemeStatics, global::WinRT.EventRegistrationTokenTable<global::WindowsUdk.UI.Themes.VisualThemeChangedHandler>> _Changed_tokenTables;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Themes.ISystemVisualThemeStatics, global::WinRT.EventRegistrationTokenTable<global::WindowsUdk.UI.Themes.VisualThemeChangedHandler>> MakeChangedTable()

@@ -18,6 +18,17 @@ namespace ABI.WindowsUdk.UI.Themes
     internal interface IThemeColorsStatics : global::WindowsUdk.UI.Themes.IThemeColorsStatics
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IThemeColorsStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Themes.IThemeColorsStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_IsThemeColorsDisabledByPolicy_0;
+            ((delegate* unmanaged[Stdcall]<nint, AccentColorSource*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Source_1;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Themes.AccentColorSource, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_put_Source_2;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Color*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_ManualAccentColor_3;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Color, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_put_ManualAccentColor_4;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Color, global::WindowsUdk.UI.Themes.AccentColorConstraints*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_GetFailingConstraints_5;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_IsThemeColorsDisabledByPolicy_0(nint thisPtr, byte* result)
@@ -64,6 +75,26 @@ namespace ABI.WindowsUdk.UI.Themes
             try
             {
                 __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Themes.IThemeColorsStatics>(thisPtr).Source;
+
+                *value = __value;
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_ManualAccentColor_3(nint thisPtr, global::Windows.UI.Color* value)
+        {
+            global::Windows.UI.Color __value = default;
+            *value = default;
+
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Themes.IThemeColorsStatics>(thisPtr).ManualAccentColor;
 
                 *value = __value;
             }
