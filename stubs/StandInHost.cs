@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Threading.Tasks;
 
 namespace WindowsUdkStandIn;
 
@@ -115,11 +116,34 @@ public static class StandInHost
     public static T Create<T>() where T : class =>
         (T)NewValue(typeof(T)) ?? throw new ArgumentException($"stand-in host: {typeof(T)} is not a projected class or interface");
 
-    /// <summary>A new stand-in of a declared type (a projected class or interface), else the type's default.</summary>
+    /// <summary>A new stand-in of a declared type (a projected class or interface), else the type's default.
+    /// An async operation is a completed one whose result is a new stand-in of its result type; a collection or an
+    /// array is an empty one.</summary>
     internal static object NewValue(Type type)
     {
         if (type == typeof(void)) return null;
         if (type.IsValueType) return Activator.CreateInstance(type);
+        if (type.IsArray) return Array.CreateInstance(type.GetElementType(), 0);
+        if (type == typeof(global::Windows.Foundation.IAsyncAction)) return Task.CompletedTask.AsAsyncAction();
+        if (type.IsGenericType)
+        {
+            Type definition = type.GetGenericTypeDefinition();
+            Type[] arguments = type.GetGenericArguments();
+            if (definition == typeof(global::Windows.Foundation.IAsyncOperation<>))
+                return typeof(StandInHost).GetMethod(nameof(Completed), BindingFlags.NonPublic | BindingFlags.Static)
+                    .MakeGenericMethod(arguments).Invoke(null, BindingFlags.DoNotWrapExceptions, null, null, null);
+            if (definition == typeof(global::Windows.Foundation.IAsyncOperationWithProgress<,>))
+                return typeof(StandInHost).GetMethod(nameof(CompletedWithProgress), BindingFlags.NonPublic | BindingFlags.Static)
+                    .MakeGenericMethod(arguments).Invoke(null, BindingFlags.DoNotWrapExceptions, null, null, null);
+            if (definition == typeof(global::Windows.Foundation.IAsyncActionWithProgress<>))
+                return typeof(StandInHost).GetMethod(nameof(CompletedActionWithProgress), BindingFlags.NonPublic | BindingFlags.Static)
+                    .MakeGenericMethod(arguments).Invoke(null, BindingFlags.DoNotWrapExceptions, null, null, null);
+            if (definition == typeof(IEnumerable<>) || definition == typeof(IReadOnlyList<>) || definition == typeof(IList<>)
+                || definition == typeof(IReadOnlyCollection<>) || definition == typeof(ICollection<>))
+                return Activator.CreateInstance(typeof(List<>).MakeGenericType(arguments));
+            if (definition == typeof(IReadOnlyDictionary<,>) || definition == typeof(IDictionary<,>))
+                return Activator.CreateInstance(typeof(Dictionary<,>).MakeGenericType(arguments));
+        }
         bool projectedClass = type.IsClass && type.IsDefined(typeof(global::WinRT.ProjectedRuntimeClassAttribute));
         bool projectedInterface = type.IsInterface && interfacesByIid.ContainsKey(type.GUID) && interfacesByIid[type.GUID] == type;
         if (!projectedClass && !projectedInterface) return null;
@@ -137,6 +161,14 @@ public static class StandInHost
             Marshal.Release(ptr);
         }
     }
+
+    private static global::Windows.Foundation.IAsyncOperation<T> Completed<T>() => Task.FromResult((T)NewValue(typeof(T))).AsAsyncOperation();
+
+    private static global::Windows.Foundation.IAsyncOperationWithProgress<T, P> CompletedWithProgress<T, P>() =>
+        global::System.Runtime.InteropServices.WindowsRuntime.AsyncInfo.Run<T, P>((cancel, progress) => Task.FromResult((T)NewValue(typeof(T))));
+
+    private static global::Windows.Foundation.IAsyncActionWithProgress<P> CompletedActionWithProgress<P>() =>
+        global::System.Runtime.InteropServices.WindowsRuntime.AsyncInfo.Run<P>((cancel, progress) => Task.CompletedTask);
 
     /// <summary>A stand-in for a class (its default interface first, then the others it implements) or an interface;
     /// null if none of its interfaces is a projected one with an ABI helper type.</summary>
