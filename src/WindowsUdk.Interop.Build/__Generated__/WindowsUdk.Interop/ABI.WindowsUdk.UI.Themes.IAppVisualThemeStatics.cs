@@ -3,7 +3,7 @@ namespace ABI.WindowsUdk.UI.Themes
 {
     public static class IAppVisualThemeStaticsMethods
     {
-        internal static readonly global::System.Guid IID = new global::System.Guid("A7143FE9-4001-5568-8786-F44EB9594665");
+        public static global::System.Guid IID { get; } = new global::System.Guid("A7143FE9-4001-5568-8786-F44EB9594665");
         public static unsafe global::WindowsUdk.UI.Themes.VisualTheme get_Current(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;

@@ -3,7 +3,7 @@ namespace ABI.WindowsUdk.UI.Themes
 {
     public static class IAppVisualThemeStatics2Methods
     {
-        internal static readonly global::System.Guid IID = new global::System.Guid("C90D28C6-2BCF-5D92-97E1-C3555B157BF8");
+        public static global::System.Guid IID { get; } = new global::System.Guid("C90D28C6-2BCF-5D92-97E1-C3555B157BF8");
         public static unsafe void set_Current(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Themes.VisualTheme value)
         {
             var ThisPtr = _obj.ThisPtr;

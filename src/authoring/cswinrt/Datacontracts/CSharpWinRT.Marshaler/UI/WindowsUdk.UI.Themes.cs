@@ -164,7 +164,7 @@ namespace ABI.WindowsUdk.UI.Themes
             return 0;
         }
 
-        internal static readonly global::System.Guid IID = new global::System.Guid("8B48DF3A-4B2C-560E-AD21-5F061E72BA2B");
+        public static global::System.Guid IID { get; } = new global::System.Guid("8B48DF3A-4B2C-560E-AD21-5F061E72BA2B");
 
         static unsafe VisualThemeChangedHandler()
         {
