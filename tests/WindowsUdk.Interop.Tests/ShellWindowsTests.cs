@@ -1,0 +1,58 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Windows.Foundation;
+using Windows.UI;
+using WindowsUdk.UI.Shell;
+using WindowsUdkStandIn;
+using Xunit;
+
+namespace InteropTests;
+
+// J2: shell windows, tabs, snap layouts and views.
+public class ShellWindowsTests
+{
+    [Fact]
+    public void SuggestedWindowPosition_and_VisualEffectSetting_run_through_the_host()
+    {
+        // A static with struct arguments: the host gets them through the ABI, the answer comes back as a class.
+        var position = SuggestedWindowPosition.GetForWindowAndPosition(new WindowId(42), new Rect(1, 2, 300, 400));
+        Assert.NotNull(position);
+        var call = StandInHost.CallsTo("WindowsUdk.UI.Shell.SuggestedWindowPosition").Last(c => c.Member == "GetForWindowAndPosition");
+        Assert.Equal(new object[] { new WindowId(42), new Rect(1, 2, 300, 400) }, call.Args);
+
+        position.WindowPosition = new Rect(10, 20, 30, 40);
+        position.WindowId = new WindowId(7);
+        Assert.Equal(new Rect(10, 20, 30, 40), position.WindowPosition);
+        Assert.Equal(new WindowId(7), position.WindowId);
+
+        // An instance: put a property, read it back; subscribe to an event and have the host raise it.
+        var setting = StandInHost.Create<VisualEffectSetting>();
+        setting.Value = true;
+        Assert.True(setting.Value);
+
+        var seen = new List<VisualEffectSetting>();
+        TypedEventHandler<VisualEffectSetting, object> handler = (s, _) => seen.Add(s);
+        setting.ValueChanged += handler;
+        Assert.Equal(1, StandInHost.Raise(setting, "ValueChanged", setting, null));
+        setting.ValueChanged -= handler;
+        Assert.Equal(0, StandInHost.Raise(setting, "ValueChanged", setting, null));
+        Assert.Single(seen);
+        Assert.Equal(setting, seen[0]);
+    }
+
+    [Fact]
+    public void Host_errors_and_empty_values_cross_the_ABI()
+    {
+        var setting = StandInHost.Create<VisualEffectSetting>();
+        // A property never put comes back as the empty string / false, not null.
+        Assert.Equal("", setting.Name);
+        Assert.False(setting.Enabled);
+
+        // An error HRESULT from the host surfaces as the matching exception, on a static and on an instance.
+        using (StandInHost.Fail("WindowsUdk.UI.Shell.SuggestedWindowPosition", "GetForWindowAndPosition", unchecked((int)0x80070057))) // E_INVALIDARG
+            Assert.Throws<ArgumentException>(() => SuggestedWindowPosition.GetForWindowAndPosition(new WindowId(1), default));
+        using (StandInHost.Fail("WindowsUdk.UI.Shell.VisualEffectSetting", "set_Value", unchecked((int)0x80070005))) // E_ACCESSDENIED
+            Assert.Throws<UnauthorizedAccessException>(() => setting.Value = false);
+    }
+}
