@@ -10,6 +10,23 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class IFileExplorerStorageProviderStatusUISourceMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => IFileExplorerStorageProviderStatusUISource.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("5CDC6C8A-1C5C-5BF8-A39B-66A0EAB27FB9");
+        public static unsafe string get_ProviderDisplayName(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
     }
 }
 
@@ -37,6 +54,12 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IFileExplorerStorageProviderStatusUISource()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IFileExplorerStorageProviderStatusUISource), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_ProviderDisplayName_0;
+        }
 
     }
 }

@@ -10,6 +10,31 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class IFileExplorerTabUpdatedEventArgsMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => IFileExplorerTabUpdatedEventArgs.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("00D256AD-7D12-554F-B49B-A2A3975E2651");
+        public static unsafe global::WindowsUdk.UI.Shell.FileExplorerTabAction get_Action(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.UI.Shell.FileExplorerTabAction __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.FileExplorerTabAction*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe global::WindowsUdk.UI.Shell.FileExplorerTab get_Tab(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Shell.FileExplorerTab.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 }
 
@@ -55,6 +80,13 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IFileExplorerTabUpdatedEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IFileExplorerTabUpdatedEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Tab_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.UI.Shell.FileExplorerTabAction*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Action_1;
+        }
 
     }
 }

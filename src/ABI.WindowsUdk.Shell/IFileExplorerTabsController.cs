@@ -41,5 +41,40 @@ namespace ABI.WindowsUdk.UI.Shell
             return nativeDelegateEventSource;
         });
         public static IntPtr AbiToProjectionVftablePtr => IFileExplorerTabsController.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.UI.Shell.FileExplorerTabsSettings GetSettings(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[9](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Shell.FileExplorerTabsSettings.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("C111530F-30A2-5AD9-9670-0FB2AF117FB9");
+        public static unsafe void RequestAddNewTab(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void RequestRemoveTab(global::WinRT.IObjectReference _obj, global::System.IntPtr tab)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, tab));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void RequestSelectTab(global::WinRT.IObjectReference _obj, global::System.IntPtr tab)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[8](ThisPtr, tab));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 }

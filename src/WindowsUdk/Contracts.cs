@@ -671,6 +671,11 @@ namespace WindowsUdk.UI
     public enum AutomationPeerContract
     {
     }
+
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public enum MenuItemContract
+    {
+    }
 }
 
 namespace WindowsUdk.UI.Accessibility

@@ -47,7 +47,7 @@ namespace WindowsUdk.UI.Shell
             add => global::ABI.WindowsUdk.UI.Shell.IFileExplorerTabMethods.Get_Changed2(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerTab, (global::WindowsUdk.UI.Shell.FileExplorerTab)this).Subscribe(value);
             remove => global::ABI.WindowsUdk.UI.Shell.IFileExplorerTabMethods.Get_Changed2(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerTab, (global::WindowsUdk.UI.Shell.FileExplorerTab)this).Unsubscribe(value);
         }
-        public global::WindowsUdk.UI.Shell.BitmapIconInfo BitmapIcon
+        public global::WindowsUdk.UI.BitmapIconInfo BitmapIcon
         {
             get => ABI.WindowsUdk.UI.Shell.IFileExplorerTabMethods.get_BitmapIcon(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerTab);
         }

@@ -8,6 +8,13 @@ namespace ABI.WindowsUdk.UI.Shell
     {
         #nullable enable
         static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        unsafe static IFileExplorerContextMenuExtensionStatics2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IFileExplorerContextMenuExtensionStatics2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateMicrosoftUIXamlControlsPrimitivesMenu_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_UpdateMicrosoftUIXamlControlsPrimitivesMenuItem_1;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_CreateMicrosoftUIXamlControlsPrimitivesMenu_0(global::System.IntPtr thisPtr, global::System.IntPtr menuItems, global::System.IntPtr* result)

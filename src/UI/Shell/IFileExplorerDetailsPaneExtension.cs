@@ -4,6 +4,8 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class IFileExplorerDetailsPaneExtensionMethods
     {
         public static unsafe nint AbiToProjectionVftablePtr => (nint)IFileExplorerDetailsPaneExtension.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("7322F418-E1AC-5DA7-9454-37EB6BE94A8E");
     }
 
     [global::System.Runtime.InteropServices.Guid("7322F418-E1AC-5DA7-9454-37EB6BE94A8E")]

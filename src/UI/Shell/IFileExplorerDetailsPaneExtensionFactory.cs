@@ -4,6 +4,8 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class IFileExplorerDetailsPaneExtensionFactoryMethods
     {
         public static unsafe nint AbiToProjectionVftablePtr => (nint)IFileExplorerDetailsPaneExtensionFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("D8C8853C-78F2-5261-A6DB-1B417E3E4D18");
     }
 
     [global::System.Runtime.InteropServices.Guid("D8C8853C-78F2-5261-A6DB-1B417E3E4D18")]

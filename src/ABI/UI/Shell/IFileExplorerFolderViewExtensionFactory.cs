@@ -12,6 +12,8 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class IFileExplorerFolderViewExtensionFactoryMethods
     {
         public static nint AbiToProjectionVftablePtr => IFileExplorerFolderViewExtensionFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("587CB310-F7B3-5B4F-9140-5F38DC8B0F25");
     }
 
     [global::System.Runtime.InteropServices.Guid("587CB310-F7B3-5B4F-9140-5F38DC8B0F25")]

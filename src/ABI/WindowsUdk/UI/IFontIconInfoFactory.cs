@@ -10,6 +10,12 @@ namespace ABI.WindowsUdk.UI{
     internal  interface IFontIconInfoFactory : global::WindowsUdk.UI.IFontIconInfoFactory
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IFontIconInfoFactory()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.IFontIconInfoFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
+        }
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_CreateInstance_0(IntPtr thisPtr, IntPtr fontFamily, IntPtr Glyph, IntPtr* value)
         {
@@ -35,5 +41,7 @@ namespace ABI.WindowsUdk.UI{
     public static class IFontIconInfoFactoryMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.IFontIconInfoFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("7E9AA1FD-1336-519D-A7F8-94AA58D94BAD");
     }
 }

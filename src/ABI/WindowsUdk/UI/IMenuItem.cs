@@ -303,5 +303,37 @@ namespace ABI.WindowsUdk.UI
         }
         private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.MenuItem, global::WindowsUdk.UI.MenuItemInvokedArgs>>> _Invoked => _Invoked_ ?? MakeInvokedTable();
 
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("F1C7C97F-78CC-5D1B-AF22-D0EF18146BB0");
+        public static unsafe void set_Description(global::WinRT.IObjectReference _obj, string value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __value = default;
+            try
+            {
+                __value = global::WinRT.MarshalString.FromManaged(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[19](ThisPtr, __value));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__value);
+            }
+        }
+        public static unsafe void set_FontIcon(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.FontIconInfo value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __value = default;
+            try
+            {
+                __value = global::ABI.WindowsUdk.UI.FontIconInfo.FromManaged(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr, __value));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
+            }
+        }
     }
 }

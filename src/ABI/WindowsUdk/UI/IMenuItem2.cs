@@ -12,6 +12,12 @@ namespace ABI.WindowsUdk.UI
     internal  interface IMenuItem2 : global::WindowsUdk.UI.IMenuItem2
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IMenuItem2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.IMenuItem2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_InvokeAsync_0;
+        }
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_InvokeAsync_0(IntPtr thisPtr, IntPtr options, IntPtr dispatcher, IntPtr* operation)
         {
@@ -37,5 +43,7 @@ namespace ABI.WindowsUdk.UI
     public static class IMenuItem2Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.IMenuItem2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("A4DE6045-4A32-577C-AE2B-AC529D74EEFB");
     }
 }

@@ -12,6 +12,12 @@ namespace ABI.WindowsUdk.UI
     internal  interface IMenuItem3 : global::WindowsUdk.UI.IMenuItem3
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IMenuItem3()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.IMenuItem3), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_InvokeMicrosoftUIDispatchingAsync_0;
+        }
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_InvokeMicrosoftUIDispatchingAsync_0(IntPtr thisPtr, IntPtr options, IntPtr microsoftUIDispatchingDispatcherQueue, IntPtr* operation)
         {
@@ -37,5 +43,7 @@ namespace ABI.WindowsUdk.UI
     public static class IMenuItem3Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.IMenuItem3.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("1089E5DC-08A5-5ABC-900C-E8DF231ED071");
     }
 }

@@ -42,8 +42,8 @@ namespace WindowsUdk.UI.Shell
     }
     global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
             
-        public global::WindowsUdk.UI.Shell.MenuItem GetCommand(string id) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerCommandSourceMethods.GetCommand(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerCommandSource, id);
-        public global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Shell.MenuItem> GetCommands(global::System.Collections.Generic.IEnumerable<string> ids) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerCommandSourceMethods.GetCommands(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerCommandSource, ids);
+        public global::WindowsUdk.UI.MenuItem GetCommand(string id) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerCommandSourceMethods.GetCommand(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerCommandSource, id);
+        public global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.MenuItem> GetCommands(global::System.Collections.Generic.IEnumerable<string> ids) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerCommandSourceMethods.GetCommands(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerCommandSource, ids);
 
         public event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerCommandSource, global::WindowsUdk.UI.Shell.FileExplorerCommandsChangedEventArgs> Changed
         {

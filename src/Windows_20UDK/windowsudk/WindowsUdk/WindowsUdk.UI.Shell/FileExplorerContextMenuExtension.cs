@@ -67,9 +67,9 @@ namespace WindowsUdk.UI.Shell
                 return ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.FileExplorerContextMenuExtension", global::ABI.WindowsUdk.UI.Shell.IFileExplorerContextMenuExtensionStaticsMethods.IID);
             }
         }
-        public static global::System.Collections.Generic.IList<global::WindowsUdk.UI.Shell.MenuItem> GetMenuItems(global::WindowsUdk.UI.Shell.FileExplorerContextMenuSource menuSource, string fileExtension) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerContextMenuExtensionStaticsMethods.GetMenuItems(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics, menuSource, fileExtension);
-        public static global::Windows.UI.Xaml.Controls.Primitives.FlyoutBase CreateMenu(global::System.Collections.Generic.IEnumerable<global::WindowsUdk.UI.Shell.MenuItem> menuItems) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerContextMenuExtensionStaticsMethods.CreateMenu(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics, menuItems);
-        public static void UpdateMenuItem(global::Windows.UI.Xaml.Controls.Primitives.FlyoutBase flyout, global::WindowsUdk.UI.Shell.MenuItem menuItem) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerContextMenuExtensionStaticsMethods.UpdateMenuItem(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics, flyout, menuItem);
+        public static global::System.Collections.Generic.IList<global::WindowsUdk.UI.MenuItem> GetMenuItems(global::WindowsUdk.UI.Shell.FileExplorerContextMenuSource menuSource, string fileExtension) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerContextMenuExtensionStaticsMethods.GetMenuItems(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics, menuSource, fileExtension);
+        public static global::Windows.UI.Xaml.Controls.Primitives.FlyoutBase CreateMenu(global::System.Collections.Generic.IEnumerable<global::WindowsUdk.UI.MenuItem> menuItems) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerContextMenuExtensionStaticsMethods.CreateMenu(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics, menuItems);
+        public static void UpdateMenuItem(global::Windows.UI.Xaml.Controls.Primitives.FlyoutBase flyout, global::WindowsUdk.UI.MenuItem menuItem) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerContextMenuExtensionStaticsMethods.UpdateMenuItem(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics, flyout, menuItem);
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics2
         {
             get
@@ -83,8 +83,8 @@ namespace WindowsUdk.UI.Shell
                 return ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics2 = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.FileExplorerContextMenuExtension", global::ABI.WindowsUdk.UI.Shell.IFileExplorerContextMenuExtensionStatics2Methods.IID);
             }
         }
-        public static object CreateMicrosoftUIXamlControlsPrimitivesMenu(global::System.Collections.Generic.IEnumerable<global::WindowsUdk.UI.Shell.MenuItem> menuItems) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerContextMenuExtensionStatics2Methods.CreateMicrosoftUIXamlControlsPrimitivesMenu(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics2, menuItems);
-        public static void UpdateMicrosoftUIXamlControlsPrimitivesMenuItem(object microsoftUIXamlControlsPrimitivesFlyout, global::WindowsUdk.UI.Shell.MenuItem menuItem) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerContextMenuExtensionStatics2Methods.UpdateMicrosoftUIXamlControlsPrimitivesMenuItem(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics2, microsoftUIXamlControlsPrimitivesFlyout, menuItem);
+        public static object CreateMicrosoftUIXamlControlsPrimitivesMenu(global::System.Collections.Generic.IEnumerable<global::WindowsUdk.UI.MenuItem> menuItems) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerContextMenuExtensionStatics2Methods.CreateMicrosoftUIXamlControlsPrimitivesMenu(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics2, menuItems);
+        public static void UpdateMicrosoftUIXamlControlsPrimitivesMenuItem(object microsoftUIXamlControlsPrimitivesFlyout, global::WindowsUdk.UI.MenuItem menuItem) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerContextMenuExtensionStatics2Methods.UpdateMicrosoftUIXamlControlsPrimitivesMenuItem(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics2, microsoftUIXamlControlsPrimitivesFlyout, menuItem);
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics3
         {
             get
@@ -98,7 +98,7 @@ namespace WindowsUdk.UI.Shell
                 return ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics3 = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.FileExplorerContextMenuExtension", global::ABI.WindowsUdk.UI.Shell.IFileExplorerContextMenuExtensionStatics3Methods.IID);
             }
         }
-        public static object CreateMenuWithFileExplorerView(global::System.Collections.Generic.IEnumerable<global::WindowsUdk.UI.Shell.MenuItem> menuItems, global::WindowsUdk.UI.Shell.FileExplorerView fileExplorerView) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerContextMenuExtensionStatics3Methods.CreateMenuWithFileExplorerView(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics3, menuItems, fileExplorerView);
+        public static object CreateMenuWithFileExplorerView(global::System.Collections.Generic.IEnumerable<global::WindowsUdk.UI.MenuItem> menuItems, global::WindowsUdk.UI.Shell.FileExplorerView fileExplorerView) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerContextMenuExtensionStatics3Methods.CreateMenuWithFileExplorerView(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics3, menuItems, fileExplorerView);
         public static FileExplorerContextMenuExtension FromAbi(global::System.IntPtr thisPtr)
         {
             if (thisPtr == default)

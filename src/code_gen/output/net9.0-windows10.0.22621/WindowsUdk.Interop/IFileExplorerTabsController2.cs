@@ -16,6 +16,32 @@ namespace ABI.WindowsUdk.UI.Shell
     public static unsafe class IFileExplorerTabsController2Methods
     {
         public static nint AbiToProjectionVftablePtr => IFileExplorerTabsController2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("6CD1549A-10F5-541E-8DDB-974652DDE0D6");
+        public static unsafe void ReportTabDragCompleted(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void ReportTabDragStarted(global::WinRT.IObjectReference _obj, global::System.IntPtr tab)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[8](ThisPtr, tab));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void RequestAddNewTab(global::WinRT.IObjectReference _obj, global::System.IntPtr location, int index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int, int>**)ThisPtr)[6](ThisPtr, location, index));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void RequestMoveTabToNewWindow(global::WinRT.IObjectReference _obj, global::System.IntPtr tab)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, tab));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 }
 
@@ -25,6 +51,15 @@ namespace ABI.WindowsUdk.UI.Shell
     internal interface IFileExplorerTabsController2 : global::WindowsUdk.UI.Shell.IFileExplorerTabsController2
     {
         public static new readonly nint AbiToProjectionVftablePtr;
+        unsafe static IFileExplorerTabsController2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IFileExplorerTabsController2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, void*, int, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_RequestAddNewTab_0;
+            ((delegate* unmanaged[Stdcall]<void*, void*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_RequestMoveTabToNewWindow_1;
+            ((delegate* unmanaged[Stdcall]<void*, void*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_ReportTabDragStarted_2;
+            ((delegate* unmanaged[Stdcall]<void*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_ReportTabDragCompleted_3;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_RequestAddNewTab_0(

@@ -20,6 +20,53 @@ namespace ABI.WindowsUdk.UI.Shell
     public static unsafe class IFileExplorerTabsExtensionMethods
     {
         public static nint AbiToProjectionVftablePtr => IFileExplorerTabsExtension.AbiToProjectionVftablePtr;
+
+        public static unsafe uint? GetPositionForTab(global::WinRT.IObjectReference _obj, global::System.IntPtr tab)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, tab, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<uint?>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.UI.Shell.FileExplorerTab GetTabAtPosition(global::WinRT.IObjectReference _obj, uint tabIndex)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, tabIndex, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Shell.FileExplorerTab.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::Windows.UI.Xaml.FrameworkElement GetView(global::WinRT.IObjectReference _obj, global::System.IntPtr controller)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, controller, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.UI.Xaml.FrameworkElement.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("2117174C-E99F-5932-8A87-1C0389B7315A");
     }
 }
 
@@ -29,6 +76,14 @@ namespace ABI.WindowsUdk.UI.Shell
     internal interface IFileExplorerTabsExtension : global::WindowsUdk.UI.Shell.IFileExplorerTabsExtension
     {
         public static new readonly nint AbiToProjectionVftablePtr;
+        unsafe static IFileExplorerTabsExtension()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IFileExplorerTabsExtension), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, void*, void**, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetView_0;
+            ((delegate* unmanaged[Stdcall]<void*, void*, void**, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetPositionForTab_1;
+            ((delegate* unmanaged[Stdcall]<void*, uint, void**, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_GetTabAtPosition_2;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetView_0(

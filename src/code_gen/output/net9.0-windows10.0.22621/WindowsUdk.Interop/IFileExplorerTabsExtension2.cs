@@ -19,6 +19,29 @@ namespace ABI.WindowsUdk.UI.Shell
     public static unsafe class IFileExplorerTabsExtension2Methods
     {
         public static nint AbiToProjectionVftablePtr => IFileExplorerTabsExtension2.AbiToProjectionVftablePtr;
+
+        public static unsafe object GetMicrosoftUIXamlView(global::WinRT.IObjectReference _obj, global::System.IntPtr controller)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, controller, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<object>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("2A70B57B-A5A2-59DB-B89F-B9605E0DAA4B");
+        public static unsafe void MoveTabToPosition(global::WinRT.IObjectReference _obj, global::System.IntPtr tab, uint tabIndex)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, uint, int>**)ThisPtr)[7](ThisPtr, tab, tabIndex));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 }
 
@@ -28,6 +51,13 @@ namespace ABI.WindowsUdk.UI.Shell
     internal interface IFileExplorerTabsExtension2 : global::WindowsUdk.UI.Shell.IFileExplorerTabsExtension2
     {
         public static new readonly nint AbiToProjectionVftablePtr;
+        unsafe static IFileExplorerTabsExtension2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IFileExplorerTabsExtension2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, void*, void**, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetMicrosoftUIXamlView_0;
+            ((delegate* unmanaged[Stdcall]<void*, void*, uint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_MoveTabToPosition_1;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetMicrosoftUIXamlView_0(

@@ -20,6 +20,8 @@ namespace ABI.WindowsUdk.UI.Shell
     public static unsafe class IFileExplorerTabsExtensionFactoryMethods
     {
         public static nint AbiToProjectionVftablePtr => IFileExplorerTabsExtensionFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("58C5D437-3670-5D29-92CB-11FA86E281AA");
     }
 }
 

@@ -14,6 +14,12 @@ namespace ABI.WindowsUdk.UI.Shell
     internal unsafe interface IFileExplorerView3 : global::WindowsUdk.UI.Shell.IFileExplorerView3
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IFileExplorerView3()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IFileExplorerView3), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_MoveFocusToView_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_MoveFocusToView_0(void* thisPtr)

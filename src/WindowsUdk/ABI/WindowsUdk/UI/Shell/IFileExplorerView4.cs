@@ -15,6 +15,12 @@ namespace ABI.WindowsUdk.UI.Shell
     internal unsafe interface IFileExplorerView4 : global::WindowsUdk.UI.Shell.IFileExplorerView4
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IFileExplorerView4()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IFileExplorerView4), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_HasSubFolders_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_HasSubFolders_0(void* thisPtr, IntPtr* result)

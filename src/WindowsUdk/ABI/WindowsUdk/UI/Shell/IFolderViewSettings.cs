@@ -11,6 +11,20 @@ namespace ABI.WindowsUdk.UI.Shell
     internal unsafe partial interface IFolderViewSettings : global::WindowsUdk.UI.Shell.IFolderViewSettings
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IFolderViewSettings()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IFolderViewSettings), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 9);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, uint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_ImageHeight_0;
+            ((delegate* unmanaged[Stdcall]<void*, uint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_ImageHeight_1;
+            ((delegate* unmanaged[Stdcall]<void*, global::WindowsUdk.UI.Shell.FolderViewMode*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_FolderViewMode_2;
+            ((delegate* unmanaged[Stdcall]<void*, IntPtr*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_ColumnProperties_3;
+            ((delegate* unmanaged[Stdcall]<void*, IntPtr*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_SortOrder_4;
+            ((delegate* unmanaged[Stdcall]<void*, IntPtr*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_get_GroupByProperty_5;
+            ((delegate* unmanaged[Stdcall]<void*, byte*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_HideFileNames_6;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_add_Changed_7;
+            ((delegate* unmanaged[Stdcall]<void*, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_remove_Changed_8;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_get_ColumnProperties_3(void* thisPtr, IntPtr* value)
@@ -150,6 +164,25 @@ namespace ABI.WindowsUdk.UI.Shell
         }
 
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Shell.IFolderViewSettings, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FolderViewSettings, object>>> _Changed_TokenTables => _Changed_tokenTables ?? MakeChangedTable();
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_Changed_7(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IFolderViewSettings>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FolderViewSettings, object>.FromAbi(handler);
+                *token = _Changed_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.Changed += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_remove_Changed_8(void* thisPtr, global::WinRT.EventRegistrationToken token)

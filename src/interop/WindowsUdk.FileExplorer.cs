@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+using Windows.Graphics;
+namespace WindowsUdk.UI.Shell;
+
+[global::WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.FileExplorerCommandBarController))]
+[global::ABI.WindowsUdk.UI.Shell.FileExplorerCommandBarControllerRcwFactory]
+[global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.IFileExplorerCommandBarController))]
+[global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.FileExplorerContract), 131072u)]
+public sealed partial class FileExplorerCommandBarController :
+    global::System.Runtime.InteropServices.ICustomQueryInterface,
+    global::WinRT.IWinRTObject,
+    global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
+    global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+{
+    private global::System.IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+    private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IFileExplorerCommandBarController => _inner;
+    public static global::WindowsUdk.UI.Shell.FileExplorerCommandBarController FromAbi(global::System.IntPtr thisPtr)
+    {
+        if (thisPtr == global::System.IntPtr.Zero)
+        {
+            return null;
+        }
+
+        return global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.FileExplorerCommandBarController>.FromAbi(thisPtr);
+    }
+    internal FileExplorerCommandBarController(global::WinRT.IObjectReference objRef)
+    {
+        _inner = objRef.As(global::ABI.WindowsUdk.UI.Shell.IFileExplorerCommandBarControllerMethods.IID);
+    }
+    public static bool operator ==(global::WindowsUdk.UI.Shell.FileExplorerCommandBarController x, global::WindowsUdk.UI.Shell.FileExplorerCommandBarController y)
+    {
+        return (x is not null ? x.ThisPtr : global::System.IntPtr.Zero) == (y is not null ? y.ThisPtr : global::System.IntPtr.Zero);
+    }
+    public static bool operator !=(global::WindowsUdk.UI.Shell.FileExplorerCommandBarController x, global::WindowsUdk.UI.Shell.FileExplorerCommandBarController y)
+    {
+        return !(x == y);
+    }
+    public bool Equals(global::WindowsUdk.UI.Shell.FileExplorerCommandBarController other) => this == other;
+    public override bool Equals(object obj) => obj is global::WindowsUdk.UI.Shell.FileExplorerCommandBarController other && this == other;
+    public override int GetHashCode() => ThisPtr.GetHashCode();
+    bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+    global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+    private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+    {
+        global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+        return _queryInterfaceCache;
+    }
+    global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+    private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+    {
+        global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+        return _additionalTypeData;
+    }
+    global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+    public event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerCommandBarController, object> ActiveViewLocationChanged
+    {
+        add
+        {
+            global::ABI.WindowsUdk.UI.Shell.IFileExplorerCommandBarControllerMethods.Get_ActiveViewLocationChanged2(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerCommandBarController, this).Subscribe(value);
+        }
+        remove
+        {
+            global::ABI.WindowsUdk.UI.Shell.IFileExplorerCommandBarControllerMethods.Get_ActiveViewLocationChanged2(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerCommandBarController, this).Unsubscribe(value);
+        }
+    }
+    public global::Windows.Storage.IStorageItem ActiveViewLocation
+    {
+        get
+        {
+            return global::ABI.WindowsUdk.UI.Shell.IFileExplorerCommandBarControllerMethods.get_ActiveViewLocation(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerCommandBarController);
+        }
+    }
+    public global::WindowsUdk.UI.Shell.FileExplorerCommandSource CommandSource
+    {
+        get
+        {
+            return global::ABI.WindowsUdk.UI.Shell.IFileExplorerCommandBarControllerMethods.get_CommandSource(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerCommandBarController);
+        }
+    }
+    public global::WindowsUdk.UI.Shell.FileExplorerStorageProviderStatusUISource StatusUISource
+    {
+        get
+        {
+            return global::ABI.WindowsUdk.UI.Shell.IFileExplorerCommandBarControllerMethods.get_StatusUISource(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerCommandBarController);
+        }
+    }
+    private bool IsOverridableInterface(global::System.Guid iid)
+    {
+        return false;
+    }
+    global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
+    {
+        ppv = global::System.IntPtr.Zero;
+        if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
+        {
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+
+        if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+        {
+            // We found it, and we should let the runtime AddRef for its own caller.
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+        }
+        else
+        {
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}
