@@ -424,15 +424,6 @@ internal static partial class Windows_Foundation_IAsyncOperation_1_Windows_Found
 
     private static bool Initialized { get; } = Init();
 }
-internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_MenuItem
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
 internal static partial class Windows_Foundation_Collections_IVector_1_WindowsUdk_System_UserProfile_IntendedSystemUse
 {
     public static bool EnsureInitialized()

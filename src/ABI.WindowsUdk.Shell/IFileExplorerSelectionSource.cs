@@ -11,6 +11,8 @@ namespace ABI.WindowsUdk.UI.Shell
     [global::System.Runtime.InteropServices.Guid("FBE88B27-929E-555B-9298-59403F536785")]
     internal partial interface IFileExplorerSelectionSource : global::WindowsUdk.UI.Shell.IFileExplorerSelectionSource
     {
+        private static volatile ConditionalWeakTable<global::WindowsUdk.UI.Shell.IFileExplorerSelectionSource, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerSelectionSource, object>>> _Changed_tokenTables;
+        private static volatile ConditionalWeakTable<global::WindowsUdk.UI.Shell.IFileExplorerSelectionSource, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerSelectionSource, object>>> _PrimarySelectedItemPropertiesChanged_tokenTables;
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         unsafe private static int Do_Abi_get_EstimatedCount_0(IntPtr thisPtr, uint* value)
         {

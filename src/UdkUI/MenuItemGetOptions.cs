@@ -11,6 +11,10 @@ namespace WindowsUdk.UI
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(MenuItemContract), 65536u)]
     public sealed partial class MenuItemGetOptions : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_MenuItemGetOptions;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private global::System.IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_IMenuItemGetOptions => _inner;
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_MenuItemGetOptions

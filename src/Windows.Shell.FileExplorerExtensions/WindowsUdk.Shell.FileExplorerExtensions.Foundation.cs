@@ -14,6 +14,7 @@ namespace ABI.WindowsUdk.UI.Shell
     [global::System.Runtime.InteropServices.Guid("42E43DE8-5626-5C26-9284-857178D30B05")]
     internal partial interface IFileExplorerCommandBarController : global::WindowsUdk.UI.Shell.IFileExplorerCommandBarController
     {
+        private static volatile ConditionalWeakTable<global::WindowsUdk.UI.Shell.IFileExplorerCommandBarController, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerCommandBarController, object>>> _ActiveViewLocationChanged_tokenTables;
         public static readonly nint AbiToProjectionVftablePtr;
         unsafe static IFileExplorerCommandBarController()
         {
@@ -174,6 +175,32 @@ namespace ABI.WindowsUdk.UI.Shell
     internal interface IFileExplorerCommandBarExtensionStatics : global::WindowsUdk.UI.Shell.IFileExplorerCommandBarExtensionStatics
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IFileExplorerCommandBarExtensionStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IFileExplorerCommandBarExtensionStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Size, global::Windows.Foundation.Size*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetHeight_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_ShouldExtendViewIntoTitlebar_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_GetView_2;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetHeight_0(global::System.IntPtr thisPtr, global::Windows.Foundation.Size explorerWindowSize, global::Windows.Foundation.Size* result)
+        {
+            global::Windows.Foundation.Size __result = default;
+            *result = default;
+            try
+            {
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IFileExplorerCommandBarExtensionStatics>(thisPtr).GetHeight(explorerWindowSize);
+                *result = __result;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_ShouldExtendViewIntoTitlebar_1(global::System.IntPtr thisPtr, byte* result)
@@ -243,6 +270,15 @@ namespace ABI.WindowsUdk.UI.Shell
             global::System.GC.KeepAlive(_obj);
             return __retval != 0;
         }
+
+        public static unsafe global::Windows.Foundation.Size GetHeight(global::WinRT.IObjectReference _obj, global::Windows.Foundation.Size explorerWindowSize)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::Windows.Foundation.Size __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Size, global::Windows.Foundation.Size*, int>**)ThisPtr)[6](ThisPtr, explorerWindowSize, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 
     /// <inheritdoc cref="global::WindowsUdk.UI.Shell.IFileExplorerCommandBarExtensionStatics2"/>
@@ -304,6 +340,7 @@ namespace ABI.WindowsUdk.UI.Shell
     /// <inheritdoc cref="global::WindowsUdk.UI.Shell.IFileExplorerCommandSource"/>
     public static partial class IFileExplorerCommandSourceMethods
     {
+        private static volatile ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerCommandSource, global::WindowsUdk.UI.Shell.FileExplorerCommandsChangedEventArgs>>> _Changed_;
         private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerCommandSource, global::WindowsUdk.UI.Shell.FileExplorerCommandsChangedEventArgs>>> MakeChangedTable()
         {
             _ = global::System.Threading.Interlocked.CompareExchange(ref _Changed_, new(), null);
@@ -367,6 +404,7 @@ namespace ABI.WindowsUdk.UI.Shell
     [global::System.Runtime.InteropServices.Guid("4C9461B1-E1F6-58BE-9384-CCC5C21231B1")]
     internal partial interface IFileExplorerCommandSource : global::WindowsUdk.UI.Shell.IFileExplorerCommandSource
     {
+        private static volatile ConditionalWeakTable<global::WindowsUdk.UI.Shell.IFileExplorerCommandSource, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerCommandSource, global::WindowsUdk.UI.Shell.FileExplorerCommandsChangedEventArgs>>> _Changed_tokenTables;
         public static readonly nint AbiToProjectionVftablePtr;
         unsafe static IFileExplorerCommandSource()
         {
@@ -717,7 +755,7 @@ namespace ABI.WindowsUdk.UI.Shell
             try
             {
                 __microsoftUIXamlControlsPrimitivesFlyout = global::WinRT.MarshalInspectable<object>.FromManaged(microsoftUIXamlControlsPrimitivesFlyout);
-                __menuItem = global::WindowsUdk.UI.MenuItem.FromManaged(menuItem);
+                __menuItem = global::ABI.WindowsUdk.UI.MenuItem.FromManaged(menuItem);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __microsoftUIXamlControlsPrimitivesFlyout, __menuItem));
                 global::System.GC.KeepAlive(_obj);
             }

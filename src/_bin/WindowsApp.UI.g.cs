@@ -30,12 +30,15 @@ namespace WindowsUdk.UI
         global::Windows.Foundation.IAsyncAction InvokeAsync();
         [global::Windows.Foundation.Metadata.Overload("InvokeWithOptionsAsync")]
         global::Windows.Foundation.IAsyncAction InvokeAsync(global::Windows.System.LauncherOptions options);
+        global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.MenuItem> GetSubItems();
         global::Windows.Storage.Streams.IRandomAccessStreamReference BitmapIcon { get; }
         string Description { get; set; }
         string DisplayName { get; }
+        global::WindowsUdk.UI.FontIconInfo FontIcon { get; set; }
         string Id { get; }
         global::WindowsUdk.UI.MenuItemKind Kind { get; }
         global::WindowsUdk.UI.MenuItemStates States { get; }
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.MenuItem, global::WindowsUdk.UI.MenuItemInvokedArgs> Invoked;
     }
 }
 namespace WindowsUdk.UI

@@ -8,39 +8,6 @@ namespace WinRT
     /// <summary>
     /// Event source for the typed events raised by 'WindowsUdk.UI.Shell.FileExplorerProgressIndicatorSource'.
     /// </summary>
-    internal sealed partial class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_FileExplorerProgressIndicatorSource__object_ : ABI.WinRT.Interop.EventSource<Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerProgressIndicatorSource, global::System.Object>>
-    {
-        internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_FileExplorerProgressIndicatorSource__object_(IObjectReference obj, delegate* unmanaged[Stdcall]<IntPtr, IntPtr, EventRegistrationToken*, int> addHandler, delegate* unmanaged[Stdcall]<IntPtr, EventRegistrationToken, int> removeHandler, int index) : base(obj, addHandler, removeHandler, index)
-        {
-            _ = initialized;
-        }
-        protected override ObjectReferenceValue CreateMarshaler(global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerProgressIndicatorSource, global::System.Object> handler) => ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerProgressIndicatorSource, global::System.Object>.CreateMarshaler2(handler);
-        protected override ABI.WinRT.Interop.EventSourceState<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerProgressIndicatorSource, global::System.Object>> CreateEventSourceState() => new EventState(ObjectReference.ThisPtr, Index);
-        static _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_FileExplorerProgressIndicatorSource__object_()
-        {
-            initialized = global::WinRT.GenericTypeInstantiations.Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_FileExplorerProgressIndicatorSource__object.EnsureInitialized();
-        }
-        private sealed class EventState : ABI.WinRT.Interop.EventSourceState<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerProgressIndicatorSource, global::System.Object>>
-        {
-            public EventState(IntPtr obj, int index) : base(obj, index)
-            {
-            }
-
-            protected override global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerProgressIndicatorSource, global::System.Object> GetEventInvoke() => (global::WindowsUdk.UI.Shell.FileExplorerProgressIndicatorSource sender, global::System.Object args) =>
-            {
-                InvokeHandler(sender, args);
-            };
-            private void InvokeHandler(global::WindowsUdk.UI.Shell.FileExplorerProgressIndicatorSource sender, global::System.Object args)
-            {
-                global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerProgressIndicatorSource, global::System.Object> handler = TargetDelegate;
-                if (handler is null)
-                {
-                    return;
-                }
-                handler(sender, args);
-            }
-        }
-    }
 }
 #pragma warning restore 0169
 #pragma warning restore 0649

@@ -43,6 +43,7 @@ namespace ABI.WindowsUdk.UI.Shell
     [Guid("93A0D856-9FFA-5B7F-866F-B68E15098A5A")]    
     internal partial interface IFileExplorerNavigationController3 : global::WindowsUdk.UI.Shell.IFileExplorerNavigationController3
     {
+        private static volatile ConditionalWeakTable<global::WindowsUdk.UI.Shell.IFileExplorerNavigationController3, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerNavigationController, object>>> _ActiveViewChanged_tokenTables;
         public static readonly nint AbiToProjectionVftablePtr;
         unsafe static IFileExplorerNavigationController3()
         {
@@ -125,6 +126,7 @@ namespace ABI.WindowsUdk.UI.Shell
     /// </summary>
     public static partial class IFileExplorerProgressIndicatorSourceMethods
     {
+        private static volatile ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerProgressIndicatorSource, object>>> _Changed_;
         private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerProgressIndicatorSource, object>>> MakeChangedTable()
         {
             Interlocked.CompareExchange(ref _Changed_, [], null);
@@ -171,6 +173,7 @@ namespace ABI.WindowsUdk.UI.Shell
     [Guid("68FACCB7-ADD7-5A45-9B2E-636FA54AB9CD")]
     internal partial interface IFileExplorerProgressIndicatorSource : global::WindowsUdk.UI.Shell.IFileExplorerProgressIndicatorSource
     {
+        private static volatile ConditionalWeakTable<global::WindowsUdk.UI.Shell.IFileExplorerProgressIndicatorSource, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerProgressIndicatorSource, object>>> _Changed_tokenTables;
         public static readonly nint AbiToProjectionVftablePtr;
         unsafe static IFileExplorerProgressIndicatorSource()
         {
@@ -273,6 +276,7 @@ namespace ABI.WindowsUdk.UI.Shell
     /// </summary>
     public static partial class IFileExplorerSearchControllerMethods
     {
+        private static volatile ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerSearchController, object>>> _Changed_;
         private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerSearchController, object>>> MakeChangedTable()
         {
             Interlocked.CompareExchange(ref _Changed_, [], null);
@@ -371,6 +375,7 @@ namespace ABI.WindowsUdk.UI.Shell
     [Guid("6EE4A806-2776-5413-BF54-62D45E9D99D4")]
     internal partial interface IFileExplorerSearchController : global::WindowsUdk.UI.Shell.IFileExplorerSearchController
     {
+        private static volatile ConditionalWeakTable<global::WindowsUdk.UI.Shell.IFileExplorerSearchController, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerSearchController, object>>> _Changed_tokenTables;
         public static readonly nint AbiToProjectionVftablePtr;
         unsafe static IFileExplorerSearchController()
         {
@@ -487,7 +492,7 @@ namespace ABI.WindowsUdk.UI.Shell
             try
             {
                 var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IFileExplorerSearchController>(thisPtr);
-                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerProgressIndicatorSource, object>.FromAbi(handler);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerSearchController, object>.FromAbi(handler);
                 *token = _Changed_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
                 __this.Changed += __handler;
                 return 0;
@@ -525,6 +530,8 @@ namespace ABI.WindowsUdk.UI.Shell
     /// </summary>
     public static partial class IFileExplorerSelectionSourceMethods
     {
+        private static volatile ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerSelectionSource, object>>> _Changed_;
+        private static volatile ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerSelectionSource, object>>> _PrimarySelectedItemPropertiesChanged_;
         private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerSelectionSource, object>>> MakeChangedTable()
         {
             Interlocked.CompareExchange(ref _Changed_, [], null);

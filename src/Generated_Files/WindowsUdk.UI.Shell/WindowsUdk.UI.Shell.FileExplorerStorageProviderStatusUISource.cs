@@ -9,6 +9,10 @@ namespace WindowsUdk.UI.Shell
     public sealed partial class FileExplorerStorageProviderStatusUISource :
         global::Windows.Storage.Provider.IStorageProviderStatusUISource, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private volatile global::WinRT.IObjectReference ___objRef_global__Windows_Storage_Provider_IStorageProviderStatusUISource;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IFileExplorerStorageProviderStatusUISource => _inner;
 

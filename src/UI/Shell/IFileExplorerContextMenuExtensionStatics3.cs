@@ -16,7 +16,7 @@ namespace ABI.WindowsUdk.UI.Shell
             try
             {
                 __menuItems = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::WindowsUdk.UI.MenuItem>>.FromManaged(menuItems);
-                __fileExplorerView = global::WindowsUdk.UI.Shell.FileExplorerView.FromManaged(fileExplorerView);
+                __fileExplorerView = global::ABI.WindowsUdk.UI.Shell.FileExplorerView.FromManaged(fileExplorerView);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __menuItems, __fileExplorerView, &__retval));
                 global::System.GC.KeepAlive(_obj);
                 return global::WinRT.MarshalInspectable<object>.FromAbi(__retval);

@@ -14,7 +14,7 @@ namespace ABI.WindowsUdk.UI.Shell
             global::System.IntPtr __retval = default;
             try
             {
-                __view = global::WindowsUdk.UI.Shell.FileExplorerView.FromManaged(view);
+                __view = global::ABI.WindowsUdk.UI.Shell.FileExplorerView.FromManaged(view);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __view, &__retval));
                 global::System.GC.KeepAlive(_obj);
                 return global::WinRT.MarshalInspectable<object>.FromAbi(__retval);

@@ -14,6 +14,10 @@ namespace WindowsUdk.UI
 
     public sealed partial class FontIconInfo : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_IFontIconInfoFactory;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
         private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject) this).NativeObject.ThisPtr;
 
@@ -25,7 +29,7 @@ namespace WindowsUdk.UI
 
         public FontIconInfo(global::System.String fontFamily, global::System.String Glyph)
         {
-            nint _retval = _IFontIconInfoFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_UI_IFontIconInfoFactory, fontFamily, Glyph);
+            nint _retval = global::ABI.WindowsUdk.UI.IFontIconInfoFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_UI_IFontIconInfoFactory, fontFamily, Glyph);
 
             try
             {

@@ -58,6 +58,26 @@ namespace ABI.WindowsUdk.UI.Shell
                 global::WinRT.MarshalInspectable<object>.DisposeAbi(__target);
             }
         }
+        public static unsafe global::Windows.ApplicationModel.DataTransfer.DataPackageOperation PerformDrop(global::WinRT.IObjectReference _obj, global::Windows.ApplicationModel.DataTransfer.DataPackageView dataPackage, global::Windows.ApplicationModel.DataTransfer.DataPackageOperation allowedOperations, global::Windows.ApplicationModel.DataTransfer.DragDrop.DragDropModifiers modifiers, global::Windows.Foundation.Point pointerLocation, object target)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __dataPackage = default;
+            global::System.IntPtr __target = default;
+            global::Windows.ApplicationModel.DataTransfer.DataPackageOperation __retval = default;
+            try
+            {
+                __dataPackage = global::ABI.Windows.ApplicationModel.DataTransfer.DataPackageView.FromManaged(dataPackage);
+                __target = global::WinRT.MarshalInspectable<object>.FromManaged(target);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.ApplicationModel.DataTransfer.DataPackageOperation, global::Windows.ApplicationModel.DataTransfer.DragDrop.DragDropModifiers, global::Windows.Foundation.Point, global::System.IntPtr, global::Windows.ApplicationModel.DataTransfer.DataPackageOperation*, int>**)ThisPtr)[19](ThisPtr, __dataPackage, allowedOperations, modifiers, pointerLocation, __target, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__dataPackage);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__target);
+            }
+        }
         public static unsafe DataPackageOperation DragLeave(global::WinRT.IObjectReference _obj, object target)
         {
             var ThisPtr = _obj.ThisPtr;
@@ -207,6 +227,7 @@ namespace ABI.WindowsUdk.UI.Shell
     [global::System.Runtime.InteropServices.Guid("9EBD353B-B2F5-5140-90BB-AED9DEF6357B")]
     internal unsafe partial interface IFileExplorerFolderViewController : global::WindowsUdk.UI.Shell.IFileExplorerFolderViewController
     {
+        private static volatile ConditionalWeakTable<global::WindowsUdk.UI.Shell.IFileExplorerFolderViewController, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerFolderViewController, object>>> _ItemCollectionChanged_tokenTables;
         public static new readonly nint AbiToProjectionVftablePtr;
         unsafe static IFileExplorerFolderViewController()
         {

@@ -43,5 +43,25 @@ namespace ABI.WindowsUdk.UI{
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.IFontIconInfoFactory.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("7E9AA1FD-1336-519D-A7F8-94AA58D94BAD");
+        public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, string fontFamily, string Glyph)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __fontFamily = default;
+            global::System.IntPtr __Glyph = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __fontFamily = global::WinRT.MarshalString.FromManaged(fontFamily);
+                __Glyph = global::WinRT.MarshalString.FromManaged(Glyph);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __fontFamily, __Glyph, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__fontFamily);
+                global::WinRT.MarshalString.DisposeAbi(__Glyph);
+            }
+        }
     }
 }

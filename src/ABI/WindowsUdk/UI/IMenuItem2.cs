@@ -42,6 +42,27 @@ namespace ABI.WindowsUdk.UI
 
     public static class IMenuItem2Methods
     {
+        public static unsafe global::Windows.Foundation.IAsyncAction InvokeAsync(global::WinRT.IObjectReference _obj, global::Windows.System.LauncherOptions options, global::Windows.UI.Core.CoreDispatcher dispatcher)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __options = default;
+            global::System.IntPtr __dispatcher = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __options = global::ABI.Windows.System.LauncherOptions.FromManaged(options);
+                __dispatcher = global::ABI.Windows.UI.Core.CoreDispatcher.FromManaged(dispatcher);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __options, __dispatcher, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__options);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__dispatcher);
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.DisposeAbi(__retval);
+            }
+        }
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.IMenuItem2.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("A4DE6045-4A32-577C-AE2B-AC529D74EEFB");

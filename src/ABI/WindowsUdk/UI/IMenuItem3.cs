@@ -42,6 +42,27 @@ namespace ABI.WindowsUdk.UI
 
     public static class IMenuItem3Methods
     {
+        public static unsafe global::Windows.Foundation.IAsyncAction InvokeMicrosoftUIDispatchingAsync(global::WinRT.IObjectReference _obj, global::Windows.System.LauncherOptions options, object microsoftUIDispatchingDispatcherQueue)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __options = default;
+            global::System.IntPtr __microsoftUIDispatchingDispatcherQueue = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __options = global::ABI.Windows.System.LauncherOptions.FromManaged(options);
+                __microsoftUIDispatchingDispatcherQueue = global::WinRT.MarshalInspectable<object>.FromManaged(microsoftUIDispatchingDispatcherQueue);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __options, __microsoftUIDispatchingDispatcherQueue, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__options);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__microsoftUIDispatchingDispatcherQueue);
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.DisposeAbi(__retval);
+            }
+        }
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.IMenuItem3.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("1089E5DC-08A5-5ABC-900C-E8DF231ED071");

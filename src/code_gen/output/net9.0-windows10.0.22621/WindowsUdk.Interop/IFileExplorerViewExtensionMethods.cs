@@ -20,6 +20,7 @@ namespace ABI.WindowsUdk.UI.Shell
 
     public static unsafe partial class IFileExplorerViewMethods
     {
+        private static volatile ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerView, object>>> _LocationChanged_;
         private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerView, object>>> MakeLocationChangedTable()
         {
             _ = global::System.Threading.Interlocked.CompareExchange(ref _LocationChanged_, new ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerView, object>>>(), null);
@@ -92,6 +93,7 @@ namespace ABI.WindowsUdk.UI.Shell
     [Guid("541A751C-910C-54D9-8644-87683DCBB8D8")]
     internal partial interface IFileExplorerView : global::WindowsUdk.UI.Shell.IFileExplorerView
     {
+        private static volatile ConditionalWeakTable<global::WindowsUdk.UI.Shell.IFileExplorerView, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerView, object>>> _LocationChanged_tokenTables;
         public static new readonly nint AbiToProjectionVftablePtr;
         unsafe static IFileExplorerView()
         {

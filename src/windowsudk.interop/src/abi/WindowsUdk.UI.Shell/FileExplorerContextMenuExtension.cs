@@ -9,8 +9,8 @@ namespace ABI.WindowsUdk.UI.Shell
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct FileExplorerContextMenuExtension
     {
-        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.FileExplorerContextMenuExtension obj) => (obj is not null) ? global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.FileExplorerContextMenuExtension>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IFileExplorerContextMenuExtensionMethods.IID, isBackedByAbi: true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.FileExplorerContextMenuExtension obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, IFileExplorerContextMenuExtensionMethods.IID, isBackedByAbi: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.FileExplorerContextMenuExtension obj) => (obj is not null) ? global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.FileExplorerContextMenuExtension>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IFileExplorerContextMenuExtensionMethods.IID, true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.FileExplorerContextMenuExtension obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, IFileExplorerContextMenuExtensionMethods.IID, true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => (value is not null) ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
         public static global::WindowsUdk.UI.Shell.FileExplorerContextMenuExtension FromAbi(nint thisPtr) => global::WindowsUdk.UI.Shell.FileExplorerContextMenuExtension.FromAbi(thisPtr);
         public static nint FromManaged(global::WindowsUdk.UI.Shell.FileExplorerContextMenuExtension obj) => (obj is not null) ? CreateMarshaler2(obj).Detach() : IntPtr.Zero;

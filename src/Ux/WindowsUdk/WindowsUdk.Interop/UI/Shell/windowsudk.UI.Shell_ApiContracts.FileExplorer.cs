@@ -163,6 +163,9 @@ namespace WindowsUdk.UI.Shell
     public interface IFileExplorerCommandBarController
     {
         global::Windows.Storage.IStorageItem ActiveViewLocation { get; }
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerCommandBarController, object> ActiveViewLocationChanged;
+        global::WindowsUdk.UI.Shell.FileExplorerCommandSource CommandSource { get; }
+        global::WindowsUdk.UI.Shell.FileExplorerStorageProviderStatusUISource StatusUISource { get; }
     }
 }
 #pragma warning disable CS0169, CS0649
@@ -178,6 +181,7 @@ namespace WindowsUdk.UI.Shell
     {
         global::Windows.Foundation.Size GetHeight(global::Windows.Foundation.Size explorerWindowSize);
         bool ShouldExtendViewIntoTitlebar();
+        global::Windows.UI.Xaml.FrameworkElement GetView(global::WindowsUdk.UI.Shell.FileExplorerCommandBarController controller);
     }
 }
 #pragma warning disable CS0169, CS0649
@@ -273,6 +277,11 @@ namespace WindowsUdk.UI.Shell
         global::Windows.ApplicationModel.DataTransfer.DataPackageOperation PerformDrop(global::Windows.ApplicationModel.DataTransfer.DataPackageView dataPackage, global::Windows.ApplicationModel.DataTransfer.DataPackageOperation allowedOperations, global::Windows.ApplicationModel.DataTransfer.DragDrop.DragDropModifiers modifiers, global::Windows.Foundation.Point pointerLocation, object target);
         void DragCompleted(global::Windows.ApplicationModel.DataTransfer.DataPackageOperation performedOp);
         object ItemCollection { get; }
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerFolderViewController, object> ItemCollectionChanged;
+        void ActivateSelection(global::WindowsUdk.UI.Shell.InputDeviceInfo inputDeviceInfo);
+        void ShowContextMenuForSelection(global::WindowsUdk.UI.Shell.InputDeviceInfo inputDeviceInfo);
+        void ShowContextMenuForBackground(global::WindowsUdk.UI.Shell.InputDeviceInfo inputDeviceInfo);
+        global::WindowsUdk.UI.Shell.FolderViewSettings FolderViewSettings { get; }
     }
 }
 #pragma warning disable CS0169, CS0649
@@ -373,6 +382,7 @@ namespace WindowsUdk.UI.Shell
     {
         double PercentComplete { get; }
         global::WindowsUdk.UI.Shell.FileExplorerProgressIndicatorStatus Status { get; }
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerProgressIndicatorSource, object> Changed;
     }
 }
 #pragma warning disable CS0169, CS0649
@@ -390,6 +400,7 @@ namespace WindowsUdk.UI.Shell
         string PlaceholderText { get; }
         string SearchText { get; set; }
         bool TakeFocus { get; }
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerSearchController, object> Changed;
     }
 }
 #pragma warning disable CS0169, CS0649
@@ -405,5 +416,7 @@ namespace WindowsUdk.UI.Shell
     {
         uint EstimatedCount { get; }
         global::Windows.Storage.IStorageItem PrimarySelectedItem { get; }
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerSelectionSource, object> Changed;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerSelectionSource, object> PrimarySelectedItemPropertiesChanged;
     }
 }

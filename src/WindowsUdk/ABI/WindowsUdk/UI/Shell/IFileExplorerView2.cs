@@ -10,6 +10,7 @@ namespace ABI.WindowsUdk.UI.Shell
     [Guid("F4B9FDF0-E8C1-5F24-A9D0-E1A278CEAE31")]
     internal unsafe partial interface IFileExplorerView2 : global::WindowsUdk.UI.Shell.IFileExplorerView2
     {
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Shell.IFileExplorerView2, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerView, object>>> _LocationItemCountChanged_tokenTables;
         public static readonly IntPtr AbiToProjectionVftablePtr;
         unsafe static IFileExplorerView2()
         {

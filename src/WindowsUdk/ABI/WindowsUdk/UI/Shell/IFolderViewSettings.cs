@@ -10,6 +10,7 @@ namespace ABI.WindowsUdk.UI.Shell
     [Guid("EBA603E7-6C30-50BF-A710-E50324CA3B37")]
     internal unsafe partial interface IFolderViewSettings : global::WindowsUdk.UI.Shell.IFolderViewSettings
     {
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Shell.IFolderViewSettings, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FolderViewSettings, object>>> _Changed_tokenTables;
         public static readonly IntPtr AbiToProjectionVftablePtr;
         unsafe static IFolderViewSettings()
         {

@@ -24,6 +24,9 @@ namespace WindowsUdk.UI.Shell
     public interface IFileExplorerView
     {
         Windows.Storage.IStorageItem Location { get; }
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerView, object> LocationChanged;
+        global::WindowsUdk.UI.Shell.FileExplorerCommandSource CommandSource { get; }
+        global::WindowsUdk.UI.Shell.FileExplorerSelectionSource SelectionSource { get; }
     }
 
     [WindowsRuntimeType("windowsudk")]
@@ -33,6 +36,7 @@ namespace WindowsUdk.UI.Shell
     public interface IFileExplorerView2
     {
         uint LocationItemCount { get; }
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerView, object> LocationItemCountChanged;
     }
 
     [WindowsRuntimeType("windowsudk")]
@@ -65,6 +69,7 @@ namespace WindowsUdk.UI.Shell
         bool HideFileNames { get; }
         uint ImageHeight { get; set; }
         IReadOnlyList<Windows.Storage.Search.SortEntry> SortOrder { get; }
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FolderViewSettings, object> Changed;
     }
 
     [WindowsRuntimeType("windowsudk")]

@@ -10,6 +10,7 @@ namespace ABI.WindowsUdk.UI.Shell
 
     public static partial class IFileExplorerCommandBarControllerMethods
     {
+        private static volatile ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerCommandBarController, object>>> _ActiveViewLocationChanged_;
         private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerCommandBarController, object>>> MakeActiveViewLocationChangedTable() =>
             Interlocked.CompareExchange(ref _ActiveViewLocationChanged_, new ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerCommandBarController, object>>>(), null) ??
                 _ActiveViewLocationChanged_;
