@@ -18,6 +18,17 @@ namespace ABI.WindowsUdk.UI.Themes
     internal interface IThemeColorsStatics : global::WindowsUdk.UI.Themes.IThemeColorsStatics
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IThemeColorsStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Themes.IThemeColorsStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_IsThemeColorsDisabledByPolicy_0;
+            ((delegate* unmanaged[Stdcall]<nint, AccentColorSource*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Source_1;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Themes.AccentColorSource, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_put_Source_2;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Color*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_ManualAccentColor_3;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Color, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_put_ManualAccentColor_4;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Color, global::WindowsUdk.UI.Themes.AccentColorConstraints*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_GetFailingConstraints_5;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_IsThemeColorsDisabledByPolicy_0(nint thisPtr, byte* result)
@@ -64,6 +75,26 @@ namespace ABI.WindowsUdk.UI.Themes
             try
             {
                 __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Themes.IThemeColorsStatics>(thisPtr).Source;
+
+                *value = __value;
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_ManualAccentColor_3(nint thisPtr, global::Windows.UI.Color* value)
+        {
+            global::Windows.UI.Color __value = default;
+            *value = default;
+
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Themes.IThemeColorsStatics>(thisPtr).ManualAccentColor;
 
                 *value = __value;
             }
@@ -131,6 +162,46 @@ namespace ABI.WindowsUdk.UI.Themes
                 return ExceptionHelpers.GetHRForException(__exception__);
             }
             return 0;
+        }
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("8B48DF3A-4B2C-560E-AD21-5F061E72BA2B");
+
+        static unsafe VisualThemeChangedHandler()
+        {
+            AbiToProjectionVftablePtr = ComWrappersSupport.AllocateVtableMemory(typeof(VisualThemeChangedHandler), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Themes.VisualTheme, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
+        }
+
+        private sealed partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+        {
+            public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> nativeDelegate)
+            {
+                _nativeDelegate = nativeDelegate;
+            }
+
+            global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _nativeDelegate;
+
+            bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+
+            public unsafe void Invoke(global::WindowsUdk.UI.Themes.VisualTheme theme)
+            {
+                global::System.IntPtr ThisPtr = _nativeDelegate.ThisPtr;
+                var abiInvoke = ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Themes.VisualTheme, int>)(*(void***)ThisPtr)[3]);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(abiInvoke(ThisPtr, theme));
+                global::System.GC.KeepAlive(_nativeDelegate);
+            }
+
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+                => global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new (), null) ?? _queryInterfaceCache;
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+                => global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new (), null) ?? _additionalTypeData;
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         }
 
         public static readonly nint AbiToProjectionVftablePtr;
