@@ -1,0 +1,66 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Windows.Foundation;
+using WindowsUdk.UI.Shell;
+using WindowsUdkStandIn;
+using Xunit;
+
+namespace InteropTests;
+
+// J3: File Explorer extensions, through the projection with the stand-in host.
+public class FileExplorerTests
+{
+    [Fact]
+    public void FileExplorer_extensions_statics_views_properties_and_events()
+    {
+        // statics of the extension classes, with arguments that cross the ABI
+        Assert.Equal(default(Size), FileExplorerCommandBarExtension.GetHeight(new Size(800, 600)));
+        Assert.False(FileExplorerCommandBarExtension.ShouldExtendViewIntoTitlebar());
+        Assert.Empty(FileExplorerContextMenuExtension.GetMenuItems(FileExplorerContextMenuSource.DirectoryBackground, ".txt"));
+        var call = StandInHost.CallsTo("WindowsUdk.UI.Shell.FileExplorerCommandBarExtension").Last(c => c.Member == "GetHeight");
+        Assert.Equal(new Size(800, 600), call.Args[0]);
+
+        // a folder view extension from a controller, its folder view, a method with arguments, an event
+        var controller = StandInHost.Create<FileExplorerFolderViewController>();
+        var gallery = FileExplorerFolderViewExtension.GetGalleryView(controller);
+        var folderView = gallery.FileExplorerFolderView;
+        Assert.NotNull(folderView);
+        folderView.Select(SelectionAction.SelectAll);
+        Assert.Contains(StandInHost.Calls, c => c.Member == "Select" && Equals(c.Args[0], SelectionAction.SelectAll));
+
+        int changed = 0;
+        TypedEventHandler<FileExplorerFolderView, object> handler = (sender, args) => changed++;
+        folderView.ContentsChanged += handler;
+        StandInHost.Raise(folderView, "ContentsChanged", folderView, null);
+        folderView.ContentsChanged -= handler;
+        StandInHost.Raise(folderView, "ContentsChanged", folderView, null);
+        Assert.Equal(1, changed);
+
+        // a property put and read back through the view settings
+        var settings = controller.FolderViewSettings;
+        settings.ImageHeight = 96;
+        Assert.Equal(96u, settings.ImageHeight);
+
+        // the details pane view for a File Explorer view
+        var view = StandInHost.Create<FileExplorerView>();
+        FileExplorerDetailsPaneExtension.GetView(view);
+        Assert.Contains(StandInHost.CallsTo("WindowsUdk.UI.Shell.FileExplorerDetailsPaneExtension"), c => c.Member == "GetView");
+    }
+
+    [Fact]
+    public void FileExplorer_errors_and_null_values_cross_the_ABI()
+    {
+        const string commandBar = "WindowsUdk.UI.Shell.FileExplorerCommandBarExtension";
+        using (StandInHost.Fail(commandBar, "GetHeight", unchecked((int)0x80070057))) // E_INVALIDARG
+            Assert.Throws<ArgumentException>(() => FileExplorerCommandBarExtension.GetHeight(new Size(1, 1)));
+
+        // a null object in, a null IReference<uint> out, a null string in
+        Assert.Null(FileExplorerDetailsPaneExtension.GetView(null));
+        Assert.Null(StandInHost.CallsTo("WindowsUdk.UI.Shell.FileExplorerDetailsPaneExtension").Last(c => c.Member == "GetView").Args[0]);
+        var folderView = FileExplorerFolderViewExtension.GetHomeView(StandInHost.Create<FileExplorerFolderViewController>()).FileExplorerFolderView;
+        Assert.Null(folderView.IndexOf(new object()));
+        FileExplorerContextMenuExtension.GetMenuItems(FileExplorerContextMenuSource.Other, null);
+        Assert.Equal("", StandInHost.Calls.Last(c => c.Member == "GetMenuItems").Args[1]);
+    }
+}
