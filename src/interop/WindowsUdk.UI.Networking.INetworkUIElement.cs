@@ -17,6 +17,8 @@ namespace ABI.WindowsUdk.UI.Networking
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     internal partial interface INetworkUIElement : global::WindowsUdk.UI.Networking.INetworkUIElement
     {
+        private static volatile ConditionalWeakTable<global::WindowsUdk.UI.Networking.INetworkUIElement, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.INetworkUIElement, global::WindowsUdk.UI.Networking.NetworkUIElementAvailableNetworkChangedEventArgs>>> _AvailableNetworkChanged_tokenTables;
+        private static volatile ConditionalWeakTable<global::WindowsUdk.UI.Networking.INetworkUIElement, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.INetworkUIElement, global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs>>> _PromptRequested_tokenTables;
         public static readonly IntPtr AbiToProjectionVftablePtr;
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]

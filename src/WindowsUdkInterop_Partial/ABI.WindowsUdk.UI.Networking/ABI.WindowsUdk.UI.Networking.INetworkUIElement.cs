@@ -12,6 +12,8 @@ namespace ABI.WindowsUdk.UI.Networking
 {
     public static partial class INetworkUIElementMethods
     {
+        private static volatile ConditionalWeakTable<object, EventSource<TypedEventHandler<global::WindowsUdk.UI.Networking.INetworkUIElement, global::WindowsUdk.UI.Networking.NetworkUIElementAvailableNetworkChangedEventArgs>>> _AvailableNetworkChanged_;
+        private static volatile ConditionalWeakTable<object, EventSource<TypedEventHandler<global::WindowsUdk.UI.Networking.INetworkUIElement, global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs>>> _PromptRequested_;
         public static (Action<TypedEventHandler<global::WindowsUdk.UI.Networking.INetworkUIElement, global::WindowsUdk.UI.Networking.NetworkUIElementAvailableNetworkChangedEventArgs>>, Action<TypedEventHandler<global::WindowsUdk.UI.Networking.INetworkUIElement, global::WindowsUdk.UI.Networking.NetworkUIElementAvailableNetworkChangedEventArgs>>) Get_AvailableNetworkChanged(global::WinRT.IObjectReference _obj, object _thisObj)
         {
             var EventSource = Get_AvailableNetworkChanged2(_obj, _thisObj);

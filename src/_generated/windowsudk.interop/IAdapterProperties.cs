@@ -9,6 +9,15 @@ namespace WindowsUdk.UI.Networking
     [global::WinRT.WindowsRuntimeHelperTypeAttribute(typeof(global::ABI.WindowsUdk.UI.Networking.IAdapterProperties))]
     public interface IAdapterProperties
     {
+        global::WindowsUdk.UI.Networking.AdapterStatistics GetStatistics();
+        global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Networking.DnsServer> Ipv4DnsServers
+        {
+            get;
+        }
+        global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Networking.DnsServer> Ipv6DnsServers
+        {
+            get;
+        }
         string DefaultIpv4Gateway
         {
             get;

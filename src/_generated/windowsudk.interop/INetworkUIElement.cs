@@ -23,6 +23,15 @@ namespace WindowsUdk.UI.Networking
         /// The IsParentOfVirtualAdapter method is designed for cases where a physical network adapter can support multiple virtual network adapters on the same physical link. It tells you whether the network interface ID you passed in is a virtual adapter that is associated with a particular network. This is useful, for example, in projection scenarios, where multiple virtual network adapters may be created on the head unit and all of them could be connected to the same network. Instead of enumerating those virtual adapters, you can just pass one of them in to this method, which will then return true if that adapter can connect to this network.
         /// </summary>
         bool IsParentOfVirtualAdapter(global::System.Guid networkInterfaceId);
+        void StartConnection(global::WindowsUdk.UI.Networking.AvailableNetwork network, global::WindowsUdk.UI.Networking.NetworkConnectMode connectMode, global::WindowsUdk.UI.Networking.NetworkRoamingMode roamingMode, ulong WindowId);
+        global::WindowsUdk.UI.Networking.StaticIpConfiguration GetStaticIpConfiguration(global::WindowsUdk.UI.Networking.IpFamily ipFamily);
+        void SetStaticIpConfiguration(global::WindowsUdk.UI.Networking.StaticIpConfiguration configuration);
+        global::WindowsUdk.UI.Networking.AdapterProperties AdapterProperties
+        {
+            get;
+        }
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.INetworkUIElement, global::WindowsUdk.UI.Networking.NetworkUIElementAvailableNetworkChangedEventArgs> AvailableNetworkChanged;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.INetworkUIElement, global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs> PromptRequested;
         global::WindowsUdk.UI.Networking.ActionRequiredReason ActionRequiredReason
         {
             get;

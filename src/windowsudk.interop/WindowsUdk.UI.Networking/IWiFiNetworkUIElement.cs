@@ -11,6 +11,7 @@ namespace ABI.WindowsUdk.UI.Networking
     [Guid("7F29D5C4-12E2-59DD-8973-D11C0BF7CC55")]
     internal unsafe partial interface IWiFiNetworkUIElement : global::WindowsUdk.UI.Networking.IWiFiNetworkUIElement
     {
+        private static volatile ConditionalWeakTable<global::WindowsUdk.UI.Networking.IWiFiNetworkUIElement, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.WiFiNetworkUIElement, object>>> _ConfiguredProfilesChanged_tokenTables;
         public static readonly nint AbiToProjectionVftablePtr;
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]

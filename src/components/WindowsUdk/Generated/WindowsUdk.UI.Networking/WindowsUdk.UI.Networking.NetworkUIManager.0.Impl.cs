@@ -12,6 +12,8 @@ namespace ABI.WindowsUdk.UI.Networking
 {
     public static partial class INetworkUIManagerMethods
     {
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.NetworkUIManager, global::WindowsUdk.UI.Networking.NetworkUIManagerAirplaneModeChangedEventArgs>>> _AirplaneModeChanged_;
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.NetworkUIManager, global::WindowsUdk.UI.Networking.NetworkUIManagerUIChangedEventArgs>>> _NetworkUIElementChanged_;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.NetworkUIManager, global::WindowsUdk.UI.Networking.NetworkUIManagerAirplaneModeChangedEventArgs>>> MakeAirplaneModeChangedTable() =>
             global::System.Threading.Interlocked.CompareExchange(ref _AirplaneModeChanged_, [], null) ?? _AirplaneModeChanged_;
 
@@ -54,6 +56,8 @@ namespace ABI.WindowsUdk.UI.Networking
     [global::System.Runtime.InteropServices.Guid("20d4c09f-f889-5834-8a5b-1cf67c8cef3c")]
     internal partial interface INetworkUIManager : global::WindowsUdk.UI.Networking.INetworkUIManager
     {
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.NetworkUIManager, global::WindowsUdk.UI.Networking.NetworkUIManagerAirplaneModeChangedEventArgs>>> _AirplaneModeChanged_tokenTables;
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.NetworkUIManager, global::WindowsUdk.UI.Networking.NetworkUIManagerUIChangedEventArgs>>> _NetworkUIElementChanged_tokenTables;
         public static readonly IntPtr AbiToProjectionVftablePtr;
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         unsafe private static int Do_Abi_GetNetworkUIElementsForKind_5(IntPtr thisPtr, global::WindowsUdk.UI.Networking.NetworkUIElementKind kind, IntPtr* result)

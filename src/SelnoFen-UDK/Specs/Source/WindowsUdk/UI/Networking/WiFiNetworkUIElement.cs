@@ -15,6 +15,10 @@ namespace WindowsUdk.UI.Networking
     [global::ABI.WindowsUdk.UI.Networking.WiFiNetworkUIElementRcwFactory]
     public sealed partial class WiFiNetworkUIElement : global::WindowsUdk.UI.Networking.INetworkUIElement, ICustomQueryInterface, IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Networking_INetworkUIElement;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner?.ThisPtr ?? ((IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Networking_IWiFiNetworkUIElement => _inner;
         private IObjectReference Make___objRef_global__WindowsUdk_UI_Networking_INetworkUIElement()

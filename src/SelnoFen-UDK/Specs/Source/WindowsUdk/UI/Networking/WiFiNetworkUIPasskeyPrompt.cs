@@ -14,6 +14,10 @@ namespace WindowsUdk.UI.Networking
     [global::ABI.WindowsUdk.UI.Networking.WiFiNetworkUIPasskeyPromptRcwFactory]
     public sealed partial class WiFiNetworkUIPasskeyPrompt : global::WindowsUdk.UI.Networking.INetworkPromptUI, ICustomQueryInterface, IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner?.ThisPtr ?? ((IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Networking_IWiFiNetworkUIPasskeyPrompt => _inner;
         private IObjectReference Make___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI()

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.Marshalling;
 using ABI.Windows.Foundation;
 using ABI.Windows.Storage.Streams;
-using ABI.WindowsUdk.UI.CompanionDeviceManagement;
 using ABI.WindowsUdk.UI.Networking;
 using WinRT;
 using WindowsUdkUINetworkingIWiFiEapMethodClass = global::ABI.WindowsUdk.UI.Networking.IWiFiEapMethod;
