@@ -8,6 +8,8 @@ namespace WinRT
         _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Networking_INetworkUIElement__global__WindowsUdk_UI_Networking_NetworkUIElementAvailableNetworkChangedEventArgs_
         : ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.INetworkUIElement, global::WindowsUdk.UI.Networking.NetworkUIElementAvailableNetworkChangedEventArgs>>
     {
+        private static readonly bool initialized;
+
         internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Networking_INetworkUIElement__global__WindowsUdk_UI_Networking_NetworkUIElementAvailableNetworkChangedEventArgs_(
             WinRT.IObjectReference obj,
             delegate* unmanaged[Stdcall]<System.IntPtr, System.IntPtr, global::WinRT.EventRegistrationToken*, int> addHandler,

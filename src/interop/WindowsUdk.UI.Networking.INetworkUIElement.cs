@@ -20,6 +20,31 @@ namespace ABI.WindowsUdk.UI.Networking
         private static volatile ConditionalWeakTable<global::WindowsUdk.UI.Networking.INetworkUIElement, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.INetworkUIElement, global::WindowsUdk.UI.Networking.NetworkUIElementAvailableNetworkChangedEventArgs>>> _AvailableNetworkChanged_tokenTables;
         private static volatile ConditionalWeakTable<global::WindowsUdk.UI.Networking.INetworkUIElement, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.INetworkUIElement, global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs>>> _PromptRequested_tokenTables;
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static INetworkUIElement()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Networking.INetworkUIElement), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 20);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Name_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_ConnectionName_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Guid*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_NetworkInterfaceId_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.UI.Networking.NetworkUIElementKind*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_MediaKind_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_BrandingIconPath_4;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.UI.Networking.NetworkConnectivity*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_get_Connectivity_5;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.UI.Networking.NetworkBlockedReason*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_BlockedReason_6;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.UI.Networking.ActionRequiredReason*, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_get_ActionRequiredReason_7;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_get_AdapterProperties_8;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WindowsUdk.UI.Networking.NetworkConnectMode, global::WindowsUdk.UI.Networking.NetworkRoamingMode, ulong, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_StartConnection_9;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_CancelConnection_10;
+            ((delegate* unmanaged[Stdcall]<IntPtr, ulong, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_ResumeConnection_11;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_Disconnect_12;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.Guid, byte*, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_IsParentOfVirtualAdapter_13;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.UI.Networking.IpFamily, IntPtr*, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_GetStaticIpConfiguration_14;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_SetStaticIpConfiguration_15;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_add_AvailableNetworkChanged_16;
+            ((delegate* unmanaged[Stdcall]<IntPtr, EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[23] = &Do_Abi_remove_AvailableNetworkChanged_17;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[24] = &Do_Abi_add_PromptRequested_18;
+            ((delegate* unmanaged[Stdcall]<IntPtr, EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[25] = &Do_Abi_remove_PromptRequested_19;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_get_Name_0(IntPtr thisPtr, IntPtr* value)
@@ -294,6 +319,24 @@ namespace ABI.WindowsUdk.UI.Networking
 
         private static ConditionalWeakTable<global::WindowsUdk.UI.Networking.INetworkUIElement, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.INetworkUIElement, global::WindowsUdk.UI.Networking.NetworkUIElementAvailableNetworkChangedEventArgs>>> _AvailableNetworkChanged_TokenTables => _AvailableNetworkChanged_tokenTables ?? MakeAvailableNetworkChangedTable();
 
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_AvailableNetworkChanged_16(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Networking.INetworkUIElement>(thisPtr);
+                var __handler = global::WinRT.MarshalDelegate.FromAbi<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.INetworkUIElement, global::WindowsUdk.UI.Networking.NetworkUIElementAvailableNetworkChangedEventArgs>>(handler);
+                *token = _AvailableNetworkChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.AvailableNetworkChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+        }
+
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_remove_AvailableNetworkChanged_17(IntPtr thisPtr, EventRegistrationToken token)
         {
@@ -319,6 +362,24 @@ namespace ABI.WindowsUdk.UI.Networking
         }
 
         private static ConditionalWeakTable<global::WindowsUdk.UI.Networking.INetworkUIElement, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.INetworkUIElement, global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs>>> _PromptRequested_TokenTables => _PromptRequested_tokenTables ?? MakePromptRequestedTable();
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_PromptRequested_18(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Networking.INetworkUIElement>(thisPtr);
+                var __handler = global::WinRT.MarshalDelegate.FromAbi<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.INetworkUIElement, global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs>>(handler);
+                *token = _PromptRequested_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.PromptRequested += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_remove_PromptRequested_19(IntPtr thisPtr, EventRegistrationToken token)
@@ -478,6 +539,24 @@ namespace ABI.WindowsUdk.UI.Networking
                 global::ABI.WindowsUdk.UI.Networking.INetworkUIElementMethods.Get_PromptRequested2(_obj, (IWinRTObject)this).Subscribe(value);
             }
             remove => global::ABI.WindowsUdk.UI.Networking.INetworkUIElementMethods.Get_PromptRequested2(((IWinRTObject)this).GetObjectReferenceForType(typeof(global::WindowsUdk.UI.Networking.INetworkUIElement).TypeHandle), (IWinRTObject)this).Unsubscribe(value);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_NetworkInterfaceId_2(global::System.IntPtr thisPtr, global::System.Guid* value)
+        {
+            global::System.Guid __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Networking.INetworkUIElement>(thisPtr).NetworkInterfaceId;
+                *value = __value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
         }
     }
 }

@@ -62,41 +62,6 @@ namespace WinRT
                 });
         }
     }
-    internal sealed class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Networking_WiFiNetworkUIElement__object_ : ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.WiFiNetworkUIElement, object>>
-    {
-        private static readonly bool initialized;
-
-        internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Networking_WiFiNetworkUIElement__object_(WinRT.IObjectReference obj, delegate* unmanaged[Stdcall]<IntPtr, IntPtr, WinRT.EventRegistrationToken*, int> addHandler, delegate* unmanaged[Stdcall]<IntPtr, WinRT.EventRegistrationToken, int> removeHandler, int index) : base(obj, addHandler, removeHandler, index) 
-        {
-            _ = initialized;
-        }
-
-        protected override WinRT.ObjectReferenceValue CreateMarshaler(global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.WiFiNetworkUIElement, object> handler)
-        {
-            return ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.WiFiNetworkUIElement, object>.CreateMarshaler2(handler);
-        }
-
-        protected override ABI.WinRT.Interop.EventSourceState<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.WiFiNetworkUIElement, object>> CreateEventSourceState() => 
-            new EventState(ObjectReference.ThisPtr, Index);
-
-        static _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Networking_WiFiNetworkUIElement__object_()
-        {
-            initialized = WinRT.GenericTypeInstantiations.Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Networking_WiFiNetworkUIElement__object.EnsureInitialized();
-        }
-
-        private sealed class EventState : ABI.WinRT.Interop.EventSourceState<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.WiFiNetworkUIElement, object>>
-        {
-            public EventState(IntPtr obj, int index) : base(obj, index) { }
-
-            protected override global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.WiFiNetworkUIElement, object> GetEventInvoke()
-                => new global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.WiFiNetworkUIElement, object>((global::WindowsUdk.UI.Networking.WiFiNetworkUIElement sender, object args) => 
-                {
-                    var targetDelegate = TargetDelegate;
-                    if (targetDelegate is null) return;
-                    targetDelegate(sender, args);
-                });
-        }
-    }
     internal sealed class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_FileExplorerTabsController__object_ : ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerTabsController, object>>
     {
         private static readonly bool initialized;
@@ -132,41 +97,6 @@ namespace WinRT
                 });
         }
     }
-    internal sealed class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Networking_INetworkUIElement__global__WindowsUdk_UI_Networking_NetworkUIElementPromptRequestedEventArgs_ : ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.INetworkUIElement, global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs>>
-    {
-        private static readonly bool initialized;
-
-        internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Networking_INetworkUIElement__global__WindowsUdk_UI_Networking_NetworkUIElementPromptRequestedEventArgs_(WinRT.IObjectReference obj, delegate* unmanaged[Stdcall]<IntPtr, IntPtr, WinRT.EventRegistrationToken*, int> addHandler, delegate* unmanaged[Stdcall]<IntPtr, WinRT.EventRegistrationToken, int> removeHandler, int index) : base(obj, addHandler, removeHandler, index) 
-        {
-            _ = initialized;
-        }
-
-        protected override WinRT.ObjectReferenceValue CreateMarshaler(global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.INetworkUIElement, global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs> handler)
-        {
-            return ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.INetworkUIElement, global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs>.CreateMarshaler2(handler);
-        }
-
-        protected override ABI.WinRT.Interop.EventSourceState<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.INetworkUIElement, global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs>> CreateEventSourceState() => 
-            new EventState(ObjectReference.ThisPtr, Index);
-
-        static _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Networking_INetworkUIElement__global__WindowsUdk_UI_Networking_NetworkUIElementPromptRequestedEventArgs_()
-        {
-            initialized = WinRT.GenericTypeInstantiations.Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Networking_INetworkUIElement__WindowsUdk_UI_Networking_NetworkUIElementPromptRequestedEventArgs.EnsureInitialized();
-        }
-
-        private sealed class EventState : ABI.WinRT.Interop.EventSourceState<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.INetworkUIElement, global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs>>
-        {
-            public EventState(IntPtr obj, int index) : base(obj, index) { }
-
-            protected override global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.INetworkUIElement, global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs> GetEventInvoke()
-                => new global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.INetworkUIElement, global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs>((global::WindowsUdk.UI.Networking.INetworkUIElement sender, global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs args) => 
-                {
-                    var targetDelegate = TargetDelegate;
-                    if (targetDelegate is null) return;
-                    targetDelegate(sender, args);
-                });
-        }
-    }
     internal sealed class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Input_SystemButtonEventController__object_ : ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.SystemButtonEventController, object>>
     {
         private static readonly bool initialized;
@@ -195,41 +125,6 @@ namespace WinRT
 
             protected override global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.SystemButtonEventController, object> GetEventInvoke()
                 => new global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.SystemButtonEventController, object>((global::WindowsUdk.UI.Input.SystemButtonEventController sender, object args) => 
-                {
-                    var targetDelegate = TargetDelegate;
-                    if (targetDelegate is null) return;
-                    targetDelegate(sender, args);
-                });
-        }
-    }
-    internal sealed class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Networking_NetworkUIManager__global__WindowsUdk_UI_Networking_NetworkUIManagerAirplaneModeChangedEventArgs_ : ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.NetworkUIManager, global::WindowsUdk.UI.Networking.NetworkUIManagerAirplaneModeChangedEventArgs>>
-    {
-        private static readonly bool initialized;
-
-        internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Networking_NetworkUIManager__global__WindowsUdk_UI_Networking_NetworkUIManagerAirplaneModeChangedEventArgs_(WinRT.IObjectReference obj, delegate* unmanaged[Stdcall]<IntPtr, IntPtr, WinRT.EventRegistrationToken*, int> addHandler, delegate* unmanaged[Stdcall]<IntPtr, WinRT.EventRegistrationToken, int> removeHandler, int index) : base(obj, addHandler, removeHandler, index) 
-        {
-            _ = initialized;
-        }
-
-        protected override WinRT.ObjectReferenceValue CreateMarshaler(global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.NetworkUIManager, global::WindowsUdk.UI.Networking.NetworkUIManagerAirplaneModeChangedEventArgs> handler)
-        {
-            return ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.NetworkUIManager, global::WindowsUdk.UI.Networking.NetworkUIManagerAirplaneModeChangedEventArgs>.CreateMarshaler2(handler);
-        }
-
-        protected override ABI.WinRT.Interop.EventSourceState<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.NetworkUIManager, global::WindowsUdk.UI.Networking.NetworkUIManagerAirplaneModeChangedEventArgs>> CreateEventSourceState() => 
-            new EventState(ObjectReference.ThisPtr, Index);
-
-        static _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Networking_NetworkUIManager__global__WindowsUdk_UI_Networking_NetworkUIManagerAirplaneModeChangedEventArgs_()
-        {
-            initialized = WinRT.GenericTypeInstantiations.Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Networking_NetworkUIManager__WindowsUdk_UI_Networking_NetworkUIManagerAirplaneModeChangedEventArgs.EnsureInitialized();
-        }
-
-        private sealed class EventState : ABI.WinRT.Interop.EventSourceState<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.NetworkUIManager, global::WindowsUdk.UI.Networking.NetworkUIManagerAirplaneModeChangedEventArgs>>
-        {
-            public EventState(IntPtr obj, int index) : base(obj, index) { }
-
-            protected override global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.NetworkUIManager, global::WindowsUdk.UI.Networking.NetworkUIManagerAirplaneModeChangedEventArgs> GetEventInvoke()
-                => new global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.NetworkUIManager, global::WindowsUdk.UI.Networking.NetworkUIManagerAirplaneModeChangedEventArgs>((global::WindowsUdk.UI.Networking.NetworkUIManager sender, global::WindowsUdk.UI.Networking.NetworkUIManagerAirplaneModeChangedEventArgs args) => 
                 {
                     var targetDelegate = TargetDelegate;
                     if (targetDelegate is null) return;

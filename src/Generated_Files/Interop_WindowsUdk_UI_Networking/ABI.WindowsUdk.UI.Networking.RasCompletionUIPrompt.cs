@@ -4,8 +4,8 @@ namespace ABI.WindowsUdk.UI.Networking
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct RasCompletionUIPrompt
     {
-        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Networking.RasCompletionUIPrompt obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Networking.RasCompletionUIPrompt>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.UI.Networking.IRasCompletionUIPromptMethods.IID, trustedType: true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Networking.RasCompletionUIPrompt obj) => global::WinRT.MarshalInspectable<global::System.Object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.UI.Networking.IRasCompletionUIPromptMethods.IID, trustedType: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Networking.RasCompletionUIPrompt obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Networking.RasCompletionUIPrompt>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.UI.Networking.IRasCompletionUIPromptMethods.IID, true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Networking.RasCompletionUIPrompt obj) => global::WinRT.MarshalInspectable<global::System.Object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.UI.Networking.IRasCompletionUIPromptMethods.IID, true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<global::System.Object>.GetAbi(value) : (nint)0;
         public static global::WindowsUdk.UI.Networking.RasCompletionUIPrompt FromAbi(nint thisPtr) => global::WindowsUdk.UI.Networking.RasCompletionUIPrompt.FromAbi(thisPtr);
         public static nint FromManaged(global::WindowsUdk.UI.Networking.RasCompletionUIPrompt obj) => obj is not null ? CreateMarshaler2(obj).Detach() : (nint)0;

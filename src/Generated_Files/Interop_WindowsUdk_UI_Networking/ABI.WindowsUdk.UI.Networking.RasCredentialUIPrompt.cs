@@ -4,8 +4,8 @@ namespace ABI.WindowsUdk.UI.Networking
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct RasCredentialUIPrompt
     {
-        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Networking.RasCredentialUIPrompt obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Networking.RasCredentialUIPrompt>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.UI.Networking.IRasCredentialUIPromptMethods.IID, trustedType: true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Networking.RasCredentialUIPrompt obj) => global::WinRT.MarshalInspectable<global::System.Object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.UI.Networking.IRasCredentialUIPromptMethods.IID, trustedType: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Networking.RasCredentialUIPrompt obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Networking.RasCredentialUIPrompt>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.UI.Networking.IRasCredentialUIPromptMethods.IID, true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Networking.RasCredentialUIPrompt obj) => global::WinRT.MarshalInspectable<global::System.Object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.UI.Networking.IRasCredentialUIPromptMethods.IID, true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<global::System.Object>.GetAbi(value) : (nint)0;
         public static global::WindowsUdk.UI.Networking.RasCredentialUIPrompt FromAbi(nint thisPtr) => global::WindowsUdk.UI.Networking.RasCredentialUIPrompt.FromAbi(thisPtr);
         public static nint FromManaged(global::WindowsUdk.UI.Networking.RasCredentialUIPrompt obj) => obj is not null ? CreateMarshaler2(obj).Detach() : (nint)0;

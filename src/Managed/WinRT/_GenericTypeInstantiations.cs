@@ -40,33 +40,6 @@ namespace WinRT.GenericTypeInstantiations
 {
     using global::System;
 
-    internal static partial class @Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Networking_NetworkUIManager__WindowsUdk_UI_Networking_NetworkUIManagerAirplaneModeChangedEventArgs
-    {
-        public static unsafe bool EnsureInitialized() { return Initialized; }
-        private static bool Initialized { get; } = Init();
-
-        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_Invoke(IntPtr thisPtr, IntPtr sender, IntPtr args)
-        {
-            try
-            {
-                TypedEventHandlerMethods<WindowsUdk.UI.Networking.NetworkUIManager, nint, WindowsUdk.UI.Networking.NetworkUIManagerAirplaneModeChangedEventArgs, nint>.Abi_Invoke(thisPtr, ABI.WindowsUdk.UI.Networking.NetworkUIManager.FromAbi(sender), ABI.WindowsUdk.UI.Networking.NetworkUIManagerAirplaneModeChangedEventArgs.FromAbi(args));
-            }
-            catch (Exception __exception__)
-            {
-                ExceptionHelpers.SetErrorInfo(__exception__);
-                return ExceptionHelpers.GetHRForException(__exception__);
-            }
-
-            return 0;
-        }
-    }
-}
-
-namespace WinRT.GenericTypeInstantiations
-{
-    using global::System;
-
     internal static partial class @Windows_Foundation_Collections_IVectorView_1_WindowsUdk_System_A9Settings_A9CaptureResourcePolicy
     {
         public static unsafe bool EnsureInitialized() { return Initialized; }

@@ -36,6 +36,7 @@ namespace WindowsUdk.UI.Networking
         {
             get;
         }
+        global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Networking.NetworkUICertificateInfo> CertificateInfos { get; }
     }
     #pragma warning restore CA1418
     #pragma warning restore CA1416

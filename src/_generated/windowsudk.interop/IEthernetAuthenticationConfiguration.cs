@@ -49,6 +49,7 @@ namespace WindowsUdk.UI.Networking
             get;
             set;
         }
+        bool Equals(global::WindowsUdk.UI.Networking.EthernetAuthenticationConfiguration configuration);
     }
     #pragma warning restore CA1418
     #pragma warning restore CA1416

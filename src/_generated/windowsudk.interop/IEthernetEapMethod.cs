@@ -19,6 +19,7 @@ namespace WindowsUdk.UI.Networking
         {
             get;
         }
+        global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Networking.EthernetEapMethod> InnerMethods { get; }
     }
     #pragma warning restore CA1418
     #pragma warning restore CA1416

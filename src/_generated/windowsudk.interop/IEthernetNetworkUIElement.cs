@@ -26,6 +26,9 @@ namespace WindowsUdk.UI.Networking
             get;
             set;
         }
+        global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Networking.EthernetEapMethod> GetConfigurableEapMethods();
+        global::WindowsUdk.UI.Networking.EthernetAuthenticationConfiguration GetEapConfiguration();
+        void SetEapConfiguration(global::WindowsUdk.UI.Networking.EthernetAuthenticationConfiguration pEthernetAuthenticationConfiguration);
     }
     #pragma warning restore CA1418
     #pragma warning restore CA1416

@@ -21,6 +21,9 @@ namespace WindowsUdk.UI.Networking
         {
             get;
         }
+        global::WindowsUdk.UI.Networking.AdapterProperties GetProperties();
+        global::WindowsUdk.UI.Networking.StaticIpConfiguration GetStaticIpConfiguration(global::WindowsUdk.UI.Networking.IpFamily ipFamily);
+        void SetStaticIpConfiguration(global::WindowsUdk.UI.Networking.StaticIpConfiguration configuration);
     }
     #pragma warning restore CA1418
     #pragma warning restore CA1416

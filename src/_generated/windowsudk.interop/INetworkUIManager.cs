@@ -19,6 +19,10 @@ namespace WindowsUdk.UI.Networking
         global::WindowsUdk.UI.Networking.INetworkUIElement GetNetworkUIElementForInterface(global::System.Guid networkInterfaceId);
         void StartTethering(global::System.Guid sourcePublicNetworkInterfaceId, global::System.Guid destinationPrivateNetworkInterfaceId);
         void StopTethering();
+        global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Networking.NetworkAdapter> GetAdapters();
+        global::WindowsUdk.UI.Networking.NetworkAdapter GetAdapterForNetworkInterface(global::System.Guid networkInterfaceId);
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.NetworkUIManager, global::WindowsUdk.UI.Networking.NetworkUIManagerUIChangedEventArgs> NetworkUIElementChanged;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.NetworkUIManager, global::WindowsUdk.UI.Networking.NetworkUIManagerAirplaneModeChangedEventArgs> AirplaneModeChanged;
         bool IsAirplaneModeChangeAllowed
         {
             get;

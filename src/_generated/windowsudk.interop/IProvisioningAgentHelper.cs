@@ -23,6 +23,7 @@ namespace WindowsUdk.UI.Networking
         {
             get;
         }
+        global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Networking.WifiProfileInfo> WiFiProfileInfos { get; }
     }
     #pragma warning restore CA1418
     #pragma warning restore CA1416

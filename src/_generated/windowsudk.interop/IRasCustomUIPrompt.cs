@@ -15,6 +15,7 @@ namespace WindowsUdk.UI.Networking
         {
             get;
         }
+        global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Networking.NetworkUIVpnCustomInputItem> CustomInputList { get; }
     }
     #pragma warning restore CA1418
     #pragma warning restore CA1416

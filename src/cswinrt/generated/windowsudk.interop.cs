@@ -192,15 +192,6 @@ namespace WinRT.GenericTypeInstantiations
 
 namespace WinRT.GenericTypeInstantiations
 {
-    internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Networking_DnsServer
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-    }
-}
-
-namespace WinRT.GenericTypeInstantiations
-{
     internal static partial class Windows_Foundation_IAsyncOperation_1_WindowsUdk_Security_Authentication_Web_Provider_UserOnboardingStage
     {
         public static bool EnsureInitialized() => Initialized;
@@ -255,15 +246,6 @@ namespace WinRT.GenericTypeInstantiations
 
 namespace WinRT.GenericTypeInstantiations
 {
-    internal static partial class Windows_Foundation_Collections_IVector_1_WindowsUdk_UI_Networking_AvailableNetwork
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-    }
-}
-
-namespace WinRT.GenericTypeInstantiations
-{
     internal static partial class Windows_Foundation_Collections_IIterable_1_WindowsUdk_AI_MachineLearning_WiseRankableItem
     {
         public static bool EnsureInitialized() => Initialized;
@@ -272,39 +254,6 @@ namespace WinRT.GenericTypeInstantiations
             ABI.System.Collections.Generic.IEnumerableMethods<global::WindowsUdk.AI.MachineLearning.WiseRankableItem, nint>.
                 InitRcwHelper(&First);
             return true;
-        }
-        private static bool Initialized { get; } = Init();
-    }
-}
-
-namespace WinRT.GenericTypeInstantiations
-{
-    internal static partial class Windows_Foundation_Collections_IVector_1_WindowsUdk_UI_Networking_INetworkUIElement
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-    }
-}
-
-namespace WinRT.GenericTypeInstantiations
-{
-    internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Networking_INetworkUIElement__WindowsUdk_UI_Networking_NetworkUIElementPromptRequestedEventArgs
-    {
-        public static bool EnsureInitialized() => Initialized;
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_Invoke(nint thisPtr, nint sender, nint args)
-        {
-            try
-            {
-                ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Networking.INetworkUIElement, nint, global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs, nint>.
-                    Abi_Invoke(thisPtr, MarshalInterface<global::WindowsUdk.UI.Networking.INetworkUIElement>.FromAbi(sender), ABI.WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs.FromAbi(args));
-            }
-            catch (global::System.Exception e)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(e);
-                return global::WinRT.ExceptionHelpers.GetHRForException(e);
-            }
-            return 0;
         }
         private static bool Initialized { get; } = Init();
     }
@@ -557,21 +506,6 @@ namespace WinRT.GenericTypeInstantiations
         {
             ABI.Windows.Foundation.IAsyncOperationMethods<global::WindowsUdk.UI.Input.Text.DictatedTextInputSession, nint>.
                 InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
-            return true;
-        }
-        private static bool Initialized { get; } = Init();
-    }
-}
-
-namespace WinRT.GenericTypeInstantiations
-{
-    internal static partial class Windows_Foundation_Collections_IIterable_1_WindowsUdk_UI_Networking_WiFiEapMethod
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static unsafe bool Init()
-        {
-            ABI.System.Collections.Generic.IEnumerableMethods<global::WindowsUdk.UI.Networking.WiFiEapMethod, nint>.
-                InitRcwHelper(&First);
             return true;
         }
         private static bool Initialized { get; } = Init();

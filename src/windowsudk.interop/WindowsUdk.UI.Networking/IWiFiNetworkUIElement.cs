@@ -13,6 +13,42 @@ namespace ABI.WindowsUdk.UI.Networking
     {
         private static volatile ConditionalWeakTable<global::WindowsUdk.UI.Networking.IWiFiNetworkUIElement, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.WiFiNetworkUIElement, object>>> _ConfiguredProfilesChanged_tokenTables;
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IWiFiNetworkUIElement()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Networking.IWiFiNetworkUIElement), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 31);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, uint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_SignalStrengthBars_0;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_IsRoaming_1;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_IsTethering_2;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_IsAutoConnect_3;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_IsAutoRoaming_4;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_get_IsSecure_5;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_IsRadioOn_6;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_IsRadioOn_7;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_get_CanChangeRadioState_8;
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_RequestScan_9;
+            ((delegate* unmanaged[Stdcall]<nint, Guid, nint*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_GetAvailableNetwork_10;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_GetAvailableNetworks_11;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_get_ConfiguredProfiles_12;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_get_Settings_13;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Networking.NetworkCategory*, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_get_ConnectedNetworkCategory_14;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_get_CanSetConnectedNetworkCategory_15;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Networking.NetworkCategory, ulong, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_SetConnectedNetworkCategory_16;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[23] = &Do_Abi_GetProfile_17;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WindowsUdk.UI.Networking.WiFiProfileDeleteStatus*, int>*)AbiToProjectionVftablePtr)[24] = &Do_Abi_DeleteProfile_18;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[25] = &Do_Abi_add_ConfiguredProfilesChanged_19;
+            ((delegate* unmanaged[Stdcall]<nint, EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[26] = &Do_Abi_remove_ConfiguredProfilesChanged_20;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[27] = &Do_Abi_GetPendingNotificationProfileName_21;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Networking.WiFiPowerBackOnOption*, int>*)AbiToProjectionVftablePtr)[28] = &Do_Abi_get_PowerBackOnOption_22;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.TimeSpan*, int>*)AbiToProjectionVftablePtr)[29] = &Do_Abi_get_PowerBackOnDelay_23;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Networking.WiFiPowerBackOnOption, ABI.System.TimeSpan, int>*)AbiToProjectionVftablePtr)[30] = &Do_Abi_SetPowerBackOnOption_24;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[31] = &Do_Abi_GetConfigurableEapMethods_25;
+            ((delegate* unmanaged[Stdcall]<nint, nint, byte, byte, global::WindowsUdk.UI.Networking.WiFiSecurityType, nint, int>*)AbiToProjectionVftablePtr)[32] = &Do_Abi_ConfigureProfile_26;
+            ((delegate* unmanaged[Stdcall]<nint, nint, byte, byte, global::WindowsUdk.UI.Networking.WiFiSecurityType, nint, nint, nint, nint, nint, int>*)AbiToProjectionVftablePtr)[33] = &Do_Abi_ConfigureEapProfile_27;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Networking.WiFiSecurityType, byte*, int>*)AbiToProjectionVftablePtr)[34] = &Do_Abi_IsSecurityTypeSupported_28;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[35] = &Do_Abi_GetAdapterPropertiesForAdditionalStations_29;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[36] = &Do_Abi_get_IsScanInProgress_30;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_get_SignalStrengthBars_0(nint thisPtr, uint* value)
@@ -262,6 +298,24 @@ namespace ABI.WindowsUdk.UI.Networking
         }
         private static ConditionalWeakTable<global::WindowsUdk.UI.Networking.IWiFiNetworkUIElement, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.WiFiNetworkUIElement, object>>> MakeConfiguredProfilesChangedTable() => global::System.Threading.Interlocked.CompareExchange(ref _ConfiguredProfilesChanged_tokenTables, new (), null) ?? _ConfiguredProfilesChanged_tokenTables;
         private static ConditionalWeakTable<global::WindowsUdk.UI.Networking.IWiFiNetworkUIElement, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.WiFiNetworkUIElement, object>>> _ConfiguredProfilesChanged_TokenTables => _ConfiguredProfilesChanged_tokenTables ?? MakeConfiguredProfilesChangedTable();
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_ConfiguredProfilesChanged_19(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Networking.IWiFiNetworkUIElement>(thisPtr);
+                var __handler = global::WinRT.MarshalDelegate.FromAbi<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.WiFiNetworkUIElement, object>>(handler);
+                *token = _ConfiguredProfilesChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.ConfiguredProfilesChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_remove_ConfiguredProfilesChanged_20(nint thisPtr, EventRegistrationToken token)
@@ -521,6 +575,24 @@ namespace ABI.WindowsUdk.UI.Networking
             {
                 ExceptionHelpers.SetErrorInfo(__exception__);
                 return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_PowerBackOnDelay_23(global::System.IntPtr thisPtr, global::ABI.System.TimeSpan* value)
+        {
+            global::System.TimeSpan __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Networking.IWiFiNetworkUIElement>(thisPtr).PowerBackOnDelay;
+                *value = global::ABI.System.TimeSpan.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
             }
             return 0;
         }

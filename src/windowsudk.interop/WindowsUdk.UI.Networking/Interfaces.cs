@@ -29,6 +29,7 @@ namespace WindowsUdk.UI.Networking
     {
         // Methods
         public bool IsSupported();
+        global::WindowsUdk.UI.Networking.WiFiDirectDeviceInfo Current { get; }
     }
 
     [WindowsRuntimeType("windowsudk")]
@@ -73,6 +74,8 @@ namespace WindowsUdk.UI.Networking
         public void AddDnsServer(string dnsServer, EncryptedDnsProtocols requestedDnsProtocols, string dohTemplate);
         public string ToJson();
         public void LoadFromJson(string json);
+        global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Networking.DnsServer> DnsServers { get; }
+        bool Equals(global::WindowsUdk.UI.Networking.StaticIpConfiguration configuration);
     }
 
     [WindowsRuntimeType("windowsudk")]
@@ -86,6 +89,7 @@ namespace WindowsUdk.UI.Networking
         public WiFiProtocolType ProtocolType { get; }
         public WiFiSecurityType SecurityType { get; }
         public string Ssid { get; }
+        global::WindowsUdk.UI.Networking.WiFiProfile Profile { get; }
     }
 
     [WindowsRuntimeType("windowsudk")]
@@ -100,6 +104,7 @@ namespace WindowsUdk.UI.Networking
         public bool IsEnhancedOpenNetwork { get; }
         public bool IsHotspot2Enabled { get; }
         public string VenueUrl { get; }
+        global::WindowsUdk.UI.Networking.HotspotAdditionalMetadata GetHotspotMetadata();
     }
 
     [WindowsRuntimeType("windowsudk")]
@@ -111,6 +116,7 @@ namespace WindowsUdk.UI.Networking
         // Properties
         public uint EapMethodId { get; }
         public string Name { get; }
+        public global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Networking.WiFiEapMethod> InnerMethods { get; }
     }
 
     [WindowsRuntimeType("windowsudk")]
@@ -148,6 +154,8 @@ namespace WindowsUdk.UI.Networking
 
         // Methods
         public string GetPlaintextPassKey();
+        public global::WindowsUdk.UI.Networking.StaticIpConfiguration GetStaticIpConfiguration(global::WindowsUdk.UI.Networking.IpFamily ipFamily);
+        public void SetStaticIpConfiguration(global::WindowsUdk.UI.Networking.StaticIpConfiguration configuration);
     }
 
     [WindowsRuntimeType("windowsudk")]
@@ -163,6 +171,7 @@ namespace WindowsUdk.UI.Networking
         // Methods
         public Windows.Foundation.Deferral GetDeferral();
         public void SetSelectedCertificateIndex(uint certificateIndex);
+        public global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Networking.NetworkUICertificateInfo> CertificateInfos { get; }
     }
 
     [WindowsRuntimeType("windowsudk")]
@@ -193,6 +202,16 @@ namespace WindowsUdk.UI.Networking
         public void SetPowerBackOnOption(WiFiPowerBackOnOption powerBackOnOption, TimeSpan delay);
         public void ConfigureProfile(string ssid, bool connectAutomatically, bool isHidden, WiFiSecurityType securityType, string passkey);
         public bool IsSecurityTypeSupported(WiFiSecurityType securityType);
+        public global::WindowsUdk.UI.Networking.AvailableNetwork GetAvailableNetwork(global::System.Guid hashedNetworkId);
+        public global::System.Collections.Generic.IList<global::WindowsUdk.UI.Networking.AvailableNetwork> GetAvailableNetworks();
+        public global::WindowsUdk.UI.Networking.WiFiProfile GetProfile(string profileName);
+        public global::WindowsUdk.UI.Networking.WiFiProfileDeleteStatus DeleteProfile(global::WindowsUdk.UI.Networking.WiFiProfile wiFiProfile);
+        public global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Networking.WiFiEapMethod> GetConfigurableEapMethods();
+        public void ConfigureEapProfile(string ssid, bool connectAutomatically, bool isHidden, global::WindowsUdk.UI.Networking.WiFiSecurityType securityType, global::WindowsUdk.UI.Networking.WiFiEapMethod outerMethod, global::System.Collections.Generic.IEnumerable<global::WindowsUdk.UI.Networking.WiFiEapMethod> selectedInnerMethods, string anonymousIdentity, string serverName, global::System.Collections.Generic.IEnumerable<string> serverHashes);
+        public global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Networking.WiFiAdapterProperties> GetAdapterPropertiesForAdditionalStations();
+        public global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Networking.WiFiProfile> ConfiguredProfiles { get; }
+        public global::WindowsUdk.UI.Networking.WiFiSettings Settings { get; }
+        public event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Networking.WiFiNetworkUIElement, object> ConfiguredProfilesChanged;
     }
 
     [WindowsRuntimeType("windowsudk")]

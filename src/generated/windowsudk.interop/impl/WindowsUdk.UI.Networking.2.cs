@@ -3,8 +3,8 @@ namespace ABI.WindowsUdk.UI.Networking
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct NetworkUIProgressPrompt
     {
-        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Networking.NetworkUIProgressPrompt obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Networking.NetworkUIProgressPrompt>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.UI.Networking.INetworkUIProgressPromptMethods.IID, preventReleaseOnDispose: true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Networking.NetworkUIProgressPrompt obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.UI.Networking.INetworkUIProgressPromptMethods.IID, preventReleaseOnDispose: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Networking.NetworkUIProgressPrompt obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Networking.NetworkUIProgressPrompt>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.UI.Networking.INetworkUIProgressPromptMethods.IID, true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Networking.NetworkUIProgressPrompt obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.UI.Networking.INetworkUIProgressPromptMethods.IID, true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : global::System.IntPtr.Zero;
         public static global::WindowsUdk.UI.Networking.NetworkUIProgressPrompt FromAbi(nint thisPtr) => global::WindowsUdk.UI.Networking.NetworkUIProgressPrompt.FromAbi(thisPtr);
         public static nint FromManaged(global::WindowsUdk.UI.Networking.NetworkUIProgressPrompt obj) => obj is not null ? CreateMarshaler2(obj).Detach() : global::System.IntPtr.Zero;

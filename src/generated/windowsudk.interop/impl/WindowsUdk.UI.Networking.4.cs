@@ -3,8 +3,8 @@ namespace ABI.WindowsUdk.UI.Networking
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct ProvisioningAgentHelper
     {
-        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Networking.ProvisioningAgentHelper obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Networking.ProvisioningAgentHelper>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.UI.Networking.IProvisioningAgentHelperMethods.IID, preventReleaseOnDispose: true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Networking.ProvisioningAgentHelper obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.UI.Networking.IProvisioningAgentHelperMethods.IID, preventReleaseOnDispose: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Networking.ProvisioningAgentHelper obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Networking.ProvisioningAgentHelper>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.UI.Networking.IProvisioningAgentHelperMethods.IID, true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Networking.ProvisioningAgentHelper obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.UI.Networking.IProvisioningAgentHelperMethods.IID, true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : global::System.IntPtr.Zero;
         public static global::WindowsUdk.UI.Networking.ProvisioningAgentHelper FromAbi(nint thisPtr) => global::WindowsUdk.UI.Networking.ProvisioningAgentHelper.FromAbi(thisPtr);
         public static nint FromManaged(global::WindowsUdk.UI.Networking.ProvisioningAgentHelper obj) => obj is not null ? CreateMarshaler2(obj).Detach() : global::System.IntPtr.Zero;

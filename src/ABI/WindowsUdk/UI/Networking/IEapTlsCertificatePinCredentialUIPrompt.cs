@@ -1,6 +1,49 @@
 #pragma warning disable CA1416
 namespace ABI.WindowsUdk.UI.Networking
 {
+    public static partial class IEapTlsCertificatePinCredentialUIPromptMethods
+    {
+        public static unsafe global::Windows.Foundation.Deferral GetDeferral(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<global::Windows.Foundation.Deferral>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("4D403FBD-B0E4-5C5C-91B1-0154A2980042");
+        public static unsafe void SetPassword(global::WinRT.IObjectReference _obj, string password)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __password = default;
+            try
+            {
+                __password = global::WinRT.MarshalString.FromManaged(password);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __password));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__password);
+            }
+        }
+        public static unsafe uint get_ErrorCode(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            uint __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+    }
+
     [global::System.Runtime.InteropServices.Guid("4D403FBD-B0E4-5C5C-91B1-0154A2980042")]
     internal unsafe interface IEapTlsCertificatePinCredentialUIPrompt : global::WindowsUdk.UI.Networking.IEapTlsCertificatePinCredentialUIPrompt
     {

@@ -70,5 +70,55 @@ namespace ABI.WindowsUdk.UI.Networking
     public static class IEapUserIdentityUIPromptMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => IEapUserIdentityUIPrompt.AbiToProjectionVftablePtr;
+
+        public static unsafe global::Windows.Foundation.Deferral GetDeferral(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<global::Windows.Foundation.Deferral>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("7095E20C-9858-5064-8DEE-405D3CC7623B");
+        public static unsafe void SetUserNameAndPassword(global::WinRT.IObjectReference _obj, string userName, string password)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __userName = default;
+            global::System.IntPtr __password = default;
+            try
+            {
+                __userName = global::WinRT.MarshalString.FromManaged(userName);
+                __password = global::WinRT.MarshalString.FromManaged(password);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __userName, __password));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__userName);
+                global::WinRT.MarshalString.DisposeAbi(__password);
+            }
+        }
+        public static unsafe string get_DefaultUsername(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
     }
 }

@@ -51,5 +51,28 @@ namespace ABI.WindowsUdk.UI.Networking
     public static class IEapValidateServerCertificateUIPromptMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => IEapValidateServerCertificateUIPrompt.AbiToProjectionVftablePtr;
+
+        public static unsafe global::Windows.Foundation.Deferral GetDeferral(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<global::Windows.Foundation.Deferral>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("52C33F84-2D26-5ADD-80AF-55962A5BD424");
+        public static unsafe void SetIsConfirmed(global::WinRT.IObjectReference _obj, bool isConfirmed)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[7](ThisPtr, (byte)(isConfirmed ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 }

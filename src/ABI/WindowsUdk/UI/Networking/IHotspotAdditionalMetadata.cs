@@ -22,7 +22,7 @@ namespace ABI.WindowsUdk.UI.Networking
             try
             {
                 __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Networking.IHotspotAdditionalMetadata>(thisPtr).CellularBars;
-                *value = global::WinRT.MarshalInspectable<object>.FromManaged(__value);
+                *value = global::ABI.System.Nullable<uint>.FromManaged(__value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -40,7 +40,7 @@ namespace ABI.WindowsUdk.UI.Networking
             try
             {
                 __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Networking.IHotspotAdditionalMetadata>(thisPtr).RemainingBatteryPercent;
-                *value = global::WinRT.MarshalInspectable<object>.FromManaged(__value);
+                *value = global::ABI.System.Nullable<uint>.FromManaged(__value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -54,5 +54,37 @@ namespace ABI.WindowsUdk.UI.Networking
     public static class IHotspotAdditionalMetadataMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => IHotspotAdditionalMetadata.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("15892E0E-9548-5104-B361-1B40DEB4A08C");
+        public static unsafe global::System.Nullable<uint> get_CellularBars(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return (global::System.Nullable<uint>)global::ABI.System.Nullable<uint>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::System.Nullable<uint> get_RemainingBatteryPercent(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return (global::System.Nullable<uint>)global::ABI.System.Nullable<uint>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 }

@@ -35,5 +35,15 @@ namespace ABI.WindowsUdk.UI.Networking
     public static class INetworkPromptUIMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => INetworkPromptUI.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("687C3C36-C045-50F2-962C-DBB138494824");
+        public static unsafe global::WindowsUdk.UI.Networking.NetworkPromptUIKind get_Kind(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.UI.Networking.NetworkPromptUIKind __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Networking.NetworkPromptUIKind*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 }

@@ -70,5 +70,55 @@ namespace ABI.WindowsUdk.UI.Networking
     public static class IRasPasswordChangeUIPromptMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => IRasPasswordChangeUIPrompt.AbiToProjectionVftablePtr;
+
+        public static unsafe void ChangePassword(global::WinRT.IObjectReference _obj, string currentPassword, string newPassword)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __currentPassword = default;
+            global::System.IntPtr __newPassword = default;
+            try
+            {
+                __currentPassword = global::WinRT.MarshalString.FromManaged(currentPassword);
+                __newPassword = global::WinRT.MarshalString.FromManaged(newPassword);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __currentPassword, __newPassword));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__currentPassword);
+                global::WinRT.MarshalString.DisposeAbi(__newPassword);
+            }
+        }
+        public static unsafe global::Windows.Foundation.Deferral GetDeferral(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<global::Windows.Foundation.Deferral>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("4095B833-98CC-5B43-BE9C-6BD6EB180140");
+        public static unsafe string get_PreviousPassword(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
     }
 }

@@ -105,5 +105,84 @@ namespace ABI.WindowsUdk.UI.Networking
     public static class IRasVendorCustomAuthenticationUIPromptMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => IRasVendorCustomAuthenticationUIPrompt.AbiToProjectionVftablePtr;
+
+        public static unsafe global::Windows.Foundation.Deferral GetDeferral(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<global::Windows.Foundation.Deferral>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("96C853DB-F490-5F90-8418-2073A7BE13C3");
+        public static unsafe void SetCustomInput(global::WinRT.IObjectReference _obj, string userName, string pin, string token)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __userName = default;
+            global::System.IntPtr __pin = default;
+            global::System.IntPtr __token = default;
+            try
+            {
+                __userName = global::WinRT.MarshalString.FromManaged(userName);
+                __pin = global::WinRT.MarshalString.FromManaged(pin);
+                __token = global::WinRT.MarshalString.FromManaged(token);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[10](ThisPtr, __userName, __pin, __token));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__userName);
+                global::WinRT.MarshalString.DisposeAbi(__pin);
+                global::WinRT.MarshalString.DisposeAbi(__token);
+            }
+        }
+        public static unsafe void SetUsernameAndPassword(global::WinRT.IObjectReference _obj, string userName, string password)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __userName = default;
+            global::System.IntPtr __password = default;
+            try
+            {
+                __userName = global::WinRT.MarshalString.FromManaged(userName);
+                __password = global::WinRT.MarshalString.FromManaged(password);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr, __userName, __password));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__userName);
+                global::WinRT.MarshalString.DisposeAbi(__password);
+            }
+        }
+        public static unsafe string get_DefaultUserName(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe bool get_IsRetry(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
 }

@@ -51,5 +51,37 @@ namespace ABI.WindowsUdk.UI.Networking
     public static class IWiFiNetworkUISsidPromptMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => IWiFiNetworkUISsidPrompt.AbiToProjectionVftablePtr;
+
+        public static unsafe global::Windows.Foundation.Deferral GetDeferral(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<global::Windows.Foundation.Deferral>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("153DBB99-5207-5323-9FE7-B874CC7F0AFD");
+        public static unsafe void SetSsidResult(global::WinRT.IObjectReference _obj, string ssid)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __ssid = default;
+            try
+            {
+                __ssid = global::WinRT.MarshalString.FromManaged(ssid);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __ssid));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__ssid);
+            }
+        }
     }
 }

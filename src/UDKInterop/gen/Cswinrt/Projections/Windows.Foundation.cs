@@ -61,14 +61,6 @@ namespace WinRT.GenericTypeInstantiations
 }
 namespace WinRT.GenericTypeInstantiations
 {
-    internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Networking_NetworkUICertificateInfo
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-    }
-}
-namespace WinRT.GenericTypeInstantiations
-{
     internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_FolderViewSettings__object
     {
         public static bool EnsureInitialized() => Initialized;
@@ -257,14 +249,6 @@ namespace WinRT.GenericTypeInstantiations
 namespace WinRT.GenericTypeInstantiations
 {
     internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Shell_DisplayMonitorInfo
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-    }
-}
-namespace WinRT.GenericTypeInstantiations
-{
-    internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Networking_WiFiProfile
     {
         public static bool EnsureInitialized() => Initialized;
         private static bool Initialized { get; } = Init();

@@ -13,6 +13,16 @@ namespace ABI.WindowsUdk.UI.Networking
     public static class INetworkUIManagerAirplaneModeChangedEventArgsMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Networking.INetworkUIManagerAirplaneModeChangedEventArgs.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("9973853f-9a52-508e-aa1a-83e087374ec6");
+        public static unsafe bool get_IsAirplaneModeChanged(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
 }
 namespace ABI.WindowsUdk.UI.Networking
@@ -21,6 +31,12 @@ namespace ABI.WindowsUdk.UI.Networking
     internal interface INetworkUIManagerAirplaneModeChangedEventArgs : global::WindowsUdk.UI.Networking.INetworkUIManagerAirplaneModeChangedEventArgs
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static INetworkUIManagerAirplaneModeChangedEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Networking.INetworkUIManagerAirplaneModeChangedEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_IsAirplaneModeChanged_0;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         unsafe private static int Do_Abi_get_IsAirplaneModeChanged_0(IntPtr thisPtr, byte* value)
         {

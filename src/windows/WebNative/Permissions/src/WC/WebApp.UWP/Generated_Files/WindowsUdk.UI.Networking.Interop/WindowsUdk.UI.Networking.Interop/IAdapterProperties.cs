@@ -19,6 +19,32 @@ namespace ABI.WindowsUdk.UI.Networking
     internal interface IAdapterProperties : global::WindowsUdk.UI.Networking.IAdapterProperties
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IAdapterProperties()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Networking.IAdapterProperties), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 21);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Guid*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_NetworkInterfaceId_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Manufacturer_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_Description_2;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_DriverVersion_3;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_MacAddress_4;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_get_Ipv4Addresses_5;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_Ipv6Addresses_6;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_get_DefaultIpv4Gateway_7;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_get_DefaultIpv6Gateway_8;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_get_Ipv4DnsServers_9;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_get_Ipv6DnsServers_10;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_get_Ipv4DnsSuffixes_11;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_get_PrimaryDnsSuffix_12;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_get_LinkLocalIpv6Addresses_13;
+            ((delegate* unmanaged[Stdcall]<nint, ulong*, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_get_TransmitLinkSpeedBitsPerSecond_14;
+            ((delegate* unmanaged[Stdcall]<nint, ulong*, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_get_ReceiveLinkSpeedBitsPerSecond_15;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_get_Name_16;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Networking.NetworkMediaKind*, int>*)AbiToProjectionVftablePtr)[23] = &Do_Abi_get_MediaType_17;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[24] = &Do_Abi_get_IsVirtual_18;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[25] = &Do_Abi_get_IsEnabled_19;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[26] = &Do_Abi_GetStatistics_20;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetStatistics_20(nint thisPtr, nint* result)
@@ -433,5 +459,23 @@ namespace ABI.WindowsUdk.UI.Networking
         string global::WindowsUdk.UI.Networking.IAdapterProperties.PrimaryDnsSuffix => IAdapterPropertiesMethods.get_PrimaryDnsSuffix(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::WindowsUdk.UI.Networking.IAdapterProperties).TypeHandle));
         ulong global::WindowsUdk.UI.Networking.IAdapterProperties.ReceiveLinkSpeedBitsPerSecond => IAdapterPropertiesMethods.get_ReceiveLinkSpeedBitsPerSecond(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::WindowsUdk.UI.Networking.IAdapterProperties).TypeHandle));
         ulong global::WindowsUdk.UI.Networking.IAdapterProperties.TransmitLinkSpeedBitsPerSecond => IAdapterPropertiesMethods.get_TransmitLinkSpeedBitsPerSecond(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::WindowsUdk.UI.Networking.IAdapterProperties).TypeHandle));
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_NetworkInterfaceId_0(global::System.IntPtr thisPtr, global::System.Guid* value)
+        {
+            global::System.Guid __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Networking.IAdapterProperties>(thisPtr).NetworkInterfaceId;
+                *value = __value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
     }
 }
