@@ -324,22 +324,6 @@ internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_
 
     private static bool Initialized { get; } = Init();
 }
-internal static partial class Windows_Foundation_Collections_IIterable_1_WindowsUdk_ApplicationModel_OnScreenInput_KeyboardKeyDefinition
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
-    }
-
-    private static unsafe bool Init()
-    {
-        ABI.System.Collections.Generic.IEnumerableMethods<WindowsUdk.ApplicationModel.OnScreenInput.KeyboardKeyDefinition,nint>.InitRcwHelper(
-            &First);
-        return true;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
 internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_Storage_CloudStoreDataNotifier__WindowsUdk_Storage_CloudStoreDataEventArgs
 {
     public static bool EnsureInitialized()

@@ -22,6 +22,10 @@ namespace WindowsUdk.ApplicationModel.OnScreenInput
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(OnScreenInputComponentContract), 65536u)]
     public sealed partial class KeyboardKeyDefinition : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IKeyboardKeyDefinitionFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IKeyboardKeyDefinition => _inner;
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IKeyboardKeyDefinitionFactory
@@ -30,6 +34,26 @@ namespace WindowsUdk.ApplicationModel.OnScreenInput
             {
                 var __ref = ___objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IKeyboardKeyDefinitionFactory;
                 return __ref is not null && __ref.IsInCurrentContext ? __ref : ___objRef_global__WindowsUdk_ApplicationModel_OnScreenInput_IKeyboardKeyDefinitionFactory = global::WinRT.ActivationFactory.Get("WindowsUdk.ApplicationModel.OnScreenInput.KeyboardKeyDefinition", global::ABI.WindowsUdk.ApplicationModel.OnScreenInput.IKeyboardKeyDefinitionFactoryMethods.IID);
+            }
+        }
+        private static class _IKeyboardKeyDefinitionFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::Windows.Foundation.Rect bounds, string keyFace)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::System.IntPtr __keyFace = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __keyFace = global::WinRT.MarshalString.FromManaged(keyFace);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, bounds, __keyFace, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__keyFace);
+                }
             }
         }
         public KeyboardKeyDefinition(global::Windows.Foundation.Rect bounds, string keyFace)

@@ -15,7 +15,18 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
     [global::System.Runtime.InteropServices.Guid("A85E8C07-E209-549D-92CB-0B9167B535AA")]
     internal partial interface IOnScreenInputManager : global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager
     {
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputManager, global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputChangeRequestedEventArgs>>> _ChangeRequested_tokenTables;
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputManager, object>>> _PlacementOptionsUpdated_tokenTables;
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputManager, global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputShellPreferenceUpdatedEventArgs>>> _ShellPreferenceUpdated_tokenTables;
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputManager, global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputShowRequestedEventArgs>>> _ShowRequested_tokenTables;
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputManager, object>>> _XYFocusTransferredFromKeyboard_tokenTables;
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputManager, global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputViewTransferringXYFocusEventArgs>>> _XYFocusTransferringToKeyboard_tokenTables;
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IOnScreenInputManager()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 0);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static global::System.Int32 Do_Abi_ShowAndSetViewPlacement_4(global::System.IntPtr thisPtr, uint applicationViewId, global::System.IntPtr placement, byte reevaluateWhatShouldBeDisplayed)
         {
@@ -147,6 +158,24 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
             return _ChangeRequested_tokenTables;
         }
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputManager, global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputChangeRequestedEventArgs>>> _ChangeRequested_TokenTables => _ChangeRequested_tokenTables ?? MakeChangeRequestedTable();
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_ChangeRequested_2(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager>(thisPtr);
+                var __handler = global::WinRT.MarshalDelegate.FromAbi<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputManager, global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputChangeRequestedEventArgs>>(handler);
+                *token = _ChangeRequested_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.ChangeRequested += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+        }
+
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static global::System.Int32 Do_Abi_remove_ChangeRequested_3(global::System.IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
@@ -170,6 +199,24 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
             return _PlacementOptionsUpdated_tokenTables;
         }
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputManager, object>>> _PlacementOptionsUpdated_TokenTables => _PlacementOptionsUpdated_tokenTables ?? MakePlacementOptionsUpdatedTable();
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_PlacementOptionsUpdated_8(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager>(thisPtr);
+                var __handler = global::WinRT.MarshalDelegate.FromAbi<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputManager, object>>(handler);
+                *token = _PlacementOptionsUpdated_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.PlacementOptionsUpdated += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+        }
+
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static global::System.Int32 Do_Abi_remove_PlacementOptionsUpdated_9(global::System.IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
@@ -193,6 +240,24 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
             return _ShellPreferenceUpdated_tokenTables;
         }
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputManager, global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputShellPreferenceUpdatedEventArgs>>> _ShellPreferenceUpdated_TokenTables => _ShellPreferenceUpdated_tokenTables ?? MakeShellPreferenceUpdatedTable();
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_ShellPreferenceUpdated_11(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager>(thisPtr);
+                var __handler = global::WinRT.MarshalDelegate.FromAbi<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputManager, global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputShellPreferenceUpdatedEventArgs>>(handler);
+                *token = _ShellPreferenceUpdated_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.ShellPreferenceUpdated += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+        }
+
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static global::System.Int32 Do_Abi_remove_ShellPreferenceUpdated_12(global::System.IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
@@ -216,6 +281,24 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
             return _ShowRequested_tokenTables;
         }
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputManager, global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputShowRequestedEventArgs>>> _ShowRequested_TokenTables => _ShowRequested_tokenTables ?? MakeShowRequestedTable();
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_ShowRequested_0(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager>(thisPtr);
+                var __handler = global::WinRT.MarshalDelegate.FromAbi<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputManager, global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputShowRequestedEventArgs>>(handler);
+                *token = _ShowRequested_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.ShowRequested += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+        }
+
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static global::System.Int32 Do_Abi_remove_ShowRequested_1(global::System.IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
@@ -239,6 +322,24 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
             return _XYFocusTransferredFromKeyboard_tokenTables;
         }
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputManager, object>>> _XYFocusTransferredFromKeyboard_TokenTables => _XYFocusTransferredFromKeyboard_tokenTables ?? MakeXYFocusTransferredFromKeyboardTable();
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_XYFocusTransferredFromKeyboard_14(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager>(thisPtr);
+                var __handler = global::WinRT.MarshalDelegate.FromAbi<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputManager, object>>(handler);
+                *token = _XYFocusTransferredFromKeyboard_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.XYFocusTransferredFromKeyboard += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+        }
+
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static global::System.Int32 Do_Abi_remove_XYFocusTransferredFromKeyboard_15(global::System.IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
@@ -262,6 +363,24 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
             return _XYFocusTransferringToKeyboard_tokenTables;
         }
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputManager, global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputViewTransferringXYFocusEventArgs>>> _XYFocusTransferringToKeyboard_TokenTables => _XYFocusTransferringToKeyboard_tokenTables ?? MakeXYFocusTransferringToKeyboardTable();
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_XYFocusTransferringToKeyboard_16(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager>(thisPtr);
+                var __handler = global::WinRT.MarshalDelegate.FromAbi<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputManager, global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputViewTransferringXYFocusEventArgs>>(handler);
+                *token = _XYFocusTransferringToKeyboard_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.XYFocusTransferringToKeyboard += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+        }
+
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static global::System.Int32 Do_Abi_remove_XYFocusTransferringToKeyboard_17(global::System.IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
@@ -291,6 +410,23 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
             get
             {
                 return IOnScreenInputManagerStatics.AbiToProjectionVftablePtr;
+            }
+        }
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("ECBA14B5-1068-5C40-BD64-D1B68DF371AA");
+        public static unsafe global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputManager get_Current(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputManager>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
             }
         }
     }

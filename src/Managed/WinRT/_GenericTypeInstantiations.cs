@@ -559,33 +559,6 @@ namespace WinRT.GenericTypeInstantiations
 {
     using global::System;
 
-    internal static partial class @Windows_Foundation_TypedEventHandler_2_WindowsUdk_ApplicationModel_OnScreenInput_OnScreenShapeWritingState__object
-    {
-        public static unsafe bool EnsureInitialized() { return Initialized; }
-        private static bool Initialized { get; } = Init();
-
-        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_Invoke(IntPtr thisPtr, IntPtr sender, IntPtr args)
-        {
-            try
-            {
-                TypedEventHandlerMethods<WindowsUdk.ApplicationModel.OnScreenInput.OnScreenShapeWritingState, nint, object, nint>.Abi_Invoke(thisPtr, ABI.WindowsUdk.ApplicationModel.OnScreenInput.OnScreenShapeWritingState.FromAbi(sender), MarshalInspectable<object>.FromAbi(args));
-            }
-            catch (Exception __exception__)
-            {
-                ExceptionHelpers.SetErrorInfo(__exception__);
-                return ExceptionHelpers.GetHRForException(__exception__);
-            }
-
-            return 0;
-        }
-    }
-}
-
-namespace WinRT.GenericTypeInstantiations
-{
-    using global::System;
-
     internal static partial class @Windows_Foundation_Collections_IVectorView_1_WindowsUdk_Management_Update_ExperimentalFeature
     {
         public static unsafe bool EnsureInitialized() { return Initialized; }

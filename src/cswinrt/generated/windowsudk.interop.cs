@@ -144,30 +144,6 @@ namespace WinRT.GenericTypeInstantiations
 
 namespace WinRT.GenericTypeInstantiations
 {
-    internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_ApplicationModel_OnScreenInput_TextInputCandidateWindowState__object
-    {
-        public static bool EnsureInitialized() => Initialized;
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_Invoke(nint thisPtr, nint sender, nint args)
-        {
-            try
-            {
-                ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.ApplicationModel.OnScreenInput.TextInputCandidateWindowState, nint, object, nint>.
-                    Abi_Invoke(thisPtr, ABI.WindowsUdk.ApplicationModel.OnScreenInput.TextInputCandidateWindowState.FromAbi(sender), MarshalInspectable<object>.FromAbi(args));
-            }
-            catch (global::System.Exception e)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(e);
-                return global::WinRT.ExceptionHelpers.GetHRForException(e);
-            }
-            return 0;
-        }
-        private static bool Initialized { get; } = Init();
-    }
-}
-
-namespace WinRT.GenericTypeInstantiations
-{
     internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_StartScreen_Implementation_DockedStartController__object
     {
         public static bool EnsureInitialized() => Initialized;
@@ -285,15 +261,6 @@ namespace WinRT.GenericTypeInstantiations
 
 namespace WinRT.GenericTypeInstantiations
 {
-    internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_ApplicationModel_OnScreenInput_TextInputCandidate
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-    }
-}
-
-namespace WinRT.GenericTypeInstantiations
-{
     internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_ShellContentHost__WindowsUdk_UI_Shell_MessageReceivedEventArgs
     {
         public static bool EnsureInitialized() => Initialized;
@@ -304,30 +271,6 @@ namespace WinRT.GenericTypeInstantiations
             {
                 ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.ShellContentHost, nint, global::WindowsUdk.UI.Shell.MessageReceivedEventArgs, nint>.
                     Abi_Invoke(thisPtr, ABI.WindowsUdk.UI.Shell.ShellContentHost.FromAbi(sender), ABI.WindowsUdk.UI.Shell.MessageReceivedEventArgs.FromAbi(args));
-            }
-            catch (global::System.Exception e)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(e);
-                return global::WinRT.ExceptionHelpers.GetHRForException(e);
-            }
-            return 0;
-        }
-        private static bool Initialized { get; } = Init();
-    }
-}
-
-namespace WinRT.GenericTypeInstantiations
-{
-    internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_ApplicationModel_OnScreenInput_TextInputCandidateCollection__WindowsUdk_ApplicationModel_OnScreenInput_InvokeCandidateRequestedEventArgs
-    {
-        public static bool EnsureInitialized() => Initialized;
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_Invoke(nint thisPtr, nint sender, nint args)
-        {
-            try
-            {
-                ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.ApplicationModel.OnScreenInput.TextInputCandidateCollection, nint, global::WindowsUdk.ApplicationModel.OnScreenInput.InvokeCandidateRequestedEventArgs, nint>.
-                    Abi_Invoke(thisPtr, ABI.WindowsUdk.ApplicationModel.OnScreenInput.TextInputCandidateCollection.FromAbi(sender), ABI.WindowsUdk.ApplicationModel.OnScreenInput.InvokeCandidateRequestedEventArgs.FromAbi(args));
             }
             catch (global::System.Exception e)
             {

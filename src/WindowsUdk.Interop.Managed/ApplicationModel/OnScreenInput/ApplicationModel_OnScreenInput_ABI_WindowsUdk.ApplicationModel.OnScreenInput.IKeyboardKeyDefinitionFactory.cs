@@ -3,6 +3,8 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
     public static class IKeyboardKeyDefinitionFactoryMethods
     {
         public static unsafe nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.ApplicationModel.OnScreenInput.IKeyboardKeyDefinitionFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("1957A50F-17B6-58F9-93A9-562860D08975");
     }
 
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "InconsistentNaming")]
@@ -10,6 +12,12 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
     internal unsafe interface IKeyboardKeyDefinitionFactory : global::WindowsUdk.ApplicationModel.OnScreenInput.IKeyboardKeyDefinitionFactory
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IKeyboardKeyDefinitionFactory()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.ApplicationModel.OnScreenInput.IKeyboardKeyDefinitionFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect, nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_CreateInstance_0(nint thisPtr, global::Windows.Foundation.Rect bounds, nint keyFace, nint* value)
@@ -28,5 +36,15 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
             }
             return 0;
         }
+    }
+}
+
+namespace WindowsUdk.ApplicationModel.OnScreenInput
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("1957A50F-17B6-58F9-93A9-562860D08975")]
+    internal interface IKeyboardKeyDefinitionFactory
+    {
+        global::WindowsUdk.ApplicationModel.OnScreenInput.KeyboardKeyDefinition CreateInstance(global::Windows.Foundation.Rect bounds, string keyFace);
     }
 }

@@ -14,6 +14,23 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
     public static class IKeyboardModifiersStateStaticsMethods
     {
         public static unsafe nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.ApplicationModel.OnScreenInput.IKeyboardModifiersStateStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("ECF92440-775F-5D5E-8264-F42EC25E51AF");
+        public static unsafe global::WindowsUdk.ApplicationModel.OnScreenInput.KeyboardModifiersState get_Current(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return KeyboardModifiersState.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "InconsistentNaming")]
@@ -21,6 +38,12 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
     internal unsafe interface IKeyboardModifiersStateStatics : global::WindowsUdk.ApplicationModel.OnScreenInput.IKeyboardModifiersStateStatics
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IKeyboardModifiersStateStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.ApplicationModel.OnScreenInput.IKeyboardModifiersStateStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Current_0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Current_0(nint thisPtr, nint* value)
@@ -39,5 +62,15 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
             }
             return 0;
         }
+    }
+}
+
+namespace WindowsUdk.ApplicationModel.OnScreenInput
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("ECF92440-775F-5D5E-8264-F42EC25E51AF")]
+    internal interface IKeyboardModifiersStateStatics
+    {
+        global::WindowsUdk.ApplicationModel.OnScreenInput.KeyboardModifiersState Current { get; }
     }
 }

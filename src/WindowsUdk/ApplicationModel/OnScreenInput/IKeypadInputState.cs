@@ -11,6 +11,7 @@ namespace WindowsUdk.ApplicationModel.OnScreenInput
     public interface IKeypadInputState
     {
         KeypadInputKeyPressMode KeyPressMode { get; set; }
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState, global::System.Object> KeyPressModeResetByTimer;
     }
 #pragma warning restore CA1416 // Validate platform compatibility
 }

@@ -16,6 +16,14 @@ namespace WindowsUdk.ApplicationModel.OnScreenInput
         void SetInputAppProperty(string key, string value);
         bool TryTransferXYFocusFromKeyboard(global::Windows.Foundation.Rect origin, global::Windows.UI.ViewManagement.Core.CoreInputViewXYFocusTransferDirection direction);
         bool IsHardwareKeyboardConnected { get; }
+        void ShowAndSetViewPlacement(uint applicationViewId, global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputPlacement placement, bool reevaluateWhatShouldBeDisplayed);
+        global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputPlacementOptions> GetPlacementOptions();
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputManager, global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputShowRequestedEventArgs> ShowRequested;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputManager, global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputChangeRequestedEventArgs> ChangeRequested;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputManager, object> PlacementOptionsUpdated;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputManager, global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputShellPreferenceUpdatedEventArgs> ShellPreferenceUpdated;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputManager, object> XYFocusTransferredFromKeyboard;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputManager, global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputViewTransferringXYFocusEventArgs> XYFocusTransferringToKeyboard;
     }
 #pragma warning restore CA1416 // Validate platform compatibility
 }

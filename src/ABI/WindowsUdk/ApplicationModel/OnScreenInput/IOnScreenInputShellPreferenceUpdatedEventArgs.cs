@@ -14,6 +14,12 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
     internal interface IOnScreenInputShellPreferenceUpdatedEventArgs : global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputShellPreferenceUpdatedEventArgs
     {
         public static new readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IOnScreenInputShellPreferenceUpdatedEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputShellPreferenceUpdatedEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Name_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Name_0(IntPtr thisPtr, IntPtr* value)
@@ -38,5 +44,22 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
     public static class IOnScreenInputShellPreferenceUpdatedEventArgsMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => IOnScreenInputShellPreferenceUpdatedEventArgs.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("D7445738-E93B-59C6-BA48-3FD1EF3AFDA9");
+        public static unsafe string get_Name(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
     }
 }

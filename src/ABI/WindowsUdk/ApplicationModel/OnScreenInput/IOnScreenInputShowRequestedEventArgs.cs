@@ -14,6 +14,13 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
     internal interface IOnScreenInputShowRequestedEventArgs : global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputShowRequestedEventArgs
     {
         public static new readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IOnScreenInputShowRequestedEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputShowRequestedEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.ApplicationModel.OnScreenInput.InputSource*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_RequestSource_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.ApplicationModel.OnScreenInput.KnownOnScreenInputKind*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_InputKind_1;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_RequestSource_0(IntPtr thisPtr, global::WindowsUdk.ApplicationModel.OnScreenInput.InputSource* value)
@@ -57,5 +64,23 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
     public static class IOnScreenInputShowRequestedEventArgsMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => IOnScreenInputShowRequestedEventArgs.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("0D65E519-C274-50A0-BFEB-A4C70C6B4529");
+        public static unsafe global::WindowsUdk.ApplicationModel.OnScreenInput.KnownOnScreenInputKind get_InputKind(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.ApplicationModel.OnScreenInput.KnownOnScreenInputKind __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.ApplicationModel.OnScreenInput.KnownOnScreenInputKind*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe global::WindowsUdk.ApplicationModel.OnScreenInput.InputSource get_RequestSource(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.ApplicationModel.OnScreenInput.InputSource __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.ApplicationModel.OnScreenInput.InputSource*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 }

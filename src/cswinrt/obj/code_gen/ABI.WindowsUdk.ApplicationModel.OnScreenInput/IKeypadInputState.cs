@@ -11,6 +11,7 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
 
     public static partial class IKeypadInputStateMethods
     {
+        private static volatile ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState, object>>> _KeyPressModeResetByTimer_;
         private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState, object>>> MakeKeyPressModeResetByTimerTable()
         {
             _ = Interlocked.CompareExchange(ref _KeyPressModeResetByTimer_, new ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState, object>>>(), null);
@@ -29,12 +30,38 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
         }
 
         public static nint AbiToProjectionVftablePtr => IKeypadInputState.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("B1A9AD0F-CA7B-5AB6-8A46-FC6756AFAA77");
+        public static unsafe global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputKeyPressMode get_KeyPressMode(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputKeyPressMode __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputKeyPressMode*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe void set_KeyPressMode(global::WinRT.IObjectReference _obj, global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputKeyPressMode value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputKeyPressMode, int>**)ThisPtr)[7](ThisPtr, value));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 
     [Guid("B1A9AD0F-CA7B-5AB6-8A46-FC6756AFAA77")]
     internal partial interface IKeypadInputState : global::WindowsUdk.ApplicationModel.OnScreenInput.IKeypadInputState
     {
+        private static volatile ConditionalWeakTable<global::WindowsUdk.ApplicationModel.OnScreenInput.IKeypadInputState, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState, object>>> _KeyPressModeResetByTimer_tokenTables;
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IKeypadInputState()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.ApplicationModel.OnScreenInput.IKeypadInputState), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputKeyPressMode*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_KeyPressMode_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputKeyPressMode, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_KeyPressMode_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_add_KeyPressModeResetByTimer_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_remove_KeyPressModeResetByTimer_3;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_put_KeyPressMode_1(IntPtr thisPtr, global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputKeyPressMode value)
@@ -79,6 +106,24 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
         private static ConditionalWeakTable<global::WindowsUdk.ApplicationModel.OnScreenInput.IKeypadInputState, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState, object>>> _KeyPressModeResetByTimer_TokenTables => _KeyPressModeResetByTimer_tokenTables ?? MakeKeyPressModeResetByTimerTable();
 
         
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_KeyPressModeResetByTimer_2(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.ApplicationModel.OnScreenInput.IKeypadInputState>(thisPtr);
+                var __handler = global::WinRT.MarshalDelegate.FromAbi<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState, object>>(handler);
+                *token = _KeyPressModeResetByTimer_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.KeyPressModeResetByTimer += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+        }
+
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_remove_KeyPressModeResetByTimer_3(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {

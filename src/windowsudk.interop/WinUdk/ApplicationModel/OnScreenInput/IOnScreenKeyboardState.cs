@@ -9,4 +9,7 @@ public interface IOnScreenKeyboardState
     bool DoublePinyinShowing { get; }
     bool IsVisible { get; set; }
     string LayoutName { get; set; }
-}
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenKeyboardState, object> DoublePinyinShowingChanged;
+        global::WindowsUdk.ApplicationModel.OnScreenInput.KeypadInputState KeypadCyclingMode { get; }
+        global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenShapeWritingState ShapeWriting { get; }
+    }

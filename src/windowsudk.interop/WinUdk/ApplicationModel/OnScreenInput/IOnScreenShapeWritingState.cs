@@ -10,4 +10,6 @@ public interface IOnScreenShapeWritingState
     void ReportPointerMoved(global::Windows.Foundation.Point point);
     void ReportPointerReleased(global::Windows.Foundation.Point point);
     bool IsEnabled { get; }
-}
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenShapeWritingState, object> IsEnabledChanged;
+        void SetKeyboardConfiguration(global::System.Collections.Generic.IEnumerable<global::WindowsUdk.ApplicationModel.OnScreenInput.KeyboardKeyDefinition> keys, global::Windows.Foundation.Size keyboardSize);
+    }

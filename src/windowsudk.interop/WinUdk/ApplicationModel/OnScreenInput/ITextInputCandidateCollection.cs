@@ -12,4 +12,8 @@ public interface ITextInputCandidateCollection
     int SelectedIndex { get; set; }
     global::WindowsUdk.ApplicationModel.OnScreenInput.KeyboardShortcutLabelKind ShortcutKeyLabel { get; }
     string TipText { get; }
-}
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.TextInputCandidateCollection, object> Changed;
+        global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.ApplicationModel.OnScreenInput.TextInputCandidate> GetCandidates();
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.TextInputCandidateCollection, global::WindowsUdk.ApplicationModel.OnScreenInput.InvokeCandidateRequestedEventArgs> InvokeCandidateRequested;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.TextInputCandidateCollection, global::WindowsUdk.ApplicationModel.OnScreenInput.SelectionMoveRequestedEventArgs> SelectionMoveRequested;
+    }

@@ -9,4 +9,7 @@ public interface ITextInputCandidateWindowState
     bool IsVisible { get; }
     global::WindowsUdk.ApplicationModel.OnScreenInput.CandidateWindowTextBoxAlignment TextBoxAlignment { get; set; }
     global::WindowsUdk.ApplicationModel.OnScreenInput.CandidateViewSize ViewSize { get; set; }
-}
+        global::WindowsUdk.ApplicationModel.OnScreenInput.TextInputCandidateCollection Candidates { get; }
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.TextInputCandidateWindowState, object> IsVisibleChanged;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.TextInputCandidateWindowState, object> ToggleViewSizeRequested;
+    }
