@@ -21,5 +21,7 @@ namespace ABI.WindowsUdk.System.UserProfile
     public static unsafe class IAccountSwitcherUserStaticsMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.System.UserProfile.IAccountSwitcherUserStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("33EFC24A-792E-5DF7-BF18-8F73E1FC3EBE");
     }
 }

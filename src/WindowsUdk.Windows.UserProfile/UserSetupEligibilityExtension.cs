@@ -7,6 +7,13 @@ namespace WindowsUdk.System.UserProfile
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.System.UserProfile.UserSetupContract), 65536u)]
     public partial class UserSetupEligibilityExtension : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IUserSetupEligibilityExtension;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IUserSetupEligibilityExtension2;
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IUserSetupEligibilityExtensionFactory;
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IUserSetupEligibilityExtensionStatics;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_System_UserProfile_IUserSetupEligibilityExtension()
         {

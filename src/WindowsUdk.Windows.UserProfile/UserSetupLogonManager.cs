@@ -14,6 +14,13 @@ namespace WindowsUdk.System.UserProfile
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.System.UserProfile.UserSetupLogonManagerContract), 65536u)]
     public partial class UserSetupLogonManager : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IUserSetupLogonManager;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IUserSetupLogonManager2;
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IUserSetupLogonManagerFactory;
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IUserSetupLogonManagerStatics;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_System_UserProfile_IUserSetupLogonManager()
         {

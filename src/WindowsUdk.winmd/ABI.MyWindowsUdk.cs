@@ -74,14 +74,6 @@ namespace ABI.WindowsUdk.System.A9Settings
         public static readonly nint AbiToProjectionVftablePtr;
     }
 }
-namespace ABI.WindowsUdk.System.UserProfile
-{
-    [global::System.Runtime.InteropServices.Guid("F7FEDECF-5DC4-5BF8-AB5E-D285F35214FA")]
-    internal interface IUserStateMigrationRoots : global::WindowsUdk.System.UserProfile.IUserStateMigrationRoots
-    {
-        public static readonly nint AbiToProjectionVftablePtr;
-    }
-}
 namespace ABI.WindowsUdk.UI.Input.Text
 {
     [global::System.Runtime.InteropServices.Guid("EABC1FC1-243B-500B-A73B-8DD476CF57C4")]

@@ -11,6 +11,9 @@ namespace WindowsUdk.System.UserProfile
     [Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.System.UserProfile.PersonalizationSettingsContract), 65536u)]
     public sealed partial class UserProfilePersonalizationSettings : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_System_UserProfile_IUserProfilePersonalizationSettings { get => _inner; }
 
         private global::WinRT.IObjectReference? ___objRef_global__WindowsUdk_System_UserProfile_IUserProfilePersonalizationSettings2;

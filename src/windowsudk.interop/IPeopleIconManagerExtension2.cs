@@ -11,6 +11,7 @@ namespace ABI.WindowsUdk.System.People
 
     public static partial class IPeopleIconManagerExtension2Methods
     {
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.People.PeopleIconManagerExtension, object>>> _WebAccountAuthenticationNeeded_;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.People.PeopleIconManagerExtension, object>>> MakeWebAccountAuthenticationNeededTable() =>
             global::System.Threading.Interlocked.CompareExchange(ref _WebAccountAuthenticationNeeded_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.People.PeopleIconManagerExtension, object>>>(), null) ?? _WebAccountAuthenticationNeeded_;
 
@@ -28,11 +29,14 @@ namespace ABI.WindowsUdk.System.People
             });
         }
         public static unsafe IntPtr AbiToProjectionVftablePtr => ABI.WindowsUdk.System.People.IPeopleIconManagerExtension2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("D1765070-6132-5643-B2D4-C2941C4394AE");
     }
 
     [Guid("D1765070-6132-5643-B2D4-C2941C4394AE")]
     internal partial interface IPeopleIconManagerExtension2 : global::WindowsUdk.System.People.IPeopleIconManagerExtension2
     {
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.People.IPeopleIconManagerExtension2, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.People.PeopleIconManagerExtension, object>>> _WebAccountAuthenticationNeeded_tokenTables;
 
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.People.IPeopleIconManagerExtension2, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.People.PeopleIconManagerExtension, object>>> MakeWebAccountAuthenticationNeededTable() =>
             global::System.Threading.Interlocked.CompareExchange(ref _WebAccountAuthenticationNeeded_tokenTables, new global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.People.IPeopleIconManagerExtension2, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.People.PeopleIconManagerExtension, object>>>(), null) ?? _WebAccountAuthenticationNeeded_tokenTables;

@@ -8,6 +8,8 @@ namespace ABI.WindowsUdk.System.People
     public static class IPeopleIconManagerExtensionFactoryMethods
     {
         public static unsafe IntPtr AbiToProjectionVftablePtr => ABI.WindowsUdk.System.People.IPeopleIconManagerExtensionFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("1D0637A5-A12D-5515-95A4-63C0B43DFBD3");
     }
 
     [Guid("1D0637A5-A12D-5515-95A4-63C0B43DFBD3")]

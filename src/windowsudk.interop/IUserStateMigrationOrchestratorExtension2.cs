@@ -26,6 +26,7 @@ namespace ABI.WindowsUdk.System.UserProfile
 {
     public static partial class IUserStateMigrationOrchestratorExtension2Methods
     {
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> _RestartMigrationReceived_;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> MakeRestartMigrationReceivedTable()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _RestartMigrationReceived_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>>(), null);
@@ -50,6 +51,53 @@ namespace ABI.WindowsUdk.System.UserProfile
         }
         
         public static nint AbiToProjectionVftablePtr => IUserStateMigrationOrchestratorExtension2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("D93FDBD9-485C-5D74-92E5-4644808ABFF9");
+        public static unsafe string get_ConnectionDisplayName(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe bool? get_IsMigrationAborted(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<bool?>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe bool? get_IsMigrationRestarted(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<bool?>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 }
 namespace ABI.WindowsUdk.System.UserProfile
@@ -65,6 +113,7 @@ namespace ABI.WindowsUdk.System.UserProfile
     [global::System.Runtime.InteropServices.Guid("D93FDBD9-485C-5D74-92E5-4644808ABFF9")]
     internal unsafe partial interface IUserStateMigrationOrchestratorExtension2 : global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension2
     {
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension2, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> _RestartMigrationReceived_tokenTables;
         public static readonly nint AbiToProjectionVftablePtr;
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_get_ConnectionDisplayName_0(IntPtr thisPtr, IntPtr* value)
@@ -162,6 +211,8 @@ namespace ABI.WindowsUdk.System.UserProfile
     public static class IUserStateMigrationOrchestratorExtensionFactoryMethods
     {
         public static nint AbiToProjectionVftablePtr => IUserStateMigrationOrchestratorExtensionFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("EB1A910F-3479-5256-86E4-474DBC2509E3");
     }
 }
 namespace ABI.WindowsUdk.System.UserProfile
@@ -189,6 +240,46 @@ namespace ABI.WindowsUdk.System.UserProfile
     public static class IUserStateMigrationPreviousInfoMethods
     {
         public static nint AbiToProjectionVftablePtr => IUserStateMigrationPreviousInfo.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("708D925F-41D2-517B-BDF3-8FCD4C93DC88");
+        public static unsafe DateTimeOffset? get_LastUpdatedTime(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<DateTimeOffset?>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe string get_RemoteSystemIdentifier(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.System.UserProfile.UserStateMigrationStatus get_Status(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.System.UserProfile.UserStateMigrationStatus __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.System.UserProfile.UserStateMigrationStatus*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 }
 namespace ABI.WindowsUdk.System.UserProfile
@@ -205,6 +296,14 @@ namespace ABI.WindowsUdk.System.UserProfile
     internal unsafe interface IUserStateMigrationPreviousInfo : global::WindowsUdk.System.UserProfile.IUserStateMigrationPreviousInfo
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IUserStateMigrationPreviousInfo()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationPreviousInfo), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.System.UserProfile.UserStateMigrationStatus*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Status_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_RemoteSystemIdentifier_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_LastUpdatedTime_2;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_get_LastUpdatedTime_2(IntPtr thisPtr, IntPtr* value)
         {
@@ -268,6 +367,48 @@ namespace ABI.WindowsUdk.System.UserProfile
     public static class IUserStateMigrationProgressMethods
     {
         public static nint AbiToProjectionVftablePtr => IUserStateMigrationProgress.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("91AFBB06-F80E-5779-820B-532E00FF2D72");
+        public static unsafe ulong get_EstimatedMigrationSpeedInBytesPerSecond(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            ulong __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong*, int>**)ThisPtr)[10](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe ulong get_FilesMigratedSuccessfully(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            ulong __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe ulong get_MigratedBytes(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            ulong __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe ulong get_TotalBytes(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            ulong __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong*, int>**)ThisPtr)[9](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe ulong get_TotalFileCount(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            ulong __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 }
 namespace ABI.WindowsUdk.System.UserProfile
@@ -284,6 +425,16 @@ namespace ABI.WindowsUdk.System.UserProfile
     internal unsafe interface IUserStateMigrationProgress : global::WindowsUdk.System.UserProfile.IUserStateMigrationProgress
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IUserStateMigrationProgress()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationProgress), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 5);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, ulong*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_FilesMigratedSuccessfully_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, ulong*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_TotalFileCount_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, ulong*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_MigratedBytes_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, ulong*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_TotalBytes_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, ulong*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_EstimatedMigrationSpeedInBytesPerSecond_4;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_get_EstimatedMigrationSpeedInBytesPerSecond_4(IntPtr thisPtr, ulong* value)
         {
@@ -385,6 +536,8 @@ namespace ABI.WindowsUdk.System.UserProfile
     public static class IUserStateMigrationRootsMethods
     {
         public static nint AbiToProjectionVftablePtr => IUserStateMigrationRoots.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("F7FEDECF-5DC4-5BF8-AB5E-D285F35214FA");
     }
 }
 namespace ABI.WindowsUdk.System.UserProfile
@@ -392,6 +545,16 @@ namespace ABI.WindowsUdk.System.UserProfile
     public static class IUserStateMigrationStateMethods
     {
         public static nint AbiToProjectionVftablePtr => IUserStateMigrationState.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("5D3E46F8-5F23-5DA8-BA3C-BFB622165E1F");
+        public static unsafe global::WindowsUdk.System.UserProfile.UserStateMigrationStatus get_Status(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.System.UserProfile.UserStateMigrationStatus __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.System.UserProfile.UserStateMigrationStatus*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 }
 namespace ABI.WindowsUdk.System.UserProfile
@@ -408,6 +571,12 @@ namespace ABI.WindowsUdk.System.UserProfile
     internal unsafe interface IUserStateMigrationState : global::WindowsUdk.System.UserProfile.IUserStateMigrationState
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IUserStateMigrationState()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationState), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.System.UserProfile.UserStateMigrationStatus*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Status_0;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_get_Status_0(IntPtr thisPtr, global::WindowsUdk.System.UserProfile.UserStateMigrationStatus* value)
         {
@@ -433,6 +602,38 @@ namespace ABI.WindowsUdk.System.UserProfile
     public static class IUserStateMigrationSystemInfoMethods
     {
         public static nint AbiToProjectionVftablePtr => IUserStateMigrationSystemInfo.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("3EBEB235-3E7B-511C-8F98-CF3AF8CEDFA1");
+        public static unsafe string get_DisplayName(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe string get_SystemId(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
     }
 }
 namespace ABI.WindowsUdk.System.UserProfile
@@ -448,6 +649,13 @@ namespace ABI.WindowsUdk.System.UserProfile
     internal unsafe interface IUserStateMigrationSystemInfo : global::WindowsUdk.System.UserProfile.IUserStateMigrationSystemInfo
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IUserStateMigrationSystemInfo()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationSystemInfo), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_DisplayName_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_SystemId_1;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_get_DisplayName_0(IntPtr thisPtr, IntPtr* value)
         {
@@ -492,6 +700,23 @@ namespace ABI.WindowsUdk.System.UserProfile
     public static class IWindowsUpdateEngagementManagerMethods
     {
         public static nint AbiToProjectionVftablePtr => IWindowsUpdateEngagementManager.AbiToProjectionVftablePtr;
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.System.UserProfile.WindowsUpdateEngagementInfo> GetInfoAsync(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.System.UserProfile.WindowsUpdateEngagementInfo>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("FF6E63F2-41B3-51CC-8BFD-EA3F555265BA");
     }
 }
 namespace ABI.WindowsUdk.System.UserProfile
@@ -509,6 +734,12 @@ namespace ABI.WindowsUdk.System.UserProfile
     internal unsafe interface IWindowsUpdateEngagementManager : global::WindowsUdk.System.UserProfile.IWindowsUpdateEngagementManager
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IWindowsUpdateEngagementManager()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.UserProfile.IWindowsUpdateEngagementManager), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetInfoAsync_0;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_GetInfoAsync_0(IntPtr thisPtr, IntPtr* operation)
         {
@@ -535,6 +766,23 @@ namespace ABI.WindowsUdk.System.UserProfile
     public static class IWindowsUpdateEngagementManagerStaticsMethods
     {
         public static nint AbiToProjectionVftablePtr => IWindowsUpdateEngagementManagerStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.System.UserProfile.WindowsUpdateEngagementManager GetDefault(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.System.UserProfile.WindowsUpdateEngagementManager.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("E7711E8D-1D7B-5F85-AB10-4BF356EE2A05");
     }
 }
 namespace ABI.WindowsUdk.System.UserProfile
@@ -552,6 +800,12 @@ namespace ABI.WindowsUdk.System.UserProfile
     internal unsafe interface IWindowsUpdateEngagementManagerStatics : global::WindowsUdk.System.UserProfile.IWindowsUpdateEngagementManagerStatics
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IWindowsUpdateEngagementManagerStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.UserProfile.IWindowsUpdateEngagementManagerStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetDefault_0;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_GetDefault_0(IntPtr thisPtr, IntPtr* result)
         {

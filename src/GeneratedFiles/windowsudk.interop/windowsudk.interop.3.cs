@@ -1,8 +1,6 @@
 #pragma warning disable 0105
 using WindowsUdk.Speech;
-using ABI.WindowsUdk.Speech;
 using ABI.WindowsUdk.Services.UnifiedConsent;
-using ABI.WindowsUdk.Services.Sustainability;
 using System;
 using System.Runtime.InteropServices;
 using WinRT;

@@ -1,9 +1,7 @@
 #pragma warning disable 0105
 using WindowsUdk.Services.Sustainability;
 using WindowsUdk.Services.UnifiedConsent;
-using ABI.WindowsUdk.Speech;
 using ABI.WindowsUdk.Services.UnifiedConsent;
-using ABI.WindowsUdk.Services.Sustainability;
 using System;
 using System.Runtime.InteropServices;
 using WinRT;

@@ -19,6 +19,13 @@ namespace WindowsUdk.Services.Accounts
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Services.Accounts.AccountsServiceContract), 65536u)]
     public partial class AccountSubscriptionsExtension : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Services_Accounts_IAccountSubscriptionsExtension;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Services_Accounts_IAccountSubscriptionsExtension2;
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Services_Accounts_IAccountSubscriptionsExtensionFactory;
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Services_Accounts_IAccountSubscriptionsExtensionStatics;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr: _inner.ThisPtr;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_Services_Accounts_IAccountSubscriptionsExtension()
         {

@@ -15,6 +15,13 @@ namespace ABI.WindowsUdk.Services.UnifiedConsent
     internal interface IWindowsAccountSyncConsentCoordinator : global::WindowsUdk.Services.UnifiedConsent.IWindowsAccountSyncConsentCoordinator
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IWindowsAccountSyncConsentCoordinator()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Services.UnifiedConsent.IWindowsAccountSyncConsentCoordinator), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetConsentState_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_SetConsentState_1;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetConsentState_0(nint thisPtr, nint categoryName, nint* result)
@@ -52,5 +59,22 @@ namespace ABI.WindowsUdk.Services.UnifiedConsent
     public static class IWindowsAccountSyncConsentCoordinatorMethods
     {
         public static nint AbiToProjectionVftablePtr => IWindowsAccountSyncConsentCoordinator.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("1135477A-EA4C-58B8-A0DF-3B9074A6EAF1");
+        public static unsafe void SetConsentState(global::WinRT.IObjectReference _obj, string consentResponseJson)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __consentResponseJson = default;
+            try
+            {
+                __consentResponseJson = global::WinRT.MarshalString.FromManaged(consentResponseJson);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __consentResponseJson));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__consentResponseJson);
+            }
+        }
     }
 }

@@ -15,6 +15,12 @@ namespace ABI.WindowsUdk.Services.UnifiedConsent
     internal interface IWindowsAccountSyncConsentCoordinatorFactory : global::WindowsUdk.Services.UnifiedConsent.IWindowsAccountSyncConsentCoordinatorFactory
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IWindowsAccountSyncConsentCoordinatorFactory()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Services.UnifiedConsent.IWindowsAccountSyncConsentCoordinatorFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_CreateInstance_0(nint thisPtr, nint webAccount, nint* value)
@@ -37,5 +43,7 @@ namespace ABI.WindowsUdk.Services.UnifiedConsent
     public static class IWindowsAccountSyncConsentCoordinatorFactoryMethods
     {
         public static nint AbiToProjectionVftablePtr => IWindowsAccountSyncConsentCoordinatorFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("2BFC1D47-B250-5572-92C0-DD14FE0D3A30");
     }
 }

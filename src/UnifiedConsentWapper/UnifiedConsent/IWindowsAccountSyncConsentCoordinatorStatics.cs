@@ -13,6 +13,12 @@ namespace ABI.WindowsUdk.Services.UnifiedConsent
     internal interface IWindowsAccountSyncConsentCoordinatorStatics : global::WindowsUdk.Services.UnifiedConsent.IWindowsAccountSyncConsentCoordinatorStatics
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IWindowsAccountSyncConsentCoordinatorStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Services.UnifiedConsent.IWindowsAccountSyncConsentCoordinatorStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetForDefaultAccountAsync_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetForDefaultAccountAsync_0(nint thisPtr, nint* operation)
@@ -36,5 +42,22 @@ namespace ABI.WindowsUdk.Services.UnifiedConsent
     public static class IWindowsAccountSyncConsentCoordinatorStaticsMethods
     {
         public static nint AbiToProjectionVftablePtr => IWindowsAccountSyncConsentCoordinatorStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Services.UnifiedConsent.WindowsAccountSyncConsentCoordinator> GetForDefaultAccountAsync(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Services.UnifiedConsent.WindowsAccountSyncConsentCoordinator>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("D62D507D-D865-520B-8850-7245169004C6");
     }
 }

@@ -12,5 +12,7 @@ namespace ABI.WindowsUdk.Services.UnifiedConsent
     public static class IWindowsAccountSyncConsentStateMethods
     {
         public static nint AbiToProjectionVftablePtr => IWindowsAccountSyncConsentState.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("B0A8FB1B-CFA9-5607-82B8-8664646B0A59");
     }
 }

@@ -5,6 +5,10 @@ namespace ABI.WindowsUdk.System.UserProfile
     [global::System.Runtime.InteropServices.Guid("1CE6F2F6-A026-5170-8B4E-1F211F49717E")]
     unsafe partial interface IUserStateMigrationManager : global::WindowsUdk.System.UserProfile.IUserStateMigrationManager
     {
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationManager, object>>> _ConnectionInfoChanged_tokenTables;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationManager, global::WindowsUdk.System.UserProfile.UserStateMigrationMetadataReceivedArgs>>> _MetadataReceived_tokenTables;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationManager, object>>> _ProgressChanged_tokenTables;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationManager, object>>> _StateChanged_tokenTables;
         /// <summary>The pointer to memory for the single abi projection vtable associated with this interface.</summary>
         public static readonly new global::System.IntPtr AbiToProjectionVftablePtr;
 
@@ -260,6 +264,8 @@ namespace ABI.WindowsUdk.System.UserProfile
     public static class IUserStateMigrationManagerFactoryMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationManagerFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("30F098A2-B003-5FBE-8674-419F334E0B7B");
     }
 
     [global::System.Runtime.InteropServices.Guid("30F098A2-B003-5FBE-8674-419F334E0B7B")]
@@ -267,6 +273,12 @@ namespace ABI.WindowsUdk.System.UserProfile
     {
         /// <summary>The pointer to memory for the single abi projection vtable associated with this interface.</summary>
         public static readonly new global::System.IntPtr AbiToProjectionVftablePtr;
+        unsafe static IUserStateMigrationManagerFactory()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationManagerFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.System.UserProfile.UserStateMigrationMachineRole, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_CreateInstance_0(global::System.IntPtr thisPtr, global::WindowsUdk.System.UserProfile.UserStateMigrationMachineRole currentMachineRole, global::System.IntPtr* value)
@@ -292,6 +304,38 @@ namespace ABI.WindowsUdk.System.UserProfile
     public static class IUserStateMigrationMetadataReceivedArgsMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationMetadataReceivedArgs.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("63A72BD4-59C8-59F1-8634-4803F26AE748");
+        public static unsafe string get_Data(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe string get_Type(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("63A72BD4-59C8-59F1-8634-4803F26AE748")]
@@ -299,6 +343,13 @@ namespace ABI.WindowsUdk.System.UserProfile
     {
         /// <summary>The pointer to memory for the single abi projection vtable associated with this interface.</summary>
         public static readonly new global::System.IntPtr AbiToProjectionVftablePtr;
+        unsafe static IUserStateMigrationMetadataReceivedArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationMetadataReceivedArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Type_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Data_1;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Data_1(global::System.IntPtr thisPtr, global::System.IntPtr* value)

@@ -19,6 +19,10 @@ namespace WindowsUdk.System.UserProfile
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.System.UserProfile.EngagementUserProfileContract), 131072u)]
     public sealed partial class WindowsUpdateEngagementManager : ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IWindowsUpdateEngagementManagerStatics;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Gets the pointer to the current WinRT object represented by this instance.
         /// </summary>

@@ -1,7 +1,7 @@
 namespace WindowsUdk.Services.UnifiedConsent
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Services.UnifiedConsent.WindowsAccountSyncConsentContract), 65536u)]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Services.UnifiedConsent.WindowsAccountSyncConsentContract), 65536u)]
     public static class WindowsAccountSyncConsentLauncher
     {
         private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Services_UnifiedConsent_IWindowsAccountSyncConsentLauncherStatics;

@@ -7,13 +7,18 @@ namespace ABI.WindowsUdk.System.UserProfile
 {
     #nullable enable
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WinRT.Interop.Generator", "1.1.1.0")]
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Style", "IDE0008")]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Usage", "CA2243:Attribute string literals should parse correctly", Justification = "Incorrect attribute parameter generated from CsWinRT.")]
     [Guid("8E53A645-3AD9-5B52-9FCF-15C65DB51B34")]
     internal interface IUserStateMigrationConnectionInfo : global::WindowsUdk.System.UserProfile.IUserStateMigrationConnectionInfo
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IUserStateMigrationConnectionInfo()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationConnectionInfo), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.System.UserProfile.UserStateMigrationConnectionState*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_State_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         unsafe private static int Do_Abi_get_State_0(IntPtr thisPtr, global::WindowsUdk.System.UserProfile.UserStateMigrationConnectionState* value)

@@ -7,7 +7,6 @@ namespace ABI.WindowsUdk.System.UserProfile
 {
     #nullable enable
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WinRT.Interop.Generator", "1.1.1.0")]
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Style", "IDE0008")]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Usage", "CA2243:Attribute string literals should parse correctly", Justification = "Incorrect attribute parameter generated from CsWinRT.")]
     [Guid("36431229-2482-5720-BAC2-17191A721BE6")]
@@ -36,6 +35,8 @@ namespace ABI.WindowsUdk.System.UserProfile
     public static class IUserStateMigrationDriveInfosEnumerationResultMethods
     {
         public static IntPtr AbiToProjectionVftablePtr { get => IUserStateMigrationDriveInfosEnumerationResult.AbiToProjectionVftablePtr; }
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("36431229-2482-5720-BAC2-17191A721BE6");
     }
     #nullable restore
 }

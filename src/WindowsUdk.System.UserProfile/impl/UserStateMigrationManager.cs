@@ -12,13 +12,10 @@ namespace ABI.WindowsUdk.System.UserProfile
 {
     #nullable enable
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WinRT.Interop.Generator", "1.1.1.0")]
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Style", "IDE0008")]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Usage", "CA2243:Attribute string literals should parse correctly", Justification = "Incorrect attribute parameter generated from CsWinRT.")]
-    [Guid("4D040158-EA39-514B-AF21-E681F26A7F43")]
-    internal interface IUserStateMigrationManager : global::WindowsUdk.System.UserProfile.IUserStateMigrationManager
+    internal partial interface IUserStateMigrationManager : global::WindowsUdk.System.UserProfile.IUserStateMigrationManager
     {
-        public static readonly IntPtr AbiToProjectionVftablePtr;
     }
 
     public static unsafe class IUserStateMigrationManagerMethods
@@ -72,6 +69,8 @@ namespace ABI.WindowsUdk.System.UserProfile
         });
 
         public static IntPtr AbiToProjectionVftablePtr { get => IUserStateMigrationManager.AbiToProjectionVftablePtr; }
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("1CE6F2F6-A026-5170-8B4E-1F211F49717E");
     }
     #nullable restore
 }

@@ -29,6 +29,12 @@ namespace ABI.WindowsUdk.System.UserProfile
             return 0;
         }
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IAccountSwitcherUserStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.UserProfile.IAccountSwitcherUserStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_FindAll_0;
+        }
     }
 }
 namespace ABI.WindowsUdk.System.UserProfile

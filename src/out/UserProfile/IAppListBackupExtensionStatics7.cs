@@ -47,6 +47,13 @@ namespace ABI.WindowsUdk.System.UserProfile
             return 0;
         }
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IAppListBackupExtensionStatics7()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.UserProfile.IAppListBackupExtensionStatics7), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_BackupUserIntentAsync_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_BackupDeveloperModeAsync_1;
+        }
     }
 }
 namespace ABI.WindowsUdk.System.UserProfile

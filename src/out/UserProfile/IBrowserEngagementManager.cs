@@ -87,6 +87,15 @@ namespace ABI.WindowsUdk.System.UserProfile
             return 0;
         }
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IBrowserEngagementManager()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.UserProfile.IBrowserEngagementManager), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetBrowserEngagementStatusAsync_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_PinAndSetDefaultMicrosoftBrowserAsync_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_ResetBrowserSearchEngineAsync_2;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_DeclutterBrowsersAfterUserConsentAsync_3;
+        }
     }
 }
 namespace ABI.WindowsUdk.System.UserProfile
@@ -94,6 +103,8 @@ namespace ABI.WindowsUdk.System.UserProfile
     public static class IBrowserEngagementManagerMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => IBrowserEngagementManager.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("3AE10AA1-4E7E-5A22-8784-9D983BF74628");
     }
 }
 #pragma warning restore CSWINRT3001 // Type or member is obsolete

@@ -49,6 +49,13 @@ namespace ABI.WindowsUdk.System.UserProfile
             return 0;
         }
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IBrowserEngagementManager2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.UserProfile.IBrowserEngagementManager2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_PinDefaultMicrosoftBrowserAsync_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_ResetDefaultBrowserAsync_1;
+        }
     }
 }
 namespace ABI.WindowsUdk.System.UserProfile
@@ -56,6 +63,8 @@ namespace ABI.WindowsUdk.System.UserProfile
     public static class IBrowserEngagementManager2Methods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => IBrowserEngagementManager2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("07C37FA8-8BB6-55D4-884F-7B8BC5529CC1");
     }
 }
 #pragma warning restore CSWINRT3001 // Type or member is obsolete

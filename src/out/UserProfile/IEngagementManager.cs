@@ -30,6 +30,12 @@ namespace ABI.WindowsUdk.System.UserProfile
             return 0;
         }
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IEngagementManager()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.UserProfile.IEngagementManager), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.System.UserProfile.EngagementFeature, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetEngagementStatusAsync_0;
+        }
     }
 }
 namespace ABI.WindowsUdk.System.UserProfile
@@ -37,6 +43,8 @@ namespace ABI.WindowsUdk.System.UserProfile
     public static class IEngagementManagerMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => IEngagementManager.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("37BFEA15-7AFC-51D6-B816-2E19245E28F2");
     }
 }
 #pragma warning restore CSWINRT3001 // Type or member is obsolete

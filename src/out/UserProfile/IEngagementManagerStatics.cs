@@ -46,6 +46,13 @@ namespace ABI.WindowsUdk.System.UserProfile
             return 0;
         }
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IEngagementManagerStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.UserProfile.IEngagementManagerStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetDefault_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetForUser_1;
+        }
     }
 }
 namespace ABI.WindowsUdk.System.UserProfile
@@ -53,6 +60,8 @@ namespace ABI.WindowsUdk.System.UserProfile
     public static class IEngagementManagerStaticsMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => IEngagementManagerStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("1FD7D379-5C69-5E56-83BE-45E49DAC3DCB");
     }
 }
 #pragma warning restore CSWINRT3001 // Type or member is obsolete

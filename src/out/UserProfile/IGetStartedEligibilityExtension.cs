@@ -30,6 +30,12 @@ namespace ABI.WindowsUdk.System.UserProfile
             return 0;
         }
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IGetStartedEligibilityExtension()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.UserProfile.IGetStartedEligibilityExtension), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetTriggeredExperienceUriAsync_0;
+        }
     }
 }
 namespace ABI.WindowsUdk.System.UserProfile
@@ -37,6 +43,8 @@ namespace ABI.WindowsUdk.System.UserProfile
     public static class IGetStartedEligibilityExtensionMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => IGetStartedEligibilityExtension.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("6BA3A184-4933-59F9-BACB-090DD77728B9");
     }
 }
 #pragma warning restore CSWINRT3001 // Type or member is obsolete

@@ -18,5 +18,7 @@ namespace ABI.WindowsUdk.System.UserProfile
     public static class IGetStartedEligibilityExtensionFactoryMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => IGetStartedEligibilityExtensionFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("D22A13F2-D20C-5FF9-80BE-62F186839E48");
     }
 }

@@ -697,3 +697,297 @@ namespace WindowsUdk.System.UserProfile
         SoftExcluded,
     }
 }
+namespace WindowsUdk.System.UserProfile
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IAccountSwitcherActionStatics))]
+    [global::System.Runtime.InteropServices.Guid("7E039B51-5E1F-537D-A42F-74D973E1869F")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(AccountSwitcherContract), 65536u)]
+    public interface IAccountSwitcherActionStatics
+    {
+        global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.UserProfile.AccountSwitcherAction> GetActionsForCurrentUser();
+    }
+}
+namespace WindowsUdk.System.UserProfile
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IAccountSwitcherUserStatics))]
+    [global::System.Runtime.InteropServices.Guid("33EFC24A-792E-5DF7-BF18-8F73E1FC3EBE")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(AccountSwitcherContract), 65536u)]
+    public interface IAccountSwitcherUserStatics
+    {
+        global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.UserProfile.AccountSwitcherUser> FindAll();
+    }
+}
+namespace WindowsUdk.System.UserProfile
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IAppListBackupExtension))]
+    [global::System.Runtime.InteropServices.Guid("8E171C54-36C9-5701-B4BA-84B356055F29")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(AppListBackupContract), 65536u)]
+    public interface IAppListBackupExtension
+    {
+    }
+}
+namespace WindowsUdk.System.UserProfile
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IAppListBackupExtensionFactory))]
+    [global::System.Runtime.InteropServices.Guid("23A27860-8F24-5749-AA52-0C9B34ACE607")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(AppListBackupContract), 65536u)]
+    public interface IAppListBackupExtensionFactory
+    {
+    }
+}
+namespace WindowsUdk.System.UserProfile
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IBrowserEngagementManagerStatics))]
+    [global::System.Runtime.InteropServices.Guid("CA83B89A-4131-559F-BE11-25CA8C126539")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(EngagementUserProfileContract), 65536u)]
+    public interface IBrowserEngagementManagerStatics
+    {
+        global::WindowsUdk.System.UserProfile.BrowserEngagementManager GetDefault();
+        global::WindowsUdk.System.UserProfile.BrowserEngagementManager GetForUser(global::Windows.System.User user);
+    }
+}
+namespace WindowsUdk.System.UserProfile
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IEngagementManagerStatics))]
+    [global::System.Runtime.InteropServices.Guid("1FD7D379-5C69-5E56-83BE-45E49DAC3DCB")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(EngagementUserProfileContract), 65536u)]
+    public interface IEngagementManagerStatics
+    {
+        global::WindowsUdk.System.UserProfile.EngagementManager GetDefault();
+        global::WindowsUdk.System.UserProfile.EngagementManager GetForUser(global::Windows.System.User user);
+    }
+}
+namespace WindowsUdk.System.UserProfile
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IGetStartedEligibilityExtensionFactory))]
+    [global::System.Runtime.InteropServices.Guid("D22A13F2-D20C-5FF9-80BE-62F186839E48")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(GetStartedExperienceContract), 65536u)]
+    public interface IGetStartedEligibilityExtensionFactory
+    {
+    }
+}
+namespace WindowsUdk.System.UserProfile
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IGetStartedEligibilityExtensionStatics))]
+    [global::System.Runtime.InteropServices.Guid("A10FDD7A-B09A-5E6D-83E1-ED03F4355174")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(GetStartedExperienceContract), 65536u)]
+    public interface IGetStartedEligibilityExtensionStatics
+    {
+        global::WindowsUdk.System.UserProfile.GetStartedEligibilityExtension GetDefault();
+    }
+}
+namespace WindowsUdk.System.UserProfile
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IIntendedSystemUseStatics))]
+    [global::System.Runtime.InteropServices.Guid("4B3276AB-4110-567A-A3A5-C19F6A9D682C")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(IntendedSystemUseContract), 65536u)]
+    public interface IIntendedSystemUseStatics
+    {
+        global::WindowsUdk.System.UserProfile.IntendedSystemUse GetForKind(global::WindowsUdk.System.UserProfile.IntendedSystemUseKind kind);
+    }
+}
+namespace WindowsUdk.System.UserProfile
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IMicrosoftAccountEngagementCoordinatorExtensionFactory))]
+    [global::System.Runtime.InteropServices.Guid("D03DD555-D69E-554C-A281-0F159AF67E4E")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(MicrosoftAccountEngagementCoordinatorContract), 65536u)]
+    public interface IMicrosoftAccountEngagementCoordinatorExtensionFactory
+    {
+    }
+}
+namespace WindowsUdk.System.UserProfile
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IMicrosoftAccountEngagementCoordinatorExtensionStatics))]
+    [global::System.Runtime.InteropServices.Guid("254253C0-BDDF-5FEB-9D1C-97C88FFDC849")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(MicrosoftAccountEngagementCoordinatorContract), 65536u)]
+    public interface IMicrosoftAccountEngagementCoordinatorExtensionStatics
+    {
+        global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension GetDefault(string client);
+    }
+}
+namespace WindowsUdk.System.UserProfile
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IMicrosoftAccountEngagementCoordinatorFactory))]
+    [global::System.Runtime.InteropServices.Guid("FCA74087-B3A7-52C4-BFD2-CE6741E5D3F4")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(MicrosoftAccountEngagementCoordinatorContract), 65536u)]
+    public interface IMicrosoftAccountEngagementCoordinatorFactory
+    {
+        global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator CreateInstance(string client);
+    }
+}
+namespace WindowsUdk.System.UserProfile
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IMicrosoftAccountFamilyManagerStatics))]
+    [global::System.Runtime.InteropServices.Guid("0B25DFAE-37F1-54FB-A208-CA0AFAE24ECE")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(UserProfileContract), 65536u)]
+    public interface IMicrosoftAccountFamilyManagerStatics
+    {
+        global::WindowsUdk.System.UserProfile.MicrosoftAccountFamilyManager GetDefault();
+        global::WindowsUdk.System.UserProfile.MicrosoftAccountFamilyManager GetForUser(global::Windows.System.User user);
+    }
+}
+namespace WindowsUdk.System.UserProfile
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IModalUserSetupEligibilityExtensionFactory))]
+    [global::System.Runtime.InteropServices.Guid("26092E80-CF96-5FF3-AA8A-7E150593695E")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(ModalUserSetupExperienceContract), 65536u)]
+    public interface IModalUserSetupEligibilityExtensionFactory
+    {
+    }
+}
+namespace WindowsUdk.System.UserProfile
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IModalUserSetupEligibilityExtensionStatics))]
+    [global::System.Runtime.InteropServices.Guid("D3A654C4-ADF5-58AA-BBAF-271685137AD8")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(ModalUserSetupExperienceContract), 65536u)]
+    public interface IModalUserSetupEligibilityExtensionStatics
+    {
+        global::WindowsUdk.System.UserProfile.ModalUserSetupEligibilityExtension GetDefault();
+    }
+}
+namespace WindowsUdk.System.UserProfile
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IOfficeEnrollManagerStatics))]
+    [global::System.Runtime.InteropServices.Guid("A247D02F-BCF3-5D0A-B5D5-BE308452DDC7")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(UserSetupContract), 65536u)]
+    public interface IOfficeEnrollManagerStatics
+    {
+        global::WindowsUdk.System.UserProfile.OfficeEnrollManager GetDefault();
+        global::WindowsUdk.System.UserProfile.OfficeEnrollManager GetForUser(global::Windows.System.User user);
+    }
+}
+namespace WindowsUdk.System.UserProfile
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IOneDriveEngagementManagerStatics))]
+    [global::System.Runtime.InteropServices.Guid("82FBD262-E3D5-5B39-A4D2-638F276CA072")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(EngagementUserProfileContract), 65536u)]
+    public interface IOneDriveEngagementManagerStatics
+    {
+        global::WindowsUdk.System.UserProfile.OneDriveEngagementManager GetDefault();
+        global::WindowsUdk.System.UserProfile.OneDriveEngagementManager GetForUser(global::Windows.System.User user);
+    }
+}
+namespace WindowsUdk.System.UserProfile
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IOneDriveEnrollManagerStatics))]
+    [global::System.Runtime.InteropServices.Guid("483A5E86-A382-5125-A545-76F8989032ED")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(UserSetupContract), 65536u)]
+    public interface IOneDriveEnrollManagerStatics
+    {
+        global::WindowsUdk.System.UserProfile.OneDriveEnrollManager GetDefault();
+        global::WindowsUdk.System.UserProfile.OneDriveEnrollManager GetForUser(global::Windows.System.User user);
+    }
+}
+namespace WindowsUdk.System.UserProfile
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserOnboardingExtensionFactory))]
+    [global::System.Runtime.InteropServices.Guid("6CC336AD-A5AC-57F7-8AA5-C42218FE173C")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(UserOnboardingContract), 65536u)]
+    public interface IUserOnboardingExtensionFactory
+    {
+        global::WindowsUdk.System.UserProfile.IUserOnboardingExtension CreateExtension(global::WindowsUdk.System.UserProfile.UserOnboardingHost host);
+    }
+}
+namespace WindowsUdk.System.UserProfile
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserOnboardingHostFactory))]
+    [global::System.Runtime.InteropServices.Guid("4DE454EC-B24E-5DF4-A256-D47D100693AC")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(UserOnboardingContract), 65536u)]
+    public interface IUserOnboardingHostFactory
+    {
+    }
+}
+namespace WindowsUdk.System.UserProfile
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserSetupEligibilityExtensionFactory))]
+    [global::System.Runtime.InteropServices.Guid("126273DD-BD69-5C9F-A544-B49DFCCB3151")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(UserSetupContract), 65536u)]
+    public interface IUserSetupEligibilityExtensionFactory
+    {
+    }
+}
+namespace WindowsUdk.System.UserProfile
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserSetupEligibilityExtensionStatics))]
+    [global::System.Runtime.InteropServices.Guid("04DCE906-503F-5155-A0F8-F9EC42148906")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(UserSetupContract), 65536u)]
+    public interface IUserSetupEligibilityExtensionStatics
+    {
+        global::WindowsUdk.System.UserProfile.UserSetupEligibilityExtension GetDefault();
+    }
+}
+namespace WindowsUdk.System.UserProfile
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserSetupLogonManagerFactory))]
+    [global::System.Runtime.InteropServices.Guid("93DA600D-B741-5947-B529-D9A78EA4A999")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(UserSetupLogonManagerContract), 65536u)]
+    public interface IUserSetupLogonManagerFactory
+    {
+    }
+}
+namespace WindowsUdk.System.UserProfile
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserSetupLogonManagerStatics))]
+    [global::System.Runtime.InteropServices.Guid("67C6F410-9BB2-5B12-B3AC-142B63A73784")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(UserSetupLogonManagerContract), 65536u)]
+    public interface IUserSetupLogonManagerStatics
+    {
+        global::WindowsUdk.System.UserProfile.UserSetupLogonManager GetDefault();
+    }
+}
+namespace WindowsUdk.System.UserProfile
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationManagerFactory))]
+    [global::System.Runtime.InteropServices.Guid("30F098A2-B003-5FBE-8674-419F334E0B7B")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUserStateMigrationContract), 196608u)]
+    public interface IUserStateMigrationManagerFactory
+    {
+        global::WindowsUdk.System.UserProfile.UserStateMigrationManager CreateInstance(global::WindowsUdk.System.UserProfile.UserStateMigrationMachineRole currentMachineRole);
+    }
+}
+namespace WindowsUdk.System.UserProfile
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtensionFactory))]
+    [global::System.Runtime.InteropServices.Guid("EB1A910F-3479-5256-86E4-474DBC2509E3")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUserStateMigrationExtensionContract), 131072u)]
+    public interface IUserStateMigrationOrchestratorExtensionFactory
+    {
+    }
+}
+namespace WindowsUdk.System.UserProfile
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IWindowsUpdateEngagementManagerStatics))]
+    [global::System.Runtime.InteropServices.Guid("E7711E8D-1D7B-5F85-AB10-4BF356EE2A05")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(EngagementUserProfileContract), 131072u)]
+    public interface IWindowsUpdateEngagementManagerStatics
+    {
+        global::WindowsUdk.System.UserProfile.WindowsUpdateEngagementManager GetDefault();
+    }
+}

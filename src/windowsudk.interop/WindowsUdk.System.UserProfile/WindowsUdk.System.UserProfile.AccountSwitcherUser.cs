@@ -11,6 +11,10 @@ namespace  WindowsUdk.System.UserProfile
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.System.UserProfile.AccountSwitcherContract), 65536)]
     public sealed partial class AccountSwitcherUser : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IAccountSwitcherUserStatics;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : (((IWinRTObject)this).NativeObject).ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_System_UserProfile_IAccountSwitcherUser => _inner;
         public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.System.UserProfile.AccountSwitcherUser").AsInterface<I>();

@@ -11,6 +11,11 @@ namespace  WindowsUdk.System.UserProfile
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.System.UserProfile.EngagementUserProfileContract), 65536)]
     public sealed partial class BrowserEngagementManager : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IBrowserEngagementManager2;
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IBrowserEngagementManagerStatics;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : (((IWinRTObject)this).NativeObject).ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_System_UserProfile_IBrowserEngagementManager => _inner;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_System_UserProfile_IBrowserEngagementManager2() 

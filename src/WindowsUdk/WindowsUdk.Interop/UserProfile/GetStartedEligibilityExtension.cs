@@ -12,6 +12,12 @@ namespace WindowsUdk.System.UserProfile
     [ContractVersion(typeof(global::WindowsUdk.System.UserProfile.GetStartedExperienceContract), 65536u)]
     public unsafe partial class GetStartedEligibilityExtension : ICustomQueryInterface, global::WinRT.IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IGetStartedEligibilityExtension;
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IGetStartedEligibilityExtensionFactory;
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IGetStartedEligibilityExtensionStatics;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_System_UserProfile_IGetStartedEligibilityExtension()
         {

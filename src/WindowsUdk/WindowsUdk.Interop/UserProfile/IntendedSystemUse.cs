@@ -12,6 +12,10 @@ namespace WindowsUdk.System.UserProfile
     [ContractVersion(typeof(global::WindowsUdk.System.UserProfile.IntendedSystemUseContract), 65536u)]
     public sealed unsafe partial class IntendedSystemUse : ICustomQueryInterface, global::WinRT.IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IIntendedSystemUseStatics;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_System_UserProfile_IIntendedSystemUse => _inner;

@@ -18,6 +18,13 @@ namespace WindowsUdk.System.People
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.System.People.PeopleIconManagerContract), 65536u)]
     public partial class PeopleIconManagerExtension : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_People_IPeopleIconManagerExtension;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_People_IPeopleIconManagerExtension2;
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_People_IPeopleIconManagerExtensionFactory;
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_People_IPeopleIconManagerExtensionStatics;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private IntPtr ThisPtr => _inner is null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private IObjectReference Make___objRef_global__WindowsUdk_System_People_IPeopleIconManagerExtension()
         {

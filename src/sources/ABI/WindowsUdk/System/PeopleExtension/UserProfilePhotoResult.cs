@@ -7,6 +7,14 @@ namespace ABI.WindowsUdk.System.People
     interface IUserProfilePhotoResult : global::WindowsUdk.System.People.IUserProfilePhotoResult
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IUserProfilePhotoResult()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.People.IUserProfilePhotoResult), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Succeeded_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Data_1;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.System.People.UserProfilePhotoStatus*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_Status_2;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Data_1(nint thisPtr, nint* value)
         {

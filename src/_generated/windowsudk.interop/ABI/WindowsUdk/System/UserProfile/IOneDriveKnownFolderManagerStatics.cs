@@ -26,6 +26,8 @@ namespace ABI.WindowsUdk.System.UserProfile
         });
 
         public static global::System.IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.System.UserProfile.IOneDriveKnownFolderManagerStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("0EAEC88F-04AB-51BF-AC10-80BA134EC3D5");
     }
 
     [global::System.Runtime.InteropServices.Guid("0EAEC88F-04AB-51BF-AC10-80BA134EC3D5")]

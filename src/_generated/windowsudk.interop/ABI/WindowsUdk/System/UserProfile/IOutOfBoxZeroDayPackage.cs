@@ -11,6 +11,26 @@ namespace ABI.WindowsUdk.System.UserProfile
         {
             get => IOutOfBoxZeroDayPackage.AbiToProjectionVftablePtr;
         }
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("F428F88F-3287-5113-A5D8-4B97617FFADF");
+        public static unsafe global::Windows.Foundation.IAsyncOperation<string> InvokeActionAsync(global::WinRT.IObjectReference _obj, string actionRequestJson)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __actionRequestJson = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __actionRequestJson = global::WinRT.MarshalString.FromManaged(actionRequestJson);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, __actionRequestJson, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<string>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__actionRequestJson);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("F428F88F-3287-5113-A5D8-4B97617FFADF")]

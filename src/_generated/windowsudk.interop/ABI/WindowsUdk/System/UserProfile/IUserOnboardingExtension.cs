@@ -11,6 +11,38 @@ namespace ABI.WindowsUdk.System.UserProfile
         {
             get => IUserOnboardingExtension.AbiToProjectionVftablePtr;
         }
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("1148DE9D-34FF-5B2B-A9DA-08AF6EEF4DE4");
+        public static unsafe void Navigate(global::WinRT.IObjectReference _obj, global::WindowsUdk.System.UserProfile.ExtensionNavigationAction action, string target)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __target = default;
+            try
+            {
+                __target = global::WinRT.MarshalString.FromManaged(target);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.System.UserProfile.ExtensionNavigationAction, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, action, __target));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__target);
+            }
+        }
+        public static unsafe global::Windows.UI.Xaml.UIElement? get_View(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.UI.Xaml.UIElement.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("1148DE9D-34FF-5B2B-A9DA-08AF6EEF4DE4")]
@@ -69,6 +101,8 @@ namespace ABI.WindowsUdk.System.UserProfile
         {
             get => IUserOnboardingExtensionFactory.AbiToProjectionVftablePtr;
         }
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("6CC336AD-A5AC-57F7-8AA5-C42218FE173C");
     }
 
     [global::System.Runtime.InteropServices.Guid("6CC336AD-A5AC-57F7-8AA5-C42218FE173C")]

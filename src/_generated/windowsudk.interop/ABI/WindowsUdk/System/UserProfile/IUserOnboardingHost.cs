@@ -11,6 +11,50 @@ namespace ABI.WindowsUdk.System.UserProfile
         {
             get => IUserOnboardingHost.AbiToProjectionVftablePtr;
         }
+
+        public static unsafe void EnableNavigationButtons(global::WinRT.IObjectReference _obj, global::WindowsUdk.System.UserProfile.UserOnboardingNavigationButtons buttons)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.System.UserProfile.UserOnboardingNavigationButtons, int>**)ThisPtr)[7](ThisPtr, buttons));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("67FD66AE-68DE-5288-A1ED-CC518DB2230F");
+        public static unsafe void LogBusinessResult(global::WinRT.IObjectReference _obj, bool isSuccess, global::WindowsUdk.System.UserProfile.UserOnboardingBusinessResult businessResult)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, global::WindowsUdk.System.UserProfile.UserOnboardingBusinessResult, int>**)ThisPtr)[8](ThisPtr, (byte)(isSuccess ? 1 : 0), businessResult));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void LogEvent(global::WinRT.IObjectReference _obj, string name, string data)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __name = default;
+            global::System.IntPtr __data = default;
+            try
+            {
+                __name = global::WinRT.MarshalString.FromManaged(name);
+                __data = global::WinRT.MarshalString.FromManaged(data);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr, __name, __data));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__name);
+                global::WinRT.MarshalString.DisposeAbi(__data);
+            }
+        }
+        public static unsafe void ReportPageProgress(global::WinRT.IObjectReference _obj, uint progress)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, int>**)ThisPtr)[11](ThisPtr, progress));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void ReportWebAppState(global::WinRT.IObjectReference _obj, global::WindowsUdk.System.UserProfile.UserOnboardingWebAppState state)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.System.UserProfile.UserOnboardingWebAppState, int>**)ThisPtr)[10](ThisPtr, state));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("67FD66AE-68DE-5288-A1ED-CC518DB2230F")]
@@ -100,6 +144,8 @@ namespace ABI.WindowsUdk.System.UserProfile
         {
             get => IUserOnboardingHostFactory.AbiToProjectionVftablePtr;
         }
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("4DE454EC-B24E-5DF4-A256-D47D100693AC");
     }
 
     [global::System.Runtime.InteropServices.Guid("4DE454EC-B24E-5DF4-A256-D47D100693AC")]

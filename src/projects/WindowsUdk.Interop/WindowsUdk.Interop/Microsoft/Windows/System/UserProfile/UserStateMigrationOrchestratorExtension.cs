@@ -10,6 +10,12 @@ namespace WindowsUdk.System.UserProfile
     [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension))]
     public partial class UserStateMigrationOrchestratorExtension : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IUserStateMigrationOrchestratorExtension;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IUserStateMigrationOrchestratorExtension2;
+        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IUserStateMigrationOrchestratorExtensionFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_System_UserProfile_IUserStateMigrationOrchestratorExtension()
         {
