@@ -12,6 +12,23 @@ namespace ABI.WindowsUdk.System.UserProfile
     [EditorBrowsable(EditorBrowsableState.Never)]
     public static partial class IUserStateMigrationOrchestratorExtensionMethods
     {
+        public static unsafe void SetMigrationRoots(global::WinRT.IObjectReference _obj, string[] roots)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.MarshalerArray __roots = default;
+            try
+            {
+                __roots = global::WinRT.MarshalString.CreateMarshalerArray(roots);
+                (int __roots_length, global::System.IntPtr __roots_data) = global::WinRT.MarshalString.GetAbiArray(__roots);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[20](ThisPtr, __roots_length, __roots_data));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshalerArray(__roots);
+            }
+        }
+
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> _AbortMigrationReceived_;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> _ConnectionInfoChanged_;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> _MigrationConfirmationReceived_;

@@ -7,6 +7,7 @@ namespace WindowsUdk.Services.UnifiedConsent
 [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Services.UnifiedConsent.WindowsAccountSyncConsentContract), 65536u)]
 public interface IWindowsAccountSyncConsentCoordinator
 {
+    global::WindowsUdk.Services.UnifiedConsent.WindowsAccountSyncConsentState GetConsentState(string categoryName);
     void SetConsentState(string consentResponseJson);
 }
 

@@ -44,7 +44,31 @@ namespace ABI.WindowsUdk.System.People
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.People.IPeopleIconManagerExtension2, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.People.PeopleIconManagerExtension, object>>> _WebAccountAuthenticationNeeded_TokenTables => _WebAccountAuthenticationNeeded_tokenTables ?? MakeWebAccountAuthenticationNeededTable();
 
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IPeopleIconManagerExtension2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.People.IPeopleIconManagerExtension2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_add_WebAccountAuthenticationNeeded_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_remove_WebAccountAuthenticationNeeded_1;
+        }
 
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_WebAccountAuthenticationNeeded_0(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.People.IPeopleIconManagerExtension2>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.People.PeopleIconManagerExtension, object>.FromAbi(handler);
+                *token = _WebAccountAuthenticationNeeded_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.WebAccountAuthenticationNeeded += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+        }
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_remove_WebAccountAuthenticationNeeded_1(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {

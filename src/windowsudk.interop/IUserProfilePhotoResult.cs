@@ -28,5 +28,14 @@ namespace ABI.WindowsUdk.System.People
             global::System.GC.KeepAlive(_obj);
             return __retval != 0;
         }
+
+        public static unsafe global::WindowsUdk.System.People.UserProfilePhotoStatus get_Status(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.System.People.UserProfilePhotoStatus __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.System.People.UserProfilePhotoStatus*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 }

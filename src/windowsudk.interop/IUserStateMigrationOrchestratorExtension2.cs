@@ -115,6 +115,16 @@ namespace ABI.WindowsUdk.System.UserProfile
     {
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension2, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> _RestartMigrationReceived_tokenTables;
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IUserStateMigrationOrchestratorExtension2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 5);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_ConnectionDisplayName_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_IsMigrationAborted_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_IsMigrationRestarted_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_add_RestartMigrationReceived_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_remove_RestartMigrationReceived_4;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_get_ConnectionDisplayName_0(IntPtr thisPtr, IntPtr* value)
         {
@@ -181,6 +191,24 @@ namespace ABI.WindowsUdk.System.UserProfile
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension2, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> _RestartMigrationReceived_TokenTables => _RestartMigrationReceived_tokenTables ?? MakeRestartMigrationReceivedTable();
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_RestartMigrationReceived_3(IntPtr thisPtr, IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension2>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>.FromAbi(handler);
+                *token = _RestartMigrationReceived_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.RestartMigrationReceived += __handler;
+                return 0;
+            }
+            catch (Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_remove_RestartMigrationReceived_4(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
             try
@@ -239,6 +267,32 @@ namespace ABI.WindowsUdk.System.UserProfile
 {
     public static class IUserStateMigrationPreviousInfoMethods
     {
+        public static unsafe string[] GetRoots(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[10](ThisPtr, &__retval_length, &__retval_data));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbiArray((__retval_length, __retval_data));
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbiArray((__retval_length, __retval_data));
+            }
+        }
+
+        public static unsafe global::System.Exception get_ExtendedError(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.System.Exception __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.Exception*, int>**)ThisPtr)[9](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return global::ABI.System.Exception.FromAbi(__retval);
+        }
+
         public static nint AbiToProjectionVftablePtr => IUserStateMigrationPreviousInfo.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("708D925F-41D2-517B-BDF3-8FCD4C93DC88");
@@ -366,6 +420,32 @@ namespace ABI.WindowsUdk.System.UserProfile
 {
     public static class IUserStateMigrationProgressMethods
     {
+        public static unsafe global::System.TimeSpan get_EstimatedTimeRemaining(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.System.TimeSpan __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.TimeSpan*, int>**)ThisPtr)[11](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return global::ABI.System.TimeSpan.FromAbi(__retval);
+        }
+
+        public static unsafe global::WindowsUdk.System.UserProfile.UserStateMigrationFileInfo[] GetFilesWhichFailedToMigrate(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[12](ThisPtr, &__retval_length, &__retval_data));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.System.UserProfile.UserStateMigrationFileInfo.FromAbiArray((__retval_length, __retval_data));
+            }
+            finally
+            {
+                global::ABI.WindowsUdk.System.UserProfile.UserStateMigrationFileInfo.DisposeAbiArray((__retval_length, __retval_data));
+            }
+        }
+
         public static nint AbiToProjectionVftablePtr => IUserStateMigrationProgress.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("91AFBB06-F80E-5779-820B-532E00FF2D72");
@@ -535,6 +615,40 @@ namespace ABI.WindowsUdk.System.UserProfile
 {
     public static class IUserStateMigrationRootsMethods
     {
+        public static unsafe string[] GetRoots(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval_length, &__retval_data));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbiArray((__retval_length, __retval_data));
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbiArray((__retval_length, __retval_data));
+            }
+        }
+
+        public static unsafe string[] GetExcludedRoots(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval_length, &__retval_data));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbiArray((__retval_length, __retval_data));
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbiArray((__retval_length, __retval_data));
+            }
+        }
+
         public static nint AbiToProjectionVftablePtr => IUserStateMigrationRoots.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("F7FEDECF-5DC4-5BF8-AB5E-D285F35214FA");
@@ -544,6 +658,15 @@ namespace ABI.WindowsUdk.System.UserProfile
 {
     public static class IUserStateMigrationStateMethods
     {
+        public static unsafe global::System.Exception get_ExtendedError(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.System.Exception __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.Exception*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return global::ABI.System.Exception.FromAbi(__retval);
+        }
+
         public static nint AbiToProjectionVftablePtr => IUserStateMigrationState.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("5D3E46F8-5F23-5DA8-BA3C-BFB622165E1F");
@@ -601,6 +724,15 @@ namespace ABI.WindowsUdk.System.UserProfile
 {
     public static class IUserStateMigrationSystemInfoMethods
     {
+        public static unsafe global::System.Exception get_ExtendedError(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.System.Exception __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.Exception*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return global::ABI.System.Exception.FromAbi(__retval);
+        }
+
         public static nint AbiToProjectionVftablePtr => IUserStateMigrationSystemInfo.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("3EBEB235-3E7B-511C-8F98-CF3AF8CEDFA1");
@@ -840,13 +972,13 @@ namespace ABI.WindowsUdk.System.UserProfile
     public struct IntendedSystemUse
     {
         public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.System.UserProfile.IntendedSystemUse obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.System.UserProfile.IntendedSystemUse>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(
-            obj, IIntendedSystemUseMethods.IID, trustLevelOnly: true) : null;
+            obj, IIntendedSystemUseMethods.IID, true) : null;
 
         /// <summary>Creates an object reference for the provided managed object.</summary>
         /// <param name="obj">The object for which to create the object reference.</param>
         /// <returns>An <see cref="global::WinRT.ObjectReferenceValue"/> object wrapping a pointer to a <c>WindowsUdk.System.UserProfile.IntendedSystemUse*</c>.</returns>
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.System.UserProfile.IntendedSystemUse obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(
-            obj, IIntendedSystemUseMethods.IID, trustLevelOnly: true);
+            obj, IIntendedSystemUseMethods.IID, true);
 
         /// <summary>Get the ABI (application binary interface) pointer for a managed object.</summary>
         /// <param name="value">The object to get the ABI pointer for.</param>

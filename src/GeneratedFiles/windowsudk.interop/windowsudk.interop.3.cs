@@ -19,6 +19,27 @@ namespace WindowsUdk.Services.UnifiedConsent
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
         global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private static class _IWindowsAccountSyncConsentCoordinatorFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::Windows.Security.Credentials.WebAccount webAccount)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::System.IntPtr __arg = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __arg = global::ABI.Windows.Security.Credentials.WebAccount.FromManaged(webAccount);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __arg, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::ABI.Windows.Security.Credentials.WebAccount.DisposeAbi(__arg);
+                }
+            }
+        }
+
         private IObjectReference _inner;
         private static IObjectReference ___objRef_global__WindowsUdk_Services_UnifiedConsent_IWindowsAccountSyncConsentCoordinatorFactory;
         private static IObjectReference ___objRef_global__WindowsUdk_Services_UnifiedConsent_IWindowsAccountSyncConsentCoordinatorStatics;

@@ -86,6 +86,8 @@ namespace ABI.WindowsUdk.System.UserProfile
     /// <summary>Projection type to marshal WindowsUdk.System.UserProfile.IMicrosoftAccountFamilyManager</summary>
     public static unsafe class IMicrosoftAccountFamilyManagerMethods
     {
+        public static global::System.Guid IID { get; } = new global::System.Guid("F55AD083-4488-5779-87DC-0DB04A464C9D");
+
         /// <summary>Gets the vtable pointer of WindowsUdk.System.UserProfile.IMicrosoftAccountFamilyManager for a projected type.</summary>
         public static nint AbiToProjectionVftablePtr => IMicrosoftAccountFamilyManager.AbiToProjectionVftablePtr;
 
@@ -347,6 +349,8 @@ namespace ABI.WindowsUdk.System.UserProfile
     /// <summary>Projection type to marshal WindowsUdk.System.UserProfile.IModalUserSetupEligibilityExtension</summary>
     public static unsafe class IModalUserSetupEligibilityExtensionMethods
     {
+        public static global::System.Guid IID { get; } = new global::System.Guid("28D6415F-4D03-5BF1-A86D-16B08DB47A3A");
+
         /// <summary>Gets the vtable pointer of WindowsUdk.System.UserProfile.IModalUserSetupEligibilityExtension for a projected type.</summary>
         public static nint AbiToProjectionVftablePtr => IModalUserSetupEligibilityExtension.AbiToProjectionVftablePtr;
 
@@ -513,6 +517,8 @@ namespace ABI.WindowsUdk.System.UserProfile
     /// <summary>Projection type to marshal WindowsUdk.System.UserProfile.IOemConfigurationManager</summary>
     public static unsafe class IOemConfigurationManagerMethods
     {
+        public static global::System.Guid IID { get; } = new global::System.Guid("D7F39DF4-5E84-5E17-B836-7E52EB46EB40");
+
         /// <summary>Gets the vtable pointer of WindowsUdk.System.UserProfile.IOemConfigurationManager for a projected type.</summary>
         public static nint AbiToProjectionVftablePtr => IOemConfigurationManager.AbiToProjectionVftablePtr;
 

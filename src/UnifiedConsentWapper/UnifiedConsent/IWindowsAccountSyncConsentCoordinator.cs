@@ -58,6 +58,25 @@ namespace ABI.WindowsUdk.Services.UnifiedConsent
     }
     public static class IWindowsAccountSyncConsentCoordinatorMethods
     {
+        public static unsafe global::WindowsUdk.Services.UnifiedConsent.WindowsAccountSyncConsentState GetConsentState(global::WinRT.IObjectReference _obj, string categoryName)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __categoryName = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __categoryName = global::WinRT.MarshalString.FromManaged(categoryName);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __categoryName, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.Services.UnifiedConsent.WindowsAccountSyncConsentState.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__categoryName);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+
         public static nint AbiToProjectionVftablePtr => IWindowsAccountSyncConsentCoordinator.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("1135477A-EA4C-58B8-A0DF-3B9074A6EAF1");

@@ -59,6 +59,15 @@ namespace ABI.WindowsUdk.System.UserProfile
     }
     public static class IUserStateMigrationFileInfoMethods
     {
+        public static unsafe global::System.Exception get_ExtendedError(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.System.Exception __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.Exception*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return global::ABI.System.Exception.FromAbi(__retval);
+        }
+
         public static IntPtr AbiToProjectionVftablePtr { get => IUserStateMigrationFileInfo.AbiToProjectionVftablePtr; }
 
         public static global::System.Guid IID { get; } = new global::System.Guid("540AD360-EB73-5B23-A956-F6A94B06C6FC");
@@ -76,6 +85,15 @@ namespace ABI.WindowsUdk.System.UserProfile
             {
                 global::WinRT.MarshalString.DisposeAbi(__retval);
             }
+        }
+
+        public static unsafe ulong get_SizeInBytes(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            ulong __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
         }
     }
     #nullable restore

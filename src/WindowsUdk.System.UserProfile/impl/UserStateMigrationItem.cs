@@ -117,6 +117,23 @@ namespace ABI.WindowsUdk.System.UserProfile
     }
     public static class IUserStateMigrationItemMethods
     {
+        public static unsafe global::WindowsUdk.System.UserProfile.UserStateMigrationItem[] GetChildren(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[11](ThisPtr, &__retval_length, &__retval_data));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.System.UserProfile.UserStateMigrationItem.FromAbiArray((__retval_length, __retval_data));
+            }
+            finally
+            {
+                global::ABI.WindowsUdk.System.UserProfile.UserStateMigrationItem.DisposeAbiArray((__retval_length, __retval_data));
+            }
+        }
+
         public static IntPtr AbiToProjectionVftablePtr { get => IUserStateMigrationItem.AbiToProjectionVftablePtr; }
 
         public static global::System.Guid IID { get; } = new global::System.Guid("8F729AC2-C046-51CA-97C1-9954A2F04271");
@@ -172,6 +189,15 @@ namespace ABI.WindowsUdk.System.UserProfile
             {
                 global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
             }
+        }
+
+        public static unsafe global::WindowsUdk.System.UserProfile.UserStateMigrationExclusionKind get_ExclusionKind(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.System.UserProfile.UserStateMigrationExclusionKind __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.System.UserProfile.UserStateMigrationExclusionKind*, int>**)ThisPtr)[10](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
         }
     }
     #nullable restore

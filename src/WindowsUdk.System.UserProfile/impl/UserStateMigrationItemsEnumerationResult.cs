@@ -34,6 +34,41 @@ namespace ABI.WindowsUdk.System.UserProfile
     }
     public static class IUserStateMigrationItemsEnumerationResultMethods
     {
+        public static unsafe global::System.Exception get_ExtendedError(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.System.Exception __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.Exception*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return global::ABI.System.Exception.FromAbi(__retval);
+        }
+
+        public static unsafe global::WindowsUdk.System.UserProfile.UserStateMigrationItem[] GetMigrationItems(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval_length, &__retval_data));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.System.UserProfile.UserStateMigrationItem.FromAbiArray((__retval_length, __retval_data));
+            }
+            finally
+            {
+                global::ABI.WindowsUdk.System.UserProfile.UserStateMigrationItem.DisposeAbiArray((__retval_length, __retval_data));
+            }
+        }
+
+        public static unsafe global::WindowsUdk.System.UserProfile.UserStateMigrationStatus get_Status(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.System.UserProfile.UserStateMigrationStatus __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.System.UserProfile.UserStateMigrationStatus*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+
         public static IntPtr AbiToProjectionVftablePtr { get => IUserStateMigrationItemsEnumerationResult.AbiToProjectionVftablePtr; }
 
         public static global::System.Guid IID { get; } = new global::System.Guid("80ACAE6A-E6D6-5542-B385-83915D211A7E");

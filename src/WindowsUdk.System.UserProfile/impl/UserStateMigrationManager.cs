@@ -20,6 +20,119 @@ namespace ABI.WindowsUdk.System.UserProfile
 
     public static unsafe class IUserStateMigrationManagerMethods
     {
+        public static unsafe global::WindowsUdk.System.UserProfile.UserStateMigrationProgress get_Progress(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.System.UserProfile.UserStateMigrationProgress.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe global::WindowsUdk.System.UserProfile.UserStateMigrationState get_State(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.System.UserProfile.UserStateMigrationState.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe global::WindowsUdk.System.UserProfile.UserStateMigrationConnectionInfo get_ConnectionInfo(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.System.UserProfile.UserStateMigrationConnectionInfo.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe void StartConnection(global::WinRT.IObjectReference _obj, string oneTimePassword)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __oneTimePassword = default;
+            try
+            {
+                __oneTimePassword = global::WinRT.MarshalString.FromManaged(oneTimePassword);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr, __oneTimePassword));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__oneTimePassword);
+            }
+        }
+
+        public static unsafe void SendMigrationMessage(global::WinRT.IObjectReference _obj, string type, string data)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __type = default;
+            global::System.IntPtr __data = default;
+            try
+            {
+                __type = global::WinRT.MarshalString.FromManaged(type);
+                __data = global::WinRT.MarshalString.FromManaged(data);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[10](ThisPtr, __type, __data));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__type);
+                global::WinRT.MarshalString.DisposeAbi(__data);
+            }
+        }
+
+        public static unsafe void SetMigrationRoots(global::WinRT.IObjectReference _obj, global::WindowsUdk.System.UserProfile.UserStateMigrationRoots roots)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __roots = default;
+            try
+            {
+                __roots = global::ABI.WindowsUdk.System.UserProfile.UserStateMigrationRoots.FromManaged(roots);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[11](ThisPtr, __roots));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::ABI.WindowsUdk.System.UserProfile.UserStateMigrationRoots.DisposeAbi(__roots);
+            }
+        }
+
+        public static unsafe void StartDataMigration(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[12](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void CloseConnection(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[13](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationManager, object?>>> _ConnectionInfoChanged_ = null!;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationManager, object?>>> MakeConnectionInfoChangedTable() => global::System.Threading.Interlocked.CompareExchange(ref _ConnectionInfoChanged_, new(), null) ?? _ConnectionInfoChanged_;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationManager, object?>>> _ConnectionInfoChanged => _ConnectionInfoChanged_ ?? MakeConnectionInfoChangedTable();

@@ -15,6 +15,27 @@ namespace WindowsUdk.System.UserProfile
     [global::WinRT.WindowsRuntimeTypeAttribute("windowsudk")]
     public sealed partial class MicrosoftAccountEngagementCoordinator : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private static class _IMicrosoftAccountEngagementCoordinatorFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, string client)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::System.IntPtr __arg = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __arg = global::WinRT.MarshalString.FromManaged(client);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __arg, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__arg);
+                }
+            }
+        }
+
         private IObjectReference _inner;
         private volatile ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         private volatile ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;

@@ -62,6 +62,41 @@ namespace ABI.WindowsUdk.System.UserProfile
 {
     public static class IBrowserEngagementManager2Methods
     {
+        public static unsafe global::Windows.Foundation.IAsyncOperation<bool> ResetDefaultBrowserAsync(global::WinRT.IObjectReference _obj, string partnerCode)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __partnerCode = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __partnerCode = global::WinRT.MarshalString.FromManaged(partnerCode);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, __partnerCode, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__partnerCode);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<bool> PinDefaultMicrosoftBrowserAsync(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+
         public static global::System.IntPtr AbiToProjectionVftablePtr => IBrowserEngagementManager2.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("07C37FA8-8BB6-55D4-884F-7B8BC5529CC1");

@@ -42,6 +42,24 @@ namespace ABI.WindowsUdk.System.UserProfile
 {
     public static class IEngagementManagerMethods
     {
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.System.UserProfile.EngagementStatus> GetEngagementStatusAsync(global::WinRT.IObjectReference _obj, global::WindowsUdk.System.UserProfile.EngagementFeature feature)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.System.UserProfile.EngagementFeature __feature = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __feature = feature;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.System.UserProfile.EngagementFeature, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __feature, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.System.UserProfile.EngagementStatus>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+
         public static global::System.IntPtr AbiToProjectionVftablePtr => IEngagementManager.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("37BFEA15-7AFC-51D6-B816-2E19245E28F2");

@@ -387,6 +387,14 @@ namespace WindowsUdk.System.UserProfile
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUserStateMigrationContract), 196608u)]
     public interface IUserStateMigrationManager
     {
+        void SetMigrationRoots(global::WindowsUdk.System.UserProfile.UserStateMigrationRoots roots);
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationManager, object> ProgressChanged;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationManager, object> ConnectionInfoChanged;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationManager, object> StateChanged;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationManager, global::WindowsUdk.System.UserProfile.UserStateMigrationMetadataReceivedArgs> MetadataReceived;
+        global::WindowsUdk.System.UserProfile.UserStateMigrationConnectionInfo ConnectionInfo { get; }
+        global::WindowsUdk.System.UserProfile.UserStateMigrationState State { get; }
+        global::WindowsUdk.System.UserProfile.UserStateMigrationProgress Progress { get; }
         void StartConnection(string oneTimePassword);
         void SendMigrationMessage(string type, string data);
         void StartDataMigration();
@@ -417,6 +425,26 @@ namespace WindowsUdk.System.UserProfile
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUserStateMigrationExtensionContract), 131072u)]
     public interface IUserStateMigrationOrchestratorExtension
     {
+        global::WindowsUdk.System.UserProfile.UserStateMigrationPreviousInfo GetPreviousMigrationInfo();
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object> ProgressChanged;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object> ConnectionInfoChanged;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object> StateChanged;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object> AbortMigrationReceived;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object> RemoteDriveItemsReceived;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object> RemoteUserItemsReceived;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object> RemoteFixedDriveInfosReceived;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object> MigrationConfirmationReceived;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object> RemoteSystemInfoReceived;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object> PowerSourceChanged;
+        global::WindowsUdk.System.UserProfile.UserStateMigrationItemsEnumerationResult RemoteUserItems { get; }
+        global::WindowsUdk.System.UserProfile.UserStateMigrationItemsEnumerationResult RemoteDriveItems { get; }
+        global::WindowsUdk.System.UserProfile.UserStateMigrationDriveInfosEnumerationResult LocalFixedDriveInfos { get; }
+        global::WindowsUdk.System.UserProfile.UserStateMigrationDriveInfosEnumerationResult RemoteFixedDriveInfos { get; }
+        global::WindowsUdk.System.UserProfile.UserStateMigrationSystemInfo RemoteSystemInfo { get; }
+        global::WindowsUdk.System.UserProfile.UserStateMigrationSystemInfo LocalSystemInfo { get; }
+        global::WindowsUdk.System.UserProfile.UserStateMigrationConnectionInfo ConnectionInfo { get; }
+        global::WindowsUdk.System.UserProfile.UserStateMigrationProgress Progress { get; }
+        global::WindowsUdk.System.UserProfile.UserStateMigrationState State { get; }
         bool TryInitialize(UserStateMigrationMachineRole currentMachineRole);
         void StartConnection(string oneTimePassword);
         global::Windows.Foundation.IAsyncOperation<bool> SaveMigrationReport(string filePath, string displayName);
@@ -439,6 +467,7 @@ namespace WindowsUdk.System.UserProfile
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUserStateMigrationExtensionContract), 196608u)]
     public interface IUserStateMigrationOrchestratorExtension2
     {
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object> RestartMigrationReceived;
         string ConnectionDisplayName { get; }
         global::System.Nullable<bool> IsMigrationAborted { get; }
         global::System.Nullable<bool> IsMigrationRestarted { get; }

@@ -357,6 +357,15 @@ namespace ABI.WindowsUdk.System.UserProfile
 
     public static unsafe class IUserSetupEligibilityDataHelperStaticsMethods
     {
+        public static unsafe global::System.DateTimeOffset WriteAndReturnFirstEvaluationTimestamp(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.System.DateTimeOffset __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.DateTimeOffset*, int>**)ThisPtr)[11](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return global::ABI.System.DateTimeOffset.FromAbi(__retval);
+        }
+
         public static IntPtr AbiToProjectionVftablePtr => IUserSetupEligibilityDataHelperStatics.AbiToProjectionVftablePtr;
 
         public static unsafe void ClearFirstEvaluationTimestamp(global::WinRT.IObjectReference _obj)
@@ -408,13 +417,14 @@ namespace ABI.WindowsUdk.System.UserProfile
         public static readonly IntPtr AbiToProjectionVftablePtr;
         unsafe static IUserSetupEligibilityDataHelperStatics()
         {
-            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserSetupEligibilityDataHelperStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 5);
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserSetupEligibilityDataHelperStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 6);
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
             ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_IsUserSetupBlockedDueToCachedValue_0;
             ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.System.UserProfile.UserSetupEligibilityDataOptions, IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetData_1;
             ((delegate* unmanaged[Stdcall]<IntPtr, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_ClearFirstEvaluationTimestamp_2;
             ((delegate* unmanaged[Stdcall]<IntPtr, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_ClearPostponedStatus_3;
             ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_SetBlockedCacheValue_4;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::ABI.System.DateTimeOffset*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_WriteAndReturnFirstEvaluationTimestamp_5;
         }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_IsUserSetupBlockedDueToCachedValue_0(IntPtr thisPtr, byte* result)
@@ -484,6 +494,23 @@ namespace ABI.WindowsUdk.System.UserProfile
             try
             {
                 ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserSetupEligibilityDataHelperStatics>(thisPtr).SetBlockedCacheValue(isBlocked != 0);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private unsafe static int Do_Abi_WriteAndReturnFirstEvaluationTimestamp_5(IntPtr thisPtr, global::ABI.System.DateTimeOffset* result)
+        {
+            global::System.DateTimeOffset __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserSetupEligibilityDataHelperStatics>(thisPtr).WriteAndReturnFirstEvaluationTimestamp();
+                *result = global::ABI.System.DateTimeOffset.FromManaged(__result);
             }
             catch (Exception __exception__)
             {
@@ -999,6 +1026,24 @@ namespace ABI.WindowsUdk.System.UserProfile
 
     public static unsafe class IUserStateMigrationConnectionInfoMethods
     {
+        public static unsafe global::System.Exception get_ErrorCode(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.System.Exception __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.Exception*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return global::ABI.System.Exception.FromAbi(__retval);
+        }
+
+        public static unsafe global::WindowsUdk.System.UserProfile.UserStateMigrationConnectionState get_State(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.System.UserProfile.UserStateMigrationConnectionState __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.System.UserProfile.UserStateMigrationConnectionState*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+
         public static IntPtr AbiToProjectionVftablePtr => IUserStateMigrationConnectionInfo.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("8E53A645-3AD9-5B52-9FCF-15C65DB51B34");

@@ -7,6 +7,54 @@ namespace WinRT.GenericTypeInstantiations // assembly type name is 'WindowsUdk.I
     // Specialized class implementation for 'Windows.Foundation.IAsyncOperation<uint>' (WindowsRuntime.Interop/__Windows_Foundation_IAsyncOperation_1_UInt32)
     internal static partial class Windows_Foundation_IAsyncOperation_1_UInt32
     {
+        private static unsafe void put_Completed(global::WinRT.IObjectReference obj, global::Windows.Foundation.AsyncOperationCompletedHandler<uint> handler)
+        {
+            var ThisPtr = obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __handler = default;
+            try
+            {
+                __handler = global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<uint>.CreateMarshaler2(handler);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, __handler.GetAbi()));
+                global::System.GC.KeepAlive(obj);
+            }
+            finally
+            {
+                __handler.Dispose();
+            }
+        }
+
+        private static unsafe global::Windows.Foundation.AsyncOperationCompletedHandler<uint> get_Completed(global::WinRT.IObjectReference obj)
+        {
+            var ThisPtr = obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(obj);
+                return global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<uint>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<uint>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe uint GetResults(global::WinRT.IObjectReference obj)
+        {
+            var ThisPtr = obj.ThisPtr;
+            uint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(obj);
+                return __retval;
+            }
+            finally
+            {
+                
+            }
+        }
+
         // Returns whether the type has been initialized (static initializer is completed)
         public static bool EnsureInitialized()
         {

@@ -8,6 +8,54 @@ namespace WinRT.GenericTypeInstantiations // assembly type name is 'WindowsUdk.I
     // Specialized class implementation for 'Windows.Foundation.IAsyncOperation<Windows.Graphics.Imaging.SoftwareBitmap>' (WindowsRuntime.Interop/__Windows_Foundation_IAsyncOperation_1_Windows_Graphics_Imaging_SoftwareBitmap)
     internal static partial class Windows_Foundation_IAsyncOperation_1_Windows_Graphics_Imaging_SoftwareBitmap
     {
+        private static unsafe void put_Completed(global::WinRT.IObjectReference obj, global::Windows.Foundation.AsyncOperationCompletedHandler<global::Windows.Graphics.Imaging.SoftwareBitmap> handler)
+        {
+            var ThisPtr = obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __handler = default;
+            try
+            {
+                __handler = global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::Windows.Graphics.Imaging.SoftwareBitmap>.CreateMarshaler2(handler);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, __handler.GetAbi()));
+                global::System.GC.KeepAlive(obj);
+            }
+            finally
+            {
+                __handler.Dispose();
+            }
+        }
+
+        private static unsafe global::Windows.Foundation.AsyncOperationCompletedHandler<global::Windows.Graphics.Imaging.SoftwareBitmap> get_Completed(global::WinRT.IObjectReference obj)
+        {
+            var ThisPtr = obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(obj);
+                return global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::Windows.Graphics.Imaging.SoftwareBitmap>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::Windows.Graphics.Imaging.SoftwareBitmap>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe global::Windows.Graphics.Imaging.SoftwareBitmap GetResults(global::WinRT.IObjectReference obj)
+        {
+            var ThisPtr = obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(obj);
+                return global::ABI.Windows.Graphics.Imaging.SoftwareBitmap.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+
         // Returns whether the type has been initialized (static initializer is completed)
         public static bool EnsureInitialized()
         {

@@ -22,6 +22,51 @@ namespace ABI.WindowsUdk.System.UserProfile
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> _AbortMigrationReceived_tokenTables;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> _PowerSourceChanged_tokenTables;
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IUserStateMigrationOrchestratorExtension()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 40);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.System.UserProfile.UserStateMigrationMachineRole, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_TryInitialize_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_State_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_Progress_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_ConnectionInfo_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_StartConnection_4;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_get_IsMigrationConfirmed_5;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_LocalSystemInfo_6;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_get_RemoteSystemInfo_7;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_get_RemoteFixedDriveInfos_8;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_get_LocalFixedDriveInfos_9;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_get_RemoteDriveItems_10;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_get_RemoteUserItems_11;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_GetPreviousMigrationInfo_12;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_SaveMigrationReport_13;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int, IntPtr, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_SetMigrationRoots_14;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_StartMigration_15;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_AbortMigration_16;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>*)AbiToProjectionVftablePtr)[23] = &Do_Abi_RestartMigration_17;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>*)AbiToProjectionVftablePtr)[24] = &Do_Abi_CloseConnection_18;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[25] = &Do_Abi_get_IsAcPowerSource_19;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[26] = &Do_Abi_add_PowerSourceChanged_20;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[27] = &Do_Abi_remove_PowerSourceChanged_21;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[28] = &Do_Abi_add_RemoteSystemInfoReceived_22;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[29] = &Do_Abi_remove_RemoteSystemInfoReceived_23;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[30] = &Do_Abi_add_MigrationConfirmationReceived_24;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[31] = &Do_Abi_remove_MigrationConfirmationReceived_25;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[32] = &Do_Abi_add_RemoteFixedDriveInfosReceived_26;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[33] = &Do_Abi_remove_RemoteFixedDriveInfosReceived_27;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[34] = &Do_Abi_add_RemoteUserItemsReceived_28;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[35] = &Do_Abi_remove_RemoteUserItemsReceived_29;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[36] = &Do_Abi_add_RemoteDriveItemsReceived_30;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[37] = &Do_Abi_remove_RemoteDriveItemsReceived_31;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[38] = &Do_Abi_add_AbortMigrationReceived_32;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[39] = &Do_Abi_remove_AbortMigrationReceived_33;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[40] = &Do_Abi_add_StateChanged_34;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[41] = &Do_Abi_remove_StateChanged_35;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[42] = &Do_Abi_add_ConnectionInfoChanged_36;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[43] = &Do_Abi_remove_ConnectionInfoChanged_37;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[44] = &Do_Abi_add_ProgressChanged_38;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[45] = &Do_Abi_remove_ProgressChanged_39;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static unsafe int Do_Abi_get_ConnectionInfo_3(IntPtr thisPtr, IntPtr* value)
@@ -221,6 +266,23 @@ namespace ABI.WindowsUdk.System.UserProfile
             return 0;
         }
 
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_ProgressChanged_38(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>.FromAbi(handler);
+                *token = _ProgressChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.ProgressChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static int Do_Abi_remove_ProgressChanged_39(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
@@ -244,6 +306,23 @@ namespace ABI.WindowsUdk.System.UserProfile
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> MakeProgressChangedTable() => global::System.Threading.Interlocked.CompareExchange(ref _ProgressChanged_tokenTables, [], null) ?? _ProgressChanged_tokenTables;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> _ProgressChanged_TokenTables => _ProgressChanged_tokenTables ?? MakeProgressChangedTable();
 
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_StateChanged_34(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>.FromAbi(handler);
+                *token = _StateChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.StateChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static int Do_Abi_remove_StateChanged_35(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
@@ -267,6 +346,23 @@ namespace ABI.WindowsUdk.System.UserProfile
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> MakeStateChangedTable() => global::System.Threading.Interlocked.CompareExchange(ref _StateChanged_tokenTables, [], null) ?? _StateChanged_tokenTables;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> _StateChanged_TokenTables => _StateChanged_tokenTables ?? MakeStateChangedTable();
 
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_ConnectionInfoChanged_36(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>.FromAbi(handler);
+                *token = _ConnectionInfoChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.ConnectionInfoChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static int Do_Abi_remove_ConnectionInfoChanged_37(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
@@ -290,6 +386,23 @@ namespace ABI.WindowsUdk.System.UserProfile
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> MakeConnectionInfoChangedTable() => global::System.Threading.Interlocked.CompareExchange(ref _ConnectionInfoChanged_tokenTables, [], null) ?? _ConnectionInfoChanged_tokenTables;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> _ConnectionInfoChanged_TokenTables => _ConnectionInfoChanged_tokenTables ?? MakeConnectionInfoChangedTable();
 
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_MigrationConfirmationReceived_24(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>.FromAbi(handler);
+                *token = _MigrationConfirmationReceived_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.MigrationConfirmationReceived += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static int Do_Abi_remove_MigrationConfirmationReceived_25(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
@@ -313,6 +426,23 @@ namespace ABI.WindowsUdk.System.UserProfile
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> MakeMigrationConfirmationReceivedTable() => global::System.Threading.Interlocked.CompareExchange(ref _MigrationConfirmationReceived_tokenTables, [], null) ?? _MigrationConfirmationReceived_tokenTables;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> _MigrationConfirmationReceived_TokenTables => _MigrationConfirmationReceived_tokenTables ?? MakeMigrationConfirmationReceivedTable();
 
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_RemoteSystemInfoReceived_22(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>.FromAbi(handler);
+                *token = _RemoteSystemInfoReceived_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.RemoteSystemInfoReceived += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static int Do_Abi_remove_RemoteSystemInfoReceived_23(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
@@ -336,6 +466,23 @@ namespace ABI.WindowsUdk.System.UserProfile
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> MakeRemoteSystemInfoReceivedTable() => global::System.Threading.Interlocked.CompareExchange(ref _RemoteSystemInfoReceived_tokenTables, [], null) ?? _RemoteSystemInfoReceived_tokenTables;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> _RemoteSystemInfoReceived_TokenTables => _RemoteSystemInfoReceived_tokenTables ?? MakeRemoteSystemInfoReceivedTable();
 
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_RemoteFixedDriveInfosReceived_26(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>.FromAbi(handler);
+                *token = _RemoteFixedDriveInfosReceived_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.RemoteFixedDriveInfosReceived += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static int Do_Abi_remove_RemoteFixedDriveInfosReceived_27(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
@@ -359,6 +506,23 @@ namespace ABI.WindowsUdk.System.UserProfile
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> MakeRemoteFixedDriveInfosReceivedTable() => global::System.Threading.Interlocked.CompareExchange(ref _RemoteFixedDriveInfosReceived_tokenTables, [], null) ?? _RemoteFixedDriveInfosReceived_tokenTables;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> _RemoteFixedDriveInfosReceived_TokenTables => _RemoteFixedDriveInfosReceived_tokenTables ?? MakeRemoteFixedDriveInfosReceivedTable();
 
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_RemoteUserItemsReceived_28(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>.FromAbi(handler);
+                *token = _RemoteUserItemsReceived_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.RemoteUserItemsReceived += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static int Do_Abi_remove_RemoteUserItemsReceived_29(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
@@ -382,6 +546,23 @@ namespace ABI.WindowsUdk.System.UserProfile
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> MakeRemoteUserItemsReceivedTable() => global::System.Threading.Interlocked.CompareExchange(ref _RemoteUserItemsReceived_tokenTables, [], null) ?? _RemoteUserItemsReceived_tokenTables;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> _RemoteUserItemsReceived_TokenTables => _RemoteUserItemsReceived_tokenTables ?? MakeRemoteUserItemsReceivedTable();
 
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_RemoteDriveItemsReceived_30(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>.FromAbi(handler);
+                *token = _RemoteDriveItemsReceived_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.RemoteDriveItemsReceived += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static int Do_Abi_remove_RemoteDriveItemsReceived_31(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
@@ -408,6 +589,23 @@ namespace ABI.WindowsUdk.System.UserProfile
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> MakeAbortMigrationReceivedTable() => global::System.Threading.Interlocked.CompareExchange(ref _AbortMigrationReceived_tokenTables, [], null) ?? _AbortMigrationReceived_tokenTables;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>> _AbortMigrationReceived_TokenTables => _AbortMigrationReceived_tokenTables ?? MakeAbortMigrationReceivedTable();
 
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_AbortMigrationReceived_32(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>.FromAbi(handler);
+                *token = _AbortMigrationReceived_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.AbortMigrationReceived += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static int Do_Abi_remove_AbortMigrationReceived_33(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
@@ -428,6 +626,23 @@ namespace ABI.WindowsUdk.System.UserProfile
             return 0;
         }
 
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_PowerSourceChanged_20(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>.FromAbi(handler);
+                *token = _PowerSourceChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.PowerSourceChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static int Do_Abi_remove_PowerSourceChanged_21(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {

@@ -294,6 +294,8 @@ namespace ABI.WindowsUdk.System.UserProfile
 
     public static partial class IMicrosoftAccountEngagementCoordinatorMethods
     {
+        public static global::System.Guid IID { get; } = new global::System.Guid("5CAC4853-6421-5A37-A54B-F8625A8F1A7C");
+
         private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object>>> _EngagementChanged_;
         private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object>>> MakeEngagementChangedTable()
         {
@@ -347,6 +349,15 @@ namespace ABI.WindowsUdk.System.UserProfile
     {
         private static ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IMicrosoftAccountEngagementCoordinator, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object>>> _EngagementChanged_tokenTables;
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IMicrosoftAccountEngagementCoordinator()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.UserProfile.IMicrosoftAccountEngagementCoordinator), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, uint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetEngagementJsonAsync_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_add_EngagementChanged_1;
+            ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_remove_EngagementChanged_2;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WindowsUdk.System.UserProfile.ImpressionType, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_ReportImpression_3;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_GetEngagementJsonAsync_0(nint thisPtr, uint maximumResultSize, nint* operation)
         {
@@ -387,6 +398,23 @@ namespace ABI.WindowsUdk.System.UserProfile
         }
 
         private static ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IMicrosoftAccountEngagementCoordinator, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object>>> _EngagementChanged_TokenTables => _EngagementChanged_tokenTables ?? MakeEngagementChangedTable();
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_EngagementChanged_1(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IMicrosoftAccountEngagementCoordinator>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object>.FromAbi(handler);
+                *token = _EngagementChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.EngagementChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_remove_EngagementChanged_2(nint thisPtr, global::WinRT.EventRegistrationToken token)
         {
@@ -410,7 +438,9 @@ namespace ABI.WindowsUdk.System.UserProfile
 {
     public static partial class IMicrosoftAccountEngagementCoordinatorExtensionMethods
     {
-        private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object>>> _EngagementChanged_;
+        public static global::System.Guid IID { get; } = new global::System.Guid("56E2AE58-09F3-5FC0-B535-16DBBB67C6AD");
+
+        private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension, object>>> _EngagementChanged_;
         private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension, object>>> MakeEngagementChangedTable()
         {
             _ = Interlocked.CompareExchange(ref _EngagementChanged_, new(), null);
@@ -461,8 +491,17 @@ namespace ABI.WindowsUdk.System.UserProfile
     [Guid("56E2AE58-09F3-5FC0-B535-16DBBB67C6AD")]
     internal partial interface IMicrosoftAccountEngagementCoordinatorExtension : global::WindowsUdk.System.UserProfile.IMicrosoftAccountEngagementCoordinatorExtension
     {
-        private static ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IMicrosoftAccountEngagementCoordinator, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object>>> _EngagementChanged_tokenTables;
+        private static ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IMicrosoftAccountEngagementCoordinatorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension, object>>> _EngagementChanged_tokenTables;
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IMicrosoftAccountEngagementCoordinatorExtension()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.UserProfile.IMicrosoftAccountEngagementCoordinatorExtension), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, uint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetEngagementJsonAsync_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_add_EngagementChanged_1;
+            ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_remove_EngagementChanged_2;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WindowsUdk.System.UserProfile.ImpressionType, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_ReportImpression_3;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_GetEngagementJsonAsync_0(nint thisPtr, uint maximumResultSize, nint* operation)
         {
@@ -503,6 +542,24 @@ namespace ABI.WindowsUdk.System.UserProfile
         }
 
         private static ConditionalWeakTable<global::WindowsUdk.System.UserProfile.IMicrosoftAccountEngagementCoordinatorExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension, object>>> _EngagementChanged_TokenTables => _EngagementChanged_tokenTables ?? MakeEngagementChangedTable();
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_EngagementChanged_1(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IMicrosoftAccountEngagementCoordinatorExtension>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension, object>.FromAbi(handler);
+                *token = _EngagementChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.EngagementChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+        }
+
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_remove_EngagementChanged_2(nint thisPtr, global::WinRT.EventRegistrationToken token)
         {

@@ -17,6 +17,7 @@ namespace WindowsUdk.System.People
     [global::System.Runtime.InteropServices.Guid("D7B36E15-439F-5D44-84FE-3D0BC3BD8F38")]
     public interface IPeopleIconManagerExtension
     {
+        Windows.Foundation.IAsyncOperation<global::WindowsUdk.System.People.UserProfilePhotoResult> GetUserProfilePhotoAsync(string userId, string webAccountUserName, global::WindowsUdk.System.People.UserProfilePhotoSize size);
         Windows.Foundation.IAsyncOperation<bool> RefreshGraphTokenWithUserConsentAsync(Windows.UI.WindowId parentWindowId);
     }
 

@@ -44,7 +44,7 @@ namespace ABI.WindowsUdk.Services.Accounts
         public static void DisposeMarshaler(IObjectReference value) => MarshalInspectable<global::WindowsUdk.Services.Accounts.AccountSubscriptionsExtension>.DisposeMarshaler(value);
         public static unsafe void DisposeMarshalerArray(MarshalInterfaceHelper<global::WindowsUdk.Services.Accounts.AccountSubscriptionsExtension>.MarshalerArray array) => MarshalInterfaceHelper<global::WindowsUdk.Services.Accounts.AccountSubscriptionsExtension>.DisposeMarshalerArray(array);
         public static void DisposeAbi(IntPtr abi) => MarshalInspectable<global::WindowsUdk.Services.Accounts.AccountSubscriptionsExtension>.DisposeAbi(abi);
-        public static void DisposeAbiArray(object box) => MarshalInspectable<global::WindowsUdk.Services.Accounts.AccountSubscriptionsExtension>.DisposeAbiArray(box);        
+        public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);        
     }
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

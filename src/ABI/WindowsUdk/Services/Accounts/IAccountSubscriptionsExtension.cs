@@ -52,6 +52,14 @@ namespace ABI.WindowsUdk.Services.Accounts
     {
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Services.Accounts.IAccountSubscriptionsExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Services.Accounts.AccountSubscriptionsExtension, global::System.Object>>> _Changed_tokenTables;
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IAccountSubscriptionsExtension()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Services.Accounts.IAccountSubscriptionsExtension), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetSubscriptions_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_add_Changed_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_remove_Changed_2;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         unsafe private static int Do_Abi_GetSubscriptions_0(global::System.IntPtr thisPtr, global::System.IntPtr* result)
@@ -79,6 +87,23 @@ namespace ABI.WindowsUdk.Services.Accounts
             => _Changed_tokenTables ?? MakeChangedTable();
 
         #nullable disable
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_Changed_1(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Services.Accounts.IAccountSubscriptionsExtension>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.Services.Accounts.AccountSubscriptionsExtension, global::System.Object>.FromAbi(handler);
+                *token = _Changed_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.Changed += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         unsafe private static int Do_Abi_remove_Changed_2(global::System.IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {

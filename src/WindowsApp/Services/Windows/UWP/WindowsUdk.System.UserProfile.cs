@@ -190,6 +190,7 @@ public interface IIntendedSystemUse
 [Windows.Foundation.Metadata.ContractVersion(typeof(IntendedSystemUseContract), 65536u)]
 public interface IIntendedSystemUseManagerStatics
 {
+    global::System.Collections.Generic.IList<global::WindowsUdk.System.UserProfile.IntendedSystemUse> GetSelectedIntendedSystemUses();
     string IntendedSystemUseKindToString(global::WindowsUdk.System.UserProfile.IntendedSystemUseKind kind);
     string GetEncodedIntendedSystemUse();
 };
@@ -200,6 +201,7 @@ public interface IIntendedSystemUseManagerStatics
 [Windows.Foundation.Metadata.ContractVersion(typeof(MicrosoftAccountEngagementCoordinatorContract), 65536u)]
 public interface IMicrosoftAccountEngagementCoordinator
 {
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object> EngagementChanged;
     global::Windows.Foundation.IAsyncOperation<string> GetEngagementJsonAsync(uint maximumResultSize);
     void ReportImpression(string engagementId, global::WindowsUdk.System.UserProfile.ImpressionType type);
 };
@@ -210,6 +212,7 @@ public interface IMicrosoftAccountEngagementCoordinator
 [Windows.Foundation.Metadata.ContractVersion(typeof(MicrosoftAccountEngagementCoordinatorContract), 65536u)]
 public interface IMicrosoftAccountEngagementCoordinatorExtension
 {
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension, object> EngagementChanged;
     global::Windows.Foundation.IAsyncOperation<string> GetEngagementJsonAsync(uint maximumResultSize);
     void ReportImpression(string engagementId, global::WindowsUdk.System.UserProfile.ImpressionType type);
 };

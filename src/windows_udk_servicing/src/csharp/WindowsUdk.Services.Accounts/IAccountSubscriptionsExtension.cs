@@ -14,6 +14,7 @@ namespace WindowsUdk.Services.Accounts
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::WindowsUdk.Services.Accounts.AccountsServiceContract), 65536u)]
     public interface IAccountSubscriptionsExtension
     {
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Services.Accounts.AccountSubscriptionsExtension, object> Changed;
         string GetSubscriptions();
     }
 }

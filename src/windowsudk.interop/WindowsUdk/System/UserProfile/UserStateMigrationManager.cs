@@ -9,6 +9,18 @@ namespace WindowsUdk.System.UserProfile
         global::System.Runtime.InteropServices.ICustomQueryInterface,
         global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private static class _IUserStateMigrationManagerFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::WindowsUdk.System.UserProfile.UserStateMigrationMachineRole currentMachineRole)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.System.UserProfile.UserStateMigrationMachineRole, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, currentMachineRole, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
+        }
+
         private global::WinRT.IObjectReference _inner;
         private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IUserStateMigrationManagerFactory;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;

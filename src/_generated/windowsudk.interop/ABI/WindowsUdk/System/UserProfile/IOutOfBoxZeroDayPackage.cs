@@ -7,6 +7,23 @@ namespace ABI.WindowsUdk.System.UserProfile
 {
     public static class IOutOfBoxZeroDayPackageMethods
     {
+        public static unsafe string[] GetAvailableActions(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval_length, &__retval_data));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbiArray((__retval_length, __retval_data));
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbiArray((__retval_length, __retval_data));
+            }
+        }
+
         public static global::System.IntPtr AbiToProjectionVftablePtr
         {
             get => IOutOfBoxZeroDayPackage.AbiToProjectionVftablePtr;
@@ -37,6 +54,32 @@ namespace ABI.WindowsUdk.System.UserProfile
     internal interface IOutOfBoxZeroDayPackage : global::WindowsUdk.System.UserProfile.IOutOfBoxZeroDayPackage
     {
         static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IOutOfBoxZeroDayPackage()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.UserProfile.IOutOfBoxZeroDayPackage), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, int*, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetAvailableActions_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_InvokeActionAsync_1;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetAvailableActions_0(nint thisPtr, int* __resultSize, nint* result)
+        {
+            string[] __result = default;
+            *__resultSize = default;
+            *result = default;
+            try
+            {
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IOutOfBoxZeroDayPackage>(thisPtr).GetAvailableActions();
+                (*__resultSize, *result) = global::WinRT.MarshalString.FromManagedArray(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_InvokeActionAsync_1(nint thisPtr, nint actionRequestJson, nint* operation)

@@ -97,6 +97,25 @@ namespace ABI.WindowsUdk.System.UserProfile
 
     public static class IUserOnboardingExtensionFactoryMethods
     {
+        public static unsafe global::WindowsUdk.System.UserProfile.IUserOnboardingExtension CreateExtension(global::WinRT.IObjectReference _obj, global::WindowsUdk.System.UserProfile.UserOnboardingHost host)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __host = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __host = global::ABI.WindowsUdk.System.UserProfile.UserOnboardingHost.FromManaged(host);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __host, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::WindowsUdk.System.UserProfile.IUserOnboardingExtension>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.WindowsUdk.System.UserProfile.UserOnboardingHost.DisposeAbi(__host);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+
         public static global::System.IntPtr AbiToProjectionVftablePtr
         {
             get => IUserOnboardingExtensionFactory.AbiToProjectionVftablePtr;

@@ -7,6 +7,15 @@ namespace ABI.WindowsUdk.System.UserProfile
 {
     public static class IUserOnboardingHostMethods
     {
+        public static unsafe global::System.Guid get_CorrelationId(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.Guid __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Guid*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+
         public static global::System.IntPtr AbiToProjectionVftablePtr
         {
             get => IUserOnboardingHost.AbiToProjectionVftablePtr;
@@ -61,6 +70,22 @@ namespace ABI.WindowsUdk.System.UserProfile
     internal interface IUserOnboardingHost : global::WindowsUdk.System.UserProfile.IUserOnboardingHost
     {
         static readonly nint AbiToProjectionVftablePtr = default;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_CorrelationId_0(nint thisPtr, global::System.Guid* value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserOnboardingHost>(thisPtr).CorrelationId;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_EnableNavigationButtons_1(nint thisPtr, global::WindowsUdk.System.UserProfile.UserOnboardingNavigationButtons buttons)

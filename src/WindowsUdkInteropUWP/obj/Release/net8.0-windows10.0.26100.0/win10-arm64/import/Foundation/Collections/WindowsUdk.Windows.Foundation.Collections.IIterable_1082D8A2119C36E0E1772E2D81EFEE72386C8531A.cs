@@ -19,5 +19,21 @@ namespace WinRT.GenericTypeInstantiations
                 InitRcwHelper(&First);
             return true;
         }
+
+        private unsafe static global::System.Collections.Generic.IEnumerator<global::WindowsUdk.System.UserProfile.AccountSwitcherUser> First(IObjectReference obj)
+        {
+            IntPtr ThisPtr = obj.ThisPtr;
+            IntPtr __retval = default;
+            try
+            {
+                ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                GC.KeepAlive(obj);
+                return MarshalInterface<global::System.Collections.Generic.IEnumerator<global::WindowsUdk.System.UserProfile.AccountSwitcherUser>>.FromAbi(__retval);
+            }
+            finally
+            {
+                MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 }
