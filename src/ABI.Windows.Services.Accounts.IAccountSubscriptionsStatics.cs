@@ -9,6 +9,12 @@ namespace ABI.WindowsUdk.Services.Accounts
     interface IAccountSubscriptionsStatics : global::WindowsUdk.Services.Accounts.IAccountSubscriptionsStatics
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IAccountSubscriptionsStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Services.Accounts.IAccountSubscriptionsStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_IsEnabledByPolicy_0;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_IsEnabledByPolicy_0(IntPtr thisPtr, byte* result)
         {
