@@ -327,6 +327,7 @@ namespace WindowsUdk.System.UserProfile
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUserStateMigrationExtensionContract), 131072u)]
     public interface IUserStateMigrationDriveInfosEnumerationResult
     {
+        global::WindowsUdk.System.UserProfile.UserStateMigrationDriveInfo[] GetMigrationDriveInfos();
         Exception ExtendedError { get; }
         UserStateMigrationStatus Status { get; }
     }
@@ -356,6 +357,7 @@ namespace WindowsUdk.System.UserProfile
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUserStateMigrationExtensionContract), 131072u)]
     public interface IUserStateMigrationItem
     {
+        global::WindowsUdk.System.UserProfile.UserStateMigrationItem[] GetChildren();
         string DisplayName { get; }
         UserStateMigrationExclusionKind ExclusionKind { get; }
         bool IsFile { get; }
@@ -373,6 +375,7 @@ namespace WindowsUdk.System.UserProfile
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUserStateMigrationExtensionContract), 131072u)]
     public interface IUserStateMigrationItemsEnumerationResult
     {
+        global::WindowsUdk.System.UserProfile.UserStateMigrationItem[] GetMigrationItems();
         Exception ExtendedError { get; }
         UserStateMigrationStatus Status { get; }
     }
@@ -500,6 +503,7 @@ namespace WindowsUdk.System.UserProfile
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(WindowsUserStateMigrationContract), 196608u)]
     public interface IUserStateMigrationProgress
     {
+        global::WindowsUdk.System.UserProfile.UserStateMigrationFileInfo[] GetFilesWhichFailedToMigrate();
         ulong EstimatedMigrationSpeedInBytesPerSecond { get; }
         TimeSpan EstimatedTimeRemaining { get; }
         ulong FilesMigratedSuccessfully { get; }
