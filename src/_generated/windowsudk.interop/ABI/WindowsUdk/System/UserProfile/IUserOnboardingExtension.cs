@@ -49,7 +49,14 @@ namespace ABI.WindowsUdk.System.UserProfile
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     internal unsafe interface IUserOnboardingExtension : global::WindowsUdk.System.UserProfile.IUserOnboardingExtension
     {
-        static readonly nint AbiToProjectionVftablePtr = default;
+        static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IUserOnboardingExtension()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserOnboardingExtension), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_View_0;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.System.UserProfile.ExtensionNavigationAction, nint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_Navigate_1;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_Navigate_1(nint thisPtr, global::WindowsUdk.System.UserProfile.ExtensionNavigationAction action, nint target)
@@ -128,7 +135,13 @@ namespace ABI.WindowsUdk.System.UserProfile
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     internal unsafe interface IUserOnboardingExtensionFactory : global::WindowsUdk.System.UserProfile.IUserOnboardingExtensionFactory
     {
-        static readonly nint AbiToProjectionVftablePtr = default;
+        static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IUserOnboardingExtensionFactory()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserOnboardingExtensionFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateExtension_0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_CreateExtension_0(nint thisPtr, nint host, nint* result)

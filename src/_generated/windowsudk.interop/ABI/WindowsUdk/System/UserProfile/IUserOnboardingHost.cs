@@ -69,7 +69,18 @@ namespace ABI.WindowsUdk.System.UserProfile
     [global::System.Runtime.InteropServices.Guid("67FD66AE-68DE-5288-A1ED-CC518DB2230F")]
     internal interface IUserOnboardingHost : global::WindowsUdk.System.UserProfile.IUserOnboardingHost
     {
-        static readonly nint AbiToProjectionVftablePtr = default;
+        static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IUserOnboardingHost()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.UserProfile.IUserOnboardingHost), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.Guid*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_CorrelationId_0;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.System.UserProfile.UserOnboardingNavigationButtons, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_EnableNavigationButtons_1;
+            ((delegate* unmanaged[Stdcall]<nint, byte, global::WindowsUdk.System.UserProfile.UserOnboardingBusinessResult, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_LogBusinessResult_2;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_LogEvent_3;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.System.UserProfile.UserOnboardingWebAppState, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_ReportWebAppState_4;
+            ((delegate* unmanaged[Stdcall]<nint, uint, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_ReportPageProgress_5;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_CorrelationId_0(nint thisPtr, global::System.Guid* value)
