@@ -1,45 +1,45 @@
-namespace WinRT;
-
-internal sealed class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_People_PeopleIconManagerExtension__object_ : ABI.WinRT.Interop.EventSource<Windows.Foundation.TypedEventHandler<WindowsUdk.System.People.PeopleIconManagerExtension, object>>
+namespace WinRT
 {
-    private static readonly bool initialized = global::WinRT.GenericTypeInstantiations.Windows_Foundation_TypedEventHandler_2_WindowsUdk_System_People_PeopleIconManagerExtension__object.EnsureInitialized();
-
-    internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_People_PeopleIconManagerExtension__object_(IObjectReference obj, delegate*unmanaged[Stdcall]<nint, nint, EventRegistrationToken*, int> addHandler, delegate*unmanaged[Stdcall]<nint, EventRegistrationToken, int> removeHandler, int index) : base(obj, addHandler, removeHandler, index)
+    sealed partial class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_People_PeopleIconManagerExtension__object_ : ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.People.PeopleIconManagerExtension, object>>
     {
-        _ = initialized;
-    }
-
-    protected override global::WinRT.ObjectReferenceValue CreateMarshaler(Windows.Foundation.TypedEventHandler<WindowsUdk.System.People.PeopleIconManagerExtension, object> handler)
-    {
-        return ABI.Windows.Foundation.TypedEventHandler<WindowsUdk.System.People.PeopleIconManagerExtension, object>.CreateMarshaler2(handler);
-    }
-    protected override ABI.WinRT.Interop.EventSourceState<Windows.Foundation.TypedEventHandler<WindowsUdk.System.People.PeopleIconManagerExtension, object>> CreateEventSourceState()
-    {
-        return new _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_People_PeopleIconManagerExtension__object_.EventState(ObjectReference.ThisPtr, Index);
-    }
-
-    private sealed class EventState : ABI.WinRT.Interop.EventSourceState<Windows.Foundation.TypedEventHandler<WindowsUdk.System.People.PeopleIconManagerExtension, object>>
-    {
-        public EventState(nint obj, int index) : base(obj, index)
+        private static readonly bool initialized;
+        internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_People_PeopleIconManagerExtension__object_(WinRT.IObjectReference obj, delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int> addHandler, delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int> removeHandler, int index) : base(obj, addHandler, removeHandler, index)
         {
+            _ = initialized;
         }
 
-        protected override Windows.Foundation.TypedEventHandler<WindowsUdk.System.People.PeopleIconManagerExtension, object> GetEventInvoke()
+        protected override WinRT.ObjectReferenceValue CreateMarshaler(global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.People.PeopleIconManagerExtension, object> handler) =>
+            global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.People.PeopleIconManagerExtension, object>.CreateMarshaler2(handler);
+
+        protected override ABI.WinRT.Interop.EventSourceState<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.People.PeopleIconManagerExtension, object>> CreateEventSourceState()
         {
-            return new Windows.Foundation.TypedEventHandler<WindowsUdk.System.People.PeopleIconManagerExtension, object>((WindowsUdk.System.People.PeopleIconManagerExtension sender, object args) =>
+            return new EventState(ObjectReference.ThisPtr, Index);
+        }
+
+        static _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_People_PeopleIconManagerExtension__object_()
+        {
+            initialized = WinRT.GenericTypeInstantiations.Windows_Foundation_TypedEventHandler_2_WindowsUdk_System_People_PeopleIconManagerExtension__object.EnsureInitialized();
+        }
+
+        private sealed class EventState : ABI.WinRT.Interop.EventSourceState<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.People.PeopleIconManagerExtension, object>>
+        {
+            public EventState(global::System.IntPtr obj, int index) : base(obj, index)
             {
-                if (TargetDelegate is Windows.Foundation.TypedEventHandler<WindowsUdk.System.People.PeopleIconManagerExtension, object> del)
+            }
+
+            protected override global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.People.PeopleIconManagerExtension, object> GetEventInvoke()
+            {
+                void handleEvent(global::WindowsUdk.System.People.PeopleIconManagerExtension sender, object args)
                 {
-                    del.Invoke(sender, args);
+                    var __target = TargetDelegate;
+                    if (__target is null)
+                    {
+                        return;
+                    }
+                    __target.Invoke(sender, args);
                 }
-            });
-        }
 
-        private void InvokeTarget(WindowsUdk.System.People.PeopleIconManagerExtension sender, object args)
-        {
-            if (TargetDelegate is Windows.Foundation.TypedEventHandler<WindowsUdk.System.People.PeopleIconManagerExtension, object> del)
-            {
-                del(sender, args);
+                return handleEvent;
             }
         }
     }

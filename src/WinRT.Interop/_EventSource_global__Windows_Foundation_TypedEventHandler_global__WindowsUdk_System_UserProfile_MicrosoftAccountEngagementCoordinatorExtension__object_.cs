@@ -1,45 +1,59 @@
-namespace WinRT;
-
-internal sealed class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_UserProfile_MicrosoftAccountEngagementCoordinatorExtension__object_ : ABI.WinRT.Interop.EventSource<Windows.Foundation.TypedEventHandler<WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension, object>>
+namespace WinRT
 {
-    private static readonly bool initialized = global::WinRT.GenericTypeInstantiations.Windows_Foundation_TypedEventHandler_2_WindowsUdk_System_UserProfile_MicrosoftAccountEngagementCoordinatorExtension__object.EnsureInitialized();
-
-    internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_UserProfile_MicrosoftAccountEngagementCoordinatorExtension__object_(IObjectReference obj, delegate*unmanaged[Stdcall]<nint, nint, EventRegistrationToken*, int> addHandler, delegate*unmanaged[Stdcall]<nint, EventRegistrationToken, int> removeHandler, int index) : base(obj, addHandler, removeHandler, index)
+    internal sealed partial class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_UserProfile_MicrosoftAccountEngagementCoordinatorExtension__object_ : ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension, object>>
     {
-        _ = initialized;
-    }
-
-    protected override global::WinRT.ObjectReferenceValue CreateMarshaler(Windows.Foundation.TypedEventHandler<WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension, object> handler)
-    {
-        return ABI.Windows.Foundation.TypedEventHandler<WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension, object>.CreateMarshaler2(handler);
-    }
-    protected override ABI.WinRT.Interop.EventSourceState<Windows.Foundation.TypedEventHandler<WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension, object>> CreateEventSourceState()
-    {
-        return new _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_UserProfile_MicrosoftAccountEngagementCoordinatorExtension__object_.EventState(ObjectReference.ThisPtr, Index);
-    }
-
-    private sealed class EventState : ABI.WinRT.Interop.EventSourceState<Windows.Foundation.TypedEventHandler<WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension, object>>
-    {
-        public EventState(nint obj, int index) : base(obj, index)
+        private static readonly bool initialized;
+        internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_UserProfile_MicrosoftAccountEngagementCoordinatorExtension__object_(
+            global::WinRT.IObjectReference obj,
+            delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int> addHandler,
+            delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int> removeHandler,
+            int index)
+            : base(obj, addHandler, removeHandler, index)
         {
+            _ = initialized;
         }
 
-        protected override Windows.Foundation.TypedEventHandler<WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension, object> GetEventInvoke()
+        protected override global::WinRT.ObjectReferenceValue CreateMarshaler(global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension, object> handler)
         {
-            return new Windows.Foundation.TypedEventHandler<WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension, object>((WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension sender, object args) =>
+            return ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension, object>.CreateMarshaler2(handler);
+        }
+        protected override ABI.WinRT.Interop.EventSourceState<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension, object>> CreateEventSourceState()
+        {
+            return new EventState(ObjectReference.ThisPtr, Index);
+        }
+
+        static _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_UserProfile_MicrosoftAccountEngagementCoordinatorExtension__object_()
+        {
+             initialized = global::WinRT.GenericTypeInstantiations.Windows_Foundation_TypedEventHandler_2_WindowsUdk_System_UserProfile_MicrosoftAccountEngagementCoordinatorExtension__object.EnsureInitialized();
+        }
+
+        private sealed class EventState : ABI.WinRT.Interop.EventSourceState<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension, object>>
+        {
+            public EventState(nint obj, int index) : base(obj, index)
             {
-                if (TargetDelegate is Windows.Foundation.TypedEventHandler<WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension, object> del)
+            }
+
+            protected override global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension, object> GetEventInvoke()
+            {
+                return new global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension, object>((sender, args) =>
                 {
-                    del.Invoke(sender, args);
-                }
-            });
-        }
+                    var invoke = TargetDelegate;
+                    if (invoke == null)
+                    {
+                        return;
+                    }
+                    invoke(sender, args);
+                });
+            }
 
-        private void InvokeTarget(WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension sender, object args)
-        {
-            if (TargetDelegate is Windows.Foundation.TypedEventHandler<WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension, object> del)
+            private void EventInvoke(global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension sender, object args)
             {
-                del(sender, args);
+                var invoke = TargetDelegate;
+                if (invoke == null)
+                {
+                    return;
+                }
+                invoke(sender, args);
             }
         }
     }

@@ -1,45 +1,53 @@
-namespace WinRT;
+#pragma warning disable
 
-internal sealed class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_UserProfile_MicrosoftAccountEngagementCoordinator__object_ : ABI.WinRT.Interop.EventSource<Windows.Foundation.TypedEventHandler<WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object>>
+#nullable enable
+
+namespace WinRT
 {
-    private static readonly bool initialized = global::WinRT.GenericTypeInstantiations.Windows_Foundation_TypedEventHandler_2_WindowsUdk_System_UserProfile_MicrosoftAccountEngagementCoordinator__object.EnsureInitialized();
+    sealed class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_UserProfile_MicrosoftAccountEngagementCoordinator__object_ : ABI.WinRT.Interop.EventSource<Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object?>>
+    {
+        private static readonly bool initialized = global::WinRT.GenericTypeInstantiations.Windows_Foundation_TypedEventHandler_2_WindowsUdk_System_UserProfile_MicrosoftAccountEngagementCoordinator__object.EnsureInitialized();
 
-    internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_UserProfile_MicrosoftAccountEngagementCoordinator__object_(IObjectReference obj, delegate*unmanaged[Stdcall]<nint, nint, EventRegistrationToken*, int> addHandler, delegate*unmanaged[Stdcall]<nint, EventRegistrationToken, int> removeHandler, int index) : base(obj, addHandler, removeHandler, index)
-    {
-        _ = initialized;
-    }
-
-    protected override global::WinRT.ObjectReferenceValue CreateMarshaler(Windows.Foundation.TypedEventHandler<WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object> handler)
-    {
-        return ABI.Windows.Foundation.TypedEventHandler<WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object>.CreateMarshaler2(handler);
-    }
-    protected override ABI.WinRT.Interop.EventSourceState<Windows.Foundation.TypedEventHandler<WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object>> CreateEventSourceState()
-    {
-        return new _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_UserProfile_MicrosoftAccountEngagementCoordinator__object_.EventState(ObjectReference.ThisPtr, Index);
-    }
-
-    private sealed class EventState : ABI.WinRT.Interop.EventSourceState<Windows.Foundation.TypedEventHandler<WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object>>
-    {
-        public EventState(nint obj, int index) : base(obj, index)
+        internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_UserProfile_MicrosoftAccountEngagementCoordinator__object_(IObjectReference obj, delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int> addHandler, delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int> removeHandler, int index) : base(obj, addHandler, removeHandler, index)
         {
+            _ = initialized;
         }
 
-        protected override Windows.Foundation.TypedEventHandler<WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object> GetEventInvoke()
+        protected override ObjectReferenceValue CreateMarshaler(Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object?> handler)
         {
-            return new Windows.Foundation.TypedEventHandler<WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object>((WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator sender, object args) =>
+            return ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object?>.CreateMarshaler2(handler);
+        }
+
+        protected override ABI.WinRT.Interop.EventSourceState<Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object?>> CreateEventSourceState()
+        {
+            return new EventState(ObjectReference.ThisPtr, Index);
+        }
+
+        private sealed class EventState : ABI.WinRT.Interop.EventSourceState<Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object?>>
+        {
+            public EventState(global::System.IntPtr obj, int index) : base(obj, index)
             {
-                if (TargetDelegate is Windows.Foundation.TypedEventHandler<WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object> del)
+            }
+
+            protected override Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object?> GetEventInvoke()
+            {
+                return (sender, args) =>
                 {
-                    del.Invoke(sender, args);
-                }
-            });
-        }
+                    Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object?>? handler = TargetDelegate;
+                    if (handler is not null)
+                    {
+                        handler(sender, args);
+                    }
+                };
+            }
 
-        private void InvokeTarget(WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator sender, object args)
-        {
-            if (TargetDelegate is Windows.Foundation.TypedEventHandler<WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object> del)
+            private void hbv(global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator sender, object? args)
             {
-                del(sender, args);
+                Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object?>? handler = TargetDelegate;
+                if (handler is not null)
+                {
+                    handler(sender, args);
+                }
             }
         }
     }

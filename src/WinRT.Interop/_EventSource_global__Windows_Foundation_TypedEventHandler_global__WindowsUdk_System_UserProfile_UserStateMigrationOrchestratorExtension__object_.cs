@@ -1,46 +1,31 @@
+using ABI.WinRT.Interop;
+using System;
+using System.Linq;
+using WindowsUdk.System.UserProfile;
+
 namespace WinRT;
 
-internal sealed class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_UserProfile_UserStateMigrationOrchestratorExtension__object_ : ABI.WinRT.Interop.EventSource<Windows.Foundation.TypedEventHandler<WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>
+internal sealed partial class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_UserProfile_UserStateMigrationOrchestratorExtension__object_ : EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>
 {
-    private static readonly bool initialized = global::WinRT.GenericTypeInstantiations.Windows_Foundation_TypedEventHandler_2_WindowsUdk_System_UserProfile_UserStateMigrationOrchestratorExtension__object.EnsureInitialized();
-
-    internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_UserProfile_UserStateMigrationOrchestratorExtension__object_(IObjectReference obj, delegate*unmanaged[Stdcall]<nint, nint, EventRegistrationToken*, int> addHandler, delegate*unmanaged[Stdcall]<nint, EventRegistrationToken, int> removeHandler, int index) : base(obj, addHandler, removeHandler, index)
+    private static readonly bool initialized;
+    internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_UserProfile_UserStateMigrationOrchestratorExtension__object_(global::WinRT.IObjectReference obj, delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int> addHandler, delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int> removeHandler, int index) : base(obj, addHandler, removeHandler, index)
     {
         _ = initialized;
     }
-
-    protected override global::WinRT.ObjectReferenceValue CreateMarshaler(Windows.Foundation.TypedEventHandler<WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object> handler)
+    protected override global::WinRT.ObjectReferenceValue CreateMarshaler(global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object> handler) =>
+        global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>.CreateMarshaler2(handler);
+    protected override global::ABI.WinRT.Interop.EventSourceState<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>> CreateEventSourceState() =>
+        new EventState(this.ObjectReference.ThisPtr, this.Index);
+    static _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_UserProfile_UserStateMigrationOrchestratorExtension__object_() => initialized = global::WinRT.GenericTypeInstantiations.Windows_Foundation_TypedEventHandler_2_WindowsUdk_System_UserProfile_UserStateMigrationOrchestratorExtension__object.EnsureInitialized();
+    private sealed class EventState : global::ABI.WinRT.Interop.EventSourceState<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>
     {
-        return ABI.Windows.Foundation.TypedEventHandler<WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>.CreateMarshaler2(handler);
-    }
-    protected override ABI.WinRT.Interop.EventSourceState<Windows.Foundation.TypedEventHandler<WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>> CreateEventSourceState()
-    {
-        return new _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_UserProfile_UserStateMigrationOrchestratorExtension__object_.EventState(ObjectReference.ThisPtr, Index);
-    }
-
-    private sealed class EventState : ABI.WinRT.Interop.EventSourceState<Windows.Foundation.TypedEventHandler<WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>
-    {
-        public EventState(nint obj, int index) : base(obj, index)
+        public EventState(global::System.IntPtr obj, int index) : base(obj, index) {}
+        protected override global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object> GetEventInvoke() => new global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>((global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension sender, object args) =>
         {
-        }
-
-        protected override Windows.Foundation.TypedEventHandler<WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object> GetEventInvoke()
-        {
-            return new Windows.Foundation.TypedEventHandler<WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>((WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension sender, object args) =>
+            if (this.TargetDelegate is global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object> handler)
             {
-                if (TargetDelegate is Windows.Foundation.TypedEventHandler<WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object> del)
-                {
-                    del.Invoke(sender, args);
-                }
-            });
-        }
-
-        private void InvokeTarget(WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension sender, object args)
-        {
-            if (TargetDelegate is Windows.Foundation.TypedEventHandler<WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object> del)
-            {
-                del(sender, args);
+                handler(sender, args);
             }
-        }
+        });
     }
 }
