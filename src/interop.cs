@@ -8,6 +8,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
     [global::System.Runtime.InteropServices.Guid("9E0B456A-09D0-5306-AC26-4204F9E7F989")]
     internal partial interface ITextServicesSettings : global::WindowsUdk.UI.Input.Text.ITextServicesSettings
     {
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextServicesSettings, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextServicesSettings, global::WindowsUdk.UI.Input.Text.IsVersion3OverrideActiveChangedEventArgs>>> _IsVersion3OverrideActiveChanged_tokenTables;
         public static readonly new nint AbiToProjectionVftablePtr;
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_SupportsVersion3Override_2(nint thisPtr, nint inputProcessorId, byte* result)
@@ -91,6 +92,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
 
     public static partial class ITextServicesSettingsMethods
     {
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextServicesSettings, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextServicesSettings, global::WindowsUdk.UI.Input.Text.IsVersion3OverrideActiveChangedEventArgs>>> _IsVersion3OverrideActiveChanged_;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextServicesSettings, global::WindowsUdk.UI.Input.Text.IsVersion3OverrideActiveChangedEventArgs>>> MakeIsVersion3OverrideActiveChangedTable()
         {
             _ = global::System.Threading.Interlocked.CompareExchange(ref _IsVersion3OverrideActiveChanged_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextServicesSettings, global::WindowsUdk.UI.Input.Text.IsVersion3OverrideActiveChangedEventArgs>>>(), null);
@@ -111,11 +113,68 @@ namespace ABI.WindowsUdk.UI.Input.Text
                     0);
             });
         }
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("9E0B456A-09D0-5306-AC26-4204F9E7F989");
+        public static unsafe bool IsVersion3OverrideActive(global::WinRT.IObjectReference _obj, string inputProcessorId)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __inputProcessorId = default;
+            byte __retval = default;
+            try
+            {
+                __inputProcessorId = global::WinRT.MarshalString.FromManaged(inputProcessorId);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>**)ThisPtr)[9](ThisPtr, __inputProcessorId, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__inputProcessorId);
+            }
+        }
+        public static unsafe void SetVersion3OverrideActive(global::WinRT.IObjectReference _obj, string inputProcessorId, bool value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __inputProcessorId = default;
+            try
+            {
+                __inputProcessorId = global::WinRT.MarshalString.FromManaged(inputProcessorId);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte, int>**)ThisPtr)[10](ThisPtr, __inputProcessorId, (byte)(value ? 1 : 0)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__inputProcessorId);
+            }
+        }
+        public static unsafe bool SupportsVersion3Override(global::WinRT.IObjectReference _obj, string inputProcessorId)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __inputProcessorId = default;
+            byte __retval = default;
+            try
+            {
+                __inputProcessorId = global::WinRT.MarshalString.FromManaged(inputProcessorId);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>**)ThisPtr)[8](ThisPtr, __inputProcessorId, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__inputProcessorId);
+            }
+        }
     }
     [global::System.Runtime.InteropServices.Guid("18566047-884D-5A18-88F6-C34A007235B6")]
     internal interface ITextServicesSettingsStatics : global::WindowsUdk.UI.Input.Text.ITextServicesSettingsStatics
     {
         public static readonly new nint AbiToProjectionVftablePtr;
+        unsafe static ITextServicesSettingsStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Text.ITextServicesSettingsStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Current_0;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Current_0(nint thisPtr, nint* value)
         {
@@ -139,11 +198,35 @@ namespace ABI.WindowsUdk.UI.Input.Text
     public static class ITextServicesSettingsStaticsMethods
     {
         public static nint AbiToProjectionVftablePtr => ITextServicesSettingsStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("18566047-884D-5A18-88F6-C34A007235B6");
+        public static unsafe global::WindowsUdk.UI.Input.Text.TextServicesSettings get_Current(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Input.Text.TextServicesSettings.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
     [Guid("57DD7BFF-198B-5E08-B354-48396A77CE4A")]
     internal interface ITextInputSettingsStatics : global::WindowsUdk.UI.Input.Text.ITextInputSettingsStatics
     {
         public static readonly new nint AbiToProjectionVftablePtr;
+        unsafe static ITextInputSettingsStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Text.ITextInputSettingsStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetDefault_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetForUser_1;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetDefault_0(nint thisPtr, nint* result)
         {
@@ -185,10 +268,46 @@ namespace ABI.WindowsUdk.UI.Input.Text
     public static class ITextInputSettingsStaticsMethods
     {
         public static nint AbiToProjectionVftablePtr => ITextInputSettingsStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.UI.Input.Text.TextInputSettings GetDefault(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Input.Text.TextInputSettings.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.UI.Input.Text.TextInputSettings GetForUser(global::WinRT.IObjectReference _obj, global::Windows.System.User user)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __user = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __user = global::ABI.Windows.System.User.FromManaged(user);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, __user, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Input.Text.TextInputSettings.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__user);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("57DD7BFF-198B-5E08-B354-48396A77CE4A");
     }
     [Guid("35C5D5DA-8AA4-5D93-BDDE-6593F207CEEF")]
     internal partial interface ITextInputSettings : global::WindowsUdk.UI.Input.Text.ITextInputSettings
     {
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputSettings, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSettings, global::System.Object>>> _Changed_tokenTables;
         public static readonly new nint AbiToProjectionVftablePtr;
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_HardwareKeyboard_4(nint thisPtr, nint* value)
@@ -330,6 +449,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
 
     public static partial class ITextServicesWindowContentInfoMethods
     {
+        private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextServicesWindowContentInfo, global::WindowsUdk.UI.Input.Text.WindowContentInfoChangedEventArgs>>> _WindowContentInfoChanged_;
         private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextServicesWindowContentInfo, global::WindowsUdk.UI.Input.Text.WindowContentInfoChangedEventArgs>>> MakeWindowContentInfoChangedTable()
         {
             _ = Interlocked.CompareExchange(ref _WindowContentInfoChanged_, new ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextServicesWindowContentInfo, global::WindowsUdk.UI.Input.Text.WindowContentInfoChangedEventArgs>>>(), null);
@@ -350,5 +470,22 @@ namespace ABI.WindowsUdk.UI.Input.Text
                     0);
             });
         }
+
+        public static unsafe global::WindowsUdk.UI.Input.Text.WindowContentInfo GetForWindow(global::WinRT.IObjectReference _obj, global::Windows.UI.WindowId windowId)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.WindowId, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, windowId, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Input.Text.WindowContentInfo.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("71845D5C-1C02-59B9-8120-CF14CFCA25FB");
     }
 }

@@ -221,6 +221,8 @@ namespace WindowsUdk.UI.Input.Text
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(SettingsTextContract), 65536)]
     public interface ISimplifiedChinesePinyinSettings
     {
+        global::WindowsUdk.UI.Input.Text.InputFontInfo CandidateWindowFont { get; set; }
+        global::WindowsUdk.UI.Input.Text.KeyCombinations ConversionModeSwitchKeyEnablement { get; set; }
         bool IsChineseEnglishPunctuationSwitchEnabled { get; set; }
         bool IsContextMenuEnabled { get; set; }
         bool IsFixedCandidateCountModeEnabled { get; set; }
@@ -252,6 +254,7 @@ namespace WindowsUdk.UI.Input.Text
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(SettingsTextContract), 65536)]
     public interface ISimplifiedChineseWubiSettings
     {
+        global::WindowsUdk.UI.Input.Text.InputFontInfo CandidateWindowFont { get; set; }
         bool IsContextMenuEnabled { get; set; }
         bool IsFixedCandidateCountModeEnabled { get; set; }
         bool IsToolbarEnabled { get; set; }
@@ -277,6 +280,7 @@ namespace WindowsUdk.UI.Input.Text
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(DictatedSessionContract), 196608)]
     public interface ISpeechCorrectionCandidateWindowClient
     {
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient, global::WindowsUdk.UI.Input.Text.ActionCandidateSelectedEventArgs> ActionCandidateSelected;
         bool IsVisible { get; }
     }
 
@@ -327,6 +331,8 @@ namespace WindowsUdk.UI.Input.Text
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(TextInjectionContract), 65536)]
     public interface ITextInputInjector
     {
+        void InjectKeyboardInput(global::System.Collections.Generic.IEnumerable<global::WindowsUdk.UI.Input.Text.InjectedInputKeyboardInfo> input);
+        void InjectFuzzyTextInput(char keyboardKeyValue, global::WindowsUdk.UI.Input.Text.ExtendedVirtualKey virtualKey, bool isMultiTap, global::System.Collections.Generic.IEnumerable<global::WindowsUdk.UI.Input.Text.KeyboardKeyCandidate> keys);
         void InjectTextInput(global::WindowsUdk.UI.Input.Text.InputEventQualifiers qualifiers, global::WindowsUdk.UI.Input.Text.ExtendedVirtualKey virtualKey, string text, global::Windows.Foundation.Point point, global::System.TimeSpan keyPressTime);
     }
 

@@ -58,6 +58,13 @@ namespace ABI.WindowsUdk.UI.Input.Inking
     internal interface IInkPresenter : global::WindowsUdk.UI.Input.Inking.IInkPresenter
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IInkPresenter()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Inking.IInkPresenter), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_AllowMultiTouchManipulations_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_AllowMultiTouchManipulations_1;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_put_AllowMultiTouchManipulations_1(IntPtr thisPtr, byte value)
@@ -96,12 +103,34 @@ namespace ABI.WindowsUdk.UI.Input.Inking
     public static class IInkPresenterMethods
     {
         public static unsafe IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.Inking.IInkPresenter.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("AB9FC0BB-8563-5429-A6BB-77DDA30E3B0A");
+        public static unsafe bool get_AllowMultiTouchManipulations(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+        public static unsafe void set_AllowMultiTouchManipulations(global::WinRT.IObjectReference _obj, bool value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[7](ThisPtr, (byte)(value ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("908FFA49-1E5B-5520-8FE1-1265242BCCE7")]
     internal interface IInkPresenterFactory : global::WindowsUdk.UI.Input.Inking.IInkPresenterFactory
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IInkPresenterFactory()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Inking.IInkPresenterFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_CreateInstance_0(IntPtr thisPtr, IntPtr inkPresenter, IntPtr* value)
@@ -125,12 +154,20 @@ namespace ABI.WindowsUdk.UI.Input.Inking
     public static class IInkPresenterFactoryMethods
     {
         public static unsafe IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.Inking.IInkPresenterFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("908FFA49-1E5B-5520-8FE1-1265242BCCE7");
     }
 
     [global::System.Runtime.InteropServices.Guid("6FBEDB87-7FE1-55A9-8BC1-8C1EA47C678D")]
     internal interface IPalmRejectionDelayZonePreviewStatics : global::WindowsUdk.UI.Input.Inking.IPalmRejectionDelayZonePreviewStatics
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IPalmRejectionDelayZonePreviewStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Inking.IPalmRejectionDelayZonePreviewStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::Windows.Foundation.Rect, global::WindowsUdk.UI.Input.Inking.PalmRejectionOption, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateForVisual_0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_CreateForVisual_0(IntPtr thisPtr, IntPtr inputPanelVisual, global::Windows.Foundation.Rect inputPanelRect, global::WindowsUdk.UI.Input.Inking.PalmRejectionOption option, IntPtr* result)
@@ -154,6 +191,26 @@ namespace ABI.WindowsUdk.UI.Input.Inking
     public static class IPalmRejectionDelayZonePreviewStaticsMethods
     {
         public static unsafe IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.Inking.IPalmRejectionDelayZonePreviewStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe global::Windows.UI.Input.Inking.Preview.PalmRejectionDelayZonePreview CreateForVisual(global::WinRT.IObjectReference _obj, global::Windows.UI.Composition.Visual inputPanelVisual, global::Windows.Foundation.Rect inputPanelRect, global::WindowsUdk.UI.Input.Inking.PalmRejectionOption option)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __inputPanelVisual = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __inputPanelVisual = global::ABI.Windows.UI.Composition.Visual.FromManaged(inputPanelVisual);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.Foundation.Rect, global::WindowsUdk.UI.Input.Inking.PalmRejectionOption, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __inputPanelVisual, inputPanelRect, option, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.UI.Input.Inking.Preview.PalmRejectionDelayZonePreview.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__inputPanelVisual);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("6FBEDB87-7FE1-55A9-8BC1-8C1EA47C678D");
     }
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct InkPresenter
@@ -184,5 +241,131 @@ namespace ABI.WindowsUdk.UI.Input.Inking.Analysis
     public static class IInkAnalysisHintMethods
     {
         public static unsafe IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.Inking.Analysis.IInkAnalysisHint.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("9E5B83F7-0FDF-5FA3-B3E6-56977CAD2C07");
+        public static unsafe string get_Constraint(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[12](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe string get_Factoid(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[10](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe string get_InputPrefix(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[14](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisInputScope get_InputScope(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisInputScope __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisInputScope*, int>**)ThisPtr)[18](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe string get_InputSuffix(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[16](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe bool get_IsGlobal(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+        public static unsafe void set_BoundingRect(global::WinRT.IObjectReference _obj, global::Windows.Foundation.Rect value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect, int>**)ThisPtr)[9](ThisPtr, value));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void set_Constraint(global::WinRT.IObjectReference _obj, global::System.IntPtr value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[13](ThisPtr, value));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void set_Factoid(global::WinRT.IObjectReference _obj, global::System.IntPtr value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[11](ThisPtr, value));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void set_InputGuide(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisInputGuide value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisInputGuide, int>**)ThisPtr)[21](ThisPtr, value));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void set_InputPrefix(global::WinRT.IObjectReference _obj, global::System.IntPtr value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[15](ThisPtr, value));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void set_InputScope(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisInputScope value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisInputScope, int>**)ThisPtr)[19](ThisPtr, value));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void set_InputSuffix(global::WinRT.IObjectReference _obj, global::System.IntPtr value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[17](ThisPtr, value));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void set_IsGlobal(global::WinRT.IObjectReference _obj, bool value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[7](ThisPtr, (byte)(value ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 }

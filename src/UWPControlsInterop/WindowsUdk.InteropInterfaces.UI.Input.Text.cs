@@ -25,6 +25,13 @@ namespace ABI.WindowsUdk.UI.Input.Text
     internal unsafe interface IDictatedTextInputSession2 : global::WindowsUdk.UI.Input.Text.IDictatedTextInputSession2
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IDictatedTextInputSession2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Text.IDictatedTextInputSession2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetImpliedSelectionAsync_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_ReplaceImpliedSelectionAsync_1;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(CallConvStdcall)})]
         private static int Do_Abi_GetImpliedSelectionAsync_0(nint thisPtr, IntPtr* operation)
@@ -75,6 +82,13 @@ namespace ABI.WindowsUdk.UI.Input.Text
     internal unsafe interface IDictatedTextInputSession3 : global::WindowsUdk.UI.Input.Text.IDictatedTextInputSession3
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IDictatedTextInputSession3()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Text.IDictatedTextInputSession3), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_ShowCorrectionCandidatesForImpliedSelectionAsync_0;
+            ((delegate* unmanaged[Stdcall]<nint, IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_HideCorrectionCandidatesAsync_1;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(CallConvStdcall)})]
         private static int Do_Abi_ShowCorrectionCandidatesForImpliedSelectionAsync_0(nint thisPtr, nint actionCandidates, IntPtr* operation)
@@ -118,47 +132,38 @@ namespace ABI.WindowsUdk.UI.Input.Text
 
     }
 
-    public static class IDictatedTextInputSessionStaticsMethods
-    {
-        public static nint AbiToProjectionVftablePtr => IDictatedTextInputSessionStatics.AbiToProjectionVftablePtr;
-    }
-
-    [Guid("DE1B6D40-7388-5C96-A6AA-A3CE75957F7C")]
-    internal unsafe interface IDictatedTextInputSessionStatics : global::WindowsUdk.UI.Input.Text.IDictatedTextInputSessionStatics
-    {
-        public static readonly nint AbiToProjectionVftablePtr;
-
-        [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(CallConvStdcall)})]
-        private static int Do_Abi_GetCurrentAsync_0(nint thisPtr, IntPtr* operation)
-        {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_WindowsUdk_UI_Input_Text_DictatedTextInputSession.EnsureInitialized();
-
-            global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.UI.Input.Text.DictatedTextInputSession> __operation = default;
-            *operation = default;
-            try
-            {
-                __operation = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.IDictatedTextInputSessionStatics>(thisPtr).GetCurrentAsync();
-                *operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.UI.Input.Text.DictatedTextInputSession>>.FromManaged(__operation);
-            }
-            catch (Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
-
-
-    }
     public static class IHardwareKeyboardSettingsMethods
     {
         public static nint AbiToProjectionVftablePtr => IHardwareKeyboardSettings.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("0D866AF8-EE63-5B06-B111-50D1FA3B5D7A");
+        public static unsafe bool get_IsPredictionEnabled(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+        public static unsafe void set_IsPredictionEnabled(global::WinRT.IObjectReference _obj, bool value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[7](ThisPtr, (byte)(value ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 
     [Guid("0D866AF8-EE63-5B06-B111-50D1FA3B5D7A")]
     internal unsafe interface IHardwareKeyboardSettings : global::WindowsUdk.UI.Input.Text.IHardwareKeyboardSettings
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IHardwareKeyboardSettings()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Text.IHardwareKeyboardSettings), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_IsPredictionEnabled_0;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_IsPredictionEnabled_1;
+        }
 
 
         [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(CallConvStdcall)})]
@@ -198,12 +203,83 @@ namespace ABI.WindowsUdk.UI.Input.Text
     public static class IInjectedInputKeyboardInfoMethods
     {
         public static nint AbiToProjectionVftablePtr => IInjectedInputKeyboardInfo.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("A27DCA45-EC58-59E6-9473-8E3830D8B895");
+        public static unsafe char get_Character(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            ushort __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ushort*, int>**)ThisPtr)[12](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe global::WindowsUdk.UI.Input.Text.InjectedInputKeyOptions get_KeyOptions(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.UI.Input.Text.InjectedInputKeyOptions __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Text.InjectedInputKeyOptions*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe ushort get_ScanCode(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            ushort __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ushort*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe global::Windows.System.VirtualKey get_VirtualKey(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::Windows.System.VirtualKey __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.System.VirtualKey*, int>**)ThisPtr)[10](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe void set_Character(global::WinRT.IObjectReference _obj, char value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ushort, int>**)ThisPtr)[13](ThisPtr, (ushort)value));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void set_KeyOptions(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Input.Text.InjectedInputKeyOptions value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Text.InjectedInputKeyOptions, int>**)ThisPtr)[7](ThisPtr, value));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void set_ScanCode(global::WinRT.IObjectReference _obj, ushort value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ushort, int>**)ThisPtr)[9](ThisPtr, value));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void set_VirtualKey(global::WinRT.IObjectReference _obj, global::Windows.System.VirtualKey value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.System.VirtualKey, int>**)ThisPtr)[11](ThisPtr, value));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 
     [Guid("A27DCA45-EC58-59E6-9473-8E3830D8B895")]
     internal unsafe interface IInjectedInputKeyboardInfo : global::WindowsUdk.UI.Input.Text.IInjectedInputKeyboardInfo
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IInjectedInputKeyboardInfo()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Text.IInjectedInputKeyboardInfo), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 8);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Input.Text.InjectedInputKeyOptions*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_KeyOptions_0;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Input.Text.InjectedInputKeyOptions, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_KeyOptions_1;
+            ((delegate* unmanaged[Stdcall]<nint, ushort*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_ScanCode_2;
+            ((delegate* unmanaged[Stdcall]<nint, ushort, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_ScanCode_3;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.System.VirtualKey*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_VirtualKey_4;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.System.VirtualKey, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_VirtualKey_5;
+            ((delegate* unmanaged[Stdcall]<nint, ushort*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_Character_6;
+            ((delegate* unmanaged[Stdcall]<nint, ushort, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_Character_7;
+        }
 
 
         [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(CallConvStdcall)})]
@@ -348,6 +424,88 @@ namespace ABI.WindowsUdk.UI.Input.Text
     public static class IInputFontInfoMethods
     {
         public static nint AbiToProjectionVftablePtr => IInputFontInfo.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("79618CEE-F872-535B-B2AD-A3024D850DC0");
+        public static unsafe string get_FontFamily(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe string get_FontSize(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::Windows.UI.Text.FontStyle get_FontStyle(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::Windows.UI.Text.FontStyle __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Text.FontStyle*, int>**)ThisPtr)[10](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe void set_FontFamily(global::WinRT.IObjectReference _obj, string value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __value = default;
+            try
+            {
+                __value = global::WinRT.MarshalString.FromManaged(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __value));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__value);
+            }
+        }
+        public static unsafe void set_FontSize(global::WinRT.IObjectReference _obj, string value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __value = default;
+            try
+            {
+                __value = global::WinRT.MarshalString.FromManaged(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr, __value));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__value);
+            }
+        }
+        public static unsafe void set_FontStyle(global::WinRT.IObjectReference _obj, global::Windows.UI.Text.FontStyle value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Text.FontStyle, int>**)ThisPtr)[11](ThisPtr, value));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void set_FontWeight(global::WinRT.IObjectReference _obj, global::Windows.UI.Text.FontWeight value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Text.FontWeight, int>**)ThisPtr)[13](ThisPtr, value));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 
     [Guid("79618CEE-F872-535B-B2AD-A3024D850DC0")]
@@ -480,6 +638,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
     }
     public static partial class IInputMethodConversionIndicatorMethods
     {
+        private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<TypedEventHandler<global::WindowsUdk.UI.Input.Text.InputMethodConversionIndicator, object>>> _Changed_;
         static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<TypedEventHandler<global::WindowsUdk.UI.Input.Text.InputMethodConversionIndicator, object>>> MakeChangedTable()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _Changed_, new ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<TypedEventHandler<global::WindowsUdk.UI.Input.Text.InputMethodConversionIndicator, object>>>(), null);
@@ -496,5 +655,82 @@ namespace ABI.WindowsUdk.UI.Input.Text
                 return new _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Input_Text_InputMethodConversionIndicator__object_(_obj, (delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>)vftbl[13], (delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>)vftbl[14], 0);
             });
         public static nint AbiToProjectionVftablePtr => IInputMethodConversionIndicator.AbiToProjectionVftablePtr;
+
+        public static unsafe void GetIconAsync(global::WinRT.IObjectReference _obj, out global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.SoftwareBitmap> operation)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __operation = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[9](ThisPtr, &__operation));
+                global::System.GC.KeepAlive(_obj);
+                operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.SoftwareBitmap>>.FromAbi(__operation);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__operation);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("456159F3-1999-5517-93F1-502C9AC32CDF");
+        public static unsafe void ReportAction(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Input.Text.ConversionModeIndicatorAction action, global::Windows.Foundation.Point mousePoint, global::Windows.Foundation.Rect iconBound)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Text.ConversionModeIndicatorAction, global::Windows.Foundation.Point, global::Windows.Foundation.Rect, int>**)ThisPtr)[12](ThisPtr, action, mousePoint, iconBound));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void get_DisplayKind(global::WinRT.IObjectReference _obj, out global::WindowsUdk.UI.Input.Text.ConversionModeDisplayKind value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.UI.Input.Text.ConversionModeDisplayKind __value = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Text.ConversionModeDisplayKind*, int>**)ThisPtr)[8](ThisPtr, &__value));
+            global::System.GC.KeepAlive(_obj);
+            value = __value;
+        }
+        public static unsafe void get_IsEnabled(global::WinRT.IObjectReference _obj, out bool value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __value = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[7](ThisPtr, &__value));
+            global::System.GC.KeepAlive(_obj);
+            value = __value != 0;
+        }
+        public static unsafe void get_IsVisible(global::WinRT.IObjectReference _obj, out bool value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __value = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__value));
+            global::System.GC.KeepAlive(_obj);
+            value = __value != 0;
+        }
+        public static unsafe void get_Text(global::WinRT.IObjectReference _obj, out string value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __value = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[10](ThisPtr, &__value));
+                global::System.GC.KeepAlive(_obj);
+                value = global::WinRT.MarshalString.FromAbi(__value);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__value);
+            }
+        }
+        public static unsafe void get_ToolTip(global::WinRT.IObjectReference _obj, out string value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __value = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[11](ThisPtr, &__value));
+                global::System.GC.KeepAlive(_obj);
+                value = global::WinRT.MarshalString.FromAbi(__value);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__value);
+            }
+        }
     }
 }

@@ -16,6 +16,11 @@ namespace WindowsUdk.Data.Text
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(TextContract), 0x10000)]
     public sealed partial class NextCharacterPredictionGenerator : ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Data_Text_INextCharacterPredictionGeneratorFactory;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Data_Text_INextCharacterPredictionGeneratorStatics;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner is null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Data_Text_INextCharacterPredictionGenerator => _inner;
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Data_Text_INextCharacterPredictionGeneratorFactory => global::WindowsUdk.Data.Text.NextCharacterPredictionGenerator.___objRef_global__WindowsUdk_Data_Text_INextCharacterPredictionGeneratorFactory is { } _obj && _obj.IsInCurrentContext ?

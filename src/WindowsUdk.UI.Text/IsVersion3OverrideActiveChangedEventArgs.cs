@@ -19,6 +19,9 @@ namespace WindowsUdk.UI.Input.Text
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Input.Text.TextContract), 65536u)]
     public sealed partial class IsVersion3OverrideActiveChangedEventArgs : ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Text_IIsVersion3OverrideActiveChangedEventArgs => _inner;
         public static global::WindowsUdk.UI.Input.Text.IsVersion3OverrideActiveChangedEventArgs FromAbi(global::System.IntPtr thisPtr)

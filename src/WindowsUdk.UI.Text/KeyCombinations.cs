@@ -19,6 +19,10 @@ namespace WindowsUdk.UI.Input.Text
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Input.Text.SettingsTextContract), 65536u)]
     public sealed partial class KeyCombinations : ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Input_Text_KeyCombinations;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Text_IKeyCombinations => _inner;
         static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Text_KeyCombinations => ___objRef_global__WindowsUdk_UI_Input_Text_KeyCombinations is var objRef && (objRef?.IsInCurrentContext ?? false) ? objRef : ___objRef_global__WindowsUdk_UI_Input_Text_KeyCombinations = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Input.Text.KeyCombinations");

@@ -82,14 +82,6 @@ namespace ABI.WindowsUdk.System.UserProfile
         public static readonly nint AbiToProjectionVftablePtr;
     }
 }
-namespace ABI.WindowsUdk.UI.Input.Text
-{
-    [global::System.Runtime.InteropServices.Guid("EABC1FC1-243B-500B-A73B-8DD476CF57C4")]
-    internal interface ITextInputSessionTargetInfo4 : global::WindowsUdk.UI.Input.Text.ITextInputSessionTargetInfo4
-    {
-        public static readonly nint AbiToProjectionVftablePtr;
-    }
-}
 namespace ABI.WindowsUdk.UI.Shell
 {
     [global::System.Runtime.InteropServices.Guid("45AE9C36-9025-589F-BF6A-9B178B26B208")]

@@ -790,6 +790,11 @@ namespace WindowsUdk.UI.Input.Text
     public enum TextProfileContract
     {
     }
+
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public enum TextServicesWindowContentInfoContract
+    {
+    }
 }
 
 namespace WindowsUdk.UI.Networking

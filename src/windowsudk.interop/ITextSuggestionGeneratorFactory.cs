@@ -12,6 +12,8 @@ namespace ABI.WindowsUdk.Data.Text
     public static class ITextSuggestionGeneratorFactoryMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Data.Text.ITextSuggestionGeneratorFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("B1E9F08C-9DA2-50EA-A349-A813B1BEA401");
     }
 
     [global::System.Runtime.InteropServices.Guid("B1E9F08C-9DA2-50EA-A349-A813B1BEA401")]
@@ -36,5 +38,11 @@ namespace ABI.WindowsUdk.Data.Text
         }
 
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ITextSuggestionGeneratorFactory()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Data.Text.ITextSuggestionGeneratorFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WindowsUdk.Data.Text.TextSuggestionKind, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
+        }
     }
 }

@@ -16,6 +16,16 @@ namespace ABI.WindowsUdk.UI.Input.Text
     internal interface ITextInputProfile2 : global::WindowsUdk.UI.Input.Text.ITextInputProfile2
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ITextInputProfile2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Text.ITextInputProfile2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 5);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, InputProfileRepresentationKind*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_ProfileRepresentation_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_ProfileRepresentationText_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_ProfileKeyboardAbbreviation_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_LanguageDescription_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_LoadIconResourceAsync_4;
+        }
 
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
         private static unsafe int Do_Abi_get_ProfileRepresentation_0(IntPtr thisPtr, InputProfileRepresentationKind* value)

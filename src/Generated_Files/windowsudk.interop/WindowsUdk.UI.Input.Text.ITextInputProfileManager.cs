@@ -16,6 +16,9 @@ namespace ABI.WindowsUdk.UI.Input.Text
     [Guid("b43d96bf-cc74-52ec-9ee6-f96986968cf1")]
     internal partial interface ITextInputProfileManager : global::WindowsUdk.UI.Input.Text.ITextInputProfileManager
     {
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputProfileManager, global::WinRT.EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>>> _ActiveProfileChanged_tokenTables;
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputProfileManager, global::WinRT.EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>>> _EnabledProfilesChanged_tokenTables;
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputProfileManager, global::WinRT.EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>>> _ConversionModeChanged_tokenTables;
         public static readonly nint AbiToProjectionVftablePtr;
 
         private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputProfileManager, global::WinRT.EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>>> MakeActiveProfileChangedTable()
@@ -196,6 +199,9 @@ namespace ABI.WindowsUdk.UI.Input.Text
 
     public static partial class ITextInputProfileManagerMethods
     {
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputProfileManager, global::WinRT.EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>>> _ActiveProfileChanged_;
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputProfileManager, global::WinRT.EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>>> _EnabledProfilesChanged_;
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputProfileManager, global::WinRT.EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>>> _ConversionModeChanged_;
         public static unsafe nint AbiToProjectionVftablePtr => ITextInputProfileManager.AbiToProjectionVftablePtr;
 
         private static ConditionalWeakTable<object, EventSource<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>>> MakeActiveProfileChangedTable()
@@ -252,5 +258,51 @@ namespace ABI.WindowsUdk.UI.Input.Text
             });
         }
 #pragma warning restore CA1416
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("b43d96bf-cc74-52ec-9ee6-f96986968cf1");
+        public static unsafe global::WindowsUdk.UI.Input.Text.TextInputProfile get_ActiveProfile(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[13](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return TextInputProfile.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.UI.Input.Text.TextInputConversionMode get_ConversionMode(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.UI.Input.Text.TextInputConversionMode __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Text.TextInputConversionMode*, int>**)ThisPtr)[15](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Input.Text.TextInputProfile> get_EnabledProfiles(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[12](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Input.Text.TextInputProfile>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe void set_ConversionMode(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Input.Text.TextInputConversionMode value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Text.TextInputConversionMode, int>**)ThisPtr)[16](ThisPtr, value));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 }

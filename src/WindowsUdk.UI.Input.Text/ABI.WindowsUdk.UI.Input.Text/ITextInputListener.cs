@@ -13,6 +13,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
 {
     public static partial class ITextInputListenerMethods
     {
+        private static ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputListener, global::WindowsUdk.UI.Input.Text.TextInputKeyReceivedEventArgs>>> _KeyReceived_;
         private static ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputListener, global::WindowsUdk.UI.Input.Text.TextInputKeyReceivedEventArgs>>> MakeKeyReceivedTable()
             => global::System.Threading.Interlocked.CompareExchange(ref _KeyReceived_, new(), null) ?? _KeyReceived_!;
         private static ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputListener, global::WindowsUdk.UI.Input.Text.TextInputKeyReceivedEventArgs>>> _KeyReceived => _KeyReceived_ ?? MakeKeyReceivedTable();
@@ -28,6 +29,38 @@ namespace ABI.WindowsUdk.UI.Input.Text
         }
 
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.Text.ITextInputListener.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("D90359F3-A2EB-5000-B082-37F17F917F60");
+        public static unsafe global::System.Collections.Generic.IList<global::Windows.System.VirtualKey> get_KeysNotForApp(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IList<global::Windows.System.VirtualKey>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe void set_KeysNotForApp(global::WinRT.IObjectReference _obj, global::System.Collections.Generic.IList<global::Windows.System.VirtualKey> value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __value = default;
+            try
+            {
+                __value = global::WinRT.MarshalInterface<global::System.Collections.Generic.IList<global::Windows.System.VirtualKey>>.FromManaged(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __value));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
+            }
+        }
     }
 }
 
@@ -36,6 +69,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
     [global::System.Runtime.InteropServices.Guid("D90359F3-A2EB-5000-B082-37F17F917F60")]
     internal unsafe partial interface ITextInputListener : global::WindowsUdk.UI.Input.Text.ITextInputListener
     {
+        private static ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputListener, global::WindowsUdk.UI.Input.Text.TextInputKeyReceivedEventArgs>>> _KeyReceived_tokenTables;
         public static readonly IntPtr AbiToProjectionVftablePtr;
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]

@@ -20,6 +20,12 @@ namespace WindowsUdk
         [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Input.Text.TextInputSessionContract), 65536u)]
         public sealed partial class TextInputSession : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
         {
+            private global::WinRT.IObjectReference _inner = null;
+            private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Input_Text_ITextInputSession2;
+            private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Input_Text_ITextInputSession3;
+            private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Input_Text_ITextInputSessionStatics;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
             private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
             private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Text_ITextInputSession => _inner;
             private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Input_Text_ITextInputSession2() => Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Input_Text_ITextInputSession2 , ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Input.Text.ITextInputSession2Methods.IID), null) ?? ___objRef_global__WindowsUdk_UI_Input_Text_ITextInputSession2;
@@ -189,6 +195,12 @@ namespace WindowsUdk
         [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Input.Text.TextInputSessionContract), 65536u)]
         public sealed partial class TextInputSessionTargetInfo : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
         {
+            private global::WinRT.IObjectReference _inner = null;
+            private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Input_Text_ITextInputSessionTargetInfo2;
+            private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Input_Text_ITextInputSessionTargetInfo3;
+            private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Input_Text_ITextInputSessionTargetInfo4;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
             private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
             private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Text_ITextInputSessionTargetInfo => _inner;
             private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Input_Text_ITextInputSessionTargetInfo2() => Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Input_Text_ITextInputSessionTargetInfo2 , ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Input.Text.ITextInputSessionTargetInfo2Methods.IID), null) ?? ___objRef_global__WindowsUdk_UI_Input_Text_ITextInputSessionTargetInfo2;

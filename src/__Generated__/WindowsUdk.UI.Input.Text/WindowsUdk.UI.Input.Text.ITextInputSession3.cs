@@ -13,6 +13,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
 {
     public static unsafe partial class ITextInputSession3Methods
     {
+        private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object>>> _PrivacyChanged_;
         private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object>>> MakePrivacyChangedTable()
         {
             _ = global::System.Threading.Interlocked.CompareExchange(ref _PrivacyChanged_, new ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object>>>(), null);
@@ -33,11 +34,14 @@ namespace ABI.WindowsUdk.UI.Input.Text
         }
 
         public static nint AbiToProjectionVftablePtr => ITextInputSession3.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("307829B0-A977-5A7D-AD0B-051105A284CA");
     }
 
     [global::System.Runtime.InteropServices.Guid("307829B0-A977-5A7D-AD0B-051105A284CA")]
     internal partial interface ITextInputSession3 : global::WindowsUdk.UI.Input.Text.ITextInputSession3
     {
+        private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object>>> _PrivacyChanged_tokenTables;
         public static readonly unsafe nint AbiToProjectionVftablePtr;
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]

@@ -14,12 +14,21 @@ namespace ABI.WindowsUdk.UI.Input.Text
     public static unsafe class ITextInputSessionTargetInfo3Methods
     {
         public static nint AbiToProjectionVftablePtr => ITextInputSessionTargetInfo3.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("9F94DECE-65F3-5AF7-9A44-CB83AA0FDD28");
     }
 
     [global::System.Runtime.InteropServices.Guid("9F94DECE-65F3-5AF7-9A44-CB83AA0FDD28")]
     internal interface ITextInputSessionTargetInfo3 : global::WindowsUdk.UI.Input.Text.ITextInputSessionTargetInfo3
     {
         public static readonly unsafe nint AbiToProjectionVftablePtr;
+        unsafe static ITextInputSessionTargetInfo3()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Text.ITextInputSessionTargetInfo3), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_IsRemoteApplication_0;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_IsRemoteTextFrameworkChannelAvailable_1;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_IsRemoteApplication_0(nint thisPtr, byte* value)

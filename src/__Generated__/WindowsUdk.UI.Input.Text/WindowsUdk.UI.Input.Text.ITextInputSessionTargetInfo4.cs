@@ -13,5 +13,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
     public static unsafe class ITextInputSessionTargetInfo4Methods
     {
         public static nint AbiToProjectionVftablePtr => ITextInputSessionTargetInfo4.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("EABC1FC1-243B-500B-A73B-8DD476CF57C4");
     }
 }

@@ -4,6 +4,13 @@ namespace ABI.WindowsUdk.UI.Input
     internal unsafe interface IActivationConfigurationInputObject : global::WindowsUdk.UI.Input.IActivationConfigurationInputObject
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IActivationConfigurationInputObject()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.IActivationConfigurationInputObject), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Input.ActivatePolicy*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_ActivatePolicy_0;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Input.ActivatePolicy, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_ActivatePolicy_1;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_put_ActivatePolicy_1(nint thisPtr, global::WindowsUdk.UI.Input.ActivatePolicy value)

@@ -17,11 +17,19 @@ namespace ABI.WindowsUdk.UI.Input.Inking.Analysis
                 return IInkAnalysisLineFactory.AbiToProjectionVftablePtr;
             }
         }
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("2E7C9B96-F149-5B08-BC11-75299383AB53");
     }
     [Guid("2E7C9B96-F149-5B08-BC11-75299383AB53")]
     interface IInkAnalysisLineFactory : global::WindowsUdk.UI.Input.Inking.Analysis.IInkAnalysisLineFactory
     {
 		public static readonly nint AbiToProjectionVftablePtr;
+		unsafe static IInkAnalysisLineFactory()
+		{
+		    AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Inking.Analysis.IInkAnalysisLineFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+		    *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+		    ((delegate* unmanaged[Stdcall]<void*, void*, void**, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
+		}
 
 		[UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
 		private static unsafe int Do_Abi_CreateInstance_0(void* thisPtr, void* analysisLine, void** value)

@@ -17,11 +17,19 @@ namespace ABI.WindowsUdk.UI.Input.Inking.Analysis
                 return IInkAnalysisNodeFactory.AbiToProjectionVftablePtr;
             }
         }
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("72C37E4C-D818-5718-B3AB-6027C43D14BA");
     }
     [Guid("72C37E4C-D818-5718-B3AB-6027C43D14BA")]
     interface IInkAnalysisNodeFactory : global::WindowsUdk.UI.Input.Inking.Analysis.IInkAnalysisNodeFactory
     {
 		public static readonly nint AbiToProjectionVftablePtr;
+		unsafe static IInkAnalysisNodeFactory()
+		{
+		    AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Inking.Analysis.IInkAnalysisNodeFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+		    *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+		    ((delegate* unmanaged[Stdcall]<void*, void*, void**, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
+		}
 
 		[UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
 		private static unsafe int Do_Abi_CreateInstance_0(void* thisPtr, void* node, void** value)

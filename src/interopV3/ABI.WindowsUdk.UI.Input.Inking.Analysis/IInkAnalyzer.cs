@@ -17,11 +17,112 @@ namespace ABI.WindowsUdk.UI.Input.Inking.Analysis
                 return IInkAnalyzer.AbiToProjectionVftablePtr;
             }
         }
+
+        public static unsafe uint AddNonInkTextWord(global::WinRT.IObjectReference _obj, global::Windows.Foundation.Rect value, float angle, float baseline)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            uint __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect, float, float, uint*, int>**)ThisPtr)[13](ThisPtr, value, angle, baseline, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe void AddStrokesForLanguage(global::WinRT.IObjectReference _obj, global::System.IntPtr inkStrokes, global::System.IntPtr languageTag)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[10](ThisPtr, inkStrokes, languageTag));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisHint CreateAnalysisHint(global::WinRT.IObjectReference _obj, global::Windows.Foundation.Rect rect)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect, global::System.IntPtr*, int>**)ThisPtr)[15](ThisPtr, rect, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisHint.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::System.Collections.Generic.IReadOnlyList<global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode> FindAllAnnotations(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[14](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe void GroupStrokes(global::WinRT.IObjectReference _obj, global::System.IntPtr strokeIds)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[11](ThisPtr, strokeIds));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("7C55F00B-551D-5A74-A3D4-1564653456FC");
+        public static unsafe void RemoveNonInkContent(global::WinRT.IObjectReference _obj, uint nodeId)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, int>**)ThisPtr)[12](ThisPtr, nodeId));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisAnnotationKinds get_AnnotationKinds(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisAnnotationKinds __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisAnnotationKinds*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisMode get_Mode(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisMode __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisMode*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe void set_AnnotationKinds(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisAnnotationKinds value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisAnnotationKinds, int>**)ThisPtr)[7](ThisPtr, value));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void set_Mode(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisMode value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisMode, int>**)ThisPtr)[9](ThisPtr, value));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
     [Guid("7C55F00B-551D-5A74-A3D4-1564653456FC")]
     interface IInkAnalyzer : global::WindowsUdk.UI.Input.Inking.Analysis.IInkAnalyzer
     {
 		public static readonly nint AbiToProjectionVftablePtr;
+		unsafe static IInkAnalyzer()
+		{
+		    AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Inking.Analysis.IInkAnalyzer), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 10);
+		    *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+		    ((delegate* unmanaged[Stdcall]<void*, global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisAnnotationKinds*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_AnnotationKinds_0;
+		    ((delegate* unmanaged[Stdcall]<void*, global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisAnnotationKinds, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_AnnotationKinds_1;
+		    ((delegate* unmanaged[Stdcall]<void*, global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisMode*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_Mode_2;
+		    ((delegate* unmanaged[Stdcall]<void*, global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisMode, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_Mode_3;
+		    ((delegate* unmanaged[Stdcall]<void*, void*, void*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_AddStrokesForLanguage_4;
+		    ((delegate* unmanaged[Stdcall]<void*, void*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_GroupStrokes_5;
+		    ((delegate* unmanaged[Stdcall]<void*, uint, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_RemoveNonInkContent_6;
+		    ((delegate* unmanaged[Stdcall]<void*, global::Windows.Foundation.Rect, float, float, uint*, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_AddNonInkTextWord_7;
+		    ((delegate* unmanaged[Stdcall]<void*, void**, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_FindAllAnnotations_8;
+		    ((delegate* unmanaged[Stdcall]<void*, global::Windows.Foundation.Rect, void**, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_CreateAnalysisHint_9;
+		}
 
 		[UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
 		private static unsafe int Do_Abi_AddStrokesForLanguage_4(void* thisPtr, void* inkStrokes, void* languageTag)

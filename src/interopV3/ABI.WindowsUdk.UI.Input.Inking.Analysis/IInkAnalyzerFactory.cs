@@ -17,11 +17,19 @@ namespace ABI.WindowsUdk.UI.Input.Inking.Analysis
                 return IInkAnalyzerFactory.AbiToProjectionVftablePtr;
             }
         }
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("E3BB65A0-B2E0-5EB6-A0F9-ECD71DF3B619");
     }
     [Guid("E3BB65A0-B2E0-5EB6-A0F9-ECD71DF3B619")]
     interface IInkAnalyzerFactory : global::WindowsUdk.UI.Input.Inking.Analysis.IInkAnalyzerFactory
     {
 		public static readonly nint AbiToProjectionVftablePtr;
+		unsafe static IInkAnalyzerFactory()
+		{
+		    AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Inking.Analysis.IInkAnalyzerFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+		    *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+		    ((delegate* unmanaged[Stdcall]<void*, void*, void**, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
+		}
 
 		[UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
 		private static unsafe int Do_Abi_CreateInstance_0(void* thisPtr, void* inkAnalyzer, void** value)

@@ -17,11 +17,27 @@ namespace ABI.WindowsUdk.UI.Input.Inking.Analysis
                 return IInkAnalyzerStatics.AbiToProjectionVftablePtr;
             }
         }
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("B4BAB49B-0FCE-528C-B6B1-3F8983BD2B7D");
+        public static unsafe bool IsSupported(global::WinRT.IObjectReference _obj, global::System.IntPtr languageTag)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, languageTag, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
     [Guid("B4BAB49B-0FCE-528C-B6B1-3F8983BD2B7D")]
     interface IInkAnalyzerStatics : global::WindowsUdk.UI.Input.Inking.Analysis.IInkAnalyzerStatics
     {
 		public static readonly nint AbiToProjectionVftablePtr;
+		unsafe static IInkAnalyzerStatics()
+		{
+		    AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Inking.Analysis.IInkAnalyzerStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+		    *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+		    ((delegate* unmanaged[Stdcall]<void*, void*, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_IsSupported_0;
+		}
 
 		[UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
 		private static unsafe int Do_Abi_IsSupported_0(void* thisPtr, void* languageTag, byte* result)

@@ -11,6 +11,9 @@ namespace WindowsUdk.UI.Input.Inking.Analysis
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::WindowsUdk.UI.Input.Inking.Analysis.AnalysisContract), 65536)]
     public sealed partial class InkAnalysisHint : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Inking_Analysis_IInkAnalysisHint => _inner;
         public static global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisHint FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisHint>.FromAbi(thisPtr);
@@ -103,6 +106,10 @@ namespace WindowsUdk.UI.Input.Inking.Analysis
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::WindowsUdk.UI.Input.Inking.Analysis.AnalysisContract), 65536)]
     public sealed partial class InkAnalysisLine : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Input_Inking_Analysis_IInkAnalysisLineFactory;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Inking_Analysis_IInkAnalysisLine => _inner;
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Inking_Analysis_IInkAnalysisLineFactory
@@ -184,6 +191,10 @@ namespace WindowsUdk.UI.Input.Inking.Analysis
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::WindowsUdk.UI.Input.Inking.Analysis.AnalysisContract), 65536)]
     public sealed partial class InkAnalysisNode : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Input_Inking_Analysis_IInkAnalysisNodeFactory;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Inking_Analysis_IInkAnalysisNode => _inner;
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Inking_Analysis_IInkAnalysisNodeFactory

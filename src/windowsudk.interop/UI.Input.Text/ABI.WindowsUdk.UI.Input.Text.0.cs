@@ -9,6 +9,8 @@ namespace ABI.WindowsUdk.UI.Input.Text
     /// <summary>Methods that help marshal members of ITextInputCapture.</summary>
     public static partial class ITextInputCaptureMethods
     {
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputCapture, object>>> _CaptureGained_;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputCapture, global::WindowsUdk.UI.Input.Text.TextInputCaptureLostEventArgs>>> _CaptureLost_;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputCapture, object>>> MakeCaptureGainedTable() => global::System.Threading.Interlocked.CompareExchange(ref _CaptureGained_, new(), null) ?? _CaptureGained_;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputCapture, object>>> _CaptureGained => _CaptureGained_ ?? MakeCaptureGainedTable();
         internal static unsafe global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputCapture, object>> Get_CaptureGained2(global::WinRT.IObjectReference _obj, object _thisObj) => _CaptureGained.GetValue(_thisObj, (key) => new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Input_Text_TextInputCapture__object_(_obj, (*(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>**)_obj.ThisPtr)[8], (*(delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>**)_obj.ThisPtr)[9], 0));
@@ -16,6 +18,20 @@ namespace ABI.WindowsUdk.UI.Input.Text
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputCapture, global::WindowsUdk.UI.Input.Text.TextInputCaptureLostEventArgs>>> _CaptureLost => _CaptureLost_ ?? MakeCaptureLostTable();
         internal static unsafe global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputCapture, global::WindowsUdk.UI.Input.Text.TextInputCaptureLostEventArgs>> Get_CaptureLost2(global::WinRT.IObjectReference _obj, object _thisObj) => _CaptureLost.GetValue(_thisObj, (key) => new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Input_Text_TextInputCapture__global__WindowsUdk_UI_Input_Text_TextInputCaptureLostEventArgs_(_obj, (*(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>**)_obj.ThisPtr)[10], (*(delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>**)_obj.ThisPtr)[11], 1));
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.Text.ITextInputCapture.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("8515F68C-107F-573C-BB20-ADB2598A7132");
+        public static unsafe void ReleaseCapture(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void RequestCapture(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
     /// <summary>
     /// ABI Implementation Type for ITextInputCapture.
@@ -24,6 +40,8 @@ namespace ABI.WindowsUdk.UI.Input.Text
     [global::System.Runtime.InteropServices.Guid("8515F68C-107F-573C-BB20-ADB2598A7132")]
     internal partial interface ITextInputCapture : global::WindowsUdk.UI.Input.Text.ITextInputCapture
     {
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputCapture, object>>> _CaptureGained_tokenTables;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputCapture, global::WindowsUdk.UI.Input.Text.TextInputCaptureLostEventArgs>>> _CaptureLost_tokenTables;
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         unsafe private static int Do_Abi_RequestCapture_0(IntPtr thisPtr)
         {
@@ -95,10 +113,21 @@ namespace ABI.WindowsUdk.UI.Input.Text
     /// <summary>Methods that help marshal members of ITextInputCapture2.</summary>
     public static partial class ITextInputCapture2Methods
     {
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputCapture, object>>> _IsCapturedByOtherViewChanged_;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputCapture, object>>> MakeIsCapturedByOtherViewChangedTable() => global::System.Threading.Interlocked.CompareExchange(ref _IsCapturedByOtherViewChanged_, new(), null) ?? _IsCapturedByOtherViewChanged_;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputCapture, object>>> _IsCapturedByOtherViewChanged => _IsCapturedByOtherViewChanged_ ?? MakeIsCapturedByOtherViewChangedTable();
         internal static unsafe global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputCapture, object>> Get_IsCapturedByOtherViewChanged2(global::WinRT.IObjectReference _obj, object _thisObj) => _IsCapturedByOtherViewChanged.GetValue(_thisObj, (key) => new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Input_Text_TextInputCapture__object_(_obj, (*(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>**)_obj.ThisPtr)[7], (*(delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>**)_obj.ThisPtr)[8], 0));
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.Text.ITextInputCapture2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("D07823C4-B058-589D-89EA-94F117E9849A");
+        public static unsafe bool get_IsCapturedByOtherView(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
     /// <summary>
     /// ABI Implementation Type for ITextInputCapture2.
@@ -107,6 +136,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
     [global::System.Runtime.InteropServices.Guid("D07823C4-B058-589D-89EA-94F117E9849A")]
     internal partial interface ITextInputCapture2 : global::WindowsUdk.UI.Input.Text.ITextInputCapture2
     {
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputCapture, object>>> _IsCapturedByOtherViewChanged_tokenTables;
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         unsafe private static int Do_Abi_get_IsCapturedByOtherView_0(IntPtr thisPtr, byte* value)
         {
@@ -149,6 +179,16 @@ namespace ABI.WindowsUdk.UI.Input.Text
     public static class ITextInputCaptureLostEventArgsMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.Text.ITextInputCaptureLostEventArgs.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("BCA32D8F-5E9D-5121-8D75-4B2398E4E72A");
+        public static unsafe global::WindowsUdk.UI.Input.Text.TextInputCaptureLostReason get_Reason(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.UI.Input.Text.TextInputCaptureLostReason __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Text.TextInputCaptureLostReason*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
     /// <summary>
     /// ABI Implementation Type for ITextInputCaptureLostEventArgs.
@@ -175,11 +215,34 @@ namespace ABI.WindowsUdk.UI.Input.Text
             return 0;
         }
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ITextInputCaptureLostEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Text.ITextInputCaptureLostEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.UI.Input.Text.TextInputCaptureLostReason*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Reason_0;
+        }
     }
     /// <summary>Methods that help marshal members of ITextInputCaptureStatics.</summary>
     public static class ITextInputCaptureStaticsMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.Text.ITextInputCaptureStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("EFB97A91-0252-56E1-96F7-7D444006F569");
+        public static unsafe global::WindowsUdk.UI.Input.Text.TextInputCapture? get_Current(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Input.Text.TextInputCapture.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
     /// <summary>
     /// ABI Implementation Type for ITextInputCaptureStatics.
@@ -206,11 +269,67 @@ namespace ABI.WindowsUdk.UI.Input.Text
             return 0;
         }
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ITextInputCaptureStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Text.ITextInputCaptureStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Current_0;
+        }
     }
     /// <summary>Methods that help marshal members of ITextInputInjector.</summary>
     public static class ITextInputInjectorMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.Text.ITextInputInjector.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("6B1365F8-93B1-549C-B3B9-935526C210D3");
+        public static unsafe void InjectFuzzyTextInput(global::WinRT.IObjectReference _obj, char keyboardKeyValue, global::WindowsUdk.UI.Input.Text.ExtendedVirtualKey virtualKey, bool isMultiTap, global::System.Collections.Generic.IEnumerable<global::WindowsUdk.UI.Input.Text.KeyboardKeyCandidate> keys)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __keys = default;
+            try
+            {
+                __keys = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::WindowsUdk.UI.Input.Text.KeyboardKeyCandidate>>.FromManaged(keys);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ushort, global::WindowsUdk.UI.Input.Text.ExtendedVirtualKey, byte, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, (ushort)keyboardKeyValue, virtualKey, (byte)(isMultiTap ? 1 : 0), __keys));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__keys);
+            }
+        }
+        public static unsafe void InjectKeyboardInput(global::WinRT.IObjectReference _obj, global::System.Collections.Generic.IEnumerable<global::WindowsUdk.UI.Input.Text.InjectedInputKeyboardInfo> input)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __input = default;
+            try
+            {
+                __input = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::WindowsUdk.UI.Input.Text.InjectedInputKeyboardInfo>>.FromManaged(input);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, __input));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__input);
+            }
+        }
+        public static unsafe void InjectTextInput(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Input.Text.InputEventQualifiers qualifiers, global::WindowsUdk.UI.Input.Text.ExtendedVirtualKey virtualKey, string text, global::Windows.Foundation.Point point, global::System.TimeSpan keyPressTime)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __text = default;
+            global::ABI.System.TimeSpan __keyPressTime = default;
+            try
+            {
+                __text = global::WinRT.MarshalString.FromManaged(text);
+                __keyPressTime = global::ABI.System.TimeSpan.FromManaged(keyPressTime);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Text.InputEventQualifiers, global::WindowsUdk.UI.Input.Text.ExtendedVirtualKey, global::System.IntPtr, global::Windows.Foundation.Point, global::ABI.System.TimeSpan, int>**)ThisPtr)[8](ThisPtr, qualifiers, virtualKey, __text, point, __keyPressTime));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__text);
+                global::ABI.System.TimeSpan.DisposeAbi(__keyPressTime);
+            }
+        }
     }
     /// <summary>
     /// ABI Implementation Type for ITextInputInjector.
@@ -264,11 +383,36 @@ namespace ABI.WindowsUdk.UI.Input.Text
             return 0;
         }
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ITextInputInjector()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Text.ITextInputInjector), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_InjectKeyboardInput_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, ushort, global::WindowsUdk.UI.Input.Text.ExtendedVirtualKey, byte, IntPtr, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_InjectFuzzyTextInput_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.UI.Input.Text.InputEventQualifiers, global::WindowsUdk.UI.Input.Text.ExtendedVirtualKey, IntPtr, global::Windows.Foundation.Point, global::ABI.System.TimeSpan, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_InjectTextInput_2;
+        }
     }
     /// <summary>Methods that help marshal members of ITextInputInjectorStatics.</summary>
     public static class ITextInputInjectorStaticsMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.Text.ITextInputInjectorStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("21D90138-2C82-5575-9AFE-4BCED79B4FE8");
+        public static unsafe global::WindowsUdk.UI.Input.Text.TextInputInjector? get_Current(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Input.Text.TextInputInjector.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
     /// <summary>
     /// ABI Implementation Type for ITextInputInjectorStatics.
@@ -295,10 +439,18 @@ namespace ABI.WindowsUdk.UI.Input.Text
             return 0;
         }
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ITextInputInjectorStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Text.ITextInputInjectorStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Current_0;
+        }
     }
     /// <summary>Methods that help marshal members of ITextInputKeyFilter.</summary>
     public static class ITextInputKeyFilterMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.Text.ITextInputKeyFilter.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("ACD236B2-EBFB-59BA-BB56-EEA0B2D094DC");
     }
 }

@@ -16,6 +16,7 @@ namespace ABI.WindowsUdk.UI.Input
     [Guid("D959BE48-0D0B-5577-B747-756F1CA20055")]
     internal partial interface IInputGestureManager : global::WindowsUdk.UI.Input.IInputGestureManager
     {
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.IInputGestureManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.InputGestureManager, global::WindowsUdk.UI.Input.InputGestureOperation>>> _OperationCreated_tokenTables;
         public static readonly nint AbiToProjectionVftablePtr;
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
@@ -66,12 +67,38 @@ namespace ABI.WindowsUdk.UI.Input
     public static class IInputGestureManagerStaticsMethods
     {
         public static nint AbiToProjectionVftablePtr => IInputGestureManagerStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.UI.Input.InputGestureManager GetForVisual(global::WinRT.IObjectReference _obj, global::Windows.UI.Composition.Visual visual)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __visual = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __visual = global::ABI.Windows.UI.Composition.Visual.FromManaged(visual);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __visual, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return InputGestureManager.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__visual);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("ED0B64E2-EDA4-50DA-A82A-65B73510330F");
     }
 
     [Guid("ED0B64E2-EDA4-50DA-A82A-65B73510330F")]
     internal interface IInputGestureManagerStatics : global::WindowsUdk.UI.Input.IInputGestureManagerStatics
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IInputGestureManagerStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.IInputGestureManagerStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetForVisual_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetForVisual_0(nint thisPtr, nint visual, nint* result)

@@ -13,6 +13,11 @@ namespace WindowsUdk.Data.Text
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Data.Text.TextContract), 65536u)]
     public sealed partial class TextSuggestionCandidate : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Data_Text_ITextSuggestionCandidate2;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Data_Text_ITextSuggestionCandidateFactory;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Data_Text_ITextSuggestionCandidate => _inner;

@@ -1,6 +1,6 @@
 namespace ABI.WindowsUdk.Data.Text
 {
-    using System;
+    using global::System;
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public unsafe struct CharAndProbability

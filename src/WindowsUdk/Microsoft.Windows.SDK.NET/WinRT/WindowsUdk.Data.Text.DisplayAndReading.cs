@@ -1,6 +1,6 @@
 namespace ABI.WindowsUdk.Data.Text
 {
-    using System;
+    using global::System;
     using global::System.Runtime.InteropServices;
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -9,6 +9,12 @@ namespace ABI.WindowsUdk.Data.Text
     internal interface INextCharacterPredictionGenerator : global::WindowsUdk.Data.Text.INextCharacterPredictionGenerator
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static INextCharacterPredictionGenerator()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Data.Text.INextCharacterPredictionGenerator), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetPredictions_0;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
         private static unsafe int Do_Abi_GetPredictions_0(global::System.IntPtr thisPtr, global::System.IntPtr partialSentence, global::System.IntPtr* result)
         {
@@ -29,5 +35,7 @@ namespace ABI.WindowsUdk.Data.Text
     public static class INextCharacterPredictionGeneratorMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Data.Text.INextCharacterPredictionGenerator.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("94D5BCBC-EBA6-5637-81E5-FD339204A3F4");
     }
 }

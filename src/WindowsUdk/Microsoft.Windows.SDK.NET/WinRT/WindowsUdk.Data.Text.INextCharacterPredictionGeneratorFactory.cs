@@ -9,6 +9,12 @@ namespace ABI.WindowsUdk.Data.Text
     internal interface INextCharacterPredictionGeneratorFactory : global::WindowsUdk.Data.Text.INextCharacterPredictionGeneratorFactory
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static INextCharacterPredictionGeneratorFactory()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Data.Text.INextCharacterPredictionGeneratorFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
         private static unsafe int Do_Abi_CreateInstance_0(global::System.IntPtr thisPtr, global::System.IntPtr languageTag, global::System.IntPtr charsToIncludeInPrediction, global::System.IntPtr* value)
         {
@@ -29,5 +35,7 @@ namespace ABI.WindowsUdk.Data.Text
     public static class INextCharacterPredictionGeneratorFactoryMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Data.Text.INextCharacterPredictionGeneratorFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("DEEADDAD-56C3-52C3-BA97-11E70F6A8335");
     }
 }

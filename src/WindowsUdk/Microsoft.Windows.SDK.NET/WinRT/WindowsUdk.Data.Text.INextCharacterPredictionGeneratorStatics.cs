@@ -9,6 +9,12 @@ namespace ABI.WindowsUdk.Data.Text
     internal interface INextCharacterPredictionGeneratorStatics : global::WindowsUdk.Data.Text.INextCharacterPredictionGeneratorStatics
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static INextCharacterPredictionGeneratorStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Data.Text.INextCharacterPredictionGeneratorStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_IsSupported_0;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
         private static unsafe int Do_Abi_IsSupported_0(global::System.IntPtr thisPtr, global::System.IntPtr languageTag, byte* result)
         {
@@ -28,5 +34,7 @@ namespace ABI.WindowsUdk.Data.Text
     public static class INextCharacterPredictionGeneratorStaticsMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Data.Text.INextCharacterPredictionGeneratorStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("B592AB99-217D-5BA2-8802-0E64AE0A4C06");
     }
 }

@@ -58,5 +58,37 @@ namespace ABI.WindowsUdk.Data.Text
     public static class ITextSuggestionCandidateMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Data.Text.ITextSuggestionCandidate.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("4ED9C76D-B64E-5DA8-935D-77B84E75A537");
+        public static unsafe void set_Description(global::WinRT.IObjectReference _obj, string value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __value = default;
+            try
+            {
+                __value = global::WinRT.MarshalString.FromManaged(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr, __value));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__value);
+            }
+        }
+        public static unsafe void set_DisplayAndReading(global::WinRT.IObjectReference _obj, global::WindowsUdk.Data.Text.DisplayAndReading value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.WindowsUdk.Data.Text.DisplayAndReading __value = default;
+            try
+            {
+                __value = global::ABI.WindowsUdk.Data.Text.DisplayAndReading.FromManaged(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.WindowsUdk.Data.Text.DisplayAndReading, int>**)ThisPtr)[7](ThisPtr, __value));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::ABI.WindowsUdk.Data.Text.DisplayAndReading.DisposeAbi(__value);
+            }
+        }
     }
 }

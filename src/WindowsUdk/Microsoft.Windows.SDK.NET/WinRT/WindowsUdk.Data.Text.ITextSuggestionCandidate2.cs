@@ -9,6 +9,12 @@ namespace ABI.WindowsUdk.Data.Text
     internal interface ITextSuggestionCandidate2 : global::WindowsUdk.Data.Text.ITextSuggestionCandidate2
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ITextSuggestionCandidate2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Data.Text.ITextSuggestionCandidate2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.Data.Text.TextSuggestionCandidateMatch*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Match_0;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
         private static unsafe int Do_Abi_get_Match_0(global::System.IntPtr thisPtr, global::WindowsUdk.Data.Text.TextSuggestionCandidateMatch* value)
         {
@@ -28,5 +34,7 @@ namespace ABI.WindowsUdk.Data.Text
     public static class ITextSuggestionCandidate2Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Data.Text.ITextSuggestionCandidate2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("EA315D91-5DA8-5F03-87E9-CE3E5B6245DF");
     }
 }

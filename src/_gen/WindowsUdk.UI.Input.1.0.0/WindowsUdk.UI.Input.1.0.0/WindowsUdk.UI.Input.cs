@@ -14,6 +14,10 @@ namespace WindowsUdk.UI.Input
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
         global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Input_IActivationConfigurationInputObjectFactory;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private global::System.IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_IActivationConfigurationInputObject => _inner;
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_IActivationConfigurationInputObjectFactory => (___objRef_global__WindowsUdk_UI_Input_IActivationConfigurationInputObjectFactory is not null && ___objRef_global__WindowsUdk_UI_Input_IActivationConfigurationInputObjectFactory.IsInCurrentContext) ? ___objRef_global__WindowsUdk_UI_Input_IActivationConfigurationInputObjectFactory : (___objRef_global__WindowsUdk_UI_Input_IActivationConfigurationInputObjectFactory = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Input.ActivationConfigurationInputObject", global::ABI.WindowsUdk.UI.Input.IActivationConfigurationInputObjectFactoryMethods.IID));
@@ -84,6 +88,10 @@ namespace WindowsUdk.UI.Input
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
         global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Input_IGamepadInputInterceptorStatics;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private global::System.IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_IGamepadInputInterceptor => _inner;
         public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Input.GamepadInputInterceptor").AsInterface<I>();
@@ -158,6 +166,9 @@ namespace WindowsUdk.UI.Input
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
         global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private global::System.IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_IGamepadInputReceivedEventArgs => _inner;
         public static GamepadInputReceivedEventArgs FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<GamepadInputReceivedEventArgs>.FromAbi(thisPtr);
@@ -213,6 +224,10 @@ namespace WindowsUdk.UI.Input
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
         global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Input_IInputAnimationTargetStatics;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private global::System.IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_IInputAnimationTarget => _inner;
         public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Input.InputAnimationTarget").AsInterface<I>();

@@ -13,6 +13,7 @@ namespace ABI.WindowsUdk.UI.Input
     [Guid("1C684BF6-67E8-526E-9435-1B4017D74376")]
     internal partial interface ISystemButtonEventController : global::WindowsUdk.UI.Input.ISystemButtonEventController
     {
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.ISystemButtonEventController, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Input.SystemButtonEventController, global::System.Object>>> _MicrophoneButtonReleased_tokenTables;
         public static readonly IntPtr AbiToProjectionVftablePtr;
 
         private static ConditionalWeakTable<global::WindowsUdk.UI.Input.ISystemButtonEventController, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Input.SystemButtonEventController, global::System.Object>>> MakeMicrophoneButtonReleasedTable()
@@ -45,6 +46,7 @@ namespace ABI.WindowsUdk.UI.Input
 
     public static partial class ISystemButtonEventControllerMethods
     {
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.ISystemButtonEventController, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Input.SystemButtonEventController, global::System.Object>>> _MicrophoneButtonReleased_;
         internal static unsafe ABI.WinRT.Interop.EventSource<TypedEventHandler<global::WindowsUdk.UI.Input.SystemButtonEventController, global::System.Object>> Get_MicrophoneButtonReleased2(global::WinRT.IObjectReference _obj, object _thisObj)
         {
             return _MicrophoneButtonReleased.GetValue(_thisObj, (key) => {
@@ -66,5 +68,7 @@ namespace ABI.WindowsUdk.UI.Input
 
         private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<TypedEventHandler<global::WindowsUdk.UI.Input.SystemButtonEventController, global::System.Object>>> _MicrophoneButtonReleased => _MicrophoneButtonReleased_ ?? MakeMicrophoneButtonReleasedTable();
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.ISystemButtonEventController.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("1C684BF6-67E8-526E-9435-1B4017D74376");
     }
 }

@@ -21,5 +21,7 @@ namespace ABI.WindowsUdk.UI.Input
     public static class ISystemKeyboardDeliveryInterceptorMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.ISystemKeyboardDeliveryInterceptor.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("2FCAABC3-3F39-5248-98EE-1355178A3E6C");
     }
 }

@@ -9,6 +9,12 @@ namespace ABI.WindowsUdk.UI.Input
     internal interface ISystemKeyboardDeliveryInterceptorStatics : global::WindowsUdk.UI.Input.ISystemKeyboardDeliveryInterceptorStatics
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ISystemKeyboardDeliveryInterceptorStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.ISystemKeyboardDeliveryInterceptorStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetDefault_0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_GetDefault_0(IntPtr thisPtr, IntPtr* result)
@@ -33,5 +39,22 @@ namespace ABI.WindowsUdk.UI.Input
     public static class ISystemKeyboardDeliveryInterceptorStaticsMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.ISystemKeyboardDeliveryInterceptorStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.UI.Input.SystemKeyboardDeliveryInterceptor GetDefault(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Input.SystemKeyboardDeliveryInterceptor.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("1668CAE6-D278-5B2B-AB8D-3AAC30AC065B");
     }
 }

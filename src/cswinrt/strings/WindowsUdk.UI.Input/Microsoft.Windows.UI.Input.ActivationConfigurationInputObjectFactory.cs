@@ -25,6 +25,12 @@ namespace ABI.WindowsUdk.UI.Input
     internal interface IActivationConfigurationInputObjectFactory : global::WindowsUdk.UI.Input.IActivationConfigurationInputObjectFactory
     {
         public static readonly new nint AbiToProjectionVftablePtr;
+        unsafe static IActivationConfigurationInputObjectFactory()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.IActivationConfigurationInputObjectFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
+        }
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_CreateInstance_0(nint thisPtr, global::System.IntPtr visual, nint* value)
         {

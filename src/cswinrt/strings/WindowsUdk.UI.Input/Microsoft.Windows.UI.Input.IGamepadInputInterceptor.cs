@@ -24,6 +24,8 @@ namespace ABI.WindowsUdk.UI.Input
     using global::ABI.WinRT.Interop;
     public static partial class IGamepadInputInterceptorMethods
     {
+        private static ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.GamepadInputInterceptor, global::WindowsUdk.UI.Input.GamepadInputReceivedEventArgs>>> _InputReceived_;
+        private static ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.GamepadInputInterceptor, object>>> _InterceptionStarted_;
         private static ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.GamepadInputInterceptor, global::WindowsUdk.UI.Input.GamepadInputReceivedEventArgs>>> MakeInputReceivedTable()
         {
             Interlocked.CompareExchange(ref _InputReceived_, new ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.GamepadInputInterceptor, global::WindowsUdk.UI.Input.GamepadInputReceivedEventArgs>>>(), null);
@@ -63,6 +65,20 @@ namespace ABI.WindowsUdk.UI.Input
         }
 
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.IGamepadInputInterceptor.AbiToProjectionVftablePtr;
+
+        public static unsafe void DisableInterception(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void EnableInterception(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("02F60D82-E9D4-5F7E-AD1F-65BD1D4731E2");
     }
 }
 namespace ABI.WindowsUdk.UI.Input
@@ -70,6 +86,8 @@ namespace ABI.WindowsUdk.UI.Input
     [global::System.Runtime.InteropServices.Guid("02F60D82-E9D4-5F7E-AD1F-65BD1D4731E2")]
     internal partial interface IGamepadInputInterceptor : global::WindowsUdk.UI.Input.IGamepadInputInterceptor
     {
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.IGamepadInputInterceptor, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.GamepadInputInterceptor, global::WindowsUdk.UI.Input.GamepadInputReceivedEventArgs>>> _InputReceived_tokenTables;
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.IGamepadInputInterceptor, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.GamepadInputInterceptor, object>>> _InterceptionStarted_tokenTables;
         public static readonly new nint AbiToProjectionVftablePtr;
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_EnableInterception_0(nint thisPtr)

@@ -23,12 +23,20 @@ namespace ABI.WindowsUdk.UI.Input
     public static class IGamepadInputInterceptorStaticsMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.IGamepadInputInterceptorStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("7436CC0C-516A-5413-BA4B-94AF5D8653ED");
     }
 
     [global::System.Runtime.InteropServices.Guid("7436CC0C-516A-5413-BA4B-94AF5D8653ED")]
     internal interface IGamepadInputInterceptorStatics : global::WindowsUdk.UI.Input.IGamepadInputInterceptorStatics
     {
         public static readonly new nint AbiToProjectionVftablePtr;
+        unsafe static IGamepadInputInterceptorStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.IGamepadInputInterceptorStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Current_0;
+        }
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_get_Current_0(nint thisPtr, nint* value)
         {

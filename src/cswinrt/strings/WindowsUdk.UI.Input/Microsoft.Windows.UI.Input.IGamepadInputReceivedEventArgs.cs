@@ -23,6 +23,8 @@ namespace ABI.WindowsUdk.UI.Input
     public static class IGamepadInputReceivedEventArgsMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.IGamepadInputReceivedEventArgs.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("3D68D98D-2D77-5F3F-AB05-E0E8CDCC8542");
     }
 }
 namespace ABI.WindowsUdk.UI.Input
@@ -31,6 +33,13 @@ namespace ABI.WindowsUdk.UI.Input
     internal interface IGamepadInputReceivedEventArgs : global::WindowsUdk.UI.Input.IGamepadInputReceivedEventArgs
     {
         public static readonly new nint AbiToProjectionVftablePtr;
+        unsafe static IGamepadInputReceivedEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.IGamepadInputReceivedEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.System.VirtualKey*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_VirtualKey_0;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_KeyUp_1;
+        }
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_get_KeyUp_1(nint thisPtr, byte* value)
         {

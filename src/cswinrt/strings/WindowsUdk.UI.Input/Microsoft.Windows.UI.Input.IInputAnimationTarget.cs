@@ -23,6 +23,14 @@ namespace ABI.WindowsUdk.UI.Input
     public static class IInputAnimationTargetMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.IInputAnimationTarget.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("07B268B3-E5D7-5BA6-BAA6-4A88F7B8C2F7");
+        public static unsafe void set_Id(global::WinRT.IObjectReference _obj, ulong value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong, int>**)ThisPtr)[7](ThisPtr, value));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 }
 namespace ABI.WindowsUdk.UI.Input
@@ -31,6 +39,13 @@ namespace ABI.WindowsUdk.UI.Input
     internal interface IInputAnimationTarget : global::WindowsUdk.UI.Input.IInputAnimationTarget
     {
         public static readonly new nint AbiToProjectionVftablePtr;
+        unsafe static IInputAnimationTarget()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.IInputAnimationTarget), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, ulong*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Id_0;
+            ((delegate* unmanaged[Stdcall]<nint, ulong, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Id_1;
+        }
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_put_Id_1(nint thisPtr, ulong value)
         {

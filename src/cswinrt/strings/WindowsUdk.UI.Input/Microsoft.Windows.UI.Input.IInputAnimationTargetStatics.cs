@@ -23,12 +23,20 @@ namespace ABI.WindowsUdk.UI.Input
     public static class IInputAnimationTargetStaticsMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.IInputAnimationTargetStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("8BB24176-7F51-5334-96CF-82D3288BDE3D");
     }
 
     [global::System.Runtime.InteropServices.Guid("8BB24176-7F51-5334-96CF-82D3288BDE3D")]
     internal interface IInputAnimationTargetStatics : global::WindowsUdk.UI.Input.IInputAnimationTargetStatics
     {
         public static readonly new nint AbiToProjectionVftablePtr;
+        unsafe static IInputAnimationTargetStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.IInputAnimationTargetStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetForVisual_0;
+        }
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_GetForVisual_0(nint thisPtr, global::System.IntPtr visual, nint* result)
         {

@@ -23,6 +23,7 @@ namespace ABI.WindowsUdk.UI.Input
     using global::ABI.WinRT.Interop;
     public static partial class IInputGestureManagerMethods
     {
+        private static ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.InputGestureManager, global::WindowsUdk.UI.Input.InputGestureOperation>>> _OperationCreated_;
         private static ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.InputGestureManager, global::WindowsUdk.UI.Input.InputGestureOperation>>> MakeOperationCreatedTable()
         {
             Interlocked.CompareExchange(ref _OperationCreated_, new ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.InputGestureManager, global::WindowsUdk.UI.Input.InputGestureOperation>>>(), null);
@@ -43,5 +44,22 @@ namespace ABI.WindowsUdk.UI.Input
         }
 
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.IInputGestureManager.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("D959BE48-0D0B-5577-B747-756F1CA20055");
+        public static unsafe global::Windows.Foundation.IAsyncOperation<bool> TryStartGestureAsync(global::WinRT.IObjectReference _obj, uint pointerId, ulong sourceId)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, ulong, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, pointerId, sourceId, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 }

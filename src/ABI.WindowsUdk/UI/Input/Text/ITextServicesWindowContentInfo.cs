@@ -7,6 +7,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
     [global::System.Runtime.InteropServices.Guid("71845D5C-1C02-59B9-8120-CF14CFCA25FB")]
     internal partial interface ITextServicesWindowContentInfo : global::WindowsUdk.UI.Input.Text.ITextServicesWindowContentInfo
     {
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextServicesWindowContentInfo, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextServicesWindowContentInfo, global::WindowsUdk.UI.Input.Text.WindowContentInfoChangedEventArgs>>> _WindowContentInfoChanged_tokenTables;
 
         public static readonly IntPtr AbiToProjectionVftablePtr;
 
@@ -60,6 +61,23 @@ namespace ABI.WindowsUdk.UI.Input.Text
     public static class ITextServicesWindowContentInfoStaticsMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => ITextServicesWindowContentInfoStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("A0C6A6E1-C99E-59D1-9BEB-5EC5EA07EAAF");
+        public static unsafe global::WindowsUdk.UI.Input.Text.TextServicesWindowContentInfo get_Current(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Input.Text.TextServicesWindowContentInfo.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("A0C6A6E1-C99E-59D1-9BEB-5EC5EA07EAAF")]
@@ -67,6 +85,12 @@ namespace ABI.WindowsUdk.UI.Input.Text
     {
 
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ITextServicesWindowContentInfoStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Text.ITextServicesWindowContentInfoStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Current_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_get_Current_0(global::System.IntPtr thisPtr, global::System.IntPtr* value)

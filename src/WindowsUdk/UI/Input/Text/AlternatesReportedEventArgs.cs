@@ -12,6 +12,12 @@ namespace ABI.WindowsUdk.UI.Input.Text
     internal interface IAlternatesReportedEventArgs : global::WindowsUdk.UI.Input.Text.IAlternatesReportedEventArgs
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IAlternatesReportedEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Text.IAlternatesReportedEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_JsonReport_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private unsafe static int
@@ -36,6 +42,23 @@ namespace ABI.WindowsUdk.UI.Input.Text
     public static class IAlternatesReportedEventArgsMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.Text.IAlternatesReportedEventArgs.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("C52AFA4C-41DE-588E-9CE9-37DD19E0E2F1");
+        public static unsafe string get_JsonReport(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
     public struct AlternatesReportedEventArgs

@@ -16,6 +16,12 @@ namespace ABI.WindowsUdk.UI.Input.Text
     internal interface IDictatedSessionEventArgs : global::WindowsUdk.UI.Input.Text.IDictatedSessionEventArgs
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IDictatedSessionEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Text.IDictatedSessionEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.UI.Input.Text.DictatedSessionEvent*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Event_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private unsafe static int
@@ -40,6 +46,16 @@ namespace ABI.WindowsUdk.UI.Input.Text
     public static class IDictatedSessionEventArgsMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.Text.IDictatedSessionEventArgs.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("F1B8392F-70E7-58A2-BC71-776C8E5C3747");
+        public static unsafe global::WindowsUdk.UI.Input.Text.DictatedSessionEvent get_Event(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.UI.Input.Text.DictatedSessionEvent __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Text.DictatedSessionEvent*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
     public struct DictatedSessionEventArgs

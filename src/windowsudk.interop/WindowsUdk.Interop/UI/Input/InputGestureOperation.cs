@@ -9,6 +9,9 @@ namespace WindowsUdk.UI.Input
     [Windows.Foundation.Metadata.ContractVersion(typeof(TouchProcessorsContract), 65536u)]
     public sealed partial class InputGestureOperation : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         public static InputGestureOperation FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Input.InputGestureOperation>.FromAbi(thisPtr);
 
         internal InputGestureOperation(global::WinRT.IObjectReference obj)

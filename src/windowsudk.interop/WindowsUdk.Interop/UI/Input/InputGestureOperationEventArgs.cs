@@ -9,6 +9,9 @@ namespace WindowsUdk.UI.Input
     [Windows.Foundation.Metadata.ContractVersion(typeof(TouchProcessorsContract), 65536u)]
     public sealed partial class InputGestureOperationEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         public static InputGestureOperationEventArgs FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Input.InputGestureOperationEventArgs>.FromAbi(thisPtr);
 
         internal InputGestureOperationEventArgs(global::WinRT.IObjectReference obj)

@@ -9,6 +9,9 @@ namespace WindowsUdk.UI.Input
     [Windows.Foundation.Metadata.ContractVersion(typeof(SystemKeyboardDeliveryInterceptorContract), 65536u)]
     public sealed partial class KeyboardKeyEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         public static KeyboardKeyEventArgs FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Input.KeyboardKeyEventArgs>.FromAbi(thisPtr);
 
         internal KeyboardKeyEventArgs(global::WinRT.IObjectReference obj)

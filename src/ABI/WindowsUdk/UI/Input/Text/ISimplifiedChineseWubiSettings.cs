@@ -24,6 +24,9 @@ namespace WindowsUdk.UI.Input.Text
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(SettingsTextContract), 0x10000u)]
     public sealed partial class SimplifiedChineseWubiSettings : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private IntPtr ThisPtr => _inner is null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Text_ISimplifiedChineseWubiSettings => _inner;

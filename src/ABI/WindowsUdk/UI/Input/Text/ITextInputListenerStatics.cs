@@ -13,6 +13,23 @@ namespace ABI.WindowsUdk.UI.Input.Text
     public static class ITextInputListenerStaticsMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.Text.ITextInputListenerStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("1D73520B-3DA9-5343-BAC3-9F8CE5D718B1");
+        public static unsafe global::WindowsUdk.UI.Input.Text.TextInputListener get_Current(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Input.Text.TextInputListener.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 }
 
@@ -22,6 +39,12 @@ namespace ABI.WindowsUdk.UI.Input.Text
     internal unsafe interface ITextInputListenerStatics : global::WindowsUdk.UI.Input.Text.ITextInputListenerStatics
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ITextInputListenerStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Text.ITextInputListenerStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Current_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_get_Current_0(IntPtr thisPtr, IntPtr* value)

@@ -22,6 +22,38 @@ namespace ABI.WindowsUdk.UI.Input.Text
     public static class ITextInputKeyFilterFactoryMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.Text.ITextInputKeyFilterFactory.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.UI.Input.Text.TextInputKeyFilter CreateInstance(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Input.Text.ExtendedVirtualKey key)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Text.ExtendedVirtualKey, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, key, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Input.Text.TextInputKeyFilter.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.UI.Input.Text.TextInputKeyFilter CreateInstance2(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Input.Text.ExtendedVirtualKey key, global::Windows.System.VirtualKeyModifiers modifiers)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Text.ExtendedVirtualKey, global::Windows.System.VirtualKeyModifiers, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, key, modifiers, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Input.Text.TextInputKeyFilter.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("C17B5AB7-E98A-5D2E-B941-1DFCFE361C17");
     }
 }
 
@@ -31,6 +63,13 @@ namespace ABI.WindowsUdk.UI.Input.Text
     internal unsafe interface ITextInputKeyFilterFactory : global::WindowsUdk.UI.Input.Text.ITextInputKeyFilterFactory
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ITextInputKeyFilterFactory()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Text.ITextInputKeyFilterFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.UI.Input.Text.ExtendedVirtualKey, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.UI.Input.Text.ExtendedVirtualKey, global::Windows.System.VirtualKeyModifiers, IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_CreateInstance2_1;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_CreateInstance_0(IntPtr thisPtr, global::WindowsUdk.UI.Input.Text.ExtendedVirtualKey key, IntPtr* value)

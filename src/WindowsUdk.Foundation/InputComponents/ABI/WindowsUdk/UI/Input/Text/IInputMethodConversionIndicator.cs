@@ -13,6 +13,7 @@ using global::WinRT;
 [Guid("456159F3-1999-5517-93F1-502C9AC32CDF")]
 internal partial interface IInputMethodConversionIndicator : global::WindowsUdk.UI.Input.Text.IInputMethodConversionIndicator
 {
+    private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.IInputMethodConversionIndicator, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.InputMethodConversionIndicator, object>>> _Changed_tokenTables;
     public static readonly IntPtr AbiToProjectionVftablePtr;
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]

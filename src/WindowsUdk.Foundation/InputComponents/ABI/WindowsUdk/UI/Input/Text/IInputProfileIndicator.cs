@@ -13,6 +13,7 @@ using global::WinRT;
 [Guid("9857491C-A7F3-5E4C-8DAD-CF9A6CF5858E")]
 internal partial interface IInputProfileIndicator : global::WindowsUdk.UI.Input.Text.IInputProfileIndicator
 {
+    private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.IInputProfileIndicator, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.InputProfileIndicator, object>>> _Changed_tokenTables;
     public static readonly IntPtr AbiToProjectionVftablePtr;
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
@@ -74,6 +75,7 @@ file sealed class IInputProfileIndicator_Changed
 
 public static partial class IInputProfileIndicatorMethods
 {
+    private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.IInputProfileIndicator, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.InputProfileIndicator, object>>> _Changed_;
     private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.InputProfileIndicator, object>>> MakeChangedTable()
     {
         global::System.Threading.Interlocked.CompareExchange(ref _Changed_, new (), null);
@@ -86,4 +88,14 @@ public static partial class IInputProfileIndicatorMethods
         return _Changed.GetValue(_thisObj, factory.CreateEventSource);
     }
     public static IntPtr AbiToProjectionVftablePtr => IInputProfileIndicator.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("9857491C-A7F3-5E4C-8DAD-CF9A6CF5858E");
+        public static unsafe void get_IsVisible(global::WinRT.IObjectReference _obj, out bool value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __value = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__value));
+            global::System.GC.KeepAlive(_obj);
+            value = __value != 0;
+        }
 }

@@ -14,6 +14,12 @@ using global::WinRT;
 internal interface IInputProfileIndicatorStatics : global::WindowsUdk.UI.Input.Text.IInputProfileIndicatorStatics
 {
     public static readonly IntPtr AbiToProjectionVftablePtr;
+    unsafe static IInputProfileIndicatorStatics()
+    {
+        AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Text.IInputProfileIndicatorStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+        *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Current_0;
+    }
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
     private static unsafe int Do_Abi_get_Current_0(IntPtr thisPtr, IntPtr* value)
@@ -38,4 +44,21 @@ internal interface IInputProfileIndicatorStatics : global::WindowsUdk.UI.Input.T
 public static class IInputProfileIndicatorStaticsMethods
 {
     public static IntPtr AbiToProjectionVftablePtr => IInputProfileIndicatorStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("EA6CE64D-AFB1-5842-B192-F86C525A901E");
+        public static unsafe void get_Current(global::WinRT.IObjectReference _obj, out global::WindowsUdk.UI.Input.Text.InputProfileIndicator value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __value = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__value));
+                global::System.GC.KeepAlive(_obj);
+                value = InputProfileIndicator.FromAbi(__value);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
+            }
+        }
 }

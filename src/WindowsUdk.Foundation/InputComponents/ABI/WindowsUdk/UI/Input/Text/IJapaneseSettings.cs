@@ -14,6 +14,15 @@ using global::WinRT;
 internal interface IJapaneseSettings : global::WindowsUdk.UI.Input.Text.IJapaneseSettings
 {
     public static readonly IntPtr AbiToProjectionVftablePtr;
+    unsafe static IJapaneseSettings()
+    {
+        AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Text.IJapaneseSettings), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+        *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_IsKanaInputModeEnabled_0;
+        ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_IsKanaInputModeEnabled_1;
+        ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_IsToolbarEnabled_2;
+        ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_IsToolbarEnabled_3;
+    }
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
     private static int Do_Abi_put_IsKanaInputModeEnabled_1(IntPtr thisPtr, byte value)
@@ -89,4 +98,34 @@ internal interface IJapaneseSettings : global::WindowsUdk.UI.Input.Text.IJapanes
 public static class IJapaneseSettingsMethods
 {
     public static IntPtr AbiToProjectionVftablePtr => IJapaneseSettings.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("95B400CD-BF13-517C-BB79-71416E80B48D");
+        public static unsafe void get_IsKanaInputModeEnabled(global::WinRT.IObjectReference _obj, out bool value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __value = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__value));
+            global::System.GC.KeepAlive(_obj);
+            value = __value != 0;
+        }
+        public static unsafe void get_IsToolbarEnabled(global::WinRT.IObjectReference _obj, out bool value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __value = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[8](ThisPtr, &__value));
+            global::System.GC.KeepAlive(_obj);
+            value = __value != 0;
+        }
+        public static unsafe void set_IsKanaInputModeEnabled(global::WinRT.IObjectReference _obj, bool value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[7](ThisPtr, (byte)(value ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void set_IsToolbarEnabled(global::WinRT.IObjectReference _obj, bool value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[9](ThisPtr, (byte)(value ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
 }

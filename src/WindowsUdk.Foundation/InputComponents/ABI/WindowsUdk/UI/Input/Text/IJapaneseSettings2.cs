@@ -14,6 +14,12 @@ using global::WinRT;
 internal interface IJapaneseSettings2 : global::WindowsUdk.UI.Input.Text.IJapaneseSettings2
 {
     public static readonly IntPtr AbiToProjectionVftablePtr;
+    unsafe static IJapaneseSettings2()
+    {
+        AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Text.IJapaneseSettings2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+        *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.UI.Input.Text.JapaneseKeyboardLayoutKind*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_KeyboardLayout_0;
+    }
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
     private static unsafe int Do_Abi_get_KeyboardLayout_0(IntPtr thisPtr, global::WindowsUdk.UI.Input.Text.JapaneseKeyboardLayoutKind* value)
@@ -38,4 +44,14 @@ internal interface IJapaneseSettings2 : global::WindowsUdk.UI.Input.Text.IJapane
 public static class IJapaneseSettings2Methods
 {
     public static IntPtr AbiToProjectionVftablePtr => IJapaneseSettings2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("D20BD42C-96C0-5885-8498-84E0FC73DB7B");
+        public static unsafe void get_KeyboardLayout(global::WinRT.IObjectReference _obj, out global::WindowsUdk.UI.Input.Text.JapaneseKeyboardLayoutKind value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.UI.Input.Text.JapaneseKeyboardLayoutKind __value = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Text.JapaneseKeyboardLayoutKind*, int>**)ThisPtr)[6](ThisPtr, &__value));
+            global::System.GC.KeepAlive(_obj);
+            value = __value;
+        }
 }

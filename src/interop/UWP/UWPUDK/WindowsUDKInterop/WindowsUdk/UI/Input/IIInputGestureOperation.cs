@@ -17,6 +17,11 @@ namespace ABI.WindowsUdk.UI.Input
     [Guid("B24B3F47-50E0-572C-8DD0-0DDD17ED248B")]
     internal partial interface IInputGestureOperation : global::WindowsUdk.UI.Input.IInputGestureOperation
     {
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.IInputGestureOperation, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.InputGestureOperation, global::WindowsUdk.UI.Input.InputGestureOperationEventArgs>>> _OperationStarted_tokenTables;
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.IInputGestureOperation, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.InputGestureOperation, global::WindowsUdk.UI.Input.InputGestureOperationEventArgs>>> _OperationResumed_tokenTables;
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.IInputGestureOperation, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.InputGestureOperation, global::WindowsUdk.UI.Input.InputGestureOperationEventArgs>>> _OperationEnded_tokenTables;
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.IInputGestureOperation, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.InputGestureOperation, global::WindowsUdk.UI.Input.InputGestureOperationEventArgs>>> _GestureStarted_tokenTables;
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.IInputGestureOperation, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.InputGestureOperation, global::WindowsUdk.UI.Input.InputGestureOperationEventArgs>>> _GestureEnded_tokenTables;
         public unsafe static readonly IntPtr AbiToProjectionVftablePtr;
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(CallConvStdcall) })]
