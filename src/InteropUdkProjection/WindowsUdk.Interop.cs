@@ -156,6 +156,25 @@ namespace ABI.WindowsUdk.UI.Input.Inking
         public static unsafe IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.Inking.IInkPresenterFactory.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("908FFA49-1E5B-5520-8FE1-1265242BCCE7");
+
+        public static unsafe global::WindowsUdk.UI.Input.Inking.InkPresenter CreateInstance(global::WinRT.IObjectReference _obj, global::Windows.UI.Input.Inking.InkPresenter inkPresenter)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __inkPresenter = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __inkPresenter = global::ABI.Windows.UI.Input.Inking.InkPresenter.FromManaged(inkPresenter);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __inkPresenter, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Input.Inking.InkPresenter.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__inkPresenter);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("6FBEDB87-7FE1-55A9-8BC1-8C1EA47C678D")]

@@ -656,7 +656,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
             });
         public static nint AbiToProjectionVftablePtr => IInputMethodConversionIndicator.AbiToProjectionVftablePtr;
 
-        public static unsafe void GetIconAsync(global::WinRT.IObjectReference _obj, out global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.SoftwareBitmap> operation)
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.SoftwareBitmap> GetIconAsync(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __operation = default;
@@ -664,7 +664,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[9](ThisPtr, &__operation));
                 global::System.GC.KeepAlive(_obj);
-                operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.SoftwareBitmap>>.FromAbi(__operation);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.SoftwareBitmap>>.FromAbi(__operation);
             }
             finally
             {
@@ -678,31 +678,31 @@ namespace ABI.WindowsUdk.UI.Input.Text
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Text.ConversionModeIndicatorAction, global::Windows.Foundation.Point, global::Windows.Foundation.Rect, int>**)ThisPtr)[12](ThisPtr, action, mousePoint, iconBound));
             global::System.GC.KeepAlive(_obj);
         }
-        public static unsafe void get_DisplayKind(global::WinRT.IObjectReference _obj, out global::WindowsUdk.UI.Input.Text.ConversionModeDisplayKind value)
+        public static unsafe global::WindowsUdk.UI.Input.Text.ConversionModeDisplayKind get_DisplayKind(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             global::WindowsUdk.UI.Input.Text.ConversionModeDisplayKind __value = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Text.ConversionModeDisplayKind*, int>**)ThisPtr)[8](ThisPtr, &__value));
             global::System.GC.KeepAlive(_obj);
-            value = __value;
+            return __value;
         }
-        public static unsafe void get_IsEnabled(global::WinRT.IObjectReference _obj, out bool value)
+        public static unsafe bool get_IsEnabled(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             byte __value = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[7](ThisPtr, &__value));
             global::System.GC.KeepAlive(_obj);
-            value = __value != 0;
+            return __value != 0;
         }
-        public static unsafe void get_IsVisible(global::WinRT.IObjectReference _obj, out bool value)
+        public static unsafe bool get_IsVisible(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             byte __value = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__value));
             global::System.GC.KeepAlive(_obj);
-            value = __value != 0;
+            return __value != 0;
         }
-        public static unsafe void get_Text(global::WinRT.IObjectReference _obj, out string value)
+        public static unsafe string get_Text(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __value = default;
@@ -710,14 +710,14 @@ namespace ABI.WindowsUdk.UI.Input.Text
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[10](ThisPtr, &__value));
                 global::System.GC.KeepAlive(_obj);
-                value = global::WinRT.MarshalString.FromAbi(__value);
+                return global::WinRT.MarshalString.FromAbi(__value);
             }
             finally
             {
                 global::WinRT.MarshalString.DisposeAbi(__value);
             }
         }
-        public static unsafe void get_ToolTip(global::WinRT.IObjectReference _obj, out string value)
+        public static unsafe string get_ToolTip(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __value = default;
@@ -725,7 +725,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[11](ThisPtr, &__value));
                 global::System.GC.KeepAlive(_obj);
-                value = global::WinRT.MarshalString.FromAbi(__value);
+                return global::WinRT.MarshalString.FromAbi(__value);
             }
             finally
             {

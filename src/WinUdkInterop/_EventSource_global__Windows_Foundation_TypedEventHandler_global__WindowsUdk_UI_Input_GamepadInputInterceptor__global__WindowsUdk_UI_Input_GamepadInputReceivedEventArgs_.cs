@@ -8,6 +8,7 @@ namespace WinRT
         _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Input_GamepadInputInterceptor__global__WindowsUdk_UI_Input_GamepadInputReceivedEventArgs_
         : ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.GamepadInputInterceptor, global::WindowsUdk.UI.Input.GamepadInputReceivedEventArgs>>
     {
+        private static readonly bool initialized;
         internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Input_GamepadInputInterceptor__global__WindowsUdk_UI_Input_GamepadInputReceivedEventArgs_(
             WinRT.IObjectReference obj,
             delegate* unmanaged[Stdcall]<System.IntPtr, System.IntPtr, global::WinRT.EventRegistrationToken*, int> addHandler,

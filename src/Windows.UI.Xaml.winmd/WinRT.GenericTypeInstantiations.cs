@@ -102,16 +102,6 @@ namespace WinRT.GenericTypeInstantiations
         }
         private static bool Initialized { get; } = Init();
     }
-    internal static partial class Windows_Foundation_Collections_IIterator_1_WindowsUdk_UI_Input_Text_TextInputProfile
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static unsafe bool Init()
-        {
-            ABI.System.Collections.Generic.IEnumeratorMethods<global::WindowsUdk.UI.Input.Text.TextInputProfile, nint>.InitRcwHelper(&get_Current, &GetMany);
-            return true;
-        }
-        private static bool Initialized { get; } = Init();
-    }
     internal static partial class Windows_Foundation_Collections_IIterator_1_WindowsUdk_System_Update_ImageUpdatePackageInfo
     {
         public static bool EnsureInitialized() => Initialized;
@@ -188,16 +178,6 @@ namespace WinRT.GenericTypeInstantiations
         private static unsafe bool Init()
         {
             ABI.System.Collections.Generic.KeyValuePairMethods<global::WindowsUdk.UI.Shell.DesktopSpotlight.WallpaperAttribute, global::WindowsUdk.UI.Shell.DesktopSpotlight.WallpaperAttribute, string, nint>.InitRcwHelper(&get_Key, &get_Value);
-            return true;
-        }
-        private static bool Initialized { get; } = Init();
-    }
-    internal static partial class Windows_Foundation_Collections_IIterator_1_WindowsUdk_Data_Text_TextSuggestionCandidate
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static unsafe bool Init()
-        {
-            ABI.System.Collections.Generic.IEnumeratorMethods<global::WindowsUdk.Data.Text.TextSuggestionCandidate, nint>.InitRcwHelper(&get_Current, &GetMany);
             return true;
         }
         private static bool Initialized { get; } = Init();

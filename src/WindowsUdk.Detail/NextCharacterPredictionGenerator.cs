@@ -27,7 +27,7 @@ namespace WindowsUdk.Data.Text
             _obj : ___objRef_global__WindowsUdk_Data_Text_INextCharacterPredictionGeneratorFactory = global::WinRT.ActivationFactory.Get("WindowsUdk.Data.Text.NextCharacterPredictionGenerator", global::ABI.WindowsUdk.Data.Text.INextCharacterPredictionGeneratorFactoryMethods.IID);
         public unsafe NextCharacterPredictionGenerator(string languageTag, global::System.Collections.Generic.IEnumerable<char> charsToIncludeInPrediction)
         {
-            var __nextCharacterPredictionGenerator = _INextCharacterPredictionGeneratorFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_Data_Text_INextCharacterPredictionGeneratorFactory, languageTag, charsToIncludeInPrediction);
+            var __nextCharacterPredictionGenerator = global::ABI.WindowsUdk.Data.Text.INextCharacterPredictionGeneratorFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_Data_Text_INextCharacterPredictionGeneratorFactory, languageTag, charsToIncludeInPrediction);
             try
             {
                 _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__nextCharacterPredictionGenerator, global::ABI.WindowsUdk.Data.Text.INextCharacterPredictionGeneratorMethods.IID, false);

@@ -14,6 +14,25 @@ namespace ABI.WindowsUdk.Data.Text
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Data.Text.ITextSuggestionGeneratorFactory.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("B1E9F08C-9DA2-50EA-A349-A813B1BEA401");
+
+        public static unsafe global::WindowsUdk.Data.Text.TextSuggestionGenerator CreateInstance(global::WinRT.IObjectReference _obj, string languageTag, global::WindowsUdk.Data.Text.TextSuggestionKind suggestionKind)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __languageTag = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __languageTag = global::WinRT.MarshalString.FromManaged(languageTag);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.Data.Text.TextSuggestionKind, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __languageTag, suggestionKind, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.Data.Text.TextSuggestionGenerator.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__languageTag);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("B1E9F08C-9DA2-50EA-A349-A813B1BEA401")]

@@ -199,9 +199,9 @@ namespace ABI.WindowsUdk.UI.Input.Text
 
     public static partial class ITextInputProfileManagerMethods
     {
-        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputProfileManager, global::WinRT.EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>>> _ActiveProfileChanged_;
-        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputProfileManager, global::WinRT.EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>>> _EnabledProfilesChanged_;
-        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputProfileManager, global::WinRT.EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>>> _ConversionModeChanged_;
+        private static ConditionalWeakTable<object, EventSource<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>>> _ActiveProfileChanged_;
+        private static ConditionalWeakTable<object, EventSource<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>>> _EnabledProfilesChanged_;
+        private static ConditionalWeakTable<object, EventSource<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>>> _ConversionModeChanged_;
         public static unsafe nint AbiToProjectionVftablePtr => ITextInputProfileManager.AbiToProjectionVftablePtr;
 
         private static ConditionalWeakTable<object, EventSource<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>>> MakeActiveProfileChangedTable()

@@ -69,7 +69,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
     [global::System.Runtime.InteropServices.Guid("D90359F3-A2EB-5000-B082-37F17F917F60")]
     internal unsafe partial interface ITextInputListener : global::WindowsUdk.UI.Input.Text.ITextInputListener
     {
-        private static ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputListener, global::WindowsUdk.UI.Input.Text.TextInputKeyReceivedEventArgs>>> _KeyReceived_tokenTables;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputListener, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputListener, global::WindowsUdk.UI.Input.Text.TextInputKeyReceivedEventArgs>>> _KeyReceived_tokenTables;
         public static readonly IntPtr AbiToProjectionVftablePtr;
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]

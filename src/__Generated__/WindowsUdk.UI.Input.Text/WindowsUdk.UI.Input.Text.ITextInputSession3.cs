@@ -41,7 +41,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
     [global::System.Runtime.InteropServices.Guid("307829B0-A977-5A7D-AD0B-051105A284CA")]
     internal partial interface ITextInputSession3 : global::WindowsUdk.UI.Input.Text.ITextInputSession3
     {
-        private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object>>> _PrivacyChanged_tokenTables;
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputSession3, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object>>> _PrivacyChanged_tokenTables;
         public static readonly unsafe nint AbiToProjectionVftablePtr;
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]

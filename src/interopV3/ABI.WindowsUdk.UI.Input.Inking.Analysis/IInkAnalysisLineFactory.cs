@@ -19,6 +19,22 @@ namespace ABI.WindowsUdk.UI.Input.Inking.Analysis
         }
 
         public static global::System.Guid IID { get; } = new global::System.Guid("2E7C9B96-F149-5B08-BC11-75299383AB53");
+
+        public static unsafe global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisLine CreateInstance(global::WinRT.IObjectReference _obj, global::System.IntPtr analysisLine)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, analysisLine, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisLine.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
     [Guid("2E7C9B96-F149-5B08-BC11-75299383AB53")]
     interface IInkAnalysisLineFactory : global::WindowsUdk.UI.Input.Inking.Analysis.IInkAnalysisLineFactory

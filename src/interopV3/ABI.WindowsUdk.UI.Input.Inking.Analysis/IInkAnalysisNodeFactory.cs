@@ -19,6 +19,22 @@ namespace ABI.WindowsUdk.UI.Input.Inking.Analysis
         }
 
         public static global::System.Guid IID { get; } = new global::System.Guid("72C37E4C-D818-5718-B3AB-6027C43D14BA");
+
+        public static unsafe global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisNode CreateInstance(global::WinRT.IObjectReference _obj, global::System.IntPtr node)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, node, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisNode.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
     [Guid("72C37E4C-D818-5718-B3AB-6027C43D14BA")]
     interface IInkAnalysisNodeFactory : global::WindowsUdk.UI.Input.Inking.Analysis.IInkAnalysisNodeFactory

@@ -127,7 +127,7 @@ namespace WindowsUdk.UI.Input.Inking.Analysis
 
         public InkAnalysisLine(global::Windows.UI.Input.Inking.Analysis.InkAnalysisLine analysisLine)
         {
-            var thisPtr = _IInkAnalysisLineFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_UI_Input_Inking_Analysis_IInkAnalysisLineFactory, analysisLine);
+            var thisPtr = global::ABI.WindowsUdk.UI.Input.Inking.Analysis.IInkAnalysisLineFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_UI_Input_Inking_Analysis_IInkAnalysisLineFactory, analysisLine);
             try
             {
                 _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(thisPtr, global::ABI.WindowsUdk.UI.Input.Inking.Analysis.IInkAnalysisLineMethods.IID, false);
@@ -212,7 +212,7 @@ namespace WindowsUdk.UI.Input.Inking.Analysis
 
         public InkAnalysisNode(global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode node)
         {
-            var thisPtr = _IInkAnalysisNodeFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_UI_Input_Inking_Analysis_IInkAnalysisNodeFactory, node);
+            var thisPtr = global::ABI.WindowsUdk.UI.Input.Inking.Analysis.IInkAnalysisNodeFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_UI_Input_Inking_Analysis_IInkAnalysisNodeFactory, node);
             try
             {
                 _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(thisPtr, global::ABI.WindowsUdk.UI.Input.Inking.Analysis.IInkAnalysisNodeMethods.IID, false);

@@ -33,7 +33,7 @@ namespace WindowsUdk.UI.Input.Inking
 
         public InkPresenter(global::Windows.UI.Input.Inking.InkPresenter inkPresenter)
         {
-            var thisPtr = _IInkPresenterFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_UI_Input_Inking_IInkPresenterFactory, inkPresenter);
+            var thisPtr = global::ABI.WindowsUdk.UI.Input.Inking.IInkPresenterFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_UI_Input_Inking_IInkPresenterFactory, inkPresenter);
             try
             {
                 _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(thisPtr, global::ABI.WindowsUdk.UI.Input.Inking.IInkPresenterMethods.IID, false);

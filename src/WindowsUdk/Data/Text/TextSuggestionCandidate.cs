@@ -43,7 +43,7 @@ namespace WindowsUdk.Data.Text
         public TextSuggestionCandidate(string display)
         {
             IntPtr ____retval = default;
-            ____retval = _ITextSuggestionCandidateFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_Data_Text_ITextSuggestionCandidateFactory, display);
+            ____retval = global::ABI.WindowsUdk.Data.Text.ITextSuggestionCandidateFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_Data_Text_ITextSuggestionCandidateFactory, display);
             try
             {
                 _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface((IntPtr)____retval, global::ABI.WindowsUdk.Data.Text.ITextSuggestionCandidateMethods.IID, false);
@@ -60,7 +60,7 @@ namespace WindowsUdk.Data.Text
         public TextSuggestionCandidate(string display, string reading)
         {
             IntPtr ____retval = default;
-            ____retval = _ITextSuggestionCandidateFactoryMethods.CreateInstance2(_objRef_global__WindowsUdk_Data_Text_ITextSuggestionCandidateFactory, display, reading);
+            ____retval = global::ABI.WindowsUdk.Data.Text.ITextSuggestionCandidateFactoryMethods.CreateInstance2(_objRef_global__WindowsUdk_Data_Text_ITextSuggestionCandidateFactory, display, reading);
             try
             {
                 _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface((IntPtr)____retval, global::ABI.WindowsUdk.Data.Text.ITextSuggestionCandidateMethods.IID, false);
@@ -77,7 +77,7 @@ namespace WindowsUdk.Data.Text
         public TextSuggestionCandidate(string display, string reading, string description)
         {
             IntPtr ____retval = default;
-            ____retval = _ITextSuggestionCandidateFactoryMethods.CreateInstance3(_objRef_global__WindowsUdk_Data_Text_ITextSuggestionCandidateFactory, display, reading, description);
+            ____retval = global::ABI.WindowsUdk.Data.Text.ITextSuggestionCandidateFactoryMethods.CreateInstance3(_objRef_global__WindowsUdk_Data_Text_ITextSuggestionCandidateFactory, display, reading, description);
             try
             {
                 _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface((IntPtr)____retval, global::ABI.WindowsUdk.Data.Text.ITextSuggestionCandidateMethods.IID, false);

@@ -37,7 +37,7 @@ namespace WindowsUdk.Data.Text
         public TextSuggestionGenerator(string languageTag, global::WindowsUdk.Data.Text.TextSuggestionKind suggestionKind)
         {
             IntPtr ____retval = default;
-            ____retval = _ITextSuggestionGeneratorFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_Data_Text_ITextSuggestionGeneratorFactory, languageTag, suggestionKind);
+            ____retval = global::ABI.WindowsUdk.Data.Text.ITextSuggestionGeneratorFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_Data_Text_ITextSuggestionGeneratorFactory, languageTag, suggestionKind);
             try
             {
                 _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface((IntPtr)____retval, global::ABI.WindowsUdk.Data.Text.ITextSuggestionGeneratorMethods.IID, false);

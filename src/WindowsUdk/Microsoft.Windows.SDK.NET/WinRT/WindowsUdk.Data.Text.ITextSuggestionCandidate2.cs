@@ -36,5 +36,14 @@ namespace ABI.WindowsUdk.Data.Text
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Data.Text.ITextSuggestionCandidate2.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("EA315D91-5DA8-5F03-87E9-CE3E5B6245DF");
+
+        public static unsafe global::WindowsUdk.Data.Text.TextSuggestionCandidateMatch get_Match(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.Data.Text.TextSuggestionCandidateMatch __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.Data.Text.TextSuggestionCandidateMatch*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 }

@@ -302,21 +302,6 @@ namespace WinRT.GenericTypeInstantiations
 }
 namespace WinRT.GenericTypeInstantiations
 {
-    internal static partial class Windows_Foundation_Collections_IIterator_1_WindowsUdk_UI_Input_InputAnimationTarget
-    {
-        public static bool EnsureInitialized()
-        {
-            return Initialized;
-        }
-
-        private static unsafe bool Init()
-        {
-            ABI.System.Collections.Generic.IEnumeratorMethods<global::WindowsUdk.UI.Input.InputAnimationTarget, nint>.InitRcwHelper(&get_Current, &GetMany);
-            return true;
-        }
-
-        private static bool Initialized { get; } = Init();
-    }
 }
 namespace WinRT.GenericTypeInstantiations
 {
@@ -338,21 +323,6 @@ namespace WinRT.GenericTypeInstantiations
 }
 namespace WinRT.GenericTypeInstantiations
 {
-    internal static partial class Windows_Foundation_Collections_IIterator_1_WindowsUdk_UI_Input_Text_KeyboardKeyCandidate
-    {
-        public static bool EnsureInitialized()
-        {
-            return Initialized;
-        }
-
-        private static unsafe bool Init()
-        {
-            ABI.System.Collections.Generic.IEnumeratorMethods<global::WindowsUdk.UI.Input.Text.KeyboardKeyCandidate, nint>.InitRcwHelper(&get_Current, &GetMany);
-            return true;
-        }
-
-        private static bool Initialized { get; } = Init();
-    }
 }
 namespace WinRT.GenericTypeInstantiations
 {
@@ -434,21 +404,6 @@ namespace WinRT.GenericTypeInstantiations
 }
 namespace WinRT.GenericTypeInstantiations
 {
-    internal static partial class Windows_Foundation_Collections_IIterator_1_WindowsUdk_UI_Input_Text_CompositionClause
-    {
-        public static bool EnsureInitialized()
-        {
-            return Initialized;
-        }
-
-        private static unsafe bool Init()
-        {
-            ABI.System.Collections.Generic.IEnumeratorMethods<global::WindowsUdk.UI.Input.Text.CompositionClause, global::ABI.WindowsUdk.UI.Input.Text.CompositionClause>.InitRcwHelper(&get_Current, &GetMany);
-            return true;
-        }
-
-        private static bool Initialized { get; } = Init();
-    }
 }
 namespace WinRT.GenericTypeInstantiations
 {
@@ -560,21 +515,6 @@ namespace WinRT.GenericTypeInstantiations
 }
 namespace WinRT.GenericTypeInstantiations
 {
-    internal static partial class Windows_Foundation_Collections_IIterable_1_WindowsUdk_Data_Text_CharAndProbability
-    {
-        public static bool EnsureInitialized()
-        {
-            return Initialized;
-        }
-
-        private static unsafe bool Init()
-        {
-            ABI.System.Collections.Generic.IEnumerableMethods<global::WindowsUdk.Data.Text.CharAndProbability, global::ABI.WindowsUdk.Data.Text.CharAndProbability>.InitRcwHelper(&First);
-            return true;
-        }
-
-        private static bool Initialized { get; } = Init();
-    }
 }
 namespace WinRT.GenericTypeInstantiations
 {

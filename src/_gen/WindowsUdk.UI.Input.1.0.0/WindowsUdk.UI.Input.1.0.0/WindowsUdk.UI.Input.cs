@@ -23,7 +23,7 @@ namespace WindowsUdk.UI.Input
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_IActivationConfigurationInputObjectFactory => (___objRef_global__WindowsUdk_UI_Input_IActivationConfigurationInputObjectFactory is not null && ___objRef_global__WindowsUdk_UI_Input_IActivationConfigurationInputObjectFactory.IsInCurrentContext) ? ___objRef_global__WindowsUdk_UI_Input_IActivationConfigurationInputObjectFactory : (___objRef_global__WindowsUdk_UI_Input_IActivationConfigurationInputObjectFactory = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Input.ActivationConfigurationInputObject", global::ABI.WindowsUdk.UI.Input.IActivationConfigurationInputObjectFactoryMethods.IID));
         public unsafe ActivationConfigurationInputObject(global::Windows.UI.Composition.Visual visual)
         {
-            global::System.IntPtr thisPtr = _IActivationConfigurationInputObjectFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_UI_Input_IActivationConfigurationInputObjectFactory, visual);
+            global::System.IntPtr thisPtr = global::ABI.WindowsUdk.UI.Input.IActivationConfigurationInputObjectFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_UI_Input_IActivationConfigurationInputObjectFactory, visual);
             try
             {
                 _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(thisPtr, global::ABI.WindowsUdk.UI.Input.IActivationConfigurationInputObjectMethods.IID, false);

@@ -46,7 +46,7 @@ namespace ABI.WindowsUdk.UI.Input
 
     public static partial class ISystemButtonEventControllerMethods
     {
-        private static ConditionalWeakTable<global::WindowsUdk.UI.Input.ISystemButtonEventController, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Input.SystemButtonEventController, global::System.Object>>> _MicrophoneButtonReleased_;
+        private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<TypedEventHandler<global::WindowsUdk.UI.Input.SystemButtonEventController, global::System.Object>>> _MicrophoneButtonReleased_;
         internal static unsafe ABI.WinRT.Interop.EventSource<TypedEventHandler<global::WindowsUdk.UI.Input.SystemButtonEventController, global::System.Object>> Get_MicrophoneButtonReleased2(global::WinRT.IObjectReference _obj, object _thisObj)
         {
             return _MicrophoneButtonReleased.GetValue(_thisObj, (key) => {

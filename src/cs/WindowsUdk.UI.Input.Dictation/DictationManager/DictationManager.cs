@@ -30,7 +30,7 @@ namespace WindowsUdk.UI.Input.Dictation
         }
         public DictationManager(string languageTag)
         {
-            var ____ = _IDictationManagerFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_UI_Input_Dictation_IDictationManagerFactory, languageTag);
+            var ____ = global::ABI.WindowsUdk.UI.Input.Dictation.IDictationManagerFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_UI_Input_Dictation_IDictationManagerFactory, languageTag);
             try
             {
                 _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(____, global::ABI.WindowsUdk.UI.Input.Dictation.IDictationManagerMethods.IID, false);

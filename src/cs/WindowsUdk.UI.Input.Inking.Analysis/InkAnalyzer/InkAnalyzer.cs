@@ -30,7 +30,7 @@ namespace WindowsUdk.UI.Input.Inking.Analysis
         }
         public InkAnalyzer(global::Windows.UI.Input.Inking.Analysis.InkAnalyzer inkAnalyzer)
         {
-            var ____ = _IInkAnalyzerFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_UI_Input_Inking_Analysis_IInkAnalyzerFactory, inkAnalyzer);
+            var ____ = global::ABI.WindowsUdk.UI.Input.Inking.Analysis.IInkAnalyzerFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_UI_Input_Inking_Analysis_IInkAnalyzerFactory, inkAnalyzer);
             try
             {
                 _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(____, global::ABI.WindowsUdk.UI.Input.Inking.Analysis.IInkAnalyzerMethods.IID, false);

@@ -96,7 +96,7 @@ namespace ABI.WindowsUdk.UI.Input.Dictation
     [global::System.Runtime.InteropServices.Guid("6747A32B-216E-5B14-8E29-2D8051DEFEE0")]
     internal partial interface IDictationManager : global::WindowsUdk.UI.Input.Dictation.IDictationManager
     {
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Dictation.DictationManager, object>>> _Changed_tokenTables;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Input.Dictation.IDictationManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Dictation.DictationManager, object>>> _Changed_tokenTables;
         public static readonly nint AbiToProjectionVftablePtr;
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
@@ -284,6 +284,25 @@ namespace ABI.WindowsUdk.UI.Input.Dictation
         public static nint AbiToProjectionVftablePtr => IDictationManagerFactory.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("65690D10-5CD7-5726-BCA3-3D67D89D77C3");
+
+        public static unsafe global::WindowsUdk.UI.Input.Dictation.DictationManager CreateInstance(global::WinRT.IObjectReference _obj, string languageTag)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __languageTag = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __languageTag = global::WinRT.MarshalString.FromManaged(languageTag);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __languageTag, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return DictationManager.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__languageTag);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("65690D10-5CD7-5726-BCA3-3D67D89D77C3")]

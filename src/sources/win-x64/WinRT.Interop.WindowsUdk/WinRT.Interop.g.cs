@@ -59,25 +59,6 @@ namespace WinRT
 }
 namespace WinRT.GenericTypeInstantiations
 {
-    internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Input_InputGestureOperation__WindowsUdk_UI_Input_InputGestureOperationEventArgs
-    {
-        public static bool EnsureInitialized() => Initialized;
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static int Do_Abi_Invoke(global::System.IntPtr thisPtr, global::System.IntPtr sender, global::System.IntPtr args)
-        {
-            try
-            {
-                global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Input.InputGestureOperation, global::System.IntPtr, global::WindowsUdk.UI.Input.InputGestureOperationEventArgs, global::System.IntPtr>.Abi_Invoke(thisPtr, global::ABI.WindowsUdk.UI.Input.InputGestureOperation.FromAbi(sender), global::ABI.WindowsUdk.UI.Input.InputGestureOperationEventArgs.FromAbi(args));
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
-        private static bool Initialized { get; } = Init();
-    }
     internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_StartScreen_TileCollection__WindowsUdk_UI_StartScreen_TileAddedEventArgs
     {
         public static bool EnsureInitialized() => Initialized;
@@ -327,16 +308,6 @@ namespace WinRT.GenericTypeInstantiations
         }
         private static bool Initialized { get; } = Init();
     }
-    internal static partial class Windows_Foundation_Collections_IIterable_1_WindowsUdk_UI_Input_InputAnimationTarget
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static unsafe bool Init()
-        {
-            global::ABI.System.Collections.Generic.IEnumerableMethods<global::WindowsUdk.UI.Input.InputAnimationTarget, global::System.IntPtr>.InitRcwHelper(&First);
-            return true;
-        }
-        private static bool Initialized { get; } = Init();
-    }
     internal static partial class Windows_Foundation_IAsyncOperation_1_WindowsUdk_Services_OneSettings_OneSettingsPayload
     {
         public static bool EnsureInitialized() => Initialized;
@@ -386,16 +357,6 @@ namespace WinRT.GenericTypeInstantiations
         }
         private static bool Initialized { get; } = Init();
     }
-    internal static partial class Windows_Foundation_IAsyncOperation_1_WindowsUdk_UI_Input_Text_SpeechCorrectionCandidateWindowClient
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static unsafe bool Init()
-        {
-            global::ABI.Windows.Foundation.IAsyncOperationMethods<global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient, global::System.IntPtr>.InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
-            return true;
-        }
-        private static bool Initialized { get; } = Init();
-    }
     internal static partial class Windows_Foundation_Collections_IMap_2_String__object
     {
         public static bool EnsureInitialized() => Initialized;
@@ -410,25 +371,6 @@ namespace WinRT.GenericTypeInstantiations
     internal static partial class Windows_Foundation_Collections_IMapView_2_WindowsUdk_UI_Themes_VisualTheme__Windows_Storage_Streams_IRandomAccessStream
     {
         public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-    }
-    internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Input_GamepadInputInterceptor__WindowsUdk_UI_Input_GamepadInputReceivedEventArgs
-    {
-        public static bool EnsureInitialized() => Initialized;
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static int Do_Abi_Invoke(global::System.IntPtr thisPtr, global::System.IntPtr sender, global::System.IntPtr args)
-        {
-            try
-            {
-                global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Input.GamepadInputInterceptor, global::System.IntPtr, global::WindowsUdk.UI.Input.GamepadInputReceivedEventArgs, global::System.IntPtr>.Abi_Invoke(thisPtr, global::ABI.WindowsUdk.UI.Input.GamepadInputInterceptor.FromAbi(sender), global::ABI.WindowsUdk.UI.Input.GamepadInputReceivedEventArgs.FromAbi(args));
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
         private static bool Initialized { get; } = Init();
     }
     internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_TaskbarAppsList__WindowsUdk_UI_Shell_TaskItemAnimationRequestedEventArgs

@@ -34,7 +34,7 @@ namespace WindowsUdk.UI.Input.Text
 
         public KeyboardKeyCandidate(global::System.Char keyFace, global::WindowsUdk.UI.Input.Text.ExtendedVirtualKey virtualKey, global::System.Double probability)
         {
-            nint ptr = global::WindowsUdk.UI.Input.Text.KeyboardKeyCandidate._IKeyboardKeyCandidateFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_UI_Input_Text_IKeyboardKeyCandidateFactory, keyFace, virtualKey, probability);
+            nint ptr = global::ABI.WindowsUdk.UI.Input.Text.IKeyboardKeyCandidateFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_UI_Input_Text_IKeyboardKeyCandidateFactory, keyFace, virtualKey, probability);
             try
             {
                 _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(ptr, global::ABI.WindowsUdk.UI.Input.Text.IKeyboardKeyCandidateMethods.IID, false);

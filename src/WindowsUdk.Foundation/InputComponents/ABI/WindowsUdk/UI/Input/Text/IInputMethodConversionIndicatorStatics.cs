@@ -46,7 +46,7 @@ public static class IInputMethodConversionIndicatorStaticsMethods
     public static IntPtr AbiToProjectionVftablePtr => IInputMethodConversionIndicatorStatics.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("E6B541AD-F539-57D1-8BB8-B8422F4DE7BD");
-        public static unsafe void get_Current(global::WinRT.IObjectReference _obj, out global::WindowsUdk.UI.Input.Text.InputMethodConversionIndicator value)
+        public static unsafe global::WindowsUdk.UI.Input.Text.InputMethodConversionIndicator get_Current(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __value = default;
@@ -54,7 +54,7 @@ public static class IInputMethodConversionIndicatorStaticsMethods
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__value));
                 global::System.GC.KeepAlive(_obj);
-                value = InputMethodConversionIndicator.FromAbi(__value);
+                return InputMethodConversionIndicator.FromAbi(__value);
             }
             finally
             {

@@ -75,7 +75,7 @@ file sealed class IInputProfileIndicator_Changed
 
 public static partial class IInputProfileIndicatorMethods
 {
-    private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.IInputProfileIndicator, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.InputProfileIndicator, object>>> _Changed_;
+    private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.InputProfileIndicator, object>>> _Changed_;
     private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.InputProfileIndicator, object>>> MakeChangedTable()
     {
         global::System.Threading.Interlocked.CompareExchange(ref _Changed_, new (), null);
@@ -90,12 +90,12 @@ public static partial class IInputProfileIndicatorMethods
     public static IntPtr AbiToProjectionVftablePtr => IInputProfileIndicator.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("9857491C-A7F3-5E4C-8DAD-CF9A6CF5858E");
-        public static unsafe void get_IsVisible(global::WinRT.IObjectReference _obj, out bool value)
+        public static unsafe bool get_IsVisible(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             byte __value = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__value));
             global::System.GC.KeepAlive(_obj);
-            value = __value != 0;
+            return __value != 0;
         }
 }

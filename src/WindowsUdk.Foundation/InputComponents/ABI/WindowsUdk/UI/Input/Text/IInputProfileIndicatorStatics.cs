@@ -46,7 +46,7 @@ public static class IInputProfileIndicatorStaticsMethods
     public static IntPtr AbiToProjectionVftablePtr => IInputProfileIndicatorStatics.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("EA6CE64D-AFB1-5842-B192-F86C525A901E");
-        public static unsafe void get_Current(global::WinRT.IObjectReference _obj, out global::WindowsUdk.UI.Input.Text.InputProfileIndicator value)
+        public static unsafe global::WindowsUdk.UI.Input.Text.InputProfileIndicator get_Current(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __value = default;
@@ -54,7 +54,7 @@ public static class IInputProfileIndicatorStaticsMethods
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__value));
                 global::System.GC.KeepAlive(_obj);
-                value = InputProfileIndicator.FromAbi(__value);
+                return InputProfileIndicator.FromAbi(__value);
             }
             finally
             {

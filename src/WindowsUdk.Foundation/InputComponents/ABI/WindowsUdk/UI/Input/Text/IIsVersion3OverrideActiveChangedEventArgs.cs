@@ -46,7 +46,7 @@ public static class IIsVersion3OverrideActiveChangedEventArgsMethods
     public static IntPtr AbiToProjectionVftablePtr => IIsVersion3OverrideActiveChangedEventArgs.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("D3092461-2DBB-5475-915B-14A2222AB8E1");
-        public static unsafe void get_InputProcessorId(global::WinRT.IObjectReference _obj, out string value)
+        public static unsafe string get_InputProcessorId(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __value = default;
@@ -54,7 +54,7 @@ public static class IIsVersion3OverrideActiveChangedEventArgsMethods
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__value));
                 global::System.GC.KeepAlive(_obj);
-                value = global::WinRT.MarshalString.FromAbi(__value);
+                return global::WinRT.MarshalString.FromAbi(__value);
             }
             finally
             {

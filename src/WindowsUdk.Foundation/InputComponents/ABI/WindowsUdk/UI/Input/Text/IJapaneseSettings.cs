@@ -100,21 +100,21 @@ public static class IJapaneseSettingsMethods
     public static IntPtr AbiToProjectionVftablePtr => IJapaneseSettings.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("95B400CD-BF13-517C-BB79-71416E80B48D");
-        public static unsafe void get_IsKanaInputModeEnabled(global::WinRT.IObjectReference _obj, out bool value)
+        public static unsafe bool get_IsKanaInputModeEnabled(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             byte __value = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__value));
             global::System.GC.KeepAlive(_obj);
-            value = __value != 0;
+            return __value != 0;
         }
-        public static unsafe void get_IsToolbarEnabled(global::WinRT.IObjectReference _obj, out bool value)
+        public static unsafe bool get_IsToolbarEnabled(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             byte __value = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[8](ThisPtr, &__value));
             global::System.GC.KeepAlive(_obj);
-            value = __value != 0;
+            return __value != 0;
         }
         public static unsafe void set_IsKanaInputModeEnabled(global::WinRT.IObjectReference _obj, bool value)
         {

@@ -46,12 +46,12 @@ public static class IJapaneseSettings2Methods
     public static IntPtr AbiToProjectionVftablePtr => IJapaneseSettings2.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("D20BD42C-96C0-5885-8498-84E0FC73DB7B");
-        public static unsafe void get_KeyboardLayout(global::WinRT.IObjectReference _obj, out global::WindowsUdk.UI.Input.Text.JapaneseKeyboardLayoutKind value)
+        public static unsafe global::WindowsUdk.UI.Input.Text.JapaneseKeyboardLayoutKind get_KeyboardLayout(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             global::WindowsUdk.UI.Input.Text.JapaneseKeyboardLayoutKind __value = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Text.JapaneseKeyboardLayoutKind*, int>**)ThisPtr)[6](ThisPtr, &__value));
             global::System.GC.KeepAlive(_obj);
-            value = __value;
+            return __value;
         }
 }

@@ -137,29 +137,29 @@ public static class IKeyCombinationsMethods
     public static IntPtr AbiToProjectionVftablePtr => IKeyCombinations.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("E22EFB71-7071-5CB0-BB89-81860A5A1FD0");
-        public static unsafe void get_Ctrl(global::WinRT.IObjectReference _obj, out bool value)
+        public static unsafe bool get_Ctrl(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             byte __value = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__value));
             global::System.GC.KeepAlive(_obj);
-            value = __value != 0;
+            return __value != 0;
         }
-        public static unsafe void get_CtrlSpace(global::WinRT.IObjectReference _obj, out bool value)
+        public static unsafe bool get_CtrlSpace(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             byte __value = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[10](ThisPtr, &__value));
             global::System.GC.KeepAlive(_obj);
-            value = __value != 0;
+            return __value != 0;
         }
-        public static unsafe void get_Shift(global::WinRT.IObjectReference _obj, out bool value)
+        public static unsafe bool get_Shift(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             byte __value = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[8](ThisPtr, &__value));
             global::System.GC.KeepAlive(_obj);
-            value = __value != 0;
+            return __value != 0;
         }
         public static unsafe void set_Ctrl(global::WinRT.IObjectReference _obj, bool value)
         {
