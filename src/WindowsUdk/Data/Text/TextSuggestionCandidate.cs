@@ -13,6 +13,11 @@ namespace WindowsUdk.Data.Text
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Data.Text.TextContract), 65536u)]
     public sealed partial class TextSuggestionCandidate : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Data_Text_ITextSuggestionCandidate2;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Data_Text_ITextSuggestionCandidateFactory;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Data_Text_ITextSuggestionCandidate => _inner;
@@ -38,7 +43,7 @@ namespace WindowsUdk.Data.Text
         public TextSuggestionCandidate(string display)
         {
             IntPtr ____retval = default;
-            ____retval = _ITextSuggestionCandidateFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_Data_Text_ITextSuggestionCandidateFactory, display);
+            ____retval = global::ABI.WindowsUdk.Data.Text.ITextSuggestionCandidateFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_Data_Text_ITextSuggestionCandidateFactory, display);
             try
             {
                 _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface((IntPtr)____retval, global::ABI.WindowsUdk.Data.Text.ITextSuggestionCandidateMethods.IID, false);
@@ -55,7 +60,7 @@ namespace WindowsUdk.Data.Text
         public TextSuggestionCandidate(string display, string reading)
         {
             IntPtr ____retval = default;
-            ____retval = _ITextSuggestionCandidateFactoryMethods.CreateInstance2(_objRef_global__WindowsUdk_Data_Text_ITextSuggestionCandidateFactory, display, reading);
+            ____retval = global::ABI.WindowsUdk.Data.Text.ITextSuggestionCandidateFactoryMethods.CreateInstance2(_objRef_global__WindowsUdk_Data_Text_ITextSuggestionCandidateFactory, display, reading);
             try
             {
                 _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface((IntPtr)____retval, global::ABI.WindowsUdk.Data.Text.ITextSuggestionCandidateMethods.IID, false);
@@ -72,7 +77,7 @@ namespace WindowsUdk.Data.Text
         public TextSuggestionCandidate(string display, string reading, string description)
         {
             IntPtr ____retval = default;
-            ____retval = _ITextSuggestionCandidateFactoryMethods.CreateInstance3(_objRef_global__WindowsUdk_Data_Text_ITextSuggestionCandidateFactory, display, reading, description);
+            ____retval = global::ABI.WindowsUdk.Data.Text.ITextSuggestionCandidateFactoryMethods.CreateInstance3(_objRef_global__WindowsUdk_Data_Text_ITextSuggestionCandidateFactory, display, reading, description);
             try
             {
                 _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface((IntPtr)____retval, global::ABI.WindowsUdk.Data.Text.ITextSuggestionCandidateMethods.IID, false);
