@@ -14,6 +14,13 @@ namespace ABI.WindowsUdk.UI.Shell.Taskbar
     internal interface ISecondaryTilesForWebSitesStatics : global::WindowsUdk.UI.Shell.Taskbar.ISecondaryTilesForWebSitesStatics
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ISecondaryTilesForWebSitesStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.Taskbar.ISecondaryTilesForWebSitesStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint, nint, nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_TryPinWebsiteAsync_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_TryUnpinWebsiteAsync_1;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_TryPinWebsiteAsync_0(nint thisPtr, nint appId, nint webAppId, nint argument, nint displayName, nint largeIconPath, nint smallIconPath, nint* operation)

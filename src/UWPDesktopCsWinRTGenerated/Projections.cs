@@ -18,6 +18,17 @@ namespace ABI.WindowsUdk.UI.Shell
     internal interface ITaskbarPinnableObject : global::WindowsUdk.UI.Shell.ITaskbarPinnableObject
     {
         public static readonly new IntPtr AbiToProjectionVftablePtr;
+        unsafe static ITaskbarPinnableObject()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarPinnableObject), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_IsPinnableToTaskGroup_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_PinAtIndex_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_PinToTaskGroup_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.UI.Shell.TaskbarPinnableObjectKind*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_Kind_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_AppId_4;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_get_DisplayName_5;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_IsPinnableToTaskGroup_0(IntPtr thisPtr, IntPtr group, byte* result)
@@ -124,11 +135,50 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class ITaskbarSearchBoxAppearanceMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => ITaskbarSearchBoxAppearance.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("75105407-9966-5D30-BBF3-15B17F051CF4");
+        public static unsafe global::WindowsUdk.UI.Shell.SearchGleamAppearance get_GleamAppearance(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return SearchGleamAppearance.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.UI.Shell.TaskbarSearchBoxInputAppearance get_InputAppearance(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return TaskbarSearchBoxInputAppearance.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
     [Guid("75105407-9966-5D30-BBF3-15B17F051CF4")]
     internal interface ITaskbarSearchBoxAppearance : global::WindowsUdk.UI.Shell.ITaskbarSearchBoxAppearance
     {
         public static readonly new IntPtr AbiToProjectionVftablePtr;
+        unsafe static ITaskbarSearchBoxAppearance()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarSearchBoxAppearance), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_GleamAppearance_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_InputAppearance_1;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_GleamAppearance_0(IntPtr thisPtr, IntPtr* value)
@@ -169,6 +219,8 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class ITaskbarSearchBoxAppearanceFactoryMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => ITaskbarSearchBoxAppearanceFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("C23B6A90-7172-59B3-8CF0-DB86615A2964");
     }
     [Guid("C23B6A90-7172-59B3-8CF0-DB86615A2964")]
     internal unsafe interface ITaskbarSearchBoxAppearanceFactory : global::WindowsUdk.UI.Shell.ITaskbarSearchBoxAppearanceFactory
@@ -183,11 +235,34 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class ITaskbarSearchBoxInputAppearanceMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => ITaskbarSearchBoxInputAppearance.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("A3909FDF-1D01-5086-8187-CFE852075A93");
+        public static unsafe string get_PlaceholderText(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
     }
     [Guid("A3909FDF-1D01-5086-8187-CFE852075A93")]
     internal interface ITaskbarSearchBoxInputAppearance : global::WindowsUdk.UI.Shell.ITaskbarSearchBoxInputAppearance
     {
         public static readonly new IntPtr AbiToProjectionVftablePtr;
+        unsafe static ITaskbarSearchBoxInputAppearance()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarSearchBoxInputAppearance), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_PlaceholderText_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_PlaceholderText_0(IntPtr thisPtr, IntPtr* value)
@@ -210,6 +285,8 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class ITaskbarSearchBoxInputAppearanceFactoryMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => ITaskbarSearchBoxInputAppearanceFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("DF7783EA-AFB0-56A1-818E-94733B211594");
     }
     [Guid("DF7783EA-AFB0-56A1-818E-94733B211594")]
     internal unsafe interface ITaskbarSearchBoxInputAppearanceFactory : global::WindowsUdk.UI.Shell.ITaskbarSearchBoxInputAppearanceFactory
@@ -243,6 +320,8 @@ namespace ABI.WindowsUdk.UI.Shell
             });
         }
         public static IntPtr AbiToProjectionVftablePtr => ITaskbarSettings.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("42CA4765-B173-5F6A-8EF2-96F8FC8EAE88");
     }
 }
 #pragma warning restore CS0169, CS0649, CS1734, CS0108, CS0114

@@ -379,12 +379,20 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class ITaskGroup2Methods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ITaskGroup2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("2F21C3DA-712D-54C4-82B6-A14E8ACC700F");
     }
 
     [global::System.Runtime.InteropServices.GuidAttribute("2F21C3DA-712D-54C4-82B6-A14E8ACC700F")]
     internal interface ITaskGroup2 : global::WindowsUdk.UI.Shell.ITaskGroup2
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ITaskGroup2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskGroup2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_IsWindowSharing_0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_IsWindowSharing_0(global::System.IntPtr thisPtr, byte* value)
@@ -408,12 +416,27 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class ITaskGroup3Methods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ITaskGroup3.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("A30B9CA4-3C17-57D4-BD28-F7D08DDDD05A");
+        public static unsafe void set_IsExpanded(global::WinRT.IObjectReference _obj, bool value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[7](ThisPtr, (byte)(value ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 
     [global::System.Runtime.InteropServices.GuidAttribute("A30B9CA4-3C17-57D4-BD28-F7D08DDDD05A")]
     internal interface ITaskGroup3 : global::WindowsUdk.UI.Shell.ITaskGroup3
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ITaskGroup3()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskGroup3), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_IsExpanded_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_IsExpanded_1;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_put_IsExpanded_1(global::System.IntPtr thisPtr, byte value)
@@ -452,12 +475,21 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class ITaskGroup4Methods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ITaskGroup4.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("0BFB633E-280A-53A5-A64C-90866BC54660");
     }
 
     [global::System.Runtime.InteropServices.GuidAttribute("0BFB633E-280A-53A5-A64C-90866BC54660")]
     internal interface ITaskGroup4 : global::WindowsUdk.UI.Shell.ITaskGroup4
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ITaskGroup4()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskGroup4), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_IsPlaceholder_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_InstallProgress_1;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_InstallProgress_1(global::System.IntPtr thisPtr, global::System.IntPtr* value)
@@ -500,12 +532,20 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class ITaskGroup5Methods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ITaskGroup5.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("9709EF26-ADCA-5D7E-AF4B-7897FACF6181");
     }
 
     [global::System.Runtime.InteropServices.GuidAttribute("9709EF26-ADCA-5D7E-AF4B-7897FACF6181")]
     internal interface ITaskGroup5 : global::WindowsUdk.UI.Shell.ITaskGroup5
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ITaskGroup5()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskGroup5), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Thumbnails_0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Thumbnails_0(global::System.IntPtr thisPtr, global::System.IntPtr* value)
@@ -530,12 +570,20 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class ITaskGroupCollectionChangedEventArgsMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ITaskGroupCollectionChangedEventArgs.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("1E8A0767-4051-5EFD-AB95-4EC3D44A591D");
     }
 
     [global::System.Runtime.InteropServices.GuidAttribute("1E8A0767-4051-5EFD-AB95-4EC3D44A591D")]
     internal interface ITaskGroupCollectionChangedEventArgs : global::WindowsUdk.UI.Shell.ITaskGroupCollectionChangedEventArgs
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ITaskGroupCollectionChangedEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskGroupCollectionChangedEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Group_0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Group_0(global::System.IntPtr thisPtr, global::System.IntPtr* value)
@@ -559,12 +607,22 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class ITaskGroupMovedEventArgsMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ITaskGroupMovedEventArgs.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("213786AD-4760-51BA-9E29-E1964F8EA628");
     }
 
     [global::System.Runtime.InteropServices.GuidAttribute("213786AD-4760-51BA-9E29-E1964F8EA628")]
     internal interface ITaskGroupMovedEventArgs : global::WindowsUdk.UI.Shell.ITaskGroupMovedEventArgs
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ITaskGroupMovedEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskGroupMovedEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Group_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_OldIndex_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_NewIndex_2;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Group_0(global::System.IntPtr thisPtr, global::System.IntPtr* value)
@@ -626,12 +684,21 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class ITaskGroupPropertyChangedEventArgsMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ITaskGroupPropertyChangedEventArgs.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("9BE4EF80-97B6-5F7C-B75D-DC5AF191C1CA");
     }
 
     [global::System.Runtime.InteropServices.GuidAttribute("9BE4EF80-97B6-5F7C-B75D-DC5AF191C1CA")]
     internal interface ITaskGroupPropertyChangedEventArgs : global::WindowsUdk.UI.Shell.ITaskGroupPropertyChangedEventArgs
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ITaskGroupPropertyChangedEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskGroupPropertyChangedEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Group_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskGroupProperty*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Property_1;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Group_0(global::System.IntPtr thisPtr, global::System.IntPtr* value)
@@ -674,6 +741,8 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class ITaskItemMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ITaskItem.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("B081D9D6-9B45-5363-8A4D-854ADD6ABE7E");
     }
 }
 #pragma warning restore 0108

@@ -851,6 +851,11 @@ namespace WindowsUdk.UI.Shell
     }
 
     [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public enum NetworkIconContract
+    {
+    }
+
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
     public enum NotificationAreaContract
     {
     }
@@ -943,6 +948,14 @@ namespace WindowsUdk.UI.Shell.DesktopSpotlight
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     public enum DesktopSpotlightContract
+    {
+    }
+}
+
+namespace WindowsUdk.UI.Shell.Taskbar
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public enum TaskbarSecondaryTilesForWebSitesContract
     {
     }
 }

@@ -17,11 +17,34 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class ITaskbarLayout2Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ITaskbarLayout2.AbiToProjectionVftablePtr;
+
+        public static unsafe global::System.Nullable<global::WindowsUdk.UI.Shell.TaskbarDisplayMode> GetTaskbarDisplayMode(global::WinRT.IObjectReference _obj, ulong monitorHandle)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, monitorHandle, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Nullable<global::WindowsUdk.UI.Shell.TaskbarDisplayMode>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("0A6AC7C3-612D-56C9-A520-D214CD0B82AF");
     }
     [Guid("0A6AC7C3-612D-56C9-A520-D214CD0B82AF")]
     internal interface ITaskbarLayout2 : global::WindowsUdk.UI.Shell.ITaskbarLayout2
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ITaskbarLayout2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarLayout2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, ulong, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetTaskbarDisplayMode_0;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_GetTaskbarDisplayMode_0(IntPtr thisPtr, ulong monitorHandle, IntPtr* result)
         {

@@ -17,11 +17,34 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class ITaskbarManagerStaticsMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ITaskbarManagerStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.UI.Shell.TaskbarManager GetDefault(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Shell.TaskbarManager.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("37457C7C-4745-5812-A9B2-38C92C8C864F");
     }
     [Guid("37457C7C-4745-5812-A9B2-38C92C8C864F")]
     internal interface ITaskbarManagerStatics : global::WindowsUdk.UI.Shell.ITaskbarManagerStatics
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ITaskbarManagerStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarManagerStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetDefault_0;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_GetDefault_0(IntPtr thisPtr, IntPtr* result)
         {

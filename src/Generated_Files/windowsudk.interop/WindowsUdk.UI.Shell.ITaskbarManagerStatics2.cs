@@ -17,11 +17,37 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class ITaskbarManagerStatics2Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ITaskbarManagerStatics2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("B7662599-FC36-5E8F-A2A5-12AD0983C3FD");
+        public static unsafe IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<bool>> TryPinAllowedAuxiliaryTaskbarItemsAsync(global::WinRT.IObjectReference _obj, global::System.Collections.Generic.IReadOnlyList<string> aumIds)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __aumIds = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __aumIds = global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<string>>.FromManaged(aumIds);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __aumIds, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<bool>>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__aumIds);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
     [Guid("B7662599-FC36-5E8F-A2A5-12AD0983C3FD")]
     internal interface ITaskbarManagerStatics2 : global::WindowsUdk.UI.Shell.ITaskbarManagerStatics2
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ITaskbarManagerStatics2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarManagerStatics2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_TryPinAllowedAuxiliaryTaskbarItemsAsync_0;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_TryPinAllowedAuxiliaryTaskbarItemsAsync_0(IntPtr thisPtr, IntPtr aumIds, IntPtr* operation)
         {

@@ -50,6 +50,8 @@ namespace ABI.WindowsUdk.UI.Shell
             );
         }
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ITaskbarModel.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("BBFAF127-2A3F-52D1-B8C8-5CBAE519ACF6");
     }
 }
 #pragma warning restore CA1416

@@ -202,5 +202,28 @@ namespace ABI.WindowsUdk.UI.Shell
             });
         }
     public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ITaskbarAppsList.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("ABD50A67-1E54-536C-8227-B4F1A125A7FE");
+        public static unsafe void MoveGroup(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.TaskGroup group, uint newIndex)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __group = default;
+            try
+            {
+                __group = global::ABI.WindowsUdk.UI.Shell.TaskGroup.FromManaged(group);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, uint, int>**)ThisPtr)[12](ThisPtr, __group, newIndex));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__group);
+            }
+        }
+        public static unsafe void set_Bounds(global::WinRT.IObjectReference _obj, global::Windows.Foundation.Rect value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect, int>**)ThisPtr)[11](ThisPtr, value));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 }

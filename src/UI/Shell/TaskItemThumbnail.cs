@@ -84,7 +84,7 @@ namespace WindowsUdk.UI.Shell
         {
             get => global::ABI.WindowsUdk.UI.Shell.ITaskItemThumbnailMethods.get_Icons(_objRef_global__WindowsUdk_UI_Shell_ITaskItemThumbnail);
         }
-        public global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Shell.MenuItem> MenuItems
+        public global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.MenuItem> MenuItems
         {
             get => global::ABI.WindowsUdk.UI.Shell.ITaskItemThumbnailMethods.get_MenuItems(_objRef_global__WindowsUdk_UI_Shell_ITaskItemThumbnail);
         }

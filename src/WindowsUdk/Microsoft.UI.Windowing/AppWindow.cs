@@ -109,11 +109,11 @@ namespace WindowsUdk.UI.Shell
             return _additionalTypeData;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
-        public global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Shell.MenuItem>> GetStartButtonMenuItemsAsync()
+        public global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.MenuItem>> GetStartButtonMenuItemsAsync()
         {
             return global::ABI.WindowsUdk.UI.Shell.ITaskbarModelMethods.GetStartButtonMenuItemsAsync(_objRef_global__WindowsUdk_UI_Shell_ITaskbarModel);
         }
-        public global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Shell.MenuItem>> GetStartButtonMenuItemsAsync(global::WindowsUdk.UI.Shell.MenuItemGetOptions options)
+        public global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.MenuItem>> GetStartButtonMenuItemsAsync(global::WindowsUdk.UI.MenuItemGetOptions options)
         {
             return global::ABI.WindowsUdk.UI.Shell.ITaskbarModelMethods.GetStartButtonMenuItemsAsync(_objRef_global__WindowsUdk_UI_Shell_ITaskbarModel, options);
         }

@@ -303,12 +303,84 @@ namespace ABI.WindowsUdk.UI.Shell.Dashboard
     public static partial class IDashboardExtensionMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => IDashboardExtension.AbiToProjectionVftablePtr;
+
+        public static unsafe void CancelSwipe(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[12](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void CommitSwipe(global::WinRT.IObjectReference _obj, global::Windows.Foundation.Point position)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Point, int>**)ThisPtr)[11](ThisPtr, position));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void ContinueSwipe(global::WinRT.IObjectReference _obj, global::Windows.Foundation.Point position)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Point, int>**)ThisPtr)[10](ThisPtr, position));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void Dismiss(global::WinRT.IObjectReference _obj, global::System.Guid sessionID, global::WindowsUdk.UI.Shell.Dashboard.DashboardInvokeType invokeType)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Guid, global::WindowsUdk.UI.Shell.Dashboard.DashboardInvokeType, int>**)ThisPtr)[8](ThisPtr, sessionID, invokeType));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("0348C283-361B-50FB-905B-4D0BEA3A4A03");
+        public static unsafe bool IsSupported(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[14](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+        public static unsafe void SetStartUpEvent(global::WinRT.IObjectReference _obj, global::System.Guid sessionID, global::WindowsUdk.UI.Shell.Dashboard.StartUpEvent startUpEvent)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Guid, global::WindowsUdk.UI.Shell.Dashboard.StartUpEvent, int>**)ThisPtr)[13](ThisPtr, sessionID, startUpEvent));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void Show(global::WinRT.IObjectReference _obj, global::System.Guid sessionID, global::WindowsUdk.UI.Shell.Dashboard.DashboardInvokeType invokeType, global::Windows.Foundation.Rect monitor)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Guid, global::WindowsUdk.UI.Shell.Dashboard.DashboardInvokeType, global::Windows.Foundation.Rect, int>**)ThisPtr)[7](ThisPtr, sessionID, invokeType, monitor));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void StartSwipe(global::WinRT.IObjectReference _obj, global::System.Guid sessionID, global::Windows.Foundation.Point position)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Guid, global::Windows.Foundation.Point, int>**)ThisPtr)[9](ThisPtr, sessionID, position));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void ToggleVisibility(global::WinRT.IObjectReference _obj, global::System.Guid sessionID, global::WindowsUdk.UI.Shell.Dashboard.DashboardInvokeType invokeType, global::Windows.Foundation.Rect monitor)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Guid, global::WindowsUdk.UI.Shell.Dashboard.DashboardInvokeType, global::Windows.Foundation.Rect, int>**)ThisPtr)[6](ThisPtr, sessionID, invokeType, monitor));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("0348C283-361B-50FB-905B-4D0BEA3A4A03")]
     internal interface IDashboardExtension : global::WindowsUdk.UI.Shell.Dashboard.IDashboardExtension
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IDashboardExtension()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.Dashboard.IDashboardExtension), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 9);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.Guid, global::WindowsUdk.UI.Shell.Dashboard.DashboardInvokeType, global::Windows.Foundation.Rect, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_ToggleVisibility_0;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.Guid, global::WindowsUdk.UI.Shell.Dashboard.DashboardInvokeType, global::Windows.Foundation.Rect, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_Show_1;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.Guid, global::WindowsUdk.UI.Shell.Dashboard.DashboardInvokeType, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_Dismiss_2;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.Guid, global::Windows.Foundation.Point, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_StartSwipe_3;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Point, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_ContinueSwipe_4;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Point, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_CommitSwipe_5;
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_CancelSwipe_6;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.Guid, global::WindowsUdk.UI.Shell.Dashboard.StartUpEvent, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_SetStartUpEvent_7;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_IsSupported_8;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
         private static int Do_Abi_ToggleVisibility_0(nint thisPtr, global::System.Guid sessionID, global::WindowsUdk.UI.Shell.Dashboard.DashboardInvokeType invokeType, global::Windows.Foundation.Rect monitor)
@@ -471,6 +543,16 @@ namespace ABI.WindowsUdk.UI.Shell.Dashboard
     public static class IDashboardExtension2Methods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => IDashboardExtension2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("DB51F583-609C-5A0B-AE25-36B12D9B0001");
+        public static unsafe bool get_IsPrelaunchEnabled(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("DB51F583-609C-5A0B-AE25-36B12D9B0001")]
@@ -503,12 +585,35 @@ namespace ABI.WindowsUdk.UI.Shell.Dashboard
     public static class IDashboardExtension3Methods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => IDashboardExtension3.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("BE209D5D-8ABC-53B1-9C35-F096E3B76321");
+        public static unsafe global::WindowsUdk.UI.Shell.Dashboard.DashboardPrelaunchOptions get_PrelaunchOptions(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.UI.Shell.Dashboard.DashboardPrelaunchOptions __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.Dashboard.DashboardPrelaunchOptions*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe void set_PrelaunchOptions(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.Dashboard.DashboardPrelaunchOptions value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.Dashboard.DashboardPrelaunchOptions, int>**)ThisPtr)[7](ThisPtr, value));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("BE209D5D-8ABC-53B1-9C35-F096E3B76321")]
     internal interface IDashboardExtension3 : global::WindowsUdk.UI.Shell.Dashboard.IDashboardExtension3
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IDashboardExtension3()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.Dashboard.IDashboardExtension3), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.Dashboard.DashboardPrelaunchOptions*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_PrelaunchOptions_0;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.Dashboard.DashboardPrelaunchOptions, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_PrelaunchOptions_1;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
         private static unsafe int Do_Abi_get_PrelaunchOptions_0(nint thisPtr, global::WindowsUdk.UI.Shell.Dashboard.DashboardPrelaunchOptions* value)
@@ -552,5 +657,21 @@ namespace ABI.WindowsUdk.UI.Shell.Dashboard
     public static class IDashboardExtension4Methods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => IDashboardExtension4.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("03DF48A2-DE0E-5FC4-B718-3C32CC983806");
+        public static unsafe void ReportDashboardButtonReset(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe bool get_ShouldResetDashboardButton(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
 }

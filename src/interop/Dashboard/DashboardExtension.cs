@@ -24,7 +24,6 @@ namespace WindowsUdk.UI.Shell.Dashboard
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WinRT.Interop.Generator", "1.0.0.0")]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_Dashboard_IDashboardExtension;
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WinRT.Interop.Generator", "1.0.0.0")]

@@ -29,6 +29,8 @@ namespace ABI.WindowsUdk.UI.Shell
             return eventSource;
         }
         public static nint AbiToProjectionVftablePtr => ITaskbarModel4.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("60B43C11-1C7F-5371-A538-38F9C755AFE1");
     }
     [global::System.Runtime.InteropServices.Guid("60B43C11-1C7F-5371-A538-38F9C755AFE1")]
     internal partial interface ITaskbarModel4 : global::WindowsUdk.UI.Shell.ITaskbarModel4
@@ -77,11 +79,25 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class ITaskbarModel5Methods
     {
         public static nint AbiToProjectionVftablePtr => ITaskbarModel5.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("22FE2D45-26C1-569C-B17E-42626AC39375");
+        public static unsafe void MoveNotificationAreaIcon(global::WinRT.IObjectReference _obj, global::System.IntPtr sourceIcon, global::WindowsUdk.UI.Shell.NotificationAreaIconLocation targetLocation, uint targetIndex)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.UI.Shell.NotificationAreaIconLocation, uint, int>**)ThisPtr)[6](ThisPtr, sourceIcon, targetLocation, targetIndex));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
     [global::System.Runtime.InteropServices.Guid("22FE2D45-26C1-569C-B17E-42626AC39375")]
     internal interface ITaskbarModel5 : global::WindowsUdk.UI.Shell.ITaskbarModel5
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ITaskbarModel5()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarModel5), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, void*, global::WindowsUdk.UI.Shell.NotificationAreaIconLocation, uint, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_MoveNotificationAreaIcon_0;
+        }
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(CallConvStdcall)})]
         private static unsafe int Do_Abi_MoveNotificationAreaIcon_0(void* thisPtr, void* sourceIcon, global::WindowsUdk.UI.Shell.NotificationAreaIconLocation targetLocation, uint targetIndex)
         {
@@ -112,6 +128,23 @@ namespace ABI.WindowsUdk.UI.Shell
             return eventSource;
         }
         public static nint AbiToProjectionVftablePtr => ITaskbarModel6.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("67D74D37-ABFC-54C9-91BD-CD40BA11DB58");
+        public static unsafe global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Shell.NotificationAreaIcon> get_NotificationAreaOverflowIcons(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Shell.NotificationAreaIcon>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
     [global::System.Runtime.InteropServices.Guid("67D74D37-ABFC-54C9-91BD-CD40BA11DB58")]
     internal partial interface ITaskbarModel6 : global::WindowsUdk.UI.Shell.ITaskbarModel6
@@ -161,11 +194,26 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class ITaskbarModel7Methods
     {
         public static nint AbiToProjectionVftablePtr => ITaskbarModel7.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("2E6D02A9-8673-5C43-A48C-B6ABD3E66376");
+        public static unsafe void ShowTaskItemThumbnailPreview(global::WinRT.IObjectReference _obj, global::System.IntPtr item)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, item));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
     [global::System.Runtime.InteropServices.Guid("2E6D02A9-8673-5C43-A48C-B6ABD3E66376")]
     internal interface ITaskbarModel7 : global::WindowsUdk.UI.Shell.ITaskbarModel7
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ITaskbarModel7()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarModel7), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, global::WindowsUdk.UI.Shell.TaskbarFlyoutKind, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateFlyout_0;
+            ((delegate* unmanaged[Stdcall]<void*, void*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_ShowTaskItemThumbnailPreview_1;
+        }
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(CallConvStdcall)})]
         private static unsafe int Do_Abi_CreateFlyout_0(void* thisPtr, global::WindowsUdk.UI.Shell.TaskbarFlyoutKind type, IntPtr* result)
         {
@@ -201,11 +249,19 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class ITaskbarModelStaticsMethods
     {
         public static nint AbiToProjectionVftablePtr => ITaskbarModelStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("33D3B222-D81B-5D42-9579-477A38836781");
     }
     [global::System.Runtime.InteropServices.Guid("33D3B222-D81B-5D42-9579-477A38836781")]
     internal interface ITaskbarModelStatics : global::WindowsUdk.UI.Shell.ITaskbarModelStatics
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ITaskbarModelStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarModelStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, global::WindowsUdk.UI.Shell.TaskbarFeature, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_IsSupported_0;
+        }
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(CallConvStdcall)})]
         private static unsafe int Do_Abi_IsSupported_0(void* thisPtr, global::WindowsUdk.UI.Shell.TaskbarFeature feature, byte* result)
         {
@@ -239,6 +295,16 @@ namespace ABI.WindowsUdk.UI.Shell
             return eventSource;
         }
         public static nint AbiToProjectionVftablePtr => ITaskbarNotificationAreaLayout.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("07AA4FB8-42AA-59A5-9072-6F7D114B271E");
+        public static unsafe double get_DesiredSize(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            double __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, double*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
     [global::System.Runtime.InteropServices.Guid("07AA4FB8-42AA-59A5-9072-6F7D114B271E")]
     internal partial interface ITaskbarNotificationAreaLayout : global::WindowsUdk.UI.Shell.ITaskbarNotificationAreaLayout
@@ -287,5 +353,51 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class ITaskbarPinnableObjectMethods
     {
         public static nint AbiToProjectionVftablePtr => ITaskbarPinnableObject.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("9DA4FB4C-3584-59C7-9637-D34C3B394588");
+        public static unsafe void PinAtIndex(global::WinRT.IObjectReference _obj, uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, int>**)ThisPtr)[7](ThisPtr, index));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe string get_AppId(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[10](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe string get_DisplayName(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[11](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.UI.Shell.TaskbarPinnableObjectKind get_Kind(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.UI.Shell.TaskbarPinnableObjectKind __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskbarPinnableObjectKind*, int>**)ThisPtr)[9](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 }

@@ -47,12 +47,21 @@ namespace ABI.WindowsUdk.UI.Shell
         }
 
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ITaskbarAppsList2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("91DBF990-4E78-5B93-8EE0-F0E2CC20D40B");
     }
 
     [global::System.Runtime.InteropServices.Guid("D506254B-5CFB-5720-9E1E-797D3655E021")]
     internal interface ITaskbarAppsList3 : global::WindowsUdk.UI.Shell.ITaskbarAppsList3
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ITaskbarAppsList3()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarAppsList3), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_TryCreatePinnableObjectFromDataPackage_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_TryCreatePinnableObjectFromDataPackageView_1;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         unsafe private static int Do_Abi_TryCreatePinnableObjectFromDataPackage_0(nint thisPtr, nint dataPackage, nint* result)
         {
@@ -92,6 +101,44 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class ITaskbarAppsList3Methods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ITaskbarAppsList3.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("D506254B-5CFB-5720-9E1E-797D3655E021");
+        public static unsafe global::WindowsUdk.UI.Shell.TaskbarPinnableObject TryCreatePinnableObjectFromDataPackage(global::WinRT.IObjectReference _obj, global::Windows.ApplicationModel.DataTransfer.DataPackage dataPackage)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __dataPackage = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __dataPackage = global::ABI.Windows.ApplicationModel.DataTransfer.DataPackage.FromManaged(dataPackage);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __dataPackage, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Shell.TaskbarPinnableObject.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__dataPackage);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.UI.Shell.TaskbarPinnableObject TryCreatePinnableObjectFromDataPackageView(global::WinRT.IObjectReference _obj, global::Windows.ApplicationModel.DataTransfer.DataPackageView dataPackageView)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __dataPackageView = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __dataPackageView = global::ABI.Windows.ApplicationModel.DataTransfer.DataPackageView.FromManaged(dataPackageView);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, __dataPackageView, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Shell.TaskbarPinnableObject.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__dataPackageView);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("3BDC848C-6E01-5174-B9DA-D74DBF63860F")]
@@ -158,6 +205,23 @@ namespace ABI.WindowsUdk.UI.Shell
         }
 
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ITaskbarAppsList4.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("3BDC848C-6E01-5174-B9DA-D74DBF63860F");
+        public static unsafe global::WindowsUdk.UI.Shell.TaskItem get_ExtendedUIHotTrackedItem(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Shell.TaskItem.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("E86E7D32-C6B7-5F80-933C-76D8DEA2E7A9")]
@@ -207,12 +271,22 @@ namespace ABI.WindowsUdk.UI.Shell
         }
 
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ITaskbarAppsList5.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("E86E7D32-C6B7-5F80-933C-76D8DEA2E7A9");
     }
 
     [global::System.Runtime.InteropServices.Guid("794E2C6A-0A78-5FA5-AE7D-E603CF8FFDA6")]
     internal interface ITaskbarCommandInvokedEventArgs : global::WindowsUdk.UI.Shell.ITaskbarCommandInvokedEventArgs
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ITaskbarCommandInvokedEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarCommandInvokedEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.TaskbarCommand*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Command_0;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Handled_1;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_put_Handled_2;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         unsafe private static int Do_Abi_get_Command_0(nint thisPtr, global::WindowsUdk.UI.Shell.TaskbarCommand* value)
         {
@@ -266,12 +340,42 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class ITaskbarCommandInvokedEventArgsMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ITaskbarCommandInvokedEventArgs.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("794E2C6A-0A78-5FA5-AE7D-E603CF8FFDA6");
+        public static unsafe global::WindowsUdk.UI.Shell.TaskbarCommand get_Command(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.UI.Shell.TaskbarCommand __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskbarCommand*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe bool get_Handled(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+        public static unsafe void set_Handled(global::WinRT.IObjectReference _obj, bool value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[8](ThisPtr, (byte)(value ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("8137D92D-7276-5929-9114-A032B0CA1A03")]
     internal interface ITaskbarControllerExtension : global::WindowsUdk.UI.Shell.ITaskbarControllerExtension
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ITaskbarControllerExtension()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarControllerExtension), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_View_0;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         unsafe private static int Do_Abi_get_View_0(nint thisPtr, nint* value)
         {
@@ -294,12 +398,35 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class ITaskbarControllerExtensionMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ITaskbarControllerExtension.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("8137D92D-7276-5929-9114-A032B0CA1A03");
+        public static unsafe global::Windows.UI.Xaml.FrameworkElement get_View(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.UI.Xaml.FrameworkElement.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("E32B850D-02E7-59C3-BE25-5CAB5E534208")]
     internal interface ITaskbarControllerExtension2 : global::WindowsUdk.UI.Shell.ITaskbarControllerExtension2
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ITaskbarControllerExtension2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarControllerExtension2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateBackgroundVisual_0;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         unsafe private static int Do_Abi_CreateBackgroundVisual_0(nint thisPtr, nint* result)
         {
@@ -322,5 +449,22 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class ITaskbarControllerExtension2Methods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ITaskbarControllerExtension2.AbiToProjectionVftablePtr;
+
+        public static unsafe global::Windows.UI.Xaml.FrameworkElement CreateBackgroundVisual(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.UI.Xaml.FrameworkElement.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("E32B850D-02E7-59C3-BE25-5CAB5E534208");
     }
 }

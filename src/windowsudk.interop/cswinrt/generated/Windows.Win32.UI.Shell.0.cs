@@ -81,12 +81,38 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class IMultiTaskbarControllerExtensionMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => IMultiTaskbarControllerExtension.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.UI.Shell.TaskbarControllerExtension CreateTaskbarController(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.TaskbarModel model)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __model = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __model = global::ABI.WindowsUdk.UI.Shell.TaskbarModel.FromManaged(model);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __model, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Shell.TaskbarControllerExtension.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__model);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("B663DCCB-4123-5911-B92D-1E0931E2E303");
     }
 
     [global::System.Runtime.InteropServices.Guid("B663DCCB-4123-5911-B92D-1E0931E2E303")]
     internal interface IMultiTaskbarControllerExtension : global::WindowsUdk.UI.Shell.IMultiTaskbarControllerExtension
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IMultiTaskbarControllerExtension()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IMultiTaskbarControllerExtension), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateTaskbarController_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_CreateTaskbarController_0(IntPtr thisPtr, IntPtr model, IntPtr* result)
@@ -110,12 +136,20 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class IMultiTaskbarControllerExtensionFactoryMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => IMultiTaskbarControllerExtensionFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("D2BC3A2E-F861-51CC-A9AC-870296335D6E");
     }
 
     [global::System.Runtime.InteropServices.Guid("D2BC3A2E-F861-51CC-A9AC-870296335D6E")]
     internal interface IMultiTaskbarControllerExtensionFactory : global::WindowsUdk.UI.Shell.IMultiTaskbarControllerExtensionFactory
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IMultiTaskbarControllerExtensionFactory()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IMultiTaskbarControllerExtensionFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_CreateInstance_0(IntPtr thisPtr, IntPtr baseInterface, IntPtr* innerInterface, IntPtr* value)
@@ -142,12 +176,99 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class INetworkIconInfoMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => INetworkIconInfo.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("17332906-4607-544D-9509-45CF42383EFC");
+        public static unsafe string get_AltText(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[9](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe string get_BackgroundGlyph(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe string get_ForegroundGlyph(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe string get_MiddleGlyph(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe string get_ToolTipText(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[10](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("17332906-4607-544D-9509-45CF42383EFC")]
     internal interface INetworkIconInfo : global::WindowsUdk.UI.Shell.INetworkIconInfo
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static INetworkIconInfo()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.INetworkIconInfo), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 5);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_BackgroundGlyph_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_MiddleGlyph_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_ForegroundGlyph_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_AltText_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_ToolTipText_4;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_AltText_3(IntPtr thisPtr, IntPtr* value)
@@ -322,12 +443,35 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class INotificationAreaControllerExtensionMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => INotificationAreaControllerExtension.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("9B9AB462-EEDB-5E11-9CA6-471B6E503B63");
+        public static unsafe global::Windows.UI.Xaml.FrameworkElement get_View(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.UI.Xaml.FrameworkElement.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("9B9AB462-EEDB-5E11-9CA6-471B6E503B63")]
     internal interface INotificationAreaControllerExtension : global::WindowsUdk.UI.Shell.INotificationAreaControllerExtension
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static INotificationAreaControllerExtension()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.INotificationAreaControllerExtension), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_View_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_View_0(IntPtr thisPtr, IntPtr* value)
@@ -351,12 +495,20 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class INotificationAreaControllerExtensionFactoryMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => INotificationAreaControllerExtensionFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("C57C2332-B3DB-58A6-8226-673D832E3B96");
     }
 
     [global::System.Runtime.InteropServices.Guid("C57C2332-B3DB-58A6-8226-673D832E3B96")]
     internal interface INotificationAreaControllerExtensionFactory : global::WindowsUdk.UI.Shell.INotificationAreaControllerExtensionFactory
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static INotificationAreaControllerExtensionFactory()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.INotificationAreaControllerExtensionFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, IntPtr*, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_CreateInstance_0(IntPtr thisPtr, IntPtr model, IntPtr baseInterface, IntPtr* innerInterface, IntPtr* value)
@@ -383,6 +535,76 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class INotificationAreaIconMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => INotificationAreaIcon.AbiToProjectionVftablePtr;
+
+        public static unsafe void Clicked(global::WinRT.IObjectReference _obj, bool fromKeyboard, global::Windows.Foundation.Point invocationPoint)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, global::Windows.Foundation.Point, int>**)ThisPtr)[13](ThisPtr, (byte)(fromKeyboard ? 1 : 0), invocationPoint));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void ContextRequested(global::WinRT.IObjectReference _obj, bool fromKeyboard, global::Windows.Foundation.Point invocationPoint)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, global::Windows.Foundation.Point, int>**)ThisPtr)[14](ThisPtr, (byte)(fromKeyboard ? 1 : 0), invocationPoint));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("6130D2BF-470D-5859-A5AF-9517EB7D37E7");
+        public static unsafe void MouseInteracted(global::WinRT.IObjectReference _obj, global::Windows.UI.Input.PointerUpdateKind updateKind, global::Windows.Foundation.Point interactionPoint)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Input.PointerUpdateKind, global::Windows.Foundation.Point, int>**)ThisPtr)[12](ThisPtr, updateKind, interactionPoint));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void ToolTipRequested(global::WinRT.IObjectReference _obj, bool show, global::Windows.Foundation.Point point)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, global::Windows.Foundation.Point, int>**)ThisPtr)[11](ThisPtr, (byte)(show ? 1 : 0), point));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe bool get_AppOwnsToolTips(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+        public static unsafe global::Windows.Graphics.Imaging.SoftwareBitmap get_Icon(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.Graphics.Imaging.SoftwareBitmap.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe string get_ToolTipText(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe void set_Bounds(global::WinRT.IObjectReference _obj, global::Windows.Foundation.Rect value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect, int>**)ThisPtr)[10](ThisPtr, value));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("6130D2BF-470D-5859-A5AF-9517EB7D37E7")]
@@ -523,12 +745,26 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class INotificationAreaIcon2Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => INotificationAreaIcon2.AbiToProjectionVftablePtr;
+
+        public static unsafe void DoubleClicked(global::WinRT.IObjectReference _obj, bool fromKeyboard, global::Windows.Foundation.Point invocationPoint)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, global::Windows.Foundation.Point, int>**)ThisPtr)[6](ThisPtr, (byte)(fromKeyboard ? 1 : 0), invocationPoint));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("A28815EF-846A-5081-BEA9-D1B0896C8D89");
     }
 
     [global::System.Runtime.InteropServices.Guid("A28815EF-846A-5081-BEA9-D1B0896C8D89")]
     internal interface INotificationAreaIcon2 : global::WindowsUdk.UI.Shell.INotificationAreaIcon2
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static INotificationAreaIcon2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.INotificationAreaIcon2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte, global::Windows.Foundation.Point, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_DoubleClicked_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_DoubleClicked_0(IntPtr thisPtr, byte fromKeyboard, global::Windows.Foundation.Point invocationPoint)
@@ -549,12 +785,26 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class INotificationAreaIcon3Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => INotificationAreaIcon3.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("C6B02C4B-0F3A-5B2E-B9D5-9DA5C74B6917");
+        public static unsafe void MousePointerMoved(global::WinRT.IObjectReference _obj, global::Windows.Foundation.Point point)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Point, int>**)ThisPtr)[6](ThisPtr, point));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("C6B02C4B-0F3A-5B2E-B9D5-9DA5C74B6917")]
     internal interface INotificationAreaIcon3 : global::WindowsUdk.UI.Shell.INotificationAreaIcon3
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static INotificationAreaIcon3()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.INotificationAreaIcon3), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Foundation.Point, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_MousePointerMoved_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_MousePointerMoved_0(IntPtr thisPtr, global::Windows.Foundation.Point point)

@@ -11,6 +11,13 @@ namespace ABI.WindowsUdk.UI.Shell.Dashboard
     internal interface IDashboardExtension4 : global::WindowsUdk.UI.Shell.Dashboard.IDashboardExtension4
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IDashboardExtension4()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.Dashboard.IDashboardExtension4), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_ShouldResetDashboardButton_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_ReportDashboardButtonReset_1;
+        }
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
         private static int Do_Abi_ReportDashboardButtonReset_1(IntPtr thisPtr)
         {
@@ -48,12 +55,26 @@ namespace ABI.WindowsUdk.UI.Shell.Dashboard
     public static class IDashboardExtension5Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.Dashboard.IDashboardExtension5.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("79D7CA1C-5FAF-509F-857F-F54D2B373B85");
+        public static unsafe void Show(global::WinRT.IObjectReference _obj, global::System.Guid sessionId, global::WindowsUdk.UI.Shell.Dashboard.DashboardInvokeType invokeType, global::Windows.Foundation.Rect monitor, ulong edgeGestureOffset, global::WindowsUdk.UI.Input.GestureAnimationData animationData)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Guid, global::WindowsUdk.UI.Shell.Dashboard.DashboardInvokeType, global::Windows.Foundation.Rect, ulong, global::WindowsUdk.UI.Input.GestureAnimationData, int>**)ThisPtr)[6](ThisPtr, sessionId, invokeType, monitor, edgeGestureOffset, animationData));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("79D7CA1C-5FAF-509F-857F-F54D2B373B85")]
     internal interface IDashboardExtension5 : global::WindowsUdk.UI.Shell.Dashboard.IDashboardExtension5
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IDashboardExtension5()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.Dashboard.IDashboardExtension5), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.Guid, global::WindowsUdk.UI.Shell.Dashboard.DashboardInvokeType, global::Windows.Foundation.Rect, ulong, global::WindowsUdk.UI.Input.GestureAnimationData, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_Show_0;
+        }
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
         private static int Do_Abi_Show_0(IntPtr thisPtr, global::System.Guid sessionId, global::WindowsUdk.UI.Shell.Dashboard.DashboardInvokeType invokeType, global::Windows.Foundation.Rect monitor, ulong edgeGestureOffset, global::WindowsUdk.UI.Input.GestureAnimationData animationData)
         {
@@ -73,12 +94,35 @@ namespace ABI.WindowsUdk.UI.Shell.Dashboard
     public static class IDashboardExtension6Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.Dashboard.IDashboardExtension6.AbiToProjectionVftablePtr;
+
+        public static unsafe uint GetWidgetsAppProcessId(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            uint __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("9118AE6B-1119-5A0B-84AE-881D76325D59");
+        public static unsafe void OnTaskbarSettingChanged(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.Dashboard.TaskbarSettingChangedEvent settingEvent)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.Dashboard.TaskbarSettingChangedEvent, int>**)ThisPtr)[6](ThisPtr, settingEvent));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("9118AE6B-1119-5A0B-84AE-881D76325D59")]
     internal interface IDashboardExtension6 : global::WindowsUdk.UI.Shell.Dashboard.IDashboardExtension6
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IDashboardExtension6()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.Dashboard.IDashboardExtension6), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.UI.Shell.Dashboard.TaskbarSettingChangedEvent, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_OnTaskbarSettingChanged_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetWidgetsAppProcessId_1;
+        }
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
         private static int Do_Abi_OnTaskbarSettingChanged_0(IntPtr thisPtr, global::WindowsUdk.UI.Shell.Dashboard.TaskbarSettingChangedEvent settingEvent)
         {
@@ -116,6 +160,8 @@ namespace ABI.WindowsUdk.UI.Shell.Dashboard
     public static class IDashboardExtensionFactoryMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.Dashboard.IDashboardExtensionFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("E00D33C1-5155-5603-960F-37D2683EEA97");
     }
 
     [global::System.Runtime.InteropServices.Guid("E00D33C1-5155-5603-960F-37D2683EEA97")]
@@ -132,12 +178,35 @@ namespace ABI.WindowsUdk.UI.Shell.Dashboard
     public static class IDashboardExtensionStaticsMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.Dashboard.IDashboardExtensionStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.UI.Shell.Dashboard.DashboardExtension GetDefault(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Shell.Dashboard.DashboardExtension.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("9BF3DAD7-3793-52D3-ABC1-8C291F162EB4");
     }
 
     [global::System.Runtime.InteropServices.Guid("9BF3DAD7-3793-52D3-ABC1-8C291F162EB4")]
     internal interface IDashboardExtensionStatics : global::WindowsUdk.UI.Shell.Dashboard.IDashboardExtensionStatics
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IDashboardExtensionStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.Dashboard.IDashboardExtensionStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetDefault_0;
+        }
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
         private static unsafe int Do_Abi_GetDefault_0(IntPtr thisPtr, IntPtr* result)
         {
@@ -166,6 +235,12 @@ namespace ABI.WindowsUdk.UI.Shell.Dashboard
     internal interface IDashboardSettingsStatics : global::WindowsUdk.UI.Shell.Dashboard.IDashboardSettingsStatics
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IDashboardSettingsStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.Dashboard.IDashboardSettingsStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_SecondaryEntryPointEnabled_0;
+        }
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
         private static unsafe int Do_Abi_get_SecondaryEntryPointEnabled_0(IntPtr thisPtr, byte* value)
         {
@@ -194,6 +269,12 @@ namespace ABI.WindowsUdk.UI.Shell.Dashboard
     internal interface IDashboardSettingsStatics2 : global::WindowsUdk.UI.Shell.Dashboard.IDashboardSettingsStatics2
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IDashboardSettingsStatics2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.Dashboard.IDashboardSettingsStatics2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.UI.Shell.Dashboard.DashboardFeature, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_IsSupported_0;
+        }
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
         private static unsafe int Do_Abi_IsSupported_0(IntPtr thisPtr, global::WindowsUdk.UI.Shell.Dashboard.DashboardFeature feature, byte* result)
         {

@@ -2,10 +2,31 @@
 
 namespace ABI.WindowsUdk.UI.Shell
 {
+    public static class ITaskbarSettings3Methods
+    {
+        public static global::System.Guid IID { get; } = new global::System.Guid("7153B486-6827-58DC-B873-F9B38C155CF2");
+        public static unsafe bool get_IsTaskbarSettingsContextMenuEnabled(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+    }
+
     [global::System.Runtime.InteropServices.Guid("7153B486-6827-58DC-B873-F9B38C155CF2")]
     internal interface ITaskbarSettings3 : global::WindowsUdk.UI.Shell.ITaskbarSettings3
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ITaskbarSettings3()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarSettings3), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.TaskbarDisplayMode*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_DisplayMode_0;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.TaskbarTheme*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Theme_1;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_IsTaskbarSettingsContextMenuEnabled_2;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_DisplayMode_0(nint thisPtr, global::WindowsUdk.UI.Shell.TaskbarDisplayMode* value)

@@ -12,6 +12,12 @@ namespace ABI.WindowsUdk.UI.Shell
     internal interface ITaskbarControllerExtensionFactory : global::WindowsUdk.UI.Shell.ITaskbarControllerExtensionFactory
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ITaskbarControllerExtensionFactory()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarControllerExtensionFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_CreateInstance_0(nint thisPtr, nint model, nint baseInterface, nint* innerInterface, nint* value)
@@ -38,5 +44,7 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class ITaskbarControllerExtensionFactoryMethods
     {
         public static nint AbiToProjectionVftablePtr => ITaskbarControllerExtensionFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("6F1102F1-F5B2-5379-B1B7-A16168891FE0");
     }
 }

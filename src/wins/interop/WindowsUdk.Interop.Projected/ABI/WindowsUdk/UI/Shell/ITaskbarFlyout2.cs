@@ -62,5 +62,7 @@ namespace ABI.WindowsUdk.UI.Shell
         }
 
         public static nint AbiToProjectionVftablePtr => ITaskbarFlyout2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("0E2E65D2-E236-5F60-9A96-A1352C3FF515");
     }
 }
