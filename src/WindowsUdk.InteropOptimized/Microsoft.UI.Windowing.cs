@@ -15,12 +15,51 @@ namespace ABI.WindowsUdk.UI.Shell;
 [global::System.Runtime.InteropServices.Guid("ABD50A67-1E54-536C-8227-B4F1A125A7FE")]
 internal partial interface ITaskbarAppsList : global::WindowsUdk.UI.Shell.ITaskbarAppsList
 {
+    private static ConditionalWeakTable<global::WindowsUdk.UI.Shell.ITaskbarAppsList, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarAppsList, object>>> _ActiveGroupChanged_tokenTables;
+    private static ConditionalWeakTable<global::WindowsUdk.UI.Shell.ITaskbarAppsList, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarAppsList, object>>> _ActiveItemChanged_tokenTables;
+    private static ConditionalWeakTable<global::WindowsUdk.UI.Shell.ITaskbarAppsList, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarAppsList, global::WindowsUdk.UI.Shell.TaskGroupCollectionChangedEventArgs>>> _GroupCollectionChanged_tokenTables;
+    private static ConditionalWeakTable<global::WindowsUdk.UI.Shell.ITaskbarAppsList, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarAppsList, global::WindowsUdk.UI.Shell.TaskGroupMovedEventArgs>>> _GroupMoved_tokenTables;
+    private static ConditionalWeakTable<global::WindowsUdk.UI.Shell.ITaskbarAppsList, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarAppsList, global::WindowsUdk.UI.Shell.TaskGroupPropertyChangedEventArgs>>> _GroupPropertyChanged_tokenTables;
+    private static ConditionalWeakTable<global::WindowsUdk.UI.Shell.ITaskbarAppsList, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarAppsList, global::WindowsUdk.UI.Shell.TaskItemAnimationRequestedEventArgs>>> _ItemAnimationRequested_tokenTables;
+    private static ConditionalWeakTable<global::WindowsUdk.UI.Shell.ITaskbarAppsList, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarAppsList, global::WindowsUdk.UI.Shell.TaskItemCollectionChangedEventArgs>>> _ItemCollectionChanged_tokenTables;
+    private static ConditionalWeakTable<global::WindowsUdk.UI.Shell.ITaskbarAppsList, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarAppsList, global::WindowsUdk.UI.Shell.TaskItemPropertyChangedEventArgs>>> _ItemPropertyChanged_tokenTables;
+    private static ConditionalWeakTable<global::WindowsUdk.UI.Shell.ITaskbarAppsList, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarAppsList, global::WindowsUdk.UI.Shell.TaskItemThumbnailPropertyChangedEventArgs>>> _ItemThumbnailPropertyChanged_tokenTables;
 	public static readonly nint AbiToProjectionVftablePtr;
+	unsafe static ITaskbarAppsList()
+	{
+	    AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarAppsList), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 25);
+	    *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+	    ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Groups_0;
+	    ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_ActiveGroup_1;
+	    ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_ActiveItem_2;
+	    ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_SetIconConfiguration_3;
+	    ((delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_Bounds_4;
+	    ((delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_Bounds_5;
+	    ((delegate* unmanaged[Stdcall]<nint, nint, uint, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_MoveGroup_6;
+	    ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_add_ActiveGroupChanged_7;
+	    ((delegate* unmanaged[Stdcall]<nint, EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_remove_ActiveGroupChanged_8;
+	    ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_add_ActiveItemChanged_9;
+	    ((delegate* unmanaged[Stdcall]<nint, EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_remove_ActiveItemChanged_10;
+	    ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_add_ItemPropertyChanged_11;
+	    ((delegate* unmanaged[Stdcall]<nint, EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_remove_ItemPropertyChanged_12;
+	    ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_add_GroupPropertyChanged_13;
+	    ((delegate* unmanaged[Stdcall]<nint, EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_remove_GroupPropertyChanged_14;
+	    ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_add_ItemCollectionChanged_15;
+	    ((delegate* unmanaged[Stdcall]<nint, EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_remove_ItemCollectionChanged_16;
+	    ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[23] = &Do_Abi_add_GroupCollectionChanged_17;
+	    ((delegate* unmanaged[Stdcall]<nint, EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[24] = &Do_Abi_remove_GroupCollectionChanged_18;
+	    ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[25] = &Do_Abi_add_GroupMoved_19;
+	    ((delegate* unmanaged[Stdcall]<nint, EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[26] = &Do_Abi_remove_GroupMoved_20;
+	    ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[27] = &Do_Abi_add_ItemAnimationRequested_21;
+	    ((delegate* unmanaged[Stdcall]<nint, EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[28] = &Do_Abi_remove_ItemAnimationRequested_22;
+	    ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[29] = &Do_Abi_add_ItemThumbnailPropertyChanged_23;
+	    ((delegate* unmanaged[Stdcall]<nint, EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[30] = &Do_Abi_remove_ItemThumbnailPropertyChanged_24;
+	}
 
 	[UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
 	private static unsafe int Do_Abi_get_Groups_0(nint thisPtr, nint* value)
 	{
-		GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Shell_TaskGroup.EnsureInitialized();
+		global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Shell_TaskGroup.EnsureInitialized();
 		IReadOnlyList<global::WindowsUdk.UI.Shell.TaskGroup> groups = default(IReadOnlyList<global::WindowsUdk.UI.Shell.TaskGroup>);
 		*value = default(nint);
 		try
@@ -350,4 +389,176 @@ internal partial interface ITaskbarAppsList : global::WindowsUdk.UI.Shell.ITaskb
 			return ex.HResult;
 		}
 	}
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_get_Bounds_4(nint thisPtr, global::Windows.Foundation.Rect* value)
+    {
+        global::Windows.Foundation.Rect __value = default;
+        *value = default;
+        try
+        {
+            __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarAppsList>(thisPtr).Bounds;
+            *value = __value;
+        }
+        catch (global::System.Exception __exception__)
+        {
+            global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+            return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+        }
+        return 0;
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_add_ActiveGroupChanged_7(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+    {
+        *token = default;
+        try
+        {
+            var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarAppsList>(thisPtr);
+            var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarAppsList, object>.FromAbi(handler);
+            *token = _ActiveGroupChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+            __this.ActiveGroupChanged += __handler;
+            return 0;
+        }
+        catch (global::System.Exception __ex)
+        {
+            return __ex.HResult;
+        }
+    }
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_add_ActiveItemChanged_9(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+    {
+        *token = default;
+        try
+        {
+            var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarAppsList>(thisPtr);
+            var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarAppsList, object>.FromAbi(handler);
+            *token = _ActiveItemChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+            __this.ActiveItemChanged += __handler;
+            return 0;
+        }
+        catch (global::System.Exception __ex)
+        {
+            return __ex.HResult;
+        }
+    }
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_add_GroupCollectionChanged_17(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+    {
+        *token = default;
+        try
+        {
+            var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarAppsList>(thisPtr);
+            var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarAppsList, global::WindowsUdk.UI.Shell.TaskGroupCollectionChangedEventArgs>.FromAbi(handler);
+            *token = _GroupCollectionChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+            __this.GroupCollectionChanged += __handler;
+            return 0;
+        }
+        catch (global::System.Exception __ex)
+        {
+            return __ex.HResult;
+        }
+    }
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_add_GroupMoved_19(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+    {
+        *token = default;
+        try
+        {
+            var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarAppsList>(thisPtr);
+            var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarAppsList, global::WindowsUdk.UI.Shell.TaskGroupMovedEventArgs>.FromAbi(handler);
+            *token = _GroupMoved_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+            __this.GroupMoved += __handler;
+            return 0;
+        }
+        catch (global::System.Exception __ex)
+        {
+            return __ex.HResult;
+        }
+    }
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_add_GroupPropertyChanged_13(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+    {
+        *token = default;
+        try
+        {
+            var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarAppsList>(thisPtr);
+            var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarAppsList, global::WindowsUdk.UI.Shell.TaskGroupPropertyChangedEventArgs>.FromAbi(handler);
+            *token = _GroupPropertyChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+            __this.GroupPropertyChanged += __handler;
+            return 0;
+        }
+        catch (global::System.Exception __ex)
+        {
+            return __ex.HResult;
+        }
+    }
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_add_ItemAnimationRequested_21(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+    {
+        *token = default;
+        try
+        {
+            var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarAppsList>(thisPtr);
+            var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarAppsList, global::WindowsUdk.UI.Shell.TaskItemAnimationRequestedEventArgs>.FromAbi(handler);
+            *token = _ItemAnimationRequested_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+            __this.ItemAnimationRequested += __handler;
+            return 0;
+        }
+        catch (global::System.Exception __ex)
+        {
+            return __ex.HResult;
+        }
+    }
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_add_ItemCollectionChanged_15(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+    {
+        *token = default;
+        try
+        {
+            var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarAppsList>(thisPtr);
+            var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarAppsList, global::WindowsUdk.UI.Shell.TaskItemCollectionChangedEventArgs>.FromAbi(handler);
+            *token = _ItemCollectionChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+            __this.ItemCollectionChanged += __handler;
+            return 0;
+        }
+        catch (global::System.Exception __ex)
+        {
+            return __ex.HResult;
+        }
+    }
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_add_ItemPropertyChanged_11(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+    {
+        *token = default;
+        try
+        {
+            var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarAppsList>(thisPtr);
+            var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarAppsList, global::WindowsUdk.UI.Shell.TaskItemPropertyChangedEventArgs>.FromAbi(handler);
+            *token = _ItemPropertyChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+            __this.ItemPropertyChanged += __handler;
+            return 0;
+        }
+        catch (global::System.Exception __ex)
+        {
+            return __ex.HResult;
+        }
+    }
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_add_ItemThumbnailPropertyChanged_23(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+    {
+        *token = default;
+        try
+        {
+            var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarAppsList>(thisPtr);
+            var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarAppsList, global::WindowsUdk.UI.Shell.TaskItemThumbnailPropertyChangedEventArgs>.FromAbi(handler);
+            *token = _ItemThumbnailPropertyChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+            __this.ItemThumbnailPropertyChanged += __handler;
+            return 0;
+        }
+        catch (global::System.Exception __ex)
+        {
+            return __ex.HResult;
+        }
+    }
+
 }

@@ -25,6 +25,9 @@ namespace WindowsUdk.UI.Shell
         string? OverlayIconDescription { get; }
         ulong UniqueId { get; }
         global::WindowsUdk.UI.Shell.TaskItemVisualState VisualState { get; set; }
+        global::WindowsUdk.UI.StartScreen.Badge Badge { get; }
+        global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Shell.TaskItem> Items { get; }
+        global::WindowsUdk.UI.Shell.TaskItemProgress Progress { get; }
     }
 
     [global::WinRT.WindowsRuntimeType("windowsudk")]
@@ -56,6 +59,7 @@ namespace WindowsUdk.UI.Shell
     {
         // Properties
         bool IsPlaceholder { get; }
+        global::WindowsUdk.UI.Shell.InstallProgress InstallProgress { get; }
     }
 }
 #nullable restore

@@ -17,7 +17,22 @@ namespace ABI.WindowsUdk.UI.Shell
     [Guid("F5E8D12F-AC17-5C58-9996-99BE173A3CBF")]
     internal partial interface ITaskbarLayout : global::WindowsUdk.UI.Shell.ITaskbarLayout
     {
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Shell.ITaskbarLayout, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarLayout, global::System.Object>>> _Changed_tokenTables;
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Shell.ITaskbarLayout, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarLayout, global::System.Object>>> _ShellViewButtonBoundsChanged_tokenTables;
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ITaskbarLayout()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarLayout), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 8);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, ulong, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetAlignment_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, ulong, IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetLocation_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, ulong, IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_GetSearchMode_2;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_add_Changed_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_remove_Changed_4;
+            ((delegate* unmanaged[Stdcall]<IntPtr, ulong, global::WindowsUdk.UI.Shell.ShellView, IntPtr*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_GetShellViewButtonBoundsInRawPixels_5;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_add_ShellViewButtonBoundsChanged_6;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_remove_ShellViewButtonBoundsChanged_7;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_GetAlignment_0(IntPtr thisPtr, ulong monitorHandle, IntPtr* result)
         {
@@ -124,6 +139,43 @@ namespace ABI.WindowsUdk.UI.Shell
             }
             return 0;
         }
+
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_Changed_3(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarLayout>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarLayout, object>.FromAbi(handler);
+                *token = _Changed_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.Changed += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_ShellViewButtonBoundsChanged_6(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarLayout>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarLayout, object>.FromAbi(handler);
+                *token = _ShellViewButtonBoundsChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.ShellViewButtonBoundsChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
+
     }
 }
 #pragma warning restore CA1416

@@ -17,6 +17,9 @@ namespace WindowsUdk.UI.Shell
         global::System.Runtime.InteropServices.ICustomQueryInterface,
         global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ITaskItemThumbnailPropertyChangedEventArgs => _inner;
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         public static global::WindowsUdk.UI.Shell.TaskItemThumbnailPropertyChangedEventArgs FromAbi(nint thisPtr) => thisPtr == default(nint) ? null : (global::WindowsUdk.UI.Shell.TaskItemThumbnailPropertyChangedEventArgs)global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.TaskItemThumbnailPropertyChangedEventArgs>.FromAbi(thisPtr);
@@ -89,6 +92,10 @@ namespace WindowsUdk.UI.Shell
         global::System.Runtime.InteropServices.ICustomQueryInterface,
         global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private volatile global::WinRT.IObjectReference ___objRef_global__System_IDisposable;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ITaskItemThumbnailVisual => _inner;
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference Make___objRef_global__System_IDisposable()

@@ -12,6 +12,11 @@ namespace WindowsUdk.UI.Shell
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(NotificationAreaContract), 65536u)]
     public partial class NotificationAreaControllerExtension : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_INotificationAreaControllerExtension;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_INotificationAreaControllerExtensionFactory;
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_INotificationAreaControllerExtension()
         {
@@ -41,7 +46,7 @@ namespace WindowsUdk.UI.Shell
             }
             finally
             {
-                global::System.Runtime.InteropServices.Marshal.Release(__innerInterface);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__innerInterface);
             }
         }
         public static global::WindowsUdk.UI.Shell.NotificationAreaControllerExtension FromAbi(nint thisPtr)
@@ -106,6 +111,31 @@ namespace WindowsUdk.UI.Shell
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+        private static class _INotificationAreaControllerExtensionFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.TaskbarModel model, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __model = default;
+                global::WinRT.ObjectReferenceValue __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __model = global::ABI.WindowsUdk.UI.Shell.TaskbarModel.CreateMarshaler2(model);
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.CreateMarshaler2(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__model), global::WinRT.MarshalInspectable<object>.GetAbi(__baseInterface), &__innerInterface, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__model);
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__baseInterface);
+                }
+            }
         }
     }
 }

@@ -13,6 +13,7 @@ public interface ITaskGroupMovedEventArgs
     uint NewIndex { get; }
 
     uint OldIndex { get; }
+    global::WindowsUdk.UI.Shell.TaskGroup Group { get; }
 }
 
 [ContractVersion(typeof(TaskbarContract), 65536u)]
@@ -22,6 +23,7 @@ public interface ITaskGroupMovedEventArgs
 public interface ITaskGroupPropertyChangedEventArgs
 {
     TaskGroupProperty Property { get; }
+    global::WindowsUdk.UI.Shell.TaskGroup Group { get; }
 }
 
 [ContractVersion(typeof(TaskbarContract), 65536u)]
@@ -59,6 +61,10 @@ public interface ITaskItem
     void ReportClicked(global::Windows.System.LauncherOptions options);
 
     void ReportContextRequested();
+    global::WindowsUdk.UI.StartScreen.Badge Badge { get; }
+    global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Shell.TaskItemThumbnail> GetThumbnails(global::Windows.Foundation.Size targetSize);
+    global::WindowsUdk.UI.Shell.TaskItemProgress Progress { get; }
+    global::WindowsUdk.UI.Shell.ShareWindowCommandProvider ShareWindowCommandProvider { get; }
 }
 
 [ContractVersion(typeof(TaskbarContract), 262144u)]
@@ -86,6 +92,8 @@ public interface ITaskItem3
 public interface ITaskItemAnimationRequestedEventArgs
 {
     TaskItemAnimationKind AnimationKind { get; }
+    global::WindowsUdk.UI.Shell.TaskGroup Group { get; }
+    global::WindowsUdk.UI.Shell.TaskItem Item { get; }
 }
 
 [ContractVersion(typeof(TaskbarContract), 65536u)]
@@ -106,6 +114,8 @@ public interface ITaskItemProgress
 public interface ITaskItemPropertyChangedEventArgs
 {
     TaskItemProperty Property { get; }
+    global::WindowsUdk.UI.Shell.TaskGroup Group { get; }
+    global::WindowsUdk.UI.Shell.TaskItem Item { get; }
 }
 
 [ContractVersion(typeof(TaskbarContract), 65536u)]
@@ -129,6 +139,9 @@ public interface ITaskItemThumbnail
     void ReportClicked();
 
     void ReportContextRequested();
+    global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.MenuItem> MenuItems { get; }
+    global::WindowsUdk.UI.Shell.TaskItem ParentItem { get; }
+    global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Shell.ThumbBarButton> ThumbBarButtons { get; }
 }
 
 [ContractVersion(typeof(TaskbarContract), 1114112u)]
@@ -138,6 +151,7 @@ public interface ITaskItemThumbnail
 public interface ITaskItemThumbnail2
 {
     void ReportClicked(global::Windows.System.LauncherOptions options);
+    global::WindowsUdk.UI.Shell.TaskItemThumbnailVisual CreateThumbnailVisual(global::Windows.UI.Composition.Compositor compositor, global::Windows.Foundation.Size rawTargetSize);
 }
 
 [ContractVersion(typeof(TaskbarContract), 65536u)]
@@ -147,6 +161,7 @@ public interface ITaskItemThumbnail2
 public interface ITaskItemThumbnailPropertyChangedEventArgs
 {
     TaskItemThumbnailProperty Property { get; }
+    global::WindowsUdk.UI.Shell.TaskItemThumbnail Thumbnail { get; }
 }
 
 [ContractVersion(typeof(TaskbarContract), 1114112u)]
@@ -165,6 +180,20 @@ public interface ITaskItemThumbnailVisual
 public interface ITaskbarAppsList
 {
     global::Windows.Foundation.Rect Bounds { get; set; }
+    global::WindowsUdk.UI.Shell.TaskGroup ActiveGroup { get; }
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarAppsList, object> ActiveGroupChanged;
+    global::WindowsUdk.UI.Shell.TaskItem ActiveItem { get; }
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarAppsList, object> ActiveItemChanged;
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarAppsList, global::WindowsUdk.UI.Shell.TaskGroupCollectionChangedEventArgs> GroupCollectionChanged;
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarAppsList, global::WindowsUdk.UI.Shell.TaskGroupMovedEventArgs> GroupMoved;
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarAppsList, global::WindowsUdk.UI.Shell.TaskGroupPropertyChangedEventArgs> GroupPropertyChanged;
+    global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Shell.TaskGroup> Groups { get; }
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarAppsList, global::WindowsUdk.UI.Shell.TaskItemAnimationRequestedEventArgs> ItemAnimationRequested;
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarAppsList, global::WindowsUdk.UI.Shell.TaskItemCollectionChangedEventArgs> ItemCollectionChanged;
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarAppsList, global::WindowsUdk.UI.Shell.TaskItemPropertyChangedEventArgs> ItemPropertyChanged;
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarAppsList, global::WindowsUdk.UI.Shell.TaskItemThumbnailPropertyChangedEventArgs> ItemThumbnailPropertyChanged;
+    void MoveGroup(global::WindowsUdk.UI.Shell.TaskGroup group, uint newIndex);
+    void SetIconConfiguration(global::WindowsUdk.UI.Shell.TaskbarIconConfiguration configuration);
 }
 
 [ContractVersion(typeof(TaskbarContract), 65536u)]
@@ -243,6 +272,8 @@ public interface ITaskbarLayout
     TaskbarSearchMode? GetSearchMode(ulong monitorHandle);
 
     global::Windows.Foundation.Rect? GetShellViewButtonBoundsInRawPixels(ulong monitorHandle, ShellView shellView);
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarLayout, object> Changed;
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarLayout, object> ShellViewButtonBoundsChanged;
 }
 
 [ContractVersion(typeof(TaskbarContract), 1245184u)]
@@ -306,6 +337,16 @@ public interface ITaskbarModel
     void ShowFlyout(global::Windows.UI.Xaml.FrameworkElement flyoutContent);
 
     void HideFlyout();
+    global::WindowsUdk.UI.Shell.TaskbarAppsList AppsList { get; }
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, global::WindowsUdk.UI.Shell.TaskbarCommandInvokedEventArgs> CommandInvoked;
+    global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.MenuItem>> GetStartButtonMenuItemsAsync();
+    global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.MenuItem>> GetStartButtonMenuItemsAsync(global::WindowsUdk.UI.MenuItemGetOptions options);
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, object> InteractionModeChanged;
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, object> IsFlyoutVisibleChanged;
+    global::WindowsUdk.UI.Shell.TaskbarNotificationAreaLayout NotificationArea { get; }
+    global::WindowsUdk.UI.Shell.TaskbarSettings Settings { get; }
+    void ShowLegacyExtendedUI(global::WindowsUdk.UI.Shell.TaskGroup group);
+    void ShowTaskItemPreview(global::WindowsUdk.UI.Shell.TaskItem item);
 }
 
 [ContractVersion(typeof(TaskbarContract), 196608u)]
@@ -319,6 +360,7 @@ public interface ITaskbarModel2
     void SetDashboardWidgetEntryPointPayload(string payload);
 
     void NotifyDashboardWidgetEntryPointPayloadChanged();
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, global::WindowsUdk.UI.Shell.DashboardWidgetEntryPointPayloadChangedEventArgs> DashboardWidgetEntryPointPayloadChanged;
 }
 
 [ContractVersion(typeof(TaskbarContract), 262144u)]
@@ -343,6 +385,15 @@ public interface ITaskbarModel3
     void SetFlyoutPosition(global::Windows.Foundation.Rect flyoutPosition);
 
     string GetHelpStringForShellViewButton(ulong monitorHandle, ShellView shellView);
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, object> AreAllWindowsMinimizedChanged;
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, object> IsExpandedChanged;
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, object> IsFullscreenWindowHidingTaskbarChanged;
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, object> IsPointerOverLegacyExtendedUIChanged;
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, object> LightDismissTriggered;
+    global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Shell.NotificationAreaIcon> NotificationAreaPromotedIcons { get; }
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, global::WindowsUdk.UI.Shell.NotificationAreaIconCollectionChangedEventArgs> NotificationAreaPromotedIconsChanged;
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, object> ShouldStayExpandedChanged;
+    void ShowLegacyExtendedUIOnHover(global::WindowsUdk.UI.Shell.TaskGroup group);
 }
 
 [ContractVersion(typeof(TaskbarContract), 327680u)]
@@ -352,6 +403,7 @@ public interface ITaskbarModel3
 public interface ITaskbarModel4
 {
     bool HasNotificationAreaDemotedIcons { get; }
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, object> HasNotificationAreaDemotedIconsChanged;
 }
 
 [ContractVersion(typeof(TaskbarContract), 65536u)]
@@ -370,6 +422,7 @@ public interface ITaskbarModelStatics
 public interface ITaskbarNotificationAreaLayout
 {
     double DesiredSize { get; }
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarNotificationAreaLayout, object> Changed;
 }
 
 [ContractVersion(typeof(TaskbarContract), 262144u)]
@@ -384,6 +437,8 @@ public interface ITaskbarPinnableObject
 
     TaskbarPinnableObjectKind Kind { get; }
     void PinAtIndex(uint index);
+    bool IsPinnableToTaskGroup(global::WindowsUdk.UI.Shell.TaskGroup group);
+    void PinToTaskGroup(global::WindowsUdk.UI.Shell.TaskGroup group);
 }
 
 [ContractVersion(typeof(SearchContract), 655360u)]
@@ -436,6 +491,7 @@ public interface ITaskbarSettings
     TaskbarSize Size { get; set; }
 
     bool UseAccentColorOnTaskbar { get; set; }
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarSettings, object> Changed;
 }
 
 [ContractVersion(typeof(TaskbarContract), 1441792u)]

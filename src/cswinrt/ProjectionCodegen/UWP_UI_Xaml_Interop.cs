@@ -5,6 +5,7 @@ namespace ABI.WindowsUdk.UI.Shell.DesktopSpotlight
     [global::System.Runtime.InteropServices.Guid("E985C9B1-F96C-5E32-AC3A-02291415AEBE")]
     internal partial interface IDesktopSpotlightExtension : global::WindowsUdk.UI.Shell.DesktopSpotlight.IDesktopSpotlightExtension
     {
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Shell.DesktopSpotlight.IDesktopSpotlightExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.DesktopSpotlight.DesktopSpotlightExtension, object>>> _Changed_tokenTables;
         public static readonly nint AbiToProjectionVftablePtr;
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
@@ -237,6 +238,12 @@ namespace ABI.WindowsUdk.UI.Shell.DesktopSpotlight
     {
 
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IDesktopSpotlightExtensionStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.DesktopSpotlight.IDesktopSpotlightExtensionStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetDefault_0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
         private static unsafe int Do_Abi_GetDefault_0(nint thisPtr, nint* result)
@@ -553,12 +560,28 @@ namespace ABI.WindowsUdk.UI.Shell.Dashboard
             global::System.GC.KeepAlive(_obj);
             return __retval != 0;
         }
+
+        public static unsafe global::System.TimeSpan get_PrelaunchDelay(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.System.TimeSpan __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.TimeSpan*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return global::ABI.System.TimeSpan.FromAbi(__retval);
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("DB51F583-609C-5A0B-AE25-36B12D9B0001")]
     internal interface IDashboardExtension2 : global::WindowsUdk.UI.Shell.Dashboard.IDashboardExtension2
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IDashboardExtension2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.Dashboard.IDashboardExtension2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::ABI.System.TimeSpan*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_PrelaunchDelay_0;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_IsPrelaunchEnabled_1;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
         private static unsafe int Do_Abi_get_IsPrelaunchEnabled_1(nint thisPtr, byte* value)
@@ -577,6 +600,23 @@ namespace ABI.WindowsUdk.UI.Shell.Dashboard
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
             }
 
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_PrelaunchDelay_0(nint thisPtr, global::ABI.System.TimeSpan* value)
+        {
+            global::System.TimeSpan __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.Dashboard.IDashboardExtension2>(thisPtr).PrelaunchDelay;
+                *value = global::ABI.System.TimeSpan.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
             return 0;
         }
 

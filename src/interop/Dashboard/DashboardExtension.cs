@@ -23,6 +23,16 @@ namespace WindowsUdk.UI.Shell.Dashboard
     public unsafe partial class DashboardExtension :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_Dashboard_IDashboardExtension2;
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_Dashboard_IDashboardExtension3;
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_Dashboard_IDashboardExtension4;
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_Dashboard_IDashboardExtension5;
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_Dashboard_IDashboardExtension6;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_Dashboard_IDashboardExtensionFactory;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_Dashboard_IDashboardExtensionStatics;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WinRT.Interop.Generator", "1.0.0.0")]
         private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_Dashboard_IDashboardExtension;
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;

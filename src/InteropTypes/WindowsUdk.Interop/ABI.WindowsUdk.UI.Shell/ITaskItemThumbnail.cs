@@ -134,12 +134,37 @@ namespace ABI.WindowsUdk.UI.Shell
                 global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
             }
         }
+
+        public static unsafe global::Windows.Foundation.Size get_ThumbnailVisualSourceSize(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::Windows.Foundation.Size __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Size*, int>**)ThisPtr)[12](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("D7DC08AE-776E-5871-BCEE-250DBC94D037")]
     internal interface ITaskItemThumbnail : global::WindowsUdk.UI.Shell.ITaskItemThumbnail
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ITaskItemThumbnail()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskItemThumbnail), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 11);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_DisplayName_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_AccessibleName_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_ParentItem_2;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_Icons_3;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_ThumbBarButtons_4;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_get_ThumbnailVisual_5;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Size*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_ThumbnailVisualSourceSize_6;
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_ReportCloseRequested_7;
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_ReportClicked_8;
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_ReportContextRequested_9;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_get_MenuItems_10;
+        }
 
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
@@ -332,6 +357,24 @@ namespace ABI.WindowsUdk.UI.Shell
 
             return 0;
         }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_ThumbnailVisualSourceSize_6(nint thisPtr, global::Windows.Foundation.Size* value)
+        {
+            global::Windows.Foundation.Size __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskItemThumbnail>(thisPtr).ThumbnailVisualSourceSize;
+                *value = __value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
     };
 
 }

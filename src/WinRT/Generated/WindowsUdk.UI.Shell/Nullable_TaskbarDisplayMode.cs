@@ -84,6 +84,15 @@ namespace ABI.WindowsUdk.UI.Shell
             global::System.GC.KeepAlive(_obj);
             return __retval != 0;
         }
+
+        public static unsafe global::WindowsUdk.UI.Shell.TaskbarItemGroupingMode get_GroupingMode(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.UI.Shell.TaskbarItemGroupingMode __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskbarItemGroupingMode*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
     [global::System.Runtime.InteropServices.Guid("1F232362-F96B-57AB-BD0A-1FF8E253C73C")]
     internal unsafe interface ITaskbarSettings5 : global::WindowsUdk.UI.Shell.ITaskbarSettings5
@@ -149,6 +158,15 @@ namespace ABI.WindowsUdk.UI.Shell
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskbarSearchMode, int>**)ThisPtr)[7](ThisPtr, value));
             global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe global::WindowsUdk.UI.Shell.TaskbarSearchMode get_EffectiveSearchMode(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.UI.Shell.TaskbarSearchMode __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskbarSearchMode*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
         }
     }
     [global::System.Runtime.InteropServices.Guid("5CBF9899-3E66-5556-A131-1E3EE8148590")]
@@ -297,6 +315,15 @@ namespace ABI.WindowsUdk.UI.Shell
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ITaskbarSettings9.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("7FB7E524-44B4-5BD3-B850-60C77A1B02BE");
+
+        public static unsafe global::WindowsUdk.UI.Shell.TaskbarItemIconSizePreference get_IconSizePreference(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.UI.Shell.TaskbarItemIconSizePreference __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskbarItemIconSizePreference*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
     [global::System.Runtime.InteropServices.Guid("7FB7E524-44B4-5BD3-B850-60C77A1B02BE")]
     internal unsafe interface ITaskbarSettings9 : global::WindowsUdk.UI.Shell.ITaskbarSettings9

@@ -16,6 +16,7 @@ namespace ABI.WindowsUdk.UI.Shell
 
     public static partial class ITaskbarModel4Methods
     {
+        private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, object>>> _HasNotificationAreaDemotedIconsChanged_;
         private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, object>>> MakeHasNotificationAreaDemotedIconsChangedTable() => global::System.Threading.Interlocked.CompareExchange(ref _HasNotificationAreaDemotedIconsChanged_, new ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, object>>>(), null) ?? _HasNotificationAreaDemotedIconsChanged_;
         private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, object>>> _HasNotificationAreaDemotedIconsChanged => _HasNotificationAreaDemotedIconsChanged_ ?? MakeHasNotificationAreaDemotedIconsChangedTable();
         internal static unsafe ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, object>> Get_HasNotificationAreaDemotedIconsChanged2(IObjectReference _obj, object _thisObj)
@@ -31,11 +32,28 @@ namespace ABI.WindowsUdk.UI.Shell
         public static nint AbiToProjectionVftablePtr => ITaskbarModel4.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("60B43C11-1C7F-5371-A538-38F9C755AFE1");
+        public static unsafe bool get_HasNotificationAreaDemotedIcons(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
     [global::System.Runtime.InteropServices.Guid("60B43C11-1C7F-5371-A538-38F9C755AFE1")]
     internal partial interface ITaskbarModel4 : global::WindowsUdk.UI.Shell.ITaskbarModel4
     {
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Shell.ITaskbarModel4, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, object>>> _HasNotificationAreaDemotedIconsChanged_tokenTables;
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ITaskbarModel4()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarModel4), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_HasNotificationAreaDemotedIcons_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_add_HasNotificationAreaDemotedIconsChanged_1;
+            ((delegate* unmanaged[Stdcall]<void*, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_remove_HasNotificationAreaDemotedIconsChanged_2;
+        }
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(CallConvStdcall)})]
         private static unsafe int Do_Abi_get_HasNotificationAreaDemotedIcons_0(void* thisPtr, byte* value)
         {
@@ -75,17 +93,46 @@ namespace ABI.WindowsUdk.UI.Shell
             }
             return 0;
         }
+
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_HasNotificationAreaDemotedIconsChanged_1(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarModel4>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, object>.FromAbi(handler);
+                *token = _HasNotificationAreaDemotedIconsChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.HasNotificationAreaDemotedIconsChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
+
     }
     public static class ITaskbarModel5Methods
     {
         public static nint AbiToProjectionVftablePtr => ITaskbarModel5.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("22FE2D45-26C1-569C-B17E-42626AC39375");
-        public static unsafe void MoveNotificationAreaIcon(global::WinRT.IObjectReference _obj, global::System.IntPtr sourceIcon, global::WindowsUdk.UI.Shell.NotificationAreaIconLocation targetLocation, uint targetIndex)
+        public static unsafe void MoveNotificationAreaIcon(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.NotificationAreaIcon sourceIcon, global::WindowsUdk.UI.Shell.NotificationAreaIconLocation targetLocation, uint targetIndex)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.UI.Shell.NotificationAreaIconLocation, uint, int>**)ThisPtr)[6](ThisPtr, sourceIcon, targetLocation, targetIndex));
-            global::System.GC.KeepAlive(_obj);
+            global::WinRT.ObjectReferenceValue __sourceIcon = default;
+            try
+            {
+                __sourceIcon = global::ABI.WindowsUdk.UI.Shell.NotificationAreaIcon.CreateMarshaler2(sourceIcon);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.UI.Shell.NotificationAreaIconLocation, uint, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__sourceIcon), targetLocation, targetIndex));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__sourceIcon);
+            }
         }
     }
     [global::System.Runtime.InteropServices.Guid("22FE2D45-26C1-569C-B17E-42626AC39375")]
@@ -115,6 +162,7 @@ namespace ABI.WindowsUdk.UI.Shell
     }
     public static partial class ITaskbarModel6Methods
     {
+        private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, global::WindowsUdk.UI.Shell.NotificationAreaIconCollectionChangedEventArgs>>> _NotificationAreaOverflowIconsChanged_;
         private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, global::WindowsUdk.UI.Shell.NotificationAreaIconCollectionChangedEventArgs>>> MakeNotificationAreaOverflowIconsChangedTable() => global::System.Threading.Interlocked.CompareExchange(ref _NotificationAreaOverflowIconsChanged_, new ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, global::WindowsUdk.UI.Shell.NotificationAreaIconCollectionChangedEventArgs>>>(), null) ?? _NotificationAreaOverflowIconsChanged_;
         private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, global::WindowsUdk.UI.Shell.NotificationAreaIconCollectionChangedEventArgs>>> _NotificationAreaOverflowIconsChanged => _NotificationAreaOverflowIconsChanged_ ?? MakeNotificationAreaOverflowIconsChangedTable();
         internal static unsafe ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, global::WindowsUdk.UI.Shell.NotificationAreaIconCollectionChangedEventArgs>> Get_NotificationAreaOverflowIconsChanged2(IObjectReference _obj, object _thisObj)
@@ -149,7 +197,16 @@ namespace ABI.WindowsUdk.UI.Shell
     [global::System.Runtime.InteropServices.Guid("67D74D37-ABFC-54C9-91BD-CD40BA11DB58")]
     internal partial interface ITaskbarModel6 : global::WindowsUdk.UI.Shell.ITaskbarModel6
     {
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Shell.ITaskbarModel6, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, global::WindowsUdk.UI.Shell.NotificationAreaIconCollectionChangedEventArgs>>> _NotificationAreaOverflowIconsChanged_tokenTables;
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ITaskbarModel6()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarModel6), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_NotificationAreaOverflowIcons_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_add_NotificationAreaOverflowIconsChanged_1;
+            ((delegate* unmanaged[Stdcall]<void*, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_remove_NotificationAreaOverflowIconsChanged_2;
+        }
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(CallConvStdcall)})]
         private static unsafe int Do_Abi_get_NotificationAreaOverflowIcons_0(void* thisPtr, IntPtr* value)
         {
@@ -190,17 +247,61 @@ namespace ABI.WindowsUdk.UI.Shell
             }
             return 0;
         }
+
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_NotificationAreaOverflowIconsChanged_1(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarModel6>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, global::WindowsUdk.UI.Shell.NotificationAreaIconCollectionChangedEventArgs>.FromAbi(handler);
+                *token = _NotificationAreaOverflowIconsChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.NotificationAreaOverflowIconsChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
+
     }
     public static class ITaskbarModel7Methods
     {
         public static nint AbiToProjectionVftablePtr => ITaskbarModel7.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("2E6D02A9-8673-5C43-A48C-B6ABD3E66376");
-        public static unsafe void ShowTaskItemThumbnailPreview(global::WinRT.IObjectReference _obj, global::System.IntPtr item)
+        public static unsafe void ShowTaskItemThumbnailPreview(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.TaskItemThumbnail item)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, item));
-            global::System.GC.KeepAlive(_obj);
+            global::WinRT.ObjectReferenceValue __item = default;
+            try
+            {
+                __item = global::ABI.WindowsUdk.UI.Shell.TaskItemThumbnail.CreateMarshaler2(item);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__item)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__item);
+            }
+        }
+        public static unsafe global::WindowsUdk.UI.Shell.TaskbarFlyout CreateFlyout(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.TaskbarFlyoutKind type)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskbarFlyoutKind, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, type, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Shell.TaskbarFlyout.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
         }
     }
     [global::System.Runtime.InteropServices.Guid("2E6D02A9-8673-5C43-A48C-B6ABD3E66376")]
@@ -251,6 +352,14 @@ namespace ABI.WindowsUdk.UI.Shell
         public static nint AbiToProjectionVftablePtr => ITaskbarModelStatics.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("33D3B222-D81B-5D42-9579-477A38836781");
+        public static unsafe bool IsSupported(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.TaskbarFeature feature)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskbarFeature, byte*, int>**)ThisPtr)[6](ThisPtr, feature, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
     [global::System.Runtime.InteropServices.Guid("33D3B222-D81B-5D42-9579-477A38836781")]
     internal interface ITaskbarModelStatics : global::WindowsUdk.UI.Shell.ITaskbarModelStatics
@@ -282,6 +391,7 @@ namespace ABI.WindowsUdk.UI.Shell
     }
     public static partial class ITaskbarNotificationAreaLayoutMethods
     {
+        private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarNotificationAreaLayout, object>>> _Changed_;
         private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarNotificationAreaLayout, object>>> MakeChangedTable() => global::System.Threading.Interlocked.CompareExchange(ref _Changed_, new ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarNotificationAreaLayout, object>>>(), null) ?? _Changed_;
         private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarNotificationAreaLayout, object>>> _Changed => _Changed_ ?? MakeChangedTable();
         internal static unsafe ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarNotificationAreaLayout, object>> Get_Changed2(IObjectReference _obj, object _thisObj)
@@ -309,7 +419,16 @@ namespace ABI.WindowsUdk.UI.Shell
     [global::System.Runtime.InteropServices.Guid("07AA4FB8-42AA-59A5-9072-6F7D114B271E")]
     internal partial interface ITaskbarNotificationAreaLayout : global::WindowsUdk.UI.Shell.ITaskbarNotificationAreaLayout
     {
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Shell.ITaskbarNotificationAreaLayout, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarNotificationAreaLayout, object>>> _Changed_tokenTables;
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ITaskbarNotificationAreaLayout()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarNotificationAreaLayout), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, double*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_DesiredSize_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_add_Changed_1;
+            ((delegate* unmanaged[Stdcall]<void*, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_remove_Changed_2;
+        }
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(CallConvStdcall)})]
         private static unsafe int Do_Abi_get_DesiredSize_0(void* thisPtr, double* value)
         {
@@ -349,6 +468,26 @@ namespace ABI.WindowsUdk.UI.Shell
             }
             return 0;
         }
+
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_Changed_1(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarNotificationAreaLayout>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarNotificationAreaLayout, object>.FromAbi(handler);
+                *token = _Changed_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.Changed += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
+
     }
     public static class ITaskbarPinnableObjectMethods
     {
@@ -398,6 +537,38 @@ namespace ABI.WindowsUdk.UI.Shell
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskbarPinnableObjectKind*, int>**)ThisPtr)[9](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
             return __retval;
+        }
+        public static unsafe bool IsPinnableToTaskGroup(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.TaskGroup group)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __group = default;
+            byte __retval = default;
+            try
+            {
+                __group = global::ABI.WindowsUdk.UI.Shell.TaskGroup.CreateMarshaler2(group);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__group), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__group);
+            }
+        }
+        public static unsafe void PinToTaskGroup(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.TaskGroup group)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __group = default;
+            try
+            {
+                __group = global::ABI.WindowsUdk.UI.Shell.TaskGroup.CreateMarshaler2(group);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[8](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__group)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__group);
+            }
         }
     }
 }

@@ -14,6 +14,13 @@ namespace ABI.WindowsUdk.UI.Shell
     internal interface IMonitorConfigurationStore : global::WindowsUdk.UI.Shell.IMonitorConfigurationStore
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IMonitorConfigurationStore()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IMonitorConfigurationStore), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_HasBeenConfigured_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_HasBeenConfigured_1;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_put_HasBeenConfigured_1(IntPtr thisPtr, byte value)
@@ -58,6 +65,12 @@ namespace ABI.WindowsUdk.UI.Shell
     internal interface IMonitorConfigurationStoreFactory : global::WindowsUdk.UI.Shell.IMonitorConfigurationStoreFactory
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IMonitorConfigurationStoreFactory()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IMonitorConfigurationStoreFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_CreateInstance_0(IntPtr thisPtr, IntPtr deviceId, IntPtr* value)
@@ -363,6 +376,7 @@ namespace ABI.WindowsUdk.UI.Shell
 
     public static partial class INetworkIconStaticsMethods
     {
+        private static ConditionalWeakTable<object, EventSource<global::System.EventHandler<global::WindowsUdk.UI.Shell.PrimaryIconInfoChangedEventArgs>>> _PrimaryIconInfoChanged_;
         private static ConditionalWeakTable<object, EventSource<global::System.EventHandler<global::WindowsUdk.UI.Shell.PrimaryIconInfoChangedEventArgs>>> MakePrimaryIconInfoChangedTable()
         {
             global::WinRT.GenericTypeInstantiations.Windows_Foundation_EventHandler_1_WindowsUdk_UI_Shell_PrimaryIconInfoChangedEventArgs.EnsureInitialized();
@@ -392,7 +406,16 @@ namespace ABI.WindowsUdk.UI.Shell
     [global::System.Runtime.InteropServices.Guid("F3785C6D-CB18-598D-AA7C-D6B50109A683")]
     internal partial interface INetworkIconStatics : global::WindowsUdk.UI.Shell.INetworkIconStatics
     {
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Shell.INetworkIconStatics, EventRegistrationTokenTable<global::System.EventHandler<global::WindowsUdk.UI.Shell.PrimaryIconInfoChangedEventArgs>>> _PrimaryIconInfoChanged_tokenTables;
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static INetworkIconStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.INetworkIconStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetPrimaryIconInfo_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_add_PrimaryIconInfoChanged_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_remove_PrimaryIconInfoChanged_2;
+        }
 
         private static ConditionalWeakTable<global::WindowsUdk.UI.Shell.INetworkIconStatics, EventRegistrationTokenTable<global::System.EventHandler<global::WindowsUdk.UI.Shell.PrimaryIconInfoChangedEventArgs>>> MakePrimaryIconInfoChangedTable()
         {
@@ -438,6 +461,26 @@ namespace ABI.WindowsUdk.UI.Shell
             }
             return 0;
         }
+
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_PrimaryIconInfoChanged_1(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.INetworkIconStatics>(thisPtr);
+                var __handler = global::ABI.System.EventHandler<global::WindowsUdk.UI.Shell.PrimaryIconInfoChangedEventArgs>.FromAbi(handler);
+                *token = _PrimaryIconInfoChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.PrimaryIconInfoChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
+
     }
 
     public static class INotificationAreaControllerExtensionMethods
@@ -605,12 +648,35 @@ namespace ABI.WindowsUdk.UI.Shell
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect, int>**)ThisPtr)[10](ThisPtr, value));
             global::System.GC.KeepAlive(_obj);
         }
+
+        public static unsafe global::Windows.Foundation.Rect get_Bounds(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::Windows.Foundation.Rect __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect*, int>**)ThisPtr)[9](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("6130D2BF-470D-5859-A5AF-9517EB7D37E7")]
     internal interface INotificationAreaIcon : global::WindowsUdk.UI.Shell.INotificationAreaIcon
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static INotificationAreaIcon()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.INotificationAreaIcon), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 9);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_ToolTipText_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_AppOwnsToolTips_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_Icon_2;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_Bounds_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Foundation.Rect, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_put_Bounds_4;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte, global::Windows.Foundation.Point, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_ToolTipRequested_5;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.UI.Input.PointerUpdateKind, global::Windows.Foundation.Point, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_MouseInteracted_6;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte, global::Windows.Foundation.Point, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_Clicked_7;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte, global::Windows.Foundation.Point, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_ContextRequested_8;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_ToolTipRequested_5(IntPtr thisPtr, byte show, global::Windows.Foundation.Point point)
@@ -740,6 +806,24 @@ namespace ABI.WindowsUdk.UI.Shell
             }
             return 0;
         }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Bounds_3(nint thisPtr, global::Windows.Foundation.Rect* value)
+        {
+            global::Windows.Foundation.Rect __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.INotificationAreaIcon>(thisPtr).Bounds;
+                *value = __value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
     }
 
     public static class INotificationAreaIcon2Methods

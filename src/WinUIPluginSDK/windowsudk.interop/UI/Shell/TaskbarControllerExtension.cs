@@ -10,6 +10,12 @@ namespace WindowsUdk.UI.Shell
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.TaskbarContract), 0x10000)]
     public partial class TaskbarControllerExtension : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ITaskbarControllerExtension;
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ITaskbarControllerExtension2;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ITaskbarControllerExtensionFactory;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_ITaskbarControllerExtension()
         {
             global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ITaskbarControllerExtension, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.ITaskbarControllerExtensionMethods.IID), null);
@@ -44,7 +50,7 @@ namespace WindowsUdk.UI.Shell
             }
             finally
             {
-                global::System.Runtime.InteropServices.Marshal.Release(innerPtr);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(innerPtr);
             }
         }
         public static global::WindowsUdk.UI.Shell.TaskbarControllerExtension FromAbi(global::System.IntPtr thisPtr) => thisPtr == default ? null : (global::WindowsUdk.UI.Shell.TaskbarControllerExtension) global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.TaskbarControllerExtension>.FromAbi(thisPtr);
@@ -97,5 +103,30 @@ namespace WindowsUdk.UI.Shell
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private static class _ITaskbarControllerExtensionFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.TaskbarModel model, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __model = default;
+                global::WinRT.ObjectReferenceValue __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __model = global::ABI.WindowsUdk.UI.Shell.TaskbarModel.CreateMarshaler2(model);
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.CreateMarshaler2(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__model), global::WinRT.MarshalInspectable<object>.GetAbi(__baseInterface), &__innerInterface, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__model);
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__baseInterface);
+                }
+            }
+        }
     }
 }

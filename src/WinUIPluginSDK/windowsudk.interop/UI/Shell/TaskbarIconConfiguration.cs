@@ -10,6 +10,10 @@ namespace WindowsUdk.UI.Shell
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.TaskbarContract), 0x10000)]
     public sealed partial class TaskbarIconConfiguration : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_TaskbarIconConfiguration;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ITaskbarIconConfiguration { get => _inner; }
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_TaskbarIconConfiguration
         {

@@ -21,6 +21,9 @@ namespace WindowsUdk.UI.Shell
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
         IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ITaskGroupPropertyChangedEventArgs => _inner;
                 public static global::WindowsUdk.UI.Shell.TaskGroupPropertyChangedEventArgs FromAbi(nint thisPtr) =>

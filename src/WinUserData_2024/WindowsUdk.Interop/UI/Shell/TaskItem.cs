@@ -21,6 +21,11 @@ namespace WindowsUdk.UI.Shell
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
         IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ITaskItem2;
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ITaskItem3;
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ITaskItem => _inner;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_ITaskItem2() { Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ITaskItem2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.ITaskItem2Methods.IID), null); return ___objRef_global__WindowsUdk_UI_Shell_ITaskItem2; }

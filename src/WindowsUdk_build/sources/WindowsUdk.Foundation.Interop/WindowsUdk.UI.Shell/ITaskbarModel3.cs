@@ -104,7 +104,47 @@ namespace ABI.WindowsUdk.UI.Shell
     [global::System.Runtime.InteropServices.Guid("25E803A1-4A61-5F7C-9C25-AAEE7CAD794F")]
     internal partial interface ITaskbarModel3 : global::WindowsUdk.UI.Shell.ITaskbarModel3
     {
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Shell.ITaskbarModel3, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, object>>> _AreAllWindowsMinimizedChanged_tokenTables;
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Shell.ITaskbarModel3, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, object>>> _IsExpandedChanged_tokenTables;
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Shell.ITaskbarModel3, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, object>>> _IsFullscreenWindowHidingTaskbarChanged_tokenTables;
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Shell.ITaskbarModel3, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, object>>> _IsPointerOverLegacyExtendedUIChanged_tokenTables;
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Shell.ITaskbarModel3, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, object>>> _LightDismissTriggered_tokenTables;
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Shell.ITaskbarModel3, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, global::WindowsUdk.UI.Shell.NotificationAreaIconCollectionChangedEventArgs>>> _NotificationAreaPromotedIconsChanged_tokenTables;
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Shell.ITaskbarModel3, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, object>>> _ShouldStayExpandedChanged_tokenTables;
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ITaskbarModel3()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarModel3), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 28);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_SetFlyoutPosition_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_IsPointerOverLegacyExtendedUI_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_add_IsPointerOverLegacyExtendedUIChanged_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_remove_IsPointerOverLegacyExtendedUIChanged_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_ShowLegacyExtendedUIOnHover_4;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_get_IsExpanded_5;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_put_IsExpanded_6;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_add_IsExpandedChanged_7;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_remove_IsExpandedChanged_8;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_get_ExpandProgress_9;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_put_ExpandProgress_10;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_get_ShouldStayExpanded_11;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_add_ShouldStayExpandedChanged_12;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_remove_ShouldStayExpandedChanged_13;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_get_IsFullscreenWindowHidingTaskbar_14;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_add_IsFullscreenWindowHidingTaskbarChanged_15;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_remove_IsFullscreenWindowHidingTaskbarChanged_16;
+            ((delegate* unmanaged[Stdcall]<IntPtr, double*, int>*)AbiToProjectionVftablePtr)[23] = &Do_Abi_get_CollapsedExtent_17;
+            ((delegate* unmanaged[Stdcall]<IntPtr, double, int>*)AbiToProjectionVftablePtr)[24] = &Do_Abi_put_CollapsedExtent_18;
+            ((delegate* unmanaged[Stdcall]<IntPtr, ulong, global::WindowsUdk.UI.Shell.ShellView, IntPtr*, int>*)AbiToProjectionVftablePtr)[25] = &Do_Abi_GetHelpStringForShellViewButton_19;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[26] = &Do_Abi_get_NotificationAreaPromotedIcons_20;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[27] = &Do_Abi_add_NotificationAreaPromotedIconsChanged_21;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[28] = &Do_Abi_remove_NotificationAreaPromotedIconsChanged_22;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[29] = &Do_Abi_get_AreAllWindowsMinimized_23;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[30] = &Do_Abi_add_AreAllWindowsMinimizedChanged_24;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[31] = &Do_Abi_remove_AreAllWindowsMinimizedChanged_25;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[32] = &Do_Abi_add_LightDismissTriggered_26;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[33] = &Do_Abi_remove_LightDismissTriggered_27;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_SetFlyoutPosition_0(global::System.IntPtr thisPtr, global::Windows.Foundation.Rect flyoutPosition)
@@ -545,5 +585,125 @@ namespace ABI.WindowsUdk.UI.Shell
             }
             return 0;
         }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_AreAllWindowsMinimizedChanged_24(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarModel3>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, object>.FromAbi(handler);
+                *token = _AreAllWindowsMinimizedChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.AreAllWindowsMinimizedChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_IsExpandedChanged_7(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarModel3>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, object>.FromAbi(handler);
+                *token = _IsExpandedChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.IsExpandedChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_IsFullscreenWindowHidingTaskbarChanged_15(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarModel3>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, object>.FromAbi(handler);
+                *token = _IsFullscreenWindowHidingTaskbarChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.IsFullscreenWindowHidingTaskbarChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_IsPointerOverLegacyExtendedUIChanged_2(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarModel3>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, object>.FromAbi(handler);
+                *token = _IsPointerOverLegacyExtendedUIChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.IsPointerOverLegacyExtendedUIChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_LightDismissTriggered_26(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarModel3>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, object>.FromAbi(handler);
+                *token = _LightDismissTriggered_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.LightDismissTriggered += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_NotificationAreaPromotedIconsChanged_21(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarModel3>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, global::WindowsUdk.UI.Shell.NotificationAreaIconCollectionChangedEventArgs>.FromAbi(handler);
+                *token = _NotificationAreaPromotedIconsChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.NotificationAreaPromotedIconsChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_ShouldStayExpandedChanged_12(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarModel3>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, object>.FromAbi(handler);
+                *token = _ShouldStayExpandedChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.ShouldStayExpandedChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
+
     }
 }

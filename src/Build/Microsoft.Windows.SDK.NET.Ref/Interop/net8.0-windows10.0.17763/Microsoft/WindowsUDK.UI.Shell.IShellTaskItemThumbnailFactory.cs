@@ -18,6 +18,10 @@ namespace WinRT.GenericTypeInstantiations
             }
             return 0;
         }
+        private static unsafe bool Init()
+        {
+            return global::ABI.Windows.Foundation.Collections.VectorChangedEventHandlerMethods<global::WindowsUdk.UI.Shell.TaskItemThumbnail, global::System.IntPtr>.InitCcw(&Do_Abi_Invoke);
+        }
         private static bool Initialized { get; } = Init();
     }
 }

@@ -38,6 +38,7 @@ namespace ABI.WindowsUdk.UI.Shell
         }
 
         public static IntPtr AbiToProjectionVftablePtr => INotificationAreaIcon4.AbiToProjectionVftablePtr;
+        public static global::System.Guid IID { get; } = new global::System.Guid("5543EB52-6A39-5CBE-859C-435FFC50DFA0");
     }
 
     [global::System.Runtime.InteropServices.Guid("5543EB52-6A39-5CBE-859C-435FFC50DFA0")]
@@ -70,6 +71,26 @@ namespace ABI.WindowsUdk.UI.Shell
                 return __exception__.HResult;
             }
             return 0;
+        }
+
+
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_Changed_0(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.INotificationAreaIcon4>(thisPtr);
+                var __handler = global::ABI.System.EventHandler<object>.FromAbi(handler);
+                *token = _Changed_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.Changed += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
         }
 
     }

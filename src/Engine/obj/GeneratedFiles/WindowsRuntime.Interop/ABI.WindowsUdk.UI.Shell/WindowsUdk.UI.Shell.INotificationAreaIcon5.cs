@@ -38,6 +38,7 @@ namespace ABI.WindowsUdk.UI.Shell
         }
 
         public static IntPtr AbiToProjectionVftablePtr => INotificationAreaIcon5.AbiToProjectionVftablePtr;
+        public static global::System.Guid IID { get; } = new global::System.Guid("088F3C9B-D9B9-53A0-96F1-8D34279338A3");
     }
 
     [global::System.Runtime.InteropServices.Guid("088F3C9B-D9B9-53A0-96F1-8D34279338A3")]
@@ -70,6 +71,26 @@ namespace ABI.WindowsUdk.UI.Shell
                 return __exception__.HResult;
             }
             return 0;
+        }
+
+
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_RequestNotifyIconRect_0(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.INotificationAreaIcon5>(thisPtr);
+                var __handler = global::ABI.System.EventHandler<object>.FromAbi(handler);
+                *token = _RequestNotifyIconRect_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.RequestNotifyIconRect += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
         }
 
     }

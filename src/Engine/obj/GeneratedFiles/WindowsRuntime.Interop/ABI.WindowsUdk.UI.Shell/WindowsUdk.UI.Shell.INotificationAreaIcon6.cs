@@ -15,6 +15,22 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class INotificationAreaIcon6Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => INotificationAreaIcon6.AbiToProjectionVftablePtr;
+        public static global::System.Guid IID { get; } = new global::System.Guid("D76CAD80-3103-54F4-9ABE-5F047CBFE85C");
+        public static unsafe string get_AppFriendlyName(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("D76CAD80-3103-54F4-9ABE-5F047CBFE85C")]

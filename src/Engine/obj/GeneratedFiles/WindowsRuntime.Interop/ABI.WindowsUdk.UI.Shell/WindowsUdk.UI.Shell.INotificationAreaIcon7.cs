@@ -15,6 +15,13 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class INotificationAreaIcon7Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => INotificationAreaIcon7.AbiToProjectionVftablePtr;
+        public static global::System.Guid IID { get; } = new global::System.Guid("31E744D0-F386-5099-8C29-BC371C71F895");
+        public static unsafe void MiddleClicked(global::WinRT.IObjectReference _obj, global::Windows.Foundation.Point invocationPoint)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Point, int>**)ThisPtr)[6](ThisPtr, invocationPoint));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("31E744D0-F386-5099-8C29-BC371C71F895")]

@@ -15,6 +15,22 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class INotificationAreaIconCollectionChangedEventArgsMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => INotificationAreaIconCollectionChangedEventArgs.AbiToProjectionVftablePtr;
+        public static global::System.Guid IID { get; } = new global::System.Guid("7A51C208-A824-5DA8-A8F1-D3645F9BB30F");
+        public static unsafe global::WindowsUdk.UI.Shell.NotificationAreaIcon get_Icon(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Shell.NotificationAreaIcon.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("7A51C208-A824-5DA8-A8F1-D3645F9BB30F")]

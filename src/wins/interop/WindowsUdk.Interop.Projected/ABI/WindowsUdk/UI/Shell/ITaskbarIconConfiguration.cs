@@ -12,6 +12,23 @@ namespace ABI.WindowsUdk.UI.Shell
     internal interface ITaskbarIconConfiguration : global::WindowsUdk.UI.Shell.ITaskbarIconConfiguration
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ITaskbarIconConfiguration()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarIconConfiguration), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 12);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, double*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_HeightInViewPixels_0;
+            ((delegate* unmanaged[Stdcall]<nint, double, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_HeightInViewPixels_1;
+            ((delegate* unmanaged[Stdcall]<nint, double*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_RawPixelsPerViewPixel_2;
+            ((delegate* unmanaged[Stdcall]<nint, double, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_RawPixelsPerViewPixel_3;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Color*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_UnplatedBackgroundColor_4;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Color, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_UnplatedBackgroundColor_5;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_IsHighContrast_6;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_IsHighContrast_7;
+            ((delegate* unmanaged[Stdcall]<nint, float*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_get_PlatingProportion_8;
+            ((delegate* unmanaged[Stdcall]<nint, float, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_put_PlatingProportion_9;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Themes.VisualTheme*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_get_Theme_10;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Themes.VisualTheme, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_put_Theme_11;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_put_HeightInViewPixels_1(nint thisPtr, double value)
@@ -192,6 +209,24 @@ namespace ABI.WindowsUdk.UI.Shell
             }
             return 0;
         }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_UnplatedBackgroundColor_4(nint thisPtr, global::Windows.UI.Color* value)
+        {
+            global::Windows.UI.Color __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarIconConfiguration>(thisPtr).UnplatedBackgroundColor;
+                *value = __value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
     }
 
     public static class ITaskbarIconConfigurationMethods
@@ -274,6 +309,15 @@ namespace ABI.WindowsUdk.UI.Shell
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Color, int>**)ThisPtr)[11](ThisPtr, value));
             global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe global::Windows.UI.Color get_UnplatedBackgroundColor(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::Windows.UI.Color __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Color*, int>**)ThisPtr)[10](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
         }
     }
 }

@@ -78,5 +78,7 @@ namespace ABI.WindowsUdk.UI.Shell.DesktopSpotlight
         });
 
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.DesktopSpotlight.IDesktopSpotlightControlExtension.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("49FDB368-8C25-5D86-BD9B-85A7B2672761");
     }
 }
