@@ -861,6 +861,11 @@ namespace WindowsUdk.UI.Shell
     }
 
     [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public enum NetworkIconContract
+    {
+    }
+
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
     public enum NotificationAreaContract
     {
     }
@@ -953,6 +958,14 @@ namespace WindowsUdk.UI.Shell.DesktopSpotlight
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     public enum DesktopSpotlightContract
+    {
+    }
+}
+
+namespace WindowsUdk.UI.Shell.Taskbar
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public enum TaskbarSecondaryTilesForWebSitesContract
     {
     }
 }
