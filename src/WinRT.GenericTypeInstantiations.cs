@@ -165,15 +165,6 @@ internal static partial class Windows_Foundation_Collections_IIterable_1_Windows
 
     private static bool Initialized { get; } = Init();
 }
-internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_System_UserProfile_AccountSwitcherAction
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
 internal static partial class Windows_Foundation_Collections_IIterable_1_WindowsUdk_UI_Shell_WindowTab
 {
     public static bool EnsureInitialized()
@@ -433,15 +424,6 @@ internal static partial class Windows_Foundation_Collections_IVectorView_1_Windo
 
     private static bool Initialized { get; } = Init();
 }
-internal static partial class Windows_Foundation_Collections_IVector_1_WindowsUdk_System_UserProfile_IntendedSystemUse
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
 internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_FileExplorerProgressIndicatorSource__object
 {
     public static bool EnsureInitialized()
@@ -557,30 +539,6 @@ internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_
         try
         {
             ABI.Windows.Foundation.TypedEventHandlerMethods <WindowsUdk.Storage.CloudStoreCollectionNotifier,nint, WindowsUdk.Storage.CloudStoreCollectionEventArgs ,nint> .Abi_Invoke(thisPtr,  ABI.WindowsUdk.Storage.CloudStoreCollectionNotifier.FromAbi(sender),  ABI.WindowsUdk.Storage.CloudStoreCollectionEventArgs.FromAbi(args));
-        }
-        catch (global::System.Exception __exception__)
-        {
-            ExceptionHelpers.SetErrorInfo(__exception__);
-            return ExceptionHelpers.GetHRForException(__exception__);
-        }
-        return 0;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
-internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_System_UserProfile_UserStateMigrationManager__object
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
-    }
-
-    [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-    private static int Do_Abi_Invoke(nint thisPtr,  nint sender, nint args)
-    {
-        try
-        {
-            ABI.Windows.Foundation.TypedEventHandlerMethods <WindowsUdk.System.UserProfile.UserStateMigrationManager,nint, object ,nint> .Abi_Invoke(thisPtr,  ABI.WindowsUdk.System.UserProfile.UserStateMigrationManager.FromAbi(sender),  MarshalInspectable<object>.FromAbi(args));
         }
         catch (global::System.Exception __exception__)
         {
