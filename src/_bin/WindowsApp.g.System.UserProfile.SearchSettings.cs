@@ -70,6 +70,8 @@ namespace WindowsUdk.System.UserProfile.SearchSettings
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(SearchSettingsContract), 262144)]
     public interface ISearchPolicySettings4
     {
+        bool IsWebSearchProviderEnabled(global::WindowsUdk.UI.Shell.WebSearchProvider provider);
+        void EnableWebSearchProvider(global::WindowsUdk.UI.Shell.WebSearchProvider provider, bool value);
         bool IsGlobalWebSearchProviderToggleEnabled { get; set; }
         bool IsGlobalWebSearchProviderToggleReadOnly { get; }
     }
