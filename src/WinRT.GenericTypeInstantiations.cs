@@ -2,24 +2,6 @@
 
 namespace WinRT.GenericTypeInstantiations;
 
-internal static partial class Windows_Foundation_IAsyncOperation_1_Windows_Foundation_Collections_IPropertySet
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
-    }
-
-    private static unsafe bool Init()
-    {
-        ABI.Windows.Foundation.IAsyncOperationMethods<Windows.Foundation.Collections.IPropertySet,nint>.InitRcwHelper(
-            &put_Completed,
-            &get_Completed,
-            &GetResults);
-        return true;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
 internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_Data_Text_CharAndProbability
 {
     public static bool EnsureInitialized()
@@ -107,24 +89,6 @@ internal static partial class Windows_Foundation_IAsyncOperation_1_Windows_Found
 
     private static bool Initialized { get; } = Init();
 }
-internal static partial class Windows_Foundation_IAsyncOperation_1_Windows_Foundation_Collections_IVectorView_1_Windows_ApplicationModel_Store_Preview_InstallControl_AppInstallItem_
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
-    }
-
-    private static unsafe bool Init()
-    {
-        ABI.Windows.Foundation.IAsyncOperationMethods<global::System.Collections.Generic.IReadOnlyList<Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallItem>,nint>.InitRcwHelper(
-            &put_Completed,
-            &get_Completed,
-            &GetResults);
-        return true;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
 internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Input_Text_TextInputCapture__WindowsUdk_UI_Input_Text_TextInputCaptureLostEventArgs
 {
     public static bool EnsureInitialized()
@@ -201,24 +165,6 @@ internal static partial class Windows_Foundation_Collections_IIterable_1_Windows
     {
         ABI.System.Collections.Generic.IEnumerableMethods<WindowsUdk.UI.Input.Text.CompositionClause,ABI.WindowsUdk.UI.Input.Text.CompositionClause>.InitRcwHelper(
             &First);
-        return true;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
-internal static partial class Windows_Foundation_IAsyncOperation_1_Windows_Storage_Streams_IRandomAccessStream
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
-    }
-
-    private static unsafe bool Init()
-    {
-        ABI.Windows.Foundation.IAsyncOperationMethods<Windows.Storage.Streams.IRandomAccessStream,nint>.InitRcwHelper(
-            &put_Completed,
-            &get_Completed,
-            &GetResults);
         return true;
     }
 
@@ -504,15 +450,6 @@ internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_
             return ExceptionHelpers.GetHRForException(__exception__);
         }
         return 0;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
-internal static partial class Windows_Foundation_Collections_IVectorView_1_String
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
     }
 
     private static bool Initialized { get; } = Init();

@@ -94,20 +94,6 @@ namespace WinRT.GenericTypeInstantiations
     }
 }
 
-namespace WinRT.GenericTypeInstantiations
-{
-    internal static partial class Windows_Foundation_IAsyncOperation_1_Windows_Security_Credentials_WebAccount
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static unsafe bool Init()
-        {
-            ABI.Windows.Foundation.IAsyncOperationMethods<global::Windows.Security.Credentials.WebAccount, nint>.
-                InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
-            return true;
-        }
-        private static bool Initialized { get; } = Init();
-    }
-}
 
 namespace WinRT.GenericTypeInstantiations
 {
@@ -524,20 +510,6 @@ namespace WinRT.GenericTypeInstantiations
     }
 }
 
-namespace WinRT.GenericTypeInstantiations
-{
-    internal static partial class Windows_Foundation_Collections_IIterable_1_Char
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static unsafe bool Init()
-        {
-            ABI.System.Collections.Generic.IEnumerableMethods<char, ushort>.
-                InitRcwHelper(&First);
-            return true;
-        }
-        private static bool Initialized { get; } = Init();
-    }
-}
 
 namespace WinRT.GenericTypeInstantiations
 {

@@ -20,5 +20,64 @@ namespace WinRT.GenericTypeInstantiations // assembly type name is 'WindowsUdk.I
 
         // (This triggers the static constructor, and thus initialized the type)
         private static bool Initialized { get; } = Init();
+        private static unsafe bool Init()
+        {
+            global::ABI.System.Collections.Generic.IReadOnlyDictionaryMethods<string, nint, global::Windows.Graphics.Imaging.SoftwareBitmap, nint>.
+                InitRcwHelper(&Lookup, &HasKey, &Split);
+            return true;
+        }
+        private static unsafe global::Windows.Graphics.Imaging.SoftwareBitmap Lookup(global::WinRT.IObjectReference obj, string key)
+        {
+            var ThisPtr = obj.ThisPtr;
+            global::System.IntPtr __key = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __key = global::WinRT.MarshalString.FromManaged(key);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __key, &__retval));
+                global::System.GC.KeepAlive(obj);
+                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Imaging.SoftwareBitmap>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__key);
+                global::WinRT.MarshalInspectable<global::Windows.Graphics.Imaging.SoftwareBitmap>.DisposeAbi(__retval);
+            }
+        }
+        private static unsafe bool HasKey(global::WinRT.IObjectReference obj, string key)
+        {
+            var ThisPtr = obj.ThisPtr;
+            global::System.IntPtr __key = default;
+            byte __retval = default;
+            try
+            {
+                __key = global::WinRT.MarshalString.FromManaged(key);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>**)ThisPtr)[8](ThisPtr, __key, &__retval));
+                global::System.GC.KeepAlive(obj);
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__key);
+            }
+        }
+        private static unsafe void Split(global::WinRT.IObjectReference obj, out global::System.Collections.Generic.IReadOnlyDictionary<string, global::Windows.Graphics.Imaging.SoftwareBitmap> first, out global::System.Collections.Generic.IReadOnlyDictionary<string, global::Windows.Graphics.Imaging.SoftwareBitmap> second)
+        {
+            var ThisPtr = obj.ThisPtr;
+            global::System.IntPtr __first = default;
+            global::System.IntPtr __second = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>**)ThisPtr)[9](ThisPtr, &__first, &__second));
+                global::System.GC.KeepAlive(obj);
+                first = global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyDictionary<string, global::Windows.Graphics.Imaging.SoftwareBitmap>>.FromAbi(__first);
+                second = global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyDictionary<string, global::Windows.Graphics.Imaging.SoftwareBitmap>>.FromAbi(__second);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyDictionary<string, global::Windows.Graphics.Imaging.SoftwareBitmap>>.DisposeAbi(__first);
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyDictionary<string, global::Windows.Graphics.Imaging.SoftwareBitmap>>.DisposeAbi(__second);
+            }
+        }
     }
 }

@@ -236,11 +236,6 @@ namespace WinRT.GenericTypeInstantiations
         }
         private static bool Initialized { get; } = Init();
     }
-    internal static partial class Windows_Foundation_Collections_IVectorView_1_Windows_Foundation_Collections_IMapView_2_String__String_
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-    }
     internal static partial class Windows_Foundation_EventHandler_1_WindowsUdk_UI_Shell_PrimaryIconInfoChangedEventArgs
     {
         public static bool EnsureInitialized() => Initialized;
@@ -257,16 +252,6 @@ namespace WinRT.GenericTypeInstantiations
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
             }
             return 0;
-        }
-        private static bool Initialized { get; } = Init();
-    }
-    internal static partial class Windows_Foundation_IAsyncOperation_1_Windows_Foundation_IReference_1_Boolean_
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static unsafe bool Init()
-        {
-            global::ABI.Windows.Foundation.IAsyncOperationMethods<bool?, global::System.IntPtr>.InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
-            return true;
         }
         private static bool Initialized { get; } = Init();
     }
@@ -392,17 +377,6 @@ namespace WinRT.GenericTypeInstantiations
         private static unsafe bool Init()
         {
             global::ABI.Windows.Foundation.IAsyncOperationMethods<global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient, global::System.IntPtr>.InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
-            return true;
-        }
-        private static bool Initialized { get; } = Init();
-    }
-    internal static partial class Windows_Foundation_Collections_IMap_2_String__object
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static unsafe bool Init()
-        {
-            global::ABI.System.Collections.Generic.IDictionaryMethods<string, global::System.IntPtr, object, global::System.IntPtr>.InitRcwHelper(&Lookup, &HasKey, &GetView, &Insert, &Remove);
-            Windows_Foundation_Collections_IIterable_1_Windows_Foundation_Collections_IKeyValuePair_2_String__object_.EnsureInitialized();
             return true;
         }
         private static bool Initialized { get; } = Init();

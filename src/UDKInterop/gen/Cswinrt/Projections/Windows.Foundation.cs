@@ -455,19 +455,6 @@ namespace WinRT.GenericTypeInstantiations
 }
 namespace WinRT.GenericTypeInstantiations
 {
-    internal static partial class Windows_Foundation_IAsyncOperation_1_String
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-        private unsafe static bool Init()
-        {
-            ABI.Windows.Foundation.IAsyncOperationMethods<global::System.String, global::System.IntPtr>.InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
-            return true;
-        }
-    }
-}
-namespace WinRT.GenericTypeInstantiations
-{
     internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_System_Profile_SystemSettingEntryPointIndex__object
     {
         public static bool EnsureInitialized() => Initialized;
@@ -581,27 +568,6 @@ namespace WinRT.GenericTypeInstantiations
     {
         public static bool EnsureInitialized() => Initialized;
         private static bool Initialized { get; } = Init();
-    }
-}
-namespace WinRT.GenericTypeInstantiations
-{
-    internal static partial class Windows_Foundation_Collections_IVectorView_1_Windows_UI_WindowId
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-    }
-}
-namespace WinRT.GenericTypeInstantiations
-{
-    internal static partial class Windows_Foundation_IAsyncOperation_1_Windows_Storage_Streams_IRandomAccessStreamWithContentType
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-        private unsafe static bool Init()
-        {
-            ABI.Windows.Foundation.IAsyncOperationMethods<global::Windows.Storage.Streams.IRandomAccessStreamWithContentType, global::System.IntPtr>.InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
-            return true;
-        }
     }
 }
 namespace WinRT.GenericTypeInstantiations
