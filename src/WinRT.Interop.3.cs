@@ -20,6 +20,7 @@ namespace WinRT;
 
 internal sealed partial class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_ApplicationModel_UserActivities_UserActivityManager__global__WindowsUdk_ApplicationModel_UserActivities_ActivitySessionEndedEventArgs_ : EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.UserActivities.UserActivityManager, global::WindowsUdk.ApplicationModel.UserActivities.ActivitySessionEndedEventArgs>>
 {
+    private static readonly bool initialized;
     internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_ApplicationModel_UserActivities_UserActivityManager__global__WindowsUdk_ApplicationModel_UserActivities_ActivitySessionEndedEventArgs_(global::WinRT.IObjectReference obj, delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::ABI.WinRT.Interop.EventRegistrationToken*, int> addHandler, delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.WinRT.Interop.EventRegistrationToken, int> removeHandler, int index) : base(obj, addHandler, removeHandler, index)
     {
         _ = initialized;
@@ -43,6 +44,7 @@ internal sealed partial class _EventSource_global__Windows_Foundation_TypedEvent
 }
 internal sealed partial class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_UserProfile_UserStateMigrationOrchestratorExtension__object_ : EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.UserStateMigrationOrchestratorExtension, object>>
 {
+    private static readonly bool initialized;
     internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_UserProfile_UserStateMigrationOrchestratorExtension__object_(global::WinRT.IObjectReference obj, delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::ABI.WinRT.Interop.EventRegistrationToken*, int> addHandler, delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.WinRT.Interop.EventRegistrationToken, int> removeHandler, int index) : base(obj, addHandler, removeHandler, index)
     {
         _ = initialized;
@@ -66,6 +68,7 @@ internal sealed partial class _EventSource_global__Windows_Foundation_TypedEvent
 }
 internal sealed partial class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_StartScreen_Implementation_DockedStartController__global__WindowsUdk_UI_StartScreen_Implementation_ReactivatingForDragEventArgs_ : EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.StartScreen.Implementation.DockedStartController, global::WindowsUdk.UI.StartScreen.Implementation.ReactivatingForDragEventArgs>>
 {
+    private static readonly bool initialized;
     internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_StartScreen_Implementation_DockedStartController__global__WindowsUdk_UI_StartScreen_Implementation_ReactivatingForDragEventArgs_(global::WinRT.IObjectReference obj, delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::ABI.WinRT.Interop.EventRegistrationToken*, int> addHandler, delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.WinRT.Interop.EventRegistrationToken, int> removeHandler, int index) : base(obj, addHandler, removeHandler, index)
     {
         _ = initialized;
@@ -89,6 +92,7 @@ internal sealed partial class _EventSource_global__Windows_Foundation_TypedEvent
 }
 internal sealed partial class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_Web_WebView2_SharedWebViewEnvironmentManager__global__WindowsUdk_Web_WebView2_SharedWebViewLoadEventArgs_ : EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Web.WebView2.SharedWebViewEnvironmentManager, global::WindowsUdk.Web.WebView2.SharedWebViewLoadEventArgs>>
 {
+    private static readonly bool initialized;
     internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_Web_WebView2_SharedWebViewEnvironmentManager__global__WindowsUdk_Web_WebView2_SharedWebViewLoadEventArgs_(global::WinRT.IObjectReference obj, delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::ABI.WinRT.Interop.EventRegistrationToken*, int> addHandler, delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.WinRT.Interop.EventRegistrationToken, int> removeHandler, int index) : base(obj, addHandler, removeHandler, index)
     {
         _ = initialized;
@@ -112,6 +116,7 @@ internal sealed partial class _EventSource_global__Windows_Foundation_TypedEvent
 }
 internal sealed partial class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_ShellViewCoordinator__global__WindowsUdk_UI_Shell_ShellViewGestureReportedArgs_ : EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.ShellViewCoordinator, global::WindowsUdk.UI.Shell.ShellViewGestureReportedArgs>>
 {
+    private static readonly bool initialized;
     internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_ShellViewCoordinator__global__WindowsUdk_UI_Shell_ShellViewGestureReportedArgs_(global::WinRT.IObjectReference obj, delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::ABI.WinRT.Interop.EventRegistrationToken*, int> addHandler, delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.WinRT.Interop.EventRegistrationToken, int> removeHandler, int index) : base(obj, addHandler, removeHandler, index)
     {
         _ = initialized;
@@ -135,6 +140,7 @@ internal sealed partial class _EventSource_global__Windows_Foundation_TypedEvent
 }
 internal sealed partial class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_StartScreen_Implementation_StartMenuSettings__object_ : EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.StartScreen.Implementation.StartMenuSettings, object>>
 {
+    private static readonly bool initialized;
     internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_StartScreen_Implementation_StartMenuSettings__object_(global::WinRT.IObjectReference obj, delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::ABI.WinRT.Interop.EventRegistrationToken*, int> addHandler, delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.WinRT.Interop.EventRegistrationToken, int> removeHandler, int index) : base(obj, addHandler, removeHandler, index)
     {
         _ = initialized;
@@ -158,6 +164,7 @@ internal sealed partial class _EventSource_global__Windows_Foundation_TypedEvent
 }
 internal sealed partial class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_TaskbarAppsList__global__WindowsUdk_UI_Shell_ExtendedUICyclingRequestedEventArgs_ : EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarAppsList, global::WindowsUdk.UI.Shell.ExtendedUICyclingRequestedEventArgs>>
 {
+    private static readonly bool initialized;
     internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_TaskbarAppsList__global__WindowsUdk_UI_Shell_ExtendedUICyclingRequestedEventArgs_(global::WinRT.IObjectReference obj, delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::ABI.WinRT.Interop.EventRegistrationToken*, int> addHandler, delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.WinRT.Interop.EventRegistrationToken, int> removeHandler, int index) : base(obj, addHandler, removeHandler, index)
     {
         _ = initialized;
