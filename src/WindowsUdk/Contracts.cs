@@ -386,6 +386,14 @@ namespace WindowsUdk.Services.UnifiedConsent
     }
 }
 
+namespace WindowsUdk.Shell
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public enum WidgetsContract
+    {
+    }
+}
+
 namespace WindowsUdk.Speech
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]

@@ -6,7 +6,6 @@ namespace ABI.WindowsUdk.UI.Shell
     using global::System.Runtime.CompilerServices;
     using global::System.Runtime.InteropServices;
     using global::System.Threading;
-    using global::WindowsUdk.Management.Core;
     using global::WindowsUdk.UI.Shell;
     using global::WinRT;
     /// <summary>

@@ -7,7 +7,6 @@ namespace ABI.WindowsUdk.UI.Shell
     using global::WinRT;
     using global::Windows.Foundation;
     using global::WindowsUdk.UI.Shell;
-    using static global::WinRT.TypeNameSupport;
 
     [global::System.Runtime.InteropServices.Guid("6E62A530-50B3-5944-821B-BB995608BEC4")]
     internal partial interface IDisplayMonitorInfoCollection : global::WindowsUdk.UI.Shell.IDisplayMonitorInfoCollection

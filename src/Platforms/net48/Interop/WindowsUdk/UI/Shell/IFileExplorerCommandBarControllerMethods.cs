@@ -7,7 +7,6 @@ namespace ABI.WindowsUdk.UI.Shell
     using global::WinRT;
     using global::Windows.Foundation;
     using global::WindowsUdk.UI.Shell;
-    using static global::WinRT.TypeNameSupport;
 
     public static partial class IFileExplorerCommandBarControllerMethods
     {
