@@ -212,22 +212,6 @@ internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_
 
     private static bool Initialized { get; } = Init();
 }
-internal static partial class Windows_Foundation_Collections_IIterable_1_object
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
-    }
-
-    private static unsafe bool Init()
-    {
-        ABI.System.Collections.Generic.IEnumerableMethods<object,nint>.InitRcwHelper(
-            &First);
-        return true;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
 internal static partial class Windows_Foundation_IAsyncOperation_1_Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Shell_Widgets_WidgetInstance_
 {
     public static bool EnsureInitialized()

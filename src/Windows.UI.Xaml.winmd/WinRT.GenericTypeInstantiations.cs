@@ -2,32 +2,12 @@
 
 namespace WinRT.GenericTypeInstantiations
 {
-    internal static partial class Windows_Foundation_Collections_IIterator_1_Windows_Foundation_Rect
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static unsafe bool Init()
-        {
-            ABI.System.Collections.Generic.IEnumeratorMethods<global::Windows.Foundation.Rect, global::Windows.Foundation.Rect>.InitRcwHelper(&get_Current, &GetMany);
-            return true;
-        }
-        private static bool Initialized { get; } = Init();
-    }
     internal static partial class Windows_Foundation_Collections_IIterator_1_WindowsUdk_UI_StartScreen_JumpListCategory
     {
         public static bool EnsureInitialized() => Initialized;
         private static unsafe bool Init()
         {
             ABI.System.Collections.Generic.IEnumeratorMethods<global::WindowsUdk.UI.StartScreen.JumpListCategory, nint>.InitRcwHelper(&get_Current, &GetMany);
-            return true;
-        }
-        private static bool Initialized { get; } = Init();
-    }
-    internal static partial class Windows_Foundation_Collections_IIterator_1_Windows_Foundation_Collections_IKeyValuePair_2_String__String_
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static unsafe bool Init()
-        {
-            ABI.System.Collections.Generic.IEnumeratorMethods<global::System.Collections.Generic.KeyValuePair<string, string>, nint>.InitRcwHelper(&get_Current, &GetMany);
             return true;
         }
         private static bool Initialized { get; } = Init();
@@ -172,16 +152,6 @@ namespace WinRT.GenericTypeInstantiations
         }
         private static bool Initialized { get; } = Init();
     }
-    internal static partial class Windows_Foundation_Collections_IIterator_1_Windows_ApplicationModel_Store_Preview_InstallControl_AppInstallItem
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static unsafe bool Init()
-        {
-            ABI.System.Collections.Generic.IEnumeratorMethods<global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallItem, nint>.InitRcwHelper(&get_Current, &GetMany);
-            return true;
-        }
-        private static bool Initialized { get; } = Init();
-    }
     internal static partial class Windows_Foundation_Collections_IKeyValuePair_2_WindowsUdk_UI_Shell_DesktopSpotlight_WallpaperAttribute__String
     {
         public static bool EnsureInitialized() => Initialized;
@@ -198,16 +168,6 @@ namespace WinRT.GenericTypeInstantiations
         private static unsafe bool Init()
         {
             ABI.System.Collections.Generic.IEnumeratorMethods<global::WindowsUdk.Data.Text.TextSuggestionCandidate, nint>.InitRcwHelper(&get_Current, &GetMany);
-            return true;
-        }
-        private static bool Initialized { get; } = Init();
-    }
-    internal static partial class Windows_Foundation_Collections_IKeyValuePair_2_String__String
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static unsafe bool Init()
-        {
-            ABI.System.Collections.Generic.KeyValuePairMethods<string, nint, string, nint>.InitRcwHelper(&get_Key, &get_Value);
             return true;
         }
         private static bool Initialized { get; } = Init();
@@ -262,16 +222,6 @@ namespace WinRT.GenericTypeInstantiations
         }
         private static bool Initialized { get; } = Init();
     }
-    internal static partial class Windows_Foundation_Collections_IKeyValuePair_2_String__object
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static unsafe bool Init()
-        {
-            ABI.System.Collections.Generic.KeyValuePairMethods<string, nint, object, nint>.InitRcwHelper(&get_Key, &get_Value);
-            return true;
-        }
-        private static bool Initialized { get; } = Init();
-    }
     internal static partial class Windows_Foundation_Collections_IIterator_1_WindowsUdk_AI_MachineLearning_WiseRankedItem
     {
         public static bool EnsureInitialized() => Initialized;
@@ -298,36 +248,6 @@ namespace WinRT.GenericTypeInstantiations
         private static unsafe bool Init()
         {
             ABI.System.Collections.Generic.IEnumeratorMethods<global::WindowsUdk.AI.MachineLearning.WisePredictionResult, nint>.InitRcwHelper(&get_Current, &GetMany);
-            return true;
-        }
-        private static bool Initialized { get; } = Init();
-    }
-    internal static partial class Windows_Foundation_Collections_IKeyValuePair_2_String__Windows_Graphics_Imaging_SoftwareBitmap
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static unsafe bool Init()
-        {
-            ABI.System.Collections.Generic.KeyValuePairMethods<string, nint, global::Windows.Graphics.Imaging.SoftwareBitmap, nint>.InitRcwHelper(&get_Key, &get_Value);
-            return true;
-        }
-        private static bool Initialized { get; } = Init();
-    }
-    internal static partial class Windows_Foundation_Collections_IIterator_1_Windows_UI_StartScreen_SecondaryTile
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static unsafe bool Init()
-        {
-            ABI.System.Collections.Generic.IEnumeratorMethods<global::Windows.UI.StartScreen.SecondaryTile, nint>.InitRcwHelper(&get_Current, &GetMany);
-            return true;
-        }
-        private static bool Initialized { get; } = Init();
-    }
-    internal static partial class Windows_Foundation_Collections_IIterator_1_Boolean
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static unsafe bool Init()
-        {
-            ABI.System.Collections.Generic.IEnumeratorMethods<bool, byte>.InitRcwHelper(&get_Current, &GetMany);
             return true;
         }
         private static bool Initialized { get; } = Init();

@@ -180,33 +180,6 @@ namespace WinRT.GenericTypeInstantiations
         }
         private static readonly bool Initialized = Init();
     }
-    internal static partial class Windows_Foundation_AsyncOperationCompletedHandler_1_Windows_Foundation_Uri
-    {
-        public static bool EnsureInitialized()
-        {
-            return Initialized;
-        }
-
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int
-        Do_Abi_Invoke(nint thisPtr, nint asyncInfo, Windows.Foundation.AsyncStatus asyncStatus)
-        {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Foundation_Uri.EnsureInitialized();
-            try
-            {
-                global::ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::System.Uri, nint>.Abi_Invoke(thisPtr, global::WinRT.MarshalInterface<Windows.Foundation.IAsyncOperation<global::System.Uri>>.FromAbi(asyncInfo), asyncStatus);
-            }
-            catch (global::System.Exception __ex)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__ex);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__ex);
-            }
-
-            return 0;
-        }
-
-        private static readonly bool Initialized = Init();
-    }
     internal static partial class Windows_Foundation_Collections_IIterable_1_WindowsUdk_Services_Sustainability_PowerGridIntensityData
     {
         public static bool EnsureInitialized()
@@ -244,90 +217,6 @@ namespace WinRT.GenericTypeInstantiations
         {
             return Initialized;
         }
-        private static readonly bool Initialized = Init();
-    }
-    internal static partial class Windows_Foundation_Collections_IIterable_1_Windows_UI_Input_Inking_Analysis_IInkAnalysisNode
-    {
-        public static bool EnsureInitialized()
-        {
-            return Initialized;
-        }
-
-        private static unsafe bool Init()
-        {
-            global::ABI.System.Collections.Generic.IEnumerableMethods<Windows.UI.Input.Inking.Analysis.IInkAnalysisNode, nint>.InitRcwHelper(&First);
-            return true;
-        }
-
-        private static readonly bool Initialized = Init();
-    }
-    internal static partial class Windows_Foundation_AsyncOperationCompletedHandler_1_Windows_Storage_Streams_IRandomAccessStream
-    {
-        public static bool EnsureInitialized()
-        {
-            return Initialized;
-        }
-
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int
-        Do_Abi_Invoke(nint thisPtr, nint asyncInfo, Windows.Foundation.AsyncStatus asyncStatus)
-        {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Storage_Streams_IRandomAccessStream.EnsureInitialized();
-            try
-            {
-                global::ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::Windows.Storage.Streams.IRandomAccessStream, nint>.Abi_Invoke(thisPtr, global::WinRT.MarshalInterface<Windows.Foundation.IAsyncOperation<global::Windows.Storage.Streams.IRandomAccessStream>>.FromAbi(asyncInfo), asyncStatus);
-            }
-            catch (global::System.Exception __ex)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__ex);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__ex);
-            }
-
-            return 0;
-        }
-
-        private static readonly bool Initialized = Init();
-    }
-    internal static partial class Windows_Foundation_Collections_IIterable_1_UInt32
-    {
-        public static bool EnsureInitialized()
-        {
-            return Initialized;
-        }
-
-        private static unsafe bool Init()
-        {
-            global::ABI.System.Collections.Generic.IEnumerableMethods<uint, uint>.InitRcwHelper(&First);
-            return true;
-        }
-
-        private static readonly bool Initialized = Init();
-    }
-    internal static partial class Windows_Foundation_AsyncOperationCompletedHandler_1_Windows_Foundation_Collections_IVectorView_1_Windows_Security_Credentials_WebAccount_
-    {
-        public static bool EnsureInitialized()
-        {
-            return Initialized;
-        }
-
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int
-        Do_Abi_Invoke(nint thisPtr, nint asyncInfo, Windows.Foundation.AsyncStatus asyncStatus)
-        {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Foundation_Collections_IVectorView_1_Windows_Security_Credentials_WebAccount_.EnsureInitialized();
-            try
-            {
-                global::ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::System.Collections.Generic.IReadOnlyList<Windows.Security.Credentials.WebAccount>, nint>.Abi_Invoke(thisPtr, global::WinRT.MarshalInterface<Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<Windows.Security.Credentials.WebAccount>>>.FromAbi(asyncInfo), asyncStatus);
-            }
-            catch (global::System.Exception __ex)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__ex);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__ex);
-            }
-
-            return 0;
-        }
-
         private static readonly bool Initialized = Init();
     }
     internal static partial class Windows_Foundation_AsyncOperationCompletedHandler_1_Windows_Foundation_Collections_IVectorView_1_WindowsUdk_ApplicationModel_DataTransfer_ClipboardHistoryItem_
@@ -407,48 +296,6 @@ namespace WinRT.GenericTypeInstantiations
         }
         private static readonly bool Initialized = Init();
     }
-    internal static partial class Windows_Foundation_AsyncOperationCompletedHandler_1_Boolean
-    {
-        public static bool EnsureInitialized()
-        {
-            return Initialized;
-        }
-
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int
-        Do_Abi_Invoke(nint thisPtr, nint asyncInfo, Windows.Foundation.AsyncStatus asyncStatus)
-        {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Boolean.EnsureInitialized();
-            try
-            {
-                global::ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<bool, byte>.Abi_Invoke(thisPtr, global::WinRT.MarshalInterface<Windows.Foundation.IAsyncOperation<bool>>.FromAbi(asyncInfo), asyncStatus);
-            }
-            catch (global::System.Exception __ex)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__ex);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__ex);
-            }
-
-            return 0;
-        }
-
-        private static readonly bool Initialized = Init();
-    }
-    internal static partial class Windows_Foundation_Collections_IIterator_1_String
-    {
-        public static bool EnsureInitialized()
-        {
-            return Initialized;
-        }
-
-        private static unsafe bool Init()
-        {
-            global::ABI.System.Collections.Generic.IEnumeratorMethods<string, nint>.InitRcwHelper(&get_Current, &GetMany);
-            return true;
-        }
-
-        private static readonly bool Initialized = Init();
-    }
     internal static partial class Windows_Foundation_AsyncOperationCompletedHandler_1_WindowsUdk_Services_Iris_IdentityTokensResult
     {
         public static bool EnsureInitialized()
@@ -491,48 +338,6 @@ namespace WinRT.GenericTypeInstantiations
             try
             {
                 global::ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::System.Collections.Generic.IReadOnlyList<WindowsUdk.Data.Text.TextSuggestionCandidate>, nint>.Abi_Invoke(thisPtr, global::WinRT.MarshalInterface<Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<WindowsUdk.Data.Text.TextSuggestionCandidate>>>.FromAbi(asyncInfo), asyncStatus);
-            }
-            catch (global::System.Exception __ex)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__ex);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__ex);
-            }
-
-            return 0;
-        }
-
-        private static readonly bool Initialized = Init();
-    }
-    internal static partial class Windows_Foundation_Collections_IIterator_1_Windows_UI_Input_Inking_InkStroke
-    {
-        public static bool EnsureInitialized()
-        {
-            return Initialized;
-        }
-
-        private static unsafe bool Init()
-        {
-            global::ABI.System.Collections.Generic.IEnumeratorMethods<Windows.UI.Input.Inking.InkStroke, nint>.InitRcwHelper(&get_Current, &GetMany);
-            return true;
-        }
-
-        private static readonly bool Initialized = Init();
-    }
-    internal static partial class Windows_Foundation_AsyncOperationCompletedHandler_1_Windows_Foundation_IReference_1_Boolean_
-    {
-        public static bool EnsureInitialized()
-        {
-            return Initialized;
-        }
-
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int
-        Do_Abi_Invoke(nint thisPtr, nint asyncInfo, Windows.Foundation.AsyncStatus asyncStatus)
-        {
-            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Foundation_IReference_1_Boolean_.EnsureInitialized();
-            try
-            {
-                global::ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<bool?, nint>.Abi_Invoke(thisPtr, global::WinRT.MarshalInterface<Windows.Foundation.IAsyncOperation<global::System.Nullable<bool>>>.FromAbi(asyncInfo), asyncStatus);
             }
             catch (global::System.Exception __ex)
             {

@@ -134,36 +134,6 @@ namespace WinRT.GenericTypeInstantiations
 }
 namespace WinRT.GenericTypeInstantiations
 {
-    internal static partial class Windows_Foundation_AsyncOperationCompletedHandler_1_Windows_Foundation_Collections_IVectorView_1_String_
-    {
-        public static bool EnsureInitialized()
-        {
-            return Initialized;
-        }
-
-        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static unsafe int Do_Abi_Invoke(nint thisPtr, nint asyncInfo, Windows.Foundation.AsyncStatus asyncStatus)
-        {
-            _ = Windows_Foundation_IAsyncOperation_1_Windows_Foundation_Collections_IVectorView_1_String_.EnsureInitialized();
-
-            try
-            {
-                ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::System.Collections.Generic.IReadOnlyList<string>, global::System.IntPtr>.Abi_Invoke(thisPtr, MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<string>>>.FromAbi(asyncInfo), asyncStatus);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                ExceptionHelpers.SetErrorInfo(__exception__);
-                return ExceptionHelpers.GetHRForException(__exception__);
-            }
-
-            return 0;
-        }
-
-        private static bool Initialized { get; } = Init();
-    }
-}
-namespace WinRT.GenericTypeInstantiations
-{
     internal static partial class Windows_Foundation_AsyncOperationWithProgressCompletedHandler_2_WindowsUdk_ApplicationModel_DataTransfer_ShareTargetInvokeResult__WindowsUdk_ApplicationModel_DataTransfer_ShareTargetInvokeProgress
     {
         public static bool EnsureInitialized()
@@ -247,24 +217,6 @@ namespace WinRT.GenericTypeInstantiations
             }
 
             return 0;
-        }
-
-        private static bool Initialized { get; } = Init();
-    }
-}
-namespace WinRT.GenericTypeInstantiations
-{
-    internal static partial class Windows_Foundation_Collections_IIterable_1_Windows_Foundation_Collections_IMapView_2_String__String_
-    {
-        public static bool EnsureInitialized()
-        {
-            return Initialized;
-        }
-
-        private static unsafe bool Init()
-        {
-            ABI.System.Collections.Generic.IEnumerableMethods<IReadOnlyDictionary<string, string>, nint>.InitRcwHelper(&First);
-            return true;
         }
 
         private static bool Initialized { get; } = Init();
@@ -534,24 +486,6 @@ namespace WinRT.GenericTypeInstantiations
         private static unsafe bool Init()
         {
             ABI.System.Collections.Generic.IEnumerableMethods<global::WindowsUdk.System.UserProfile.AccountSwitcherAction, nint>.InitRcwHelper(&First);
-            return true;
-        }
-
-        private static bool Initialized { get; } = Init();
-    }
-}
-namespace WinRT.GenericTypeInstantiations
-{
-    internal static partial class Windows_Foundation_Collections_IIterator_1_object
-    {
-        public static bool EnsureInitialized()
-        {
-            return Initialized;
-        }
-
-        private static unsafe bool Init()
-        {
-            ABI.System.Collections.Generic.IEnumeratorMethods<object, global::System.IntPtr>.InitRcwHelper(&get_Current, &GetMany);
             return true;
         }
 

@@ -1,0 +1,39 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Windows.Foundation;
+
+namespace WinRT.GenericTypeInstantiations
+{
+    internal static partial class Windows_Foundation_Collections_IIterable_1_Windows_Foundation_Collections_IMapView_2_String__String_
+    {
+        public static bool EnsureInitialized()
+        {
+            return Initialized;
+        }
+        private static unsafe bool Init()
+        {
+            ABI.System.Collections.Generic.IEnumerableMethods<IReadOnlyDictionary<string, string>, nint>.InitRcwHelper(&First);
+            return true;
+        }
+        private static unsafe global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.IReadOnlyDictionary<string, string>> First(global::WinRT.IObjectReference obj)
+        {
+            var ThisPtr = obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.IReadOnlyDictionary<string, string>>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.IReadOnlyDictionary<string, string>>>.DisposeAbi(__retval);
+            }
+        }
+        private static bool Initialized { get; } = Init();
+    }
+}

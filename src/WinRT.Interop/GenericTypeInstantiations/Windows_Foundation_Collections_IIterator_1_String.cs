@@ -1,0 +1,48 @@
+namespace WinRT.GenericTypeInstantiations
+{
+    internal static partial class Windows_Foundation_Collections_IIterator_1_String
+    {
+        public static bool EnsureInitialized()
+        {
+            return Initialized;
+        }
+        private static unsafe bool Init()
+        {
+            global::ABI.System.Collections.Generic.IEnumeratorMethods<string, nint>.InitRcwHelper(&get_Current, &GetMany);
+            return true;
+        }
+        private static unsafe string get_Current(global::WinRT.IObjectReference obj)
+        {
+            var ThisPtr = obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        private static unsafe uint GetMany(global::WinRT.IObjectReference obj, string[] items)
+        {
+            var ThisPtr = obj.ThisPtr;
+            uint __retval = default;
+            var __items = new global::System.IntPtr[items.Length];
+            fixed (global::System.IntPtr* __itemsPtr = __items)
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr*, uint*, int>**)ThisPtr)[9](ThisPtr, __items.Length, __itemsPtr, &__retval));
+            }
+            global::System.GC.KeepAlive(obj);
+            for (int i = 0; i < __retval; i++)
+            {
+                items[i] = global::WinRT.MarshalString.FromAbi(__items[i]);
+                global::WinRT.MarshalString.DisposeAbi(__items[i]);
+            }
+            return __retval;
+        }
+        private static readonly bool Initialized = Init();
+    }
+}

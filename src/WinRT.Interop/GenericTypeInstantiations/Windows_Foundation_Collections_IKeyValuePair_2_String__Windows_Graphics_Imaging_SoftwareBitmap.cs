@@ -1,0 +1,43 @@
+namespace WinRT.GenericTypeInstantiations
+{
+    internal static partial class Windows_Foundation_Collections_IKeyValuePair_2_String__Windows_Graphics_Imaging_SoftwareBitmap
+    {
+        public static bool EnsureInitialized() => Initialized;
+        private static unsafe bool Init()
+        {
+            ABI.System.Collections.Generic.KeyValuePairMethods<string, nint, global::Windows.Graphics.Imaging.SoftwareBitmap, nint>.InitRcwHelper(&get_Key, &get_Value);
+            return true;
+        }
+        private static unsafe string get_Key(global::WinRT.IObjectReference obj)
+        {
+            var ThisPtr = obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        private static unsafe global::Windows.Graphics.Imaging.SoftwareBitmap get_Value(global::WinRT.IObjectReference obj)
+        {
+            var ThisPtr = obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(obj);
+                return global::WinRT.MarshalInspectable<global::Windows.Graphics.Imaging.SoftwareBitmap>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Windows.Graphics.Imaging.SoftwareBitmap>.DisposeAbi(__retval);
+            }
+        }
+        private static bool Initialized { get; } = Init();
+    }
+}
