@@ -13,15 +13,6 @@ namespace WinRT.GenericTypeInstantiations
         private static bool Init() => true;
     }
 
-    internal static partial class Windows_Foundation_Collections_IVectorView_1_Windows_Storage_Search_SortEntry
-    {
-        public static bool EnsureInitialized() => Initialized;
-
-        private static bool Initialized { get; } = Init();
-
-        // no specialized helpers to register: WinRT.Runtime's generic Methods classes serve this instantiation with their own (non-AOT) helpers
-        private static bool Init() => true;
-    }
 
     internal static partial class Windows_Foundation_Collections_IVector_1_WindowsUdk_UI_MenuItem
     {
@@ -53,15 +44,6 @@ namespace WinRT.GenericTypeInstantiations
         private static bool Init() => true;
     }
 
-    internal static partial class Windows_Foundation_EventHandler_1_object
-    {
-        public static bool EnsureInitialized() => Initialized;
-
-        private static bool Initialized { get; } = Init();
-
-        // no specialized helpers to register: WinRT.Runtime's generic Methods classes serve this instantiation with their own (non-AOT) helpers
-        private static bool Init() => true;
-    }
 
     internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_FileExplorerCommandBarController__object
     {

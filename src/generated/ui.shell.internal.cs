@@ -8,6 +8,7 @@ namespace WinRT
     /// <summary>
     /// Event source for the typed events raised by 'WindowsUdk.UI.Shell.FileExplorerProgressIndicatorSource'.
     /// </summary>
+        private static readonly bool initialized;
 }
 #pragma warning restore 0169
 #pragma warning restore 0649

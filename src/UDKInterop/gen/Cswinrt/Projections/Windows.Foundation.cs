@@ -105,14 +105,6 @@ namespace WinRT.GenericTypeInstantiations
 }
 namespace WinRT.GenericTypeInstantiations
 {
-    internal static partial class Windows_Foundation_Collections_IVector_1_Windows_Foundation_Rect
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-    }
-}
-namespace WinRT.GenericTypeInstantiations
-{
     internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_ApplicationModel_DataTransfer_ShareTargetWatcher__object
     {
         public static bool EnsureInitialized() => Initialized;
@@ -420,19 +412,6 @@ namespace WinRT.GenericTypeInstantiations
 }
 namespace WinRT.GenericTypeInstantiations
 {
-    internal static partial class Windows_Foundation_IAsyncOperation_1_String
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-        private unsafe static bool Init()
-        {
-            ABI.Windows.Foundation.IAsyncOperationMethods<global::System.String, global::System.IntPtr>.InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
-            return true;
-        }
-    }
-}
-namespace WinRT.GenericTypeInstantiations
-{
     internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_System_Profile_SystemSettingEntryPointIndex__object
     {
         public static bool EnsureInitialized() => Initialized;
@@ -538,27 +517,6 @@ namespace WinRT.GenericTypeInstantiations
     {
         public static bool EnsureInitialized() => Initialized;
         private static bool Initialized { get; } = Init();
-    }
-}
-namespace WinRT.GenericTypeInstantiations
-{
-    internal static partial class Windows_Foundation_Collections_IVectorView_1_Windows_UI_WindowId
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-    }
-}
-namespace WinRT.GenericTypeInstantiations
-{
-    internal static partial class Windows_Foundation_IAsyncOperation_1_Windows_Storage_Streams_IRandomAccessStreamWithContentType
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-        private unsafe static bool Init()
-        {
-            ABI.Windows.Foundation.IAsyncOperationMethods<global::Windows.Storage.Streams.IRandomAccessStreamWithContentType, global::System.IntPtr>.InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
-            return true;
-        }
     }
 }
 namespace WinRT.GenericTypeInstantiations
