@@ -1,45 +1,4 @@
 namespace WinRT
 {
-    internal sealed partial class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_FileExplorerNavigationController__object_ : ABI.WinRT.Interop.EventSource<Windows.Foundation.TypedEventHandler<WindowsUdk.UI.Shell.FileExplorerNavigationController, object>>
-    {
-        internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_FileExplorerNavigationController__object_(WinRT.IObjectReference obj, delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, WinRT.EventRegistrationToken*, int> addHandler, delegate* unmanaged[Stdcall]<global::System.IntPtr, WinRT.EventRegistrationToken, int> removeHandler, int index) : base(obj, addHandler, removeHandler, index)
-        {
-            _ = initialized;
-        }
-
-        protected override WinRT.ObjectReferenceValue CreateMarshaler(Windows.Foundation.TypedEventHandler<WindowsUdk.UI.Shell.FileExplorerNavigationController, object> handler)
-        {
-            return ABI.Windows.Foundation.TypedEventHandler<WindowsUdk.UI.Shell.FileExplorerNavigationController, object>.CreateMarshaler2(handler);
-        }
-
-        protected override ABI.WinRT.Interop.EventSourceState<Windows.Foundation.TypedEventHandler<WindowsUdk.UI.Shell.FileExplorerNavigationController, object>> CreateEventSourceState()
-        {
-            return new EventState(ObjectReference.ThisPtr, Index);
-        }
-
-        static _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_FileExplorerNavigationController__object_()
-        {
-            initialized = GenericTypeInstantiations.Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_FileExplorerNavigationController__object.EnsureInitialized();
-        }
-        private sealed class EventState : ABI.WinRT.Interop.EventSourceState<Windows.Foundation.TypedEventHandler<WindowsUdk.UI.Shell.FileExplorerNavigationController, object>>
-        {
-            public EventState(nint obj, int index) : base(obj, index)
-            {
-            }
-
-            protected override Windows.Foundation.TypedEventHandler<WindowsUdk.UI.Shell.FileExplorerNavigationController, object> GetEventInvoke()
-            {
-                return new Windows.Foundation.TypedEventHandler<WindowsUdk.UI.Shell.FileExplorerNavigationController, object>((global::WindowsUdk.UI.Shell.FileExplorerNavigationController sender, object args) =>
-                {
-                    Windows.Foundation.TypedEventHandler<WindowsUdk.UI.Shell.FileExplorerNavigationController, object> invoke = TargetDelegate;
-                    if (invoke is null)
-                    {
-                        return;
-                    }
-                    invoke(sender, args);
-                }
-                );
-            }
-        }
-    }
+        private static readonly bool initialized;
 }

@@ -40,33 +40,6 @@ namespace WinRT.GenericTypeInstantiations
 {
     using global::System;
 
-    internal static partial class @Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Networking_NetworkUIManager__WindowsUdk_UI_Networking_NetworkUIManagerAirplaneModeChangedEventArgs
-    {
-        public static unsafe bool EnsureInitialized() { return Initialized; }
-        private static bool Initialized { get; } = Init();
-
-        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_Invoke(IntPtr thisPtr, IntPtr sender, IntPtr args)
-        {
-            try
-            {
-                TypedEventHandlerMethods<WindowsUdk.UI.Networking.NetworkUIManager, nint, WindowsUdk.UI.Networking.NetworkUIManagerAirplaneModeChangedEventArgs, nint>.Abi_Invoke(thisPtr, ABI.WindowsUdk.UI.Networking.NetworkUIManager.FromAbi(sender), ABI.WindowsUdk.UI.Networking.NetworkUIManagerAirplaneModeChangedEventArgs.FromAbi(args));
-            }
-            catch (Exception __exception__)
-            {
-                ExceptionHelpers.SetErrorInfo(__exception__);
-                return ExceptionHelpers.GetHRForException(__exception__);
-            }
-
-            return 0;
-        }
-    }
-}
-
-namespace WinRT.GenericTypeInstantiations
-{
-    using global::System;
-
     internal static partial class @Windows_Foundation_Collections_IVectorView_1_WindowsUdk_System_A9Settings_A9CaptureResourcePolicy
     {
         public static unsafe bool EnsureInitialized() { return Initialized; }
@@ -485,27 +458,6 @@ namespace WinRT.GenericTypeInstantiations
 {
     using global::System;
 
-    internal static partial class @Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Input_Text_TextServicesSettings__WindowsUdk_UI_Input_Text_IsVersion3OverrideActiveChangedEventArgs
-    {
-        public static unsafe bool EnsureInitialized() { return Initialized; }
-        private static bool Initialized { get; } = Init();
-
-        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_Invoke(IntPtr thisPtr, IntPtr sender, IntPtr args)
-        {
-            try
-            {
-                TypedEventHandlerMethods<WindowsUdk.UI.Input.Text.TextServicesSettings, nint, WindowsUdk.UI.Input.Text.IsVersion3OverrideActiveChangedEventArgs, nint>.Abi_Invoke(thisPtr, ABI.WindowsUdk.UI.Input.Text.TextServicesSettings.FromAbi(sender), ABI.WindowsUdk.UI.Input.Text.IsVersion3OverrideActiveChangedEventArgs.FromAbi(args));
-            }
-            catch (Exception __exception__)
-            {
-                ExceptionHelpers.SetErrorInfo(__exception__);
-                return ExceptionHelpers.GetHRForException(__exception__);
-            }
-
-            return 0;
-        }
-    }
 }
 
 namespace WinRT.GenericTypeInstantiations
@@ -537,17 +489,6 @@ namespace WinRT.GenericTypeInstantiations
     using ABI.System.Collections.Generic;
     using ABI.WindowsUdk.UI.Input.Text;
 
-    internal static partial class @Windows_Foundation_Collections_IIterable_1_WindowsUdk_UI_Input_Text_TextInputKeyFilter
-    {
-        public static unsafe bool EnsureInitialized() { return Initialized; }
-        private static bool Initialized { get; } = Init();
-
-        private static unsafe bool Init()
-        {
-            ABI.System.Collections.Generic.IEnumerableMethods<WindowsUdk.UI.Input.Text.TextInputKeyFilter, nint>.InitRcwHelper(&First);
-            return true;
-        }
-    }
 }
 
 namespace WinRT.GenericTypeInstantiations
@@ -578,33 +519,6 @@ namespace WinRT.GenericTypeInstantiations
         {
             ABI.Windows.Foundation.IAsyncOperationMethods<WindowsUdk.AI.MachineLearning.WisePredictor, nint>.InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
             return true;
-        }
-    }
-}
-
-namespace WinRT.GenericTypeInstantiations
-{
-    using global::System;
-
-    internal static partial class @Windows_Foundation_TypedEventHandler_2_WindowsUdk_ApplicationModel_OnScreenInput_OnScreenShapeWritingState__object
-    {
-        public static unsafe bool EnsureInitialized() { return Initialized; }
-        private static bool Initialized { get; } = Init();
-
-        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_Invoke(IntPtr thisPtr, IntPtr sender, IntPtr args)
-        {
-            try
-            {
-                TypedEventHandlerMethods<WindowsUdk.ApplicationModel.OnScreenInput.OnScreenShapeWritingState, nint, object, nint>.Abi_Invoke(thisPtr, ABI.WindowsUdk.ApplicationModel.OnScreenInput.OnScreenShapeWritingState.FromAbi(sender), MarshalInspectable<object>.FromAbi(args));
-            }
-            catch (Exception __exception__)
-            {
-                ExceptionHelpers.SetErrorInfo(__exception__);
-                return ExceptionHelpers.GetHRForException(__exception__);
-            }
-
-            return 0;
         }
     }
 }

@@ -20,6 +20,16 @@ namespace WindowsUdk.UI.Shell
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
         global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ITaskbarModel2;
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ITaskbarModel3;
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ITaskbarModel4;
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ITaskbarModel5;
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ITaskbarModel6;
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ITaskbarModel7;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ITaskbarModelStatics;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ITaskbarModel => _inner;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_ITaskbarModel2()
         {
@@ -109,11 +119,11 @@ namespace WindowsUdk.UI.Shell
             return _additionalTypeData;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
-        public global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Shell.MenuItem>> GetStartButtonMenuItemsAsync()
+        public global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.MenuItem>> GetStartButtonMenuItemsAsync()
         {
             return global::ABI.WindowsUdk.UI.Shell.ITaskbarModelMethods.GetStartButtonMenuItemsAsync(_objRef_global__WindowsUdk_UI_Shell_ITaskbarModel);
         }
-        public global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Shell.MenuItem>> GetStartButtonMenuItemsAsync(global::WindowsUdk.UI.Shell.MenuItemGetOptions options)
+        public global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.MenuItem>> GetStartButtonMenuItemsAsync(global::WindowsUdk.UI.MenuItemGetOptions options)
         {
             return global::ABI.WindowsUdk.UI.Shell.ITaskbarModelMethods.GetStartButtonMenuItemsAsync(_objRef_global__WindowsUdk_UI_Shell_ITaskbarModel, options);
         }

@@ -1,0 +1,5 @@
+#pragma warning disable CS0169
+namespace WinRT.GenericTypeInstantiations
+{
+
+}
