@@ -135,6 +135,18 @@ namespace ABI.WindowsUdk.Management.Update
         }
 
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IExperimentalFeature()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Management.Update.IExperimentalFeature), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 7);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, uint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_FeatureId_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Name_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_Description_2;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.Management.Update.ExperimentalFeatureState*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_State_3;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.Management.Update.ExperimentalFeatureState, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_put_State_4;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_get_RebootRequired_5;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_HasError_6;
+        }
     }
 
 #if EMBED

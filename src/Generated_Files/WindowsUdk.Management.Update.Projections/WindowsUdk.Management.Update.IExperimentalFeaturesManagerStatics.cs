@@ -40,6 +40,13 @@ namespace ABI.WindowsUdk.Management.Update
         }
 
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IExperimentalFeaturesManagerStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Management.Update.IExperimentalFeaturesManagerStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_IsSupported_0;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.System.ShutdownKind, global::ABI.System.TimeSpan, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_BeginShutdown_1;
+        }
     }
 
 #if EMBED

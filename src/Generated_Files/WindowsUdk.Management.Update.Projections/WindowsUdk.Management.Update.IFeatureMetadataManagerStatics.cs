@@ -100,6 +100,7 @@ namespace WindowsUdk.Management.Update
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("6A80AEAF-53CE-5C83-921F-A417EF05CD09")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Management.Update.IFeatureMetadataManagerStatics))]
     internal interface IFeatureMetadataManagerStatics
     {
         global::WindowsUdk.Management.Update.FeatureMetadata GetFeatureProperties(uint featureId);

@@ -77,6 +77,7 @@ namespace WindowsUdk.System.A9Settings
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("64D3E841-56A6-532F-805E-1230C2C22EBB")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension4))]
     public interface IAutomatedCaptureControllerExtension4
     {
         void RemoveA9CaptureExclusion(global::Windows.UI.WindowId windowId, global::WindowsUdk.System.A9Settings.A9CaptureExclusion exclusion);

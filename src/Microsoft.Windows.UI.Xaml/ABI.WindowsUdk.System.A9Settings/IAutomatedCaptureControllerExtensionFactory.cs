@@ -43,6 +43,7 @@ namespace WindowsUdk.System.A9Settings
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("2A01E011-0A2B-53DF-AA89-270303B2FA28")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtensionFactory))]
     internal interface IAutomatedCaptureControllerExtensionFactory
     {
     }

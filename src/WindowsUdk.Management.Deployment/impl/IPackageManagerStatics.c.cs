@@ -10,6 +10,13 @@ namespace ABI.WindowsUdk.Management.Deployment
     internal unsafe interface IPackageManagerStatics : global::WindowsUdk.Management.Deployment.IPackageManagerStatics
     {
         public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        unsafe static IPackageManagerStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Management.Deployment.IPackageManagerStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_FindDefaultUndockedPackage_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_FindAssetReferencePath_1;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_FindDefaultUndockedPackage_0(global::System.IntPtr thisPtr, global::System.IntPtr* result)

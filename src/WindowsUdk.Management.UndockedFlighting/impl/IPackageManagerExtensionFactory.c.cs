@@ -29,6 +29,7 @@ namespace WindowsUdk.Management.UndockedFlighting
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("85865B9E-904C-5919-BCC7-4DD638BB980D")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Management.UndockedFlighting.IPackageManagerExtensionFactory))]
     internal interface IPackageManagerExtensionFactory
     {
     }

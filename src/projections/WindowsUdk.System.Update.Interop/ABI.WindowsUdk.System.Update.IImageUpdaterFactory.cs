@@ -72,6 +72,7 @@ namespace WindowsUdk.System.Update
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("1700F5EB-DD7C-5E52-8A9E-B315AEBE90F6")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.Update.IImageUpdaterFactory))]
     internal interface IImageUpdaterFactory
     {
         global::WindowsUdk.System.Update.ImageUpdater CreateInstance(string clientId);

@@ -76,6 +76,7 @@ namespace WindowsUdk.System.Update
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("62C86F14-0AA9-5E5E-98E5-5ED889CFD28D")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.Update.IReserveManagerStatics))]
     internal interface IReserveManagerStatics
     {
         global::WindowsUdk.System.Update.ReserveManager Get(string clientId, string correlationVector);

@@ -39,6 +39,13 @@ namespace ABI.WindowsUdk.System.Profile
     interface ISettingBoolean : global::WindowsUdk.System.Profile.ISettingBoolean
     {
         public static readonly new IntPtr AbiToProjectionVftablePtr;
+        unsafe static ISettingBoolean()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.Profile.ISettingBoolean), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetValue_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_SetValue_1;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetValue_0(IntPtr thisPtr, byte* result)
         {

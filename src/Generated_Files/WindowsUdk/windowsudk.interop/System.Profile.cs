@@ -322,6 +322,7 @@ namespace WindowsUdk.System.Profile
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("DDB13022-87BD-5CCA-8360-61E25FE978AF")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.Profile.ISystemSettingStatics))]
     internal interface ISystemSettingStatics
     {
         global::WindowsUdk.System.Profile.SettingBoolean CreateBoolean(string id);

@@ -26,6 +26,12 @@ namespace ABI.WindowsUdk.System.Profile
         }
 
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ISystemSettingEntryPoint2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.Profile.ISystemSettingEntryPoint2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Rank_0;
+        }
     }
 
     public static class ISystemSettingEntryPoint2Methods

@@ -29,6 +29,7 @@ namespace WindowsUdk.Foundation
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("6E0E35F6-DEFF-5402-A556-3B52D967E4E9")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Foundation.IComponentExtension))]
     public interface IComponentExtension
     {
     }

@@ -29,6 +29,7 @@ namespace WindowsUdk.Foundation
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("A1BCD932-F686-5865-8911-6082932DB0BF")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Foundation.IComponentExtensionFactory))]
     internal interface IComponentExtensionFactory
     {
     }

@@ -9,6 +9,12 @@ namespace ABI.WindowsUdk.Foundation
     internal interface IComponentExtensionStatics : global::WindowsUdk.Foundation.IComponentExtensionStatics
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IComponentExtensionStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Foundation.IComponentExtensionStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint, IntPtr, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_Configure_0;
+        }
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
         private static int Do_Abi_Configure_0(IntPtr thisPtr, uint uniqueId, IntPtr uniqueInterface)
         {

@@ -9,6 +9,13 @@ namespace ABI.WindowsUdk.Foundation.Metadata
     internal interface IApiInformationStatics : global::WindowsUdk.Foundation.Metadata.IApiInformationStatics
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IApiInformationStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Foundation.Metadata.IApiInformationStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, ushort, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_IsApiContractPresent_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, ushort, ushort, byte*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_IsApiContractPresent_1;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
         private static unsafe int Do_Abi_IsApiContractPresent_0(global::System.IntPtr thisPtr, global::System.IntPtr contractName, ushort majorVersion, byte* result)
         {

@@ -45,6 +45,7 @@ namespace WindowsUdk.System.A9Settings
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("B68D9CB3-DECE-5D5A-9C48-FF3E7C6EF0CD")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.A9Settings.IContextEngineExtension))]
     public interface IContextEngineExtension
     {
         global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.System.A9Settings.A9Snapshot> GetRecentSnapshotAsync(uint imageWidth, uint imageHeight);

@@ -25,6 +25,7 @@ namespace WindowsUdk.System.A9Settings
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("FD363DC8-596E-5E7D-AFA6-329419909451")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.A9Settings.IContextEngineExtensionFactory))]
     internal interface IContextEngineExtensionFactory
     {
     }

@@ -44,6 +44,7 @@ namespace WindowsUdk.System.A9Settings
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("CCBE9C31-9573-58C4-AADE-470D89ED000D")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.A9Settings.IContextEngineExtensionStatics))]
     internal interface IContextEngineExtensionStatics
     {
         global::WindowsUdk.System.A9Settings.ContextEngineExtension GetDefault();

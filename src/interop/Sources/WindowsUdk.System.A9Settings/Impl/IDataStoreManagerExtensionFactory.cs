@@ -25,6 +25,7 @@ namespace WindowsUdk.System.A9Settings
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("D58F5760-8F26-580F-ADB2-449C59BFA4FC")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.A9Settings.IDataStoreManagerExtensionFactory))]
     internal interface IDataStoreManagerExtensionFactory
     {
     }

@@ -44,6 +44,7 @@ namespace WindowsUdk.System.A9Settings
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("1E7FC1EB-84A6-59CF-B2BB-8943DEB5C05C")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.A9Settings.IDataStoreManagerExtensionStatics))]
     internal interface IDataStoreManagerExtensionStatics
     {
         global::WindowsUdk.System.A9Settings.DataStoreManagerExtension GetDefault();

@@ -8,6 +8,13 @@ namespace ABI.WindowsUdk.Health.TestInProduction
     internal interface IDynamicTipTest2 : global::WindowsUdk.Health.TestInProduction.IDynamicTipTest2
     {
         static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        unsafe static IDynamicTipTest2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Health.TestInProduction.IDynamicTipTest2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.Health.TestInProduction.TestLifetime*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Lifetime_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.Health.TestInProduction.TestLifetime, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Lifetime_1;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         unsafe private static int Do_Abi_put_Lifetime_1(global::System.IntPtr thisPtr, global::WindowsUdk.Health.TestInProduction.TestLifetime value)
         {

@@ -141,6 +141,19 @@ namespace ABI.WindowsUdk.Health.TestInProduction
     internal interface IDynamicTipTest4 : global::WindowsUdk.Health.TestInProduction.IDynamicTipTest4
     {
         public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        unsafe static IDynamicTipTest4()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Health.TestInProduction.IDynamicTipTest4), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 8);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.UInt16, global::System.IntPtr, byte, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_SetFlagValueWithBoolean_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.UInt16, global::System.IntPtr, int, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_SetFlagValueWithInt32_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.UInt16, global::System.IntPtr, double, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_SetFlagValueWithDouble_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.UInt16, global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_SetFlagValueWithString_3;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.UInt16, global::System.IntPtr, byte, byte, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_SetFlagValueIfWithBoolean_4;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.UInt16, global::System.IntPtr, int, byte, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_SetFlagValueIfWithInt32_5;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.UInt16, global::System.IntPtr, double, byte, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_SetFlagValueIfWithDouble_6;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.UInt16, global::System.IntPtr, global::System.IntPtr, byte, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_SetFlagValueIfWithString_7;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         unsafe private static int Do_Abi_SetFlagValueWithBoolean_0(global::System.IntPtr thisPtr, global::System.UInt16 reason, global::System.IntPtr reason_name, byte value)

@@ -21,6 +21,12 @@ namespace ABI.WindowsUdk.Health.TestInProduction
     internal interface ITestInProductionManagerStatics : global::WindowsUdk.Health.TestInProduction.ITestInProductionManagerStatics
     {
         static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        unsafe static ITestInProductionManagerStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Health.TestInProduction.ITestInProductionManagerStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_PersistCachedTestResults_0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         unsafe private static int Do_Abi_PersistCachedTestResults_0(global::System.IntPtr thisPtr)

@@ -33,6 +33,12 @@ namespace ABI.WindowsUdk.System.Profile
     interface IIntegratedServicesGeographicRegionPoliciesStatics6 : global::WindowsUdk.System.Profile.IIntegratedServicesGeographicRegionPoliciesStatics6
     {
         public static readonly new IntPtr AbiToProjectionVftablePtr;
+        unsafe static IIntegratedServicesGeographicRegionPoliciesStatics6()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.Profile.IIntegratedServicesGeographicRegionPoliciesStatics6), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_IsCopilotOcrContextEnabled_0;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_IsCopilotOcrContextEnabled_0(IntPtr thisPtr, byte* value)
         {

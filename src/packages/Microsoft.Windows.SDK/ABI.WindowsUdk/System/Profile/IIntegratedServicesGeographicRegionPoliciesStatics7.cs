@@ -41,6 +41,13 @@ namespace ABI.WindowsUdk.System.Profile
     interface IIntegratedServicesGeographicRegionPoliciesStatics7 : global::WindowsUdk.System.Profile.IIntegratedServicesGeographicRegionPoliciesStatics7
     {
         public static readonly new IntPtr AbiToProjectionVftablePtr;
+        unsafe static IIntegratedServicesGeographicRegionPoliciesStatics7()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.Profile.IIntegratedServicesGeographicRegionPoliciesStatics7), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_IsCopilotAvailableForPreInstall_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_CanPinOrInstallCopilotInLCUUpdate_1;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_CanPinOrInstallCopilotInLCUUpdate_1(IntPtr thisPtr, byte* value)
         {

@@ -33,6 +33,12 @@ namespace ABI.WindowsUdk.System.Profile
     interface IIntegratedServicesGeographicRegionPoliciesStatics8 : global::WindowsUdk.System.Profile.IIntegratedServicesGeographicRegionPoliciesStatics8
     {
         public static readonly new IntPtr AbiToProjectionVftablePtr;
+        unsafe static IIntegratedServicesGeographicRegionPoliciesStatics8()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.Profile.IIntegratedServicesGeographicRegionPoliciesStatics8), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_IsOneDriveKnownFolderMoveOfferRateLimited_0;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_IsOneDriveKnownFolderMoveOfferRateLimited_0(IntPtr thisPtr, byte* value)
         {

@@ -877,6 +877,7 @@ namespace WindowsUdk.System
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("F7C24C85-9389-5C7A-9D63-B2F4FDCCCC73")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.IUserStatics))]
     internal interface IUserStatics
     {
         global::WindowsUdk.System.User Current();
@@ -887,6 +888,7 @@ namespace WindowsUdk.System
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("92807F17-47AF-5921-B7FB-E9166EA7D0CF")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.IShutdownManagerStatics))]
     internal interface IShutdownManagerStatics
     {
         global::WindowsUdk.System.ShutdownManager CreateForWebSignIn();

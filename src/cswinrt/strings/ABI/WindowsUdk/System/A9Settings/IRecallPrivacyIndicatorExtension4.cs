@@ -40,6 +40,13 @@ namespace ABI.WindowsUdk.System.A9Settings
     internal interface IRecallPrivacyIndicatorExtension4 : global::WindowsUdk.System.A9Settings.IRecallPrivacyIndicatorExtension4
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IRecallPrivacyIndicatorExtension4()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.A9Settings.IRecallPrivacyIndicatorExtension4), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.UI.WindowId, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_Pause_0;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.UI.WindowId, global::ABI.System.DateTimeOffset, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_PauseUntil_1;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_Pause_0(nint thisPtr, global::Windows.UI.WindowId windowId)
         {

@@ -31,6 +31,7 @@ namespace WindowsUdk.System.A9Settings
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("F850C331-CE3C-5FF4-8145-1F309472591C")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.A9Settings.IRecallPrivacyIndicatorExtensionFactory))]
     internal interface IRecallPrivacyIndicatorExtensionFactory
     {
     }

@@ -65,6 +65,7 @@ namespace WindowsUdk.System.A9Settings
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("6C086224-81D0-5033-884E-D139EB478070")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.A9Settings.IRecallPrivacyIndicatorExtensionStatics))]
     internal interface IRecallPrivacyIndicatorExtensionStatics
     {
         global::WindowsUdk.System.A9Settings.RecallPrivacyIndicatorExtension GetDefault();

@@ -1,0 +1,72 @@
+using System;
+using System.Linq;
+using WindowsUdk.Foundation.Metadata;
+using WindowsUdk.Management.Update;
+using WindowsUdk.System;
+using WindowsUdk.System.Profile;
+using WindowsUdk.System.Update;
+using WindowsUdkStandIn;
+using Xunit;
+
+namespace InteropTests;
+
+public class SystemTests
+{
+    [Fact]
+    public void System_profile_update_and_management_job()
+    {
+        // Statics with arguments: a string and integers cross, a bool comes back.
+        Assert.False(ApiInformation.IsApiContractPresent("WindowsUdk.Foundation.UniversalApiContract", 2));
+        Assert.Equal(new object[] { "WindowsUdk.Foundation.UniversalApiContract", (ushort)2 },
+            StandInHost.CallsTo("WindowsUdk.Foundation.Metadata.ApiInformation").Last(c => c.Member == "IsApiContractPresent").Args);
+        Assert.False(HardwareRequirements.MeetsRequirement(default));
+        Assert.False(Launcher.IsLaunchEmailInOutlookSupported());
+        Assert.Equal("", KnownActivationProperties.ActivationType);
+
+        // A factory constructor, an instance event raised by the host, and a property put and read back.
+        var updater = new ImageUpdater("client-1");
+        Assert.Equal("client-1", StandInHost.CallsTo("WindowsUdk.System.Update.ImageUpdater").Last(c => c.Member == "CreateInstance").Args[0]);
+        ImageUpdater sender = null;
+        updater.ProgressChanged += (s, e) => sender = s;
+        Assert.Equal(1, StandInHost.Raise(updater, "ProgressChanged", updater, null));
+        Assert.Equal(updater, sender);
+        Assert.NotNull(updater.Progress);
+
+        ShutdownManager shutdown = ShutdownManager.CreateForStartMenu();
+        int requested = 0;
+        shutdown.UIRequested += (s, e) => requested++;
+        Assert.Equal(1, StandInHost.Raise(shutdown, "UIRequested", shutdown, null));
+        Assert.Equal(1, requested);
+
+        ExperimentalFeature feature = StandInHost.Create<ExperimentalFeature>();
+        feature.State = ExperimentalFeatureState.Enabled;
+        Assert.Equal(ExperimentalFeatureState.Enabled, feature.State);
+
+        Assert.NotNull(ReserveManager.Get("client-1", "cv"));
+        Assert.NotNull(SystemSetting.CreateBoolean("setting.id"));
+    }
+
+    [Fact]
+    public void Error_HRESULT_from_a_static_a_factory_and_an_event_subscription_surface_as_exceptions()
+    {
+        using (StandInHost.Fail("WindowsUdk.System.Launcher", "IsLaunchEmailInOutlookSupported", unchecked((int)0x80070005))) // E_ACCESSDENIED
+            Assert.Throws<UnauthorizedAccessException>(() => Launcher.IsLaunchEmailInOutlookSupported());
+        using (StandInHost.Fail("WindowsUdk.System.Update.ImageUpdater", "CreateInstance", unchecked((int)0x80070057))) // E_INVALIDARG
+            Assert.Throws<ArgumentException>(() => new ImageUpdater("client-2"));
+        ShutdownManager shutdown = ShutdownManager.CreateForLogon();
+        using (StandInHost.Fail("WindowsUdk.System.ShutdownManager", "add_UIRequested", unchecked((int)0x80004005))) // E_FAIL
+            Assert.Equal(unchecked((int)0x80004005), Assert.ThrowsAny<Exception>(() => shutdown.UIRequested += (s, e) => { }).HResult);
+    }
+
+    [Fact]
+    public void Null_string_argument_and_null_error_cross_the_ABI_and_overloads_take_their_own_slots()
+    {
+        Assert.False(ApiInformation.IsApiContractPresent(null, 1, 3));
+        Assert.Equal(new object[] { "", (ushort)1, (ushort)3 },
+            StandInHost.CallsTo("WindowsUdk.Foundation.Metadata.ApiInformation").Last(c => c.Member == "IsApiContractPresent").Args);
+
+        ImageOperationResult result = StandInHost.Create<ImageOperationResult>();
+        Assert.Null(result.ExtendedError);
+        Assert.False(result.Succeeded);
+    }
+}
