@@ -27,6 +27,7 @@ namespace ABI.WindowsUdk.Management.Update
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Properties_1(nint thisPtr, nint* value)
         {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IMapView_2_String__String.EnsureInitialized();
             global::System.Collections.Generic.IReadOnlyDictionary<string, string> __value = default;
             *value = default;
 

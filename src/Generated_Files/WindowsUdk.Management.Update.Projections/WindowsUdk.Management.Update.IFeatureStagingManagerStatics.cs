@@ -8,6 +8,7 @@ namespace ABI.WindowsUdk.Management.Update
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_StageCloudFeatureConfigurationsAsync_0(nint thisPtr, nint ctacOverrides, nint* operation)
         {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Boolean.EnsureInitialized();
             global::Windows.Foundation.IAsyncOperation<bool> __operation = default;
             *operation = default;
 
@@ -27,6 +28,7 @@ namespace ABI.WindowsUdk.Management.Update
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_StagePersistentCloudFeatureConfigurationsAsync_1(nint thisPtr, nint* operation)
         {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Boolean.EnsureInitialized();
             global::Windows.Foundation.IAsyncOperation<bool> __operation = default;
             *operation = default;
 

@@ -15,6 +15,7 @@ namespace ABI.WindowsUdk.Storage
         [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
         private static unsafe int Do_Abi_GetFileForReadAsync_0(nint thisPtr, nint path, nint* operation)
         {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Storage_StorageFile.EnsureInitialized();
             *operation = default;
             try
             {
@@ -33,6 +34,7 @@ namespace ABI.WindowsUdk.Storage
         [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
         private static unsafe int Do_Abi_GetFileStreamForReadAsUserAsync_1(nint thisPtr, nint user, nint path, nint* operation)
         {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Storage_Streams_IRandomAccessStream.EnsureInitialized();
             *operation = default;
             try
             {

@@ -28,6 +28,7 @@ namespace ABI.WindowsUdk.Storage.Provider
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetWebAccountsNeedingAccountSyncConsent_0(nint thisPtr, nint* result)
         {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_Windows_Security_Credentials_WebAccount.EnsureInitialized();
             IReadOnlyList<global::Windows.Security.Credentials.WebAccount> __result = default;
             *result = default;
 

@@ -88,6 +88,7 @@ namespace ABI.WindowsUdk.Storage.Provider
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_InvolvedAccounts_1(nint thisPtr, nint* value)
         {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_Windows_Security_Credentials_WebAccount.EnsureInitialized();
             IReadOnlyList<global::Windows.Security.Credentials.WebAccount> __value = default;
             *value = default;
 
@@ -107,6 +108,7 @@ namespace ABI.WindowsUdk.Storage.Provider
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_SilentTokenRetrievalFailedAccounts_2(nint thisPtr, nint* value)
         {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_Windows_Security_Credentials_WebAccount.EnsureInitialized();
             IReadOnlyList<global::Windows.Security.Credentials.WebAccount> __value = default;
             *value = default;
 

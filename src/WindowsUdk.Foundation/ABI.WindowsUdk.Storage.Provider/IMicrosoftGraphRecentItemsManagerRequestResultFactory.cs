@@ -51,6 +51,7 @@ namespace ABI.WindowsUdk.Storage.Provider
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_CreateInstance_0(nint thisPtr, byte succeeded, nint involvedAccounts, nint silentTokenRetrievalFailedAccounts, global::ABI.System.Exception extendedError, nint* value)
         {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_Windows_Security_Credentials_WebAccount.EnsureInitialized();
             global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult __value = default;
             *value = default;
 

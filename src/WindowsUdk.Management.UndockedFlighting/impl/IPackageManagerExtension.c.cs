@@ -100,6 +100,7 @@ namespace ABI.WindowsUdk.Management.UndockedFlighting
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_ReportRolloutCompleted_4(global::System.IntPtr thisPtr, global::System.IntPtr featureIds)
         {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_UInt32.EnsureInitialized();
             try
             {
                 global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Management.UndockedFlighting.IPackageManagerExtension>(thisPtr).ReportRolloutCompleted(global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<uint>>.FromAbi(featureIds));

@@ -100,6 +100,7 @@ namespace ABI.WindowsUdk.Management.Update
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_SyncAsync_4(global::System.IntPtr thisPtr, global::System.IntPtr* operation)
         {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Boolean.EnsureInitialized();
             global::Windows.Foundation.IAsyncOperation<bool> __operation = default;
             *operation = default;
             try

@@ -171,6 +171,7 @@ namespace ABI.WindowsUdk.System.Update
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         unsafe private static int Do_Abi_StageUpdateAsync_0(nint thisPtr, global::WindowsUdk.System.Update.StageUpdateOptions flags, nint packagePaths, nint correlationVector, nint* operation)
         {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IIterable_1_String.EnsureInitialized();
             global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.System.Update.ImageOperationResult> __result = default;
             *operation = default;
             try

@@ -57,6 +57,7 @@ namespace ABI.WindowsUdk.System.Profile
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_CreateBoolean_0(IntPtr thisPtr, IntPtr id, IntPtr* result)
         {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Guid.EnsureInitialized();
             global::WindowsUdk.System.Profile.SettingBoolean __result = default;
             *result = default;
             try

@@ -131,6 +131,7 @@ namespace ABI.WindowsUdk.System.A9Settings
         }
         public static unsafe string get_TileId(global::WinRT.IObjectReference _obj)
         {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_Windows_UI_WindowId.EnsureInitialized();
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
             try

@@ -295,6 +295,7 @@ namespace ABI.WindowsUdk.Storage
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_LoadAssetAsync_0(nint thisPtr, nint assetId, global::WindowsUdk.Storage.CloudStoreDataOptions loadOptions, nint* operation)
         {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Storage_Streams_IRandomAccessStream.EnsureInitialized();
 
             global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.Streams.IRandomAccessStream> __operation = default;
             *operation = default;
@@ -316,6 +317,7 @@ namespace ABI.WindowsUdk.Storage
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_SaveAssetAsync_1(nint thisPtr, nint assetData, nint* operation)
         {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_String.EnsureInitialized();
 
             global::Windows.Foundation.IAsyncOperation<string> __operation = default;
             *operation = default;
@@ -607,6 +609,7 @@ namespace ABI.WindowsUdk.Storage
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_LoadAssetAsync_1(nint thisPtr, nint assetId, global::WindowsUdk.Storage.CloudStoreDataOptions loadOptions, nint correlationVector, nint* operation)
         {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Storage_Streams_IRandomAccessStream.EnsureInitialized();
 
             global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.Streams.IRandomAccessStream> __operation = default;
             *operation = default;
@@ -670,6 +673,7 @@ namespace ABI.WindowsUdk.Storage
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_SaveAssetAsync_4(nint thisPtr, nint assetData, nint correlationVector, nint* operation)
         {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_String.EnsureInitialized();
 
             global::Windows.Foundation.IAsyncOperation<string> __operation = default;
             *operation = default;

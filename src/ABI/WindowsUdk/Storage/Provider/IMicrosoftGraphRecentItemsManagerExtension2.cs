@@ -54,6 +54,7 @@ namespace ABI.WindowsUdk.Storage.Provider
         [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static unsafe int Do_Abi_GetWebAccountsNeedingAuthentication_1(nint thisPtr, nint* result)
         {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_Windows_Security_Credentials_WebAccount.EnsureInitialized();
 
             global::System.Collections.Generic.IReadOnlyList<global::Windows.Security.Credentials.WebAccount> __result = default;
             *result = default;
@@ -75,6 +76,7 @@ namespace ABI.WindowsUdk.Storage.Provider
         [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static unsafe int Do_Abi_GetThumbnailForUriAsync_4(nint thisPtr, nint contentUri, nint webAccountId, uint preferredWidth, uint preferredHeight, nint* operation)
         {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Graphics_Imaging_SoftwareBitmap.EnsureInitialized();
 
             global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.SoftwareBitmap> __operation = default;
             *operation = default;
@@ -96,6 +98,7 @@ namespace ABI.WindowsUdk.Storage.Provider
         [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static unsafe int Do_Abi_GetThumbnailForDriveAndItemIdAsync_5(nint thisPtr, nint driveId, nint itemId, nint webAccountId, uint preferredWidth, uint preferredHeight, nint* operation)
         {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Graphics_Imaging_SoftwareBitmap.EnsureInitialized();
 
             global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.SoftwareBitmap> __operation = default;
             *operation = default;

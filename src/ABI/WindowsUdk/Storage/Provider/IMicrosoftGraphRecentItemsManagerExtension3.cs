@@ -54,6 +54,7 @@ namespace ABI.WindowsUdk.Storage.Provider
         [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static int Do_Abi_ReportItemsUsage_0(nint thisPtr, nint reportedItems, nint itemsInView, nint extraProperties)
         {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IMap_2_String__object.EnsureInitialized();
 
             try
             {

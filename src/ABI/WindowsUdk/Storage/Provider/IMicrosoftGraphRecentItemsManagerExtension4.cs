@@ -182,6 +182,7 @@ namespace ABI.WindowsUdk.Storage.Provider
         [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static unsafe int Do_Abi_GetActivityForUriAsync_1(nint thisPtr, nint contentUri, nint webAccountId, nint* operation)
         {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_String.EnsureInitialized();
 
             global::Windows.Foundation.IAsyncOperation<string> __operation = default;
             *operation = default;
@@ -203,6 +204,7 @@ namespace ABI.WindowsUdk.Storage.Provider
         [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static unsafe int Do_Abi_GetActivityForDriveAndItemIdAsync_2(nint thisPtr, nint driveId, nint itemId, nint webAccountId, nint* operation)
         {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_String.EnsureInitialized();
 
             global::Windows.Foundation.IAsyncOperation<string> __operation = default;
             *operation = default;
@@ -256,6 +258,7 @@ namespace ABI.WindowsUdk.Storage.Provider
         [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static unsafe int Do_Abi_GetRecommendationsJsonAsync_5(nint thisPtr, nint compositeId, nint webAccountId, nint* operation)
         {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_String.EnsureInitialized();
 
             global::Windows.Foundation.IAsyncOperation<string> __operation = default;
             *operation = default;

@@ -84,6 +84,7 @@ namespace ABI.WindowsUdk.Storage.Provider
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_ExtraProperties_2(nint thisPtr, nint* value)
         {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IMap_2_String__object.EnsureInitialized();
             global::System.Collections.Generic.IDictionary<string, object> __value = default;
             *value = default;
 

@@ -44,6 +44,7 @@ namespace ABI.WindowsUdk.Storage.Provider
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_CreateInstance_0(nint thisPtr, nint contentUri, global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemLocationOrigin locationOrigin, nint extraProperties, nint* value)
         {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IMap_2_String__object.EnsureInitialized();
             global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemInfo __value = default;
             *value = default;
 

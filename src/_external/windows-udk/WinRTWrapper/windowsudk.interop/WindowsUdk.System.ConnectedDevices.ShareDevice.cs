@@ -124,6 +124,7 @@ namespace ABI.WindowsUdk.System.ConnectedDevices
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_GetPictureAsync_4(IntPtr thisPtr, IntPtr* operation)
         {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Storage_Streams_IRandomAccessStream.EnsureInitialized();
             global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.Streams.IRandomAccessStream> __operation = default;
 
             *operation = default;
@@ -226,6 +227,7 @@ namespace ABI.WindowsUdk.System.ConnectedDevices
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_SupportedDataFormats_3(IntPtr thisPtr, IntPtr* value)
         {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_String.EnsureInitialized();
             global::System.Collections.Generic.IReadOnlyList<string> __SupportedDataFormats = default;
             *value = default;
             try

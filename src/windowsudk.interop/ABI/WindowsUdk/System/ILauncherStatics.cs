@@ -42,6 +42,7 @@ namespace ABI.WindowsUdk.System
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_LaunchEmailInOutlookAsync_1(IntPtr thisPtr, IntPtr entryId, IntPtr* operation)
         {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Boolean.EnsureInitialized();
 
             global::Windows.Foundation.IAsyncOperation<bool> __operation = default;
             *operation = default;

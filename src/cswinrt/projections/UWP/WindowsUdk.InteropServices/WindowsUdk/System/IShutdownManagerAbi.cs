@@ -495,6 +495,7 @@ namespace ABI.WindowsUdk.System
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_ReasonNames_0(global::System.IntPtr thisPtr, [global::System.Runtime.InteropServices.Out] global::System.IntPtr* value)
         {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_String.EnsureInitialized();
             global::System.Collections.Generic.IReadOnlyList<string> __value = default;
             *value = default;
             try

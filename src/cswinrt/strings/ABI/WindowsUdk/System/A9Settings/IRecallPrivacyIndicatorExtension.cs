@@ -95,6 +95,7 @@ namespace ABI.WindowsUdk.System.A9Settings
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_get_GetActiveExcludedWindowsArray_3(nint thisPtr, nint* value)
         {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_Windows_UI_WindowId.EnsureInitialized();
             global::System.Collections.Generic.IReadOnlyList<global::Windows.UI.WindowId> __value = default;
             *value = default;
 
@@ -172,6 +173,7 @@ namespace ABI.WindowsUdk.System.A9Settings
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_GetRecentCaptureThumbnail_7(nint thisPtr, uint width, uint height, nint* operation)
         {
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Windows_Storage_Streams_IRandomAccessStream.EnsureInitialized();
             global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.Streams.IRandomAccessStream> __operation = default;
             *operation = default;
 
