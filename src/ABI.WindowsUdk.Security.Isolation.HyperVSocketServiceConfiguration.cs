@@ -35,5 +35,15 @@ namespace ABI.WindowsUdk.Security.Isolation
     public static class IHyperVSocketServiceConfigurationMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => IHyperVSocketServiceConfiguration.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("053CC3E0-CDC1-5F99-830E-0253015A6443");
+        public static unsafe global::System.Guid get_ServiceId(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.Guid __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Guid*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 }

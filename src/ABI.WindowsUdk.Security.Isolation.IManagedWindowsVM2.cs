@@ -8,6 +8,23 @@ namespace ABI.WindowsUdk.Security.Isolation
     public static class IManagedWindowsVM2Methods
     {
         public static nint AbiToProjectionVftablePtr => IManagedWindowsVM2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("394CA49A-CD3B-5C8D-B9A8-6CA69C8B8F36");
+        public static unsafe string get_DefaultUserName(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
     }
     [global::System.Runtime.InteropServices.Guid("394CA49A-CD3B-5C8D-B9A8-6CA69C8B8F36")]
     interface IManagedWindowsVM2 : global::WindowsUdk.Security.Isolation.IManagedWindowsVM2

@@ -150,11 +150,36 @@ namespace ABI.WindowsUdk.Media.SpeechRecognition {
     public static unsafe class ICloudSpeechSettingsMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Media.SpeechRecognition.ICloudSpeechSettings.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.Media.SpeechRecognition.CloudSpeechAccessStatus GetAccessStatus(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.Media.SpeechRecognition.CloudSpeechAccessStatus __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.Media.SpeechRecognition.CloudSpeechAccessStatus*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("00CBE68D-C4F9-51C3-A94C-A4988CE37F9E");
+        public static unsafe bool TrySetAllowedByUser(global::WinRT.IObjectReference _obj, bool cloudSpeechAccess)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, byte*, int>**)ThisPtr)[7](ThisPtr, (byte)(cloudSpeechAccess ? 1 : 0), &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
     [global::System.Runtime.InteropServices.Guid("00CBE68D-C4F9-51C3-A94C-A4988CE37F9E")]
     internal interface ICloudSpeechSettings : global::WindowsUdk.Media.SpeechRecognition.ICloudSpeechSettings
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ICloudSpeechSettings()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Media.SpeechRecognition.ICloudSpeechSettings), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.Media.SpeechRecognition.CloudSpeechAccessStatus*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetAccessStatus_0;
+            ((delegate* unmanaged[Stdcall]<nint, byte, byte*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_TrySetAllowedByUser_1;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetAccessStatus_0(nint thisPtr, global::WindowsUdk.Media.SpeechRecognition.CloudSpeechAccessStatus* result)
@@ -191,11 +216,34 @@ namespace ABI.WindowsUdk.Media.SpeechRecognition {
     public static unsafe class ICloudSpeechSettingsStaticsMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Media.SpeechRecognition.ICloudSpeechSettingsStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.Media.SpeechRecognition.CloudSpeechSettings GetDefault(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return CloudSpeechSettings.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("2F6C166B-5D06-52E2-8499-31B2277B2EBE");
     }
     [global::System.Runtime.InteropServices.Guid("2F6C166B-5D06-52E2-8499-31B2277B2EBE")]
     internal interface ICloudSpeechSettingsStatics : global::WindowsUdk.Media.SpeechRecognition.ICloudSpeechSettingsStatics
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ICloudSpeechSettingsStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Media.SpeechRecognition.ICloudSpeechSettingsStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetDefault_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetDefault_0(nint thisPtr, nint* result)
@@ -216,11 +264,27 @@ namespace ABI.WindowsUdk.Media.SpeechRecognition {
     public static unsafe class IMixedRealityMediaSettingsMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Media.SpeechRecognition.IMixedRealityMediaSettings.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("98BF5F9E-495D-56BD-BE41-82AC56F2AA2B");
+        public static unsafe bool get_SpeechInputEnabled(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
     [global::System.Runtime.InteropServices.Guid("98BF5F9E-495D-56BD-BE41-82AC56F2AA2B")]
     internal interface IMixedRealityMediaSettings : global::WindowsUdk.Media.SpeechRecognition.IMixedRealityMediaSettings
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IMixedRealityMediaSettings()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Media.SpeechRecognition.IMixedRealityMediaSettings), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_SpeechInputEnabled_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_SpeechInputEnabled_0(nint thisPtr, byte* value)
@@ -241,11 +305,34 @@ namespace ABI.WindowsUdk.Media.SpeechRecognition {
     public static unsafe class IMixedRealityMediaSettingsStaticsMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Media.SpeechRecognition.IMixedRealityMediaSettingsStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.Media.SpeechRecognition.MixedRealityMediaSettings GetDefault(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return MixedRealityMediaSettings.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("25D01568-8724-5479-86BE-FD8F4C236029");
     }
     [global::System.Runtime.InteropServices.Guid("25D01568-8724-5479-86BE-FD8F4C236029")]
     internal interface IMixedRealityMediaSettingsStatics : global::WindowsUdk.Media.SpeechRecognition.IMixedRealityMediaSettingsStatics
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IMixedRealityMediaSettingsStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Media.SpeechRecognition.IMixedRealityMediaSettingsStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetDefault_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetDefault_0(nint thisPtr, nint* result)
@@ -337,11 +424,43 @@ namespace ABI.WindowsUdk.Media.Playback {
     public static unsafe class ISystemVolumeManagerStaticsMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Media.Playback.ISystemVolumeManagerStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("2727FECE-0B90-5BAD-9EE7-B8659556A347");
+        public static unsafe global::Windows.Foundation.IAsyncOperation<bool> TryShowVolumeFlyoutAsync(global::WinRT.IObjectReference _obj, global::Windows.Foundation.Rect anchorRect)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, anchorRect, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe bool get_IsSupported(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
     [global::System.Runtime.InteropServices.Guid("2727FECE-0B90-5BAD-9EE7-B8659556A347")]
     internal interface ISystemVolumeManagerStatics : global::WindowsUdk.Media.Playback.ISystemVolumeManagerStatics
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ISystemVolumeManagerStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Media.Playback.ISystemVolumeManagerStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_IsSupported_0;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_TryShowVolumeFlyoutAsync_1;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_TryShowVolumeFlyoutAsync_1(nint thisPtr, global::Windows.Foundation.Rect anchorRect, nint* operation)
@@ -382,11 +501,54 @@ namespace ABI.WindowsUdk.Media.Devices {
     public static unsafe class IVirtualAudioPnpInfoMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Media.Devices.IVirtualAudioPnpInfo.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("3355A386-2D8B-5200-9BC9-D6672ABEAA91");
+        public static unsafe ushort get_PciDeviceId(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            ushort __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ushort*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe ushort get_PciRevision(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            ushort __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ushort*, int>**)ThisPtr)[9](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe uint get_PciSubsystemId(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            uint __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe ushort get_PciVendorId(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            ushort __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ushort*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
     [global::System.Runtime.InteropServices.Guid("3355A386-2D8B-5200-9BC9-D6672ABEAA91")]
     internal interface IVirtualAudioPnpInfo : global::WindowsUdk.Media.Devices.IVirtualAudioPnpInfo
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IVirtualAudioPnpInfo()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Media.Devices.IVirtualAudioPnpInfo), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, ushort*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_PciVendorId_0;
+            ((delegate* unmanaged[Stdcall]<nint, ushort*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_PciDeviceId_1;
+            ((delegate* unmanaged[Stdcall]<nint, uint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_PciSubsystemId_2;
+            ((delegate* unmanaged[Stdcall]<nint, ushort*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_PciRevision_3;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_PciDeviceId_1(nint thisPtr, ushort* value)
@@ -455,5 +617,27 @@ namespace ABI.WindowsUdk.Media.Devices {
     public static unsafe class IVirtualAudioPnpInfoFactoryMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Media.Devices.IVirtualAudioPnpInfoFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("06D8C331-0E5C-53B7-BCBE-39BB36D2AC26");
+    }
+}
+
+namespace WindowsUdk.Media.SpeechRecognition
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("25D01568-8724-5479-86BE-FD8F4C236029")]
+    internal interface IMixedRealityMediaSettingsStatics
+    {
+        global::WindowsUdk.Media.SpeechRecognition.MixedRealityMediaSettings GetDefault();
+    }
+}
+
+namespace WindowsUdk.Media.SpeechRecognition
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("2F6C166B-5D06-52E2-8499-31B2277B2EBE")]
+    internal interface ICloudSpeechSettingsStatics
+    {
+        global::WindowsUdk.Media.SpeechRecognition.CloudSpeechSettings GetDefault();
     }
 }

@@ -16,6 +16,37 @@ namespace WindowsUdk.Security.Credentials
     public sealed partial class WebAccount : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Security_Credentials_IWebAccountFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private static class _IWebAccountFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, string username, string accountId, string flowToken)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::System.IntPtr __username = default;
+                global::System.IntPtr __accountId = default;
+                global::System.IntPtr __flowToken = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __username = global::WinRT.MarshalString.FromManaged(username);
+                    __accountId = global::WinRT.MarshalString.FromManaged(accountId);
+                    __flowToken = global::WinRT.MarshalString.FromManaged(flowToken);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __username, __accountId, __flowToken, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__username);
+                    global::WinRT.MarshalString.DisposeAbi(__accountId);
+                    global::WinRT.MarshalString.DisposeAbi(__flowToken);
+                }
+            }
+        }
+
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Security_Credentials_IWebAccount => _inner;

@@ -24,19 +24,6 @@ namespace ABI.WindowsUdk.Management.Deployment
         public static readonly nint AbiToProjectionVftablePtr;
     }
 }
-namespace ABI.WindowsUdk.Security.Isolation
-{
-    [global::System.Runtime.InteropServices.Guid("053CC3E0-CDC1-5F99-830E-0253015A6443")]
-    internal interface IHyperVSocketServiceConfiguration : global::WindowsUdk.Security.Isolation.IHyperVSocketServiceConfiguration
-    {
-        public static readonly nint AbiToProjectionVftablePtr;
-    }
-    [global::System.Runtime.InteropServices.Guid("B2B3819C-8636-53C4-B24F-ABDDA6FEFB24")]
-    internal interface IVMStorage : global::WindowsUdk.Security.Isolation.IVMStorage
-    {
-        public static readonly nint AbiToProjectionVftablePtr;
-    }
-}
 namespace ABI.WindowsUdk.Services.Experiences
 {
     [global::System.Runtime.InteropServices.Guid("C856D31D-1EE1-57ED-9419-D8CB835ECAC6")]

@@ -17,6 +17,10 @@ namespace WindowsUdk.Media.Devices
 
         global::Windows.Storage.Streams.IOutputStream Output { get; }
 
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Media.Devices.VirtualAudioStream, global::System.Object> PreparingHardware;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Media.Devices.VirtualAudioStream, global::System.Object> Running;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Media.Devices.VirtualAudioStream, global::System.Object> Pausing;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Media.Devices.VirtualAudioStream, global::System.Object> ReleasingHardware;
     }
 }
 #pragma warning restore 0108

@@ -32,6 +32,10 @@ namespace WindowsUdk.Media.Devices
 
         void Disable();
 
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Media.Devices.VirtualMicrophoneDevice, global::WindowsUdk.Media.Devices.VirtualMicrophoneDeviceStreamEventArgs> StreamCreated;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Media.Devices.VirtualMicrophoneDevice, global::WindowsUdk.Media.Devices.VirtualMicrophoneDeviceStreamEventArgs> StreamClosed;
+        global::WindowsUdk.Media.Devices.VirtualAudioPnpInfo PnpInfo { get; }
+        global::WindowsUdk.Media.Devices.VirtualAudioStream ActiveStream { get; }
     }
 }
 #pragma warning restore 0108

@@ -19,6 +19,7 @@ namespace WindowsUdk.Security.Authentication.Web.Provider
         global::Windows.Foundation.IAsyncOperation<bool> IsWindowsHelloContainerCreationDisabledForUserAsync(global::Windows.System.User user);
         global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Security.Authentication.Web.Provider.UserOnboardingStage> GetOnboardingStageAsync(global::Windows.System.User user);
 
+        global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Security.Authentication.Web.Core.WebExperienceAuthenticationResult> AssociateAccountForUserAsync(global::Windows.System.User user, global::WindowsUdk.Security.Credentials.WebAccount webAccount, string daToken, string daCreation, string daExpiration, string sessionKey);
     }
 }
 #pragma warning restore 0108

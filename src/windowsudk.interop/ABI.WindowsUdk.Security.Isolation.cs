@@ -1,10 +1,16 @@
 namespace ABI.WindowsUdk.Security.Isolation
 {
     [global::System.Runtime.InteropServices.Guid("C66D5D54-7108-500E-816F-59DBA146E2B3")]
-    [global::System.Runtime.CompilerServices.DynamicInterfaceCastableImplementation]
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     internal interface IVMRunningReference : global::WindowsUdk.Security.Isolation.IVMRunningReference
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IVMRunningReference()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Security.Isolation.IVMRunningReference), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_VM_0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_VM_0(nint thisPtr, nint* value)
@@ -29,13 +35,36 @@ namespace ABI.WindowsUdk.Security.Isolation
     public static class IVMShareFolderOptionsMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Security.Isolation.IVMShareFolderOptions.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("5DA68733-F4C3-541C-9298-383172A79A0E");
+        public static unsafe bool get_AllowWrite(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+        public static unsafe void set_AllowWrite(global::WinRT.IObjectReference _obj, bool value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[7](ThisPtr, (byte)(value ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("5DA68733-F4C3-541C-9298-383172A79A0E")]
-    [global::System.Runtime.CompilerServices.DynamicInterfaceCastableImplementation]
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     internal interface IVMShareFolderOptions : global::WindowsUdk.Security.Isolation.IVMShareFolderOptions
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IVMShareFolderOptions()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Security.Isolation.IVMShareFolderOptions), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_AllowWrite_0;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_AllowWrite_1;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_put_AllowWrite_1(nint thisPtr, byte value)
@@ -75,13 +104,46 @@ namespace ABI.WindowsUdk.Security.Isolation
     public static class IVMShareFolderResultMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Security.Isolation.IVMShareFolderResult.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("606612B7-93CB-51B1-9FEB-37E54B1A0242");
+        public static unsafe global::WindowsUdk.Security.Isolation.VMShareFolderStatus get_Status(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.Security.Isolation.VMShareFolderStatus __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.Security.Isolation.VMShareFolderStatus*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+
+        public static unsafe global::System.Exception get_ExtendedError(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.System.Exception __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.Exception*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.System.Exception.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.System.Exception.DisposeAbi(__retval);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("606612B7-93CB-51B1-9FEB-37E54B1A0242")]
-    [global::System.Runtime.CompilerServices.DynamicInterfaceCastableImplementation]
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     internal interface IVMShareFolderResult : global::WindowsUdk.Security.Isolation.IVMShareFolderResult
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IVMShareFolderResult()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Security.Isolation.IVMShareFolderResult), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.Security.Isolation.VMShareFolderStatus*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Status_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.Exception*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_ExtendedError_1;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Status_0(nint thisPtr, global::WindowsUdk.Security.Isolation.VMShareFolderStatus* value)
@@ -101,23 +163,82 @@ namespace ABI.WindowsUdk.Security.Isolation
             }
             return 0;
         }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_ExtendedError_1(global::System.IntPtr thisPtr, global::ABI.System.Exception* value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::ABI.System.Exception.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Security.Isolation.IVMShareFolderResult>(thisPtr).ExtendedError);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
     }
 
     public static class IVMStorageMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Security.Isolation.IVMStorage.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("B2B3819C-8636-53C4-B24F-ABDDA6FEFB24");
+        public static unsafe global::System.Guid get_Id(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.Guid __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Guid*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 
     public static class IVMUnshareFolderResultMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Security.Isolation.IVMUnshareFolderResult.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("1DAE548C-A0AB-5288-833B-535893B1901A");
+        public static unsafe global::WindowsUdk.Security.Isolation.VMUnshareFolderStatus get_Status(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.Security.Isolation.VMUnshareFolderStatus __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.Security.Isolation.VMUnshareFolderStatus*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+
+        public static unsafe global::System.Exception get_ExtendedError(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.System.Exception __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.Exception*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.System.Exception.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.System.Exception.DisposeAbi(__retval);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("1DAE548C-A0AB-5288-833B-535893B1901A")]
-    [global::System.Runtime.CompilerServices.DynamicInterfaceCastableImplementation]
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     internal interface IVMUnshareFolderResult : global::WindowsUdk.Security.Isolation.IVMUnshareFolderResult
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IVMUnshareFolderResult()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Security.Isolation.IVMUnshareFolderResult), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.Security.Isolation.VMUnshareFolderStatus*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Status_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.Exception*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_ExtendedError_1;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Status_0(nint thisPtr, global::WindowsUdk.Security.Isolation.VMUnshareFolderStatus* value)
@@ -137,18 +258,73 @@ namespace ABI.WindowsUdk.Security.Isolation
             }
             return 0;
         }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_ExtendedError_1(global::System.IntPtr thisPtr, global::ABI.System.Exception* value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::ABI.System.Exception.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Security.Isolation.IVMUnshareFolderResult>(thisPtr).ExtendedError);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
     }
 
     public static class IVMVirtualGpuOptionsMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Security.Isolation.IVMVirtualGpuOptions.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("1BC3D0EF-04DE-5180-ADC9-AADDF38B6991");
+        public static unsafe global::WindowsUdk.Security.Isolation.VMVirtualGpuMirroringKind get_MirroringKind(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.Security.Isolation.VMVirtualGpuMirroringKind __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.Security.Isolation.VMVirtualGpuMirroringKind*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe bool get_VendorExtensionsEnabled(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+        public static unsafe void set_MirroringKind(global::WinRT.IObjectReference _obj, global::WindowsUdk.Security.Isolation.VMVirtualGpuMirroringKind value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.Security.Isolation.VMVirtualGpuMirroringKind, int>**)ThisPtr)[7](ThisPtr, value));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void set_VendorExtensionsEnabled(global::WinRT.IObjectReference _obj, bool value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[9](ThisPtr, (byte)(value ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("1BC3D0EF-04DE-5180-ADC9-AADDF38B6991")]
-    [global::System.Runtime.CompilerServices.DynamicInterfaceCastableImplementation]
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     internal interface IVMVirtualGpuOptions : global::WindowsUdk.Security.Isolation.IVMVirtualGpuOptions
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IVMVirtualGpuOptions()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Security.Isolation.IVMVirtualGpuOptions), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.Security.Isolation.VMVirtualGpuMirroringKind*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_MirroringKind_0;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.Security.Isolation.VMVirtualGpuMirroringKind, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_MirroringKind_1;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_VendorExtensionsEnabled_2;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_VendorExtensionsEnabled_3;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_put_MirroringKind_1(nint thisPtr, global::WindowsUdk.Security.Isolation.VMVirtualGpuMirroringKind value)
@@ -340,5 +516,72 @@ namespace ABI.WindowsUdk.Security.Isolation
         {
             return new global::WindowsUdk.Security.Isolation.VMCreateProcessResult(inspectable.ObjRef);
         }
+    }
+}
+namespace ABI.WindowsUdk.Security.Isolation
+{
+    [global::System.Runtime.InteropServices.Guid("053CC3E0-CDC1-5F99-830E-0253015A6443")]
+    internal interface IHyperVSocketServiceConfiguration : global::WindowsUdk.Security.Isolation.IHyperVSocketServiceConfiguration
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IHyperVSocketServiceConfiguration()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Security.Isolation.IHyperVSocketServiceConfiguration), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.Guid*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_ServiceId_0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_ServiceId_0(nint thisPtr, global::System.Guid* value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Security.Isolation.IHyperVSocketServiceConfiguration>(thisPtr).ServiceId;
+                return 0;
+            }
+            catch (global::System.Exception __exception)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception);
+            }
+        }
+    }
+    [global::System.Runtime.InteropServices.Guid("B2B3819C-8636-53C4-B24F-ABDDA6FEFB24")]
+    internal interface IVMStorage : global::WindowsUdk.Security.Isolation.IVMStorage
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IVMStorage()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Security.Isolation.IVMStorage), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.Guid*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Id_0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Id_0(nint thisPtr, global::System.Guid* value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Security.Isolation.IVMStorage>(thisPtr).Id;
+                return 0;
+            }
+            catch (global::System.Exception __exception)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception);
+            }
+        }
+    }
+}
+
+namespace WindowsUdk.Security.Isolation
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("C66D5D54-7108-500E-816F-59DBA146E2B3")]
+    public interface IVMRunningReference
+    {
+        global::WindowsUdk.Security.Isolation.ManagedWindowsVM VM { get; }
     }
 }

@@ -15,6 +15,12 @@ namespace ABI.WindowsUdk.Security.Authentication.Web.Core
     internal interface IWebExperienceAuthenticationManagerFactory : global::WindowsUdk.Security.Authentication.Web.Core.IWebExperienceAuthenticationManagerFactory
     {
         public static readonly unsafe nint AbiToProjectionVftablePtr;
+        unsafe static IWebExperienceAuthenticationManagerFactory()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Security.Authentication.Web.Core.IWebExperienceAuthenticationManagerFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, void*, void*, void**, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_CreateInstance_0(void* thisPtr, void* scenarioId, void* activityId, void** value)
@@ -24,7 +30,7 @@ namespace ABI.WindowsUdk.Security.Authentication.Web.Core
 
             try
             {
-                __value = ComWrappersSupport.FindObject<global::WindowsUdk.Security.Authentication.Web.Core.IWebExperienceAuthenticationManagerFactory>((IntPtr)thisPtr).CreateInstance(global::WinRT.MarshalString.FromAbi(scenarioId), global::WinRT.MarshalString.FromAbi(activityId));
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.Security.Authentication.Web.Core.IWebExperienceAuthenticationManagerFactory>((IntPtr)thisPtr).CreateInstance(global::WinRT.MarshalString.FromAbi((IntPtr)scenarioId), global::WinRT.MarshalString.FromAbi((IntPtr)activityId));
                 *value = (void*)global::ABI.WindowsUdk.Security.Authentication.Web.Core.WebExperienceAuthenticationManager.FromManaged(__value);
             }
             catch (global::System.Exception __exception__)
@@ -42,5 +48,17 @@ namespace ABI.WindowsUdk.Security.Authentication.Web.Core
         {
             get => global::ABI.WindowsUdk.Security.Authentication.Web.Core.IWebExperienceAuthenticationManagerFactory.AbiToProjectionVftablePtr;
         }
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("BAAAB7DB-310E-509D-B991-06DA29DA8E54");
+    }
+}
+
+namespace WindowsUdk.Security.Authentication.Web.Core
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("BAAAB7DB-310E-509D-B991-06DA29DA8E54")]
+    internal interface IWebExperienceAuthenticationManagerFactory
+    {
+        global::WindowsUdk.Security.Authentication.Web.Core.WebExperienceAuthenticationManager CreateInstance(string scenarioId, string activityId);
     }
 }

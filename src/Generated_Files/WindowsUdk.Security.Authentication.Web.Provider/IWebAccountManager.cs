@@ -15,6 +15,15 @@ namespace ABI.WindowsUdk.Security.Authentication.Web.Provider
     internal interface IWebAccountManager : global::WindowsUdk.Security.Authentication.Web.Provider.IWebAccountManager
     {
         public static readonly unsafe nint AbiToProjectionVftablePtr;
+        unsafe static IWebAccountManager()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Security.Authentication.Web.Provider.IWebAccountManager), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, void*, void*, void*, void*, void*, void*, void**, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_AssociateAccountForUserAsync_0;
+            ((delegate* unmanaged[Stdcall]<void*, void*, void**, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetContextParametersForUserAsync_1;
+            ((delegate* unmanaged[Stdcall]<void*, void*, void**, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_IsWindowsHelloContainerCreationDisabledForUserAsync_2;
+            ((delegate* unmanaged[Stdcall]<void*, void*, void**, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_GetOnboardingStageAsync_3;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_AssociateAccountForUserAsync_0(void* thisPtr, void* user, void* webAccount, void* daToken, void* daCreation, void* daExpiration, void* sessionKey, void** operation)
@@ -25,7 +34,7 @@ namespace ABI.WindowsUdk.Security.Authentication.Web.Provider
 
             try
             {
-                __operation = ComWrappersSupport.FindObject<global::WindowsUdk.Security.Authentication.Web.Provider.IWebAccountManager>((IntPtr)thisPtr).AssociateAccountForUserAsync(global::ABI.Windows.System.User.FromAbi((IntPtr)user), global::ABI.WindowsUdk.Security.Credentials.WebAccount.FromAbi((IntPtr)webAccount), global::WinRT.MarshalString.FromAbi(daToken), global::WinRT.MarshalString.FromAbi(daCreation), global::WinRT.MarshalString.FromAbi(daExpiration), global::WinRT.MarshalString.FromAbi(sessionKey));
+                __operation = ComWrappersSupport.FindObject<global::WindowsUdk.Security.Authentication.Web.Provider.IWebAccountManager>((IntPtr)thisPtr).AssociateAccountForUserAsync(global::ABI.Windows.System.User.FromAbi((IntPtr)user), global::ABI.WindowsUdk.Security.Credentials.WebAccount.FromAbi((IntPtr)webAccount), global::WinRT.MarshalString.FromAbi((IntPtr)daToken), global::WinRT.MarshalString.FromAbi((IntPtr)daCreation), global::WinRT.MarshalString.FromAbi((IntPtr)daExpiration), global::WinRT.MarshalString.FromAbi((IntPtr)sessionKey));
                 *operation = (void*)MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Security.Authentication.Web.Core.WebExperienceAuthenticationResult>>.FromManaged(__operation);
             }
             catch (global::System.Exception __exception__)
@@ -103,5 +112,7 @@ namespace ABI.WindowsUdk.Security.Authentication.Web.Provider
         {
             get => global::ABI.WindowsUdk.Security.Authentication.Web.Provider.IWebAccountManagerFactory.AbiToProjectionVftablePtr;
         }
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("C6EE629B-D5FF-5366-96B4-B43C7C41D6C6");
     }
 }

@@ -15,6 +15,12 @@ namespace ABI.WindowsUdk.Security.Authentication.Web.Provider
     internal interface IWebAccountManagerFactory : global::WindowsUdk.Security.Authentication.Web.Provider.IWebAccountManagerFactory
     {
         public static readonly unsafe nint AbiToProjectionVftablePtr;
+        unsafe static IWebAccountManagerFactory()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Security.Authentication.Web.Provider.IWebAccountManagerFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, void*, void*, void**, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_CreateInstance_0(void* thisPtr, void* scenarioId, void* activityId, void** value)
@@ -24,7 +30,7 @@ namespace ABI.WindowsUdk.Security.Authentication.Web.Provider
 
             try
             {
-                __value = ComWrappersSupport.FindObject<global::WindowsUdk.Security.Authentication.Web.Provider.IWebAccountManagerFactory>((IntPtr)thisPtr).CreateInstance(global::WinRT.MarshalString.FromAbi(scenarioId), global::WinRT.MarshalString.FromAbi(activityId));
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.Security.Authentication.Web.Provider.IWebAccountManagerFactory>((IntPtr)thisPtr).CreateInstance(global::WinRT.MarshalString.FromAbi((IntPtr)scenarioId), global::WinRT.MarshalString.FromAbi((IntPtr)activityId));
                 *value = (void*)global::ABI.WindowsUdk.Security.Authentication.Web.Provider.WebAccountManager.FromManaged(__value);
             }
             catch (global::System.Exception __exception__)
@@ -34,5 +40,15 @@ namespace ABI.WindowsUdk.Security.Authentication.Web.Provider
             }
             return 0;
         }
+    }
+}
+
+namespace WindowsUdk.Security.Authentication.Web.Provider
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("C6EE629B-D5FF-5366-96B4-B43C7C41D6C6")]
+    internal interface IWebAccountManagerFactory
+    {
+        global::WindowsUdk.Security.Authentication.Web.Provider.WebAccountManager CreateInstance(string scenarioId, string activityId);
     }
 }

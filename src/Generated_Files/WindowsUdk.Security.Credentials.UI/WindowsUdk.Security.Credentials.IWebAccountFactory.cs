@@ -19,6 +19,12 @@ namespace ABI.WindowsUdk.Security.Credentials
     internal unsafe interface IWebAccountFactory : global::WindowsUdk.Security.Credentials.IWebAccountFactory
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IWebAccountFactory()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Security.Credentials.IWebAccountFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_CreateInstance_0(IntPtr thisPtr, IntPtr username, IntPtr accountId, IntPtr flowToken, IntPtr* value)
         {
@@ -61,4 +67,14 @@ namespace ABI.WindowsUdk.Security.Credentials
         public override object CreateInstance(IInspectable inspectable) => new global::WindowsUdk.Security.Credentials.WebAccount(inspectable.ObjRef);
     }
     #nullable disable
+}
+
+namespace WindowsUdk.Security.Credentials
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("65BD7A77-B6FD-5A87-9EF7-9C87286B706A")]
+    internal interface IWebAccountFactory
+    {
+        global::WindowsUdk.Security.Credentials.WebAccount CreateInstance(string username, string accountId, string flowToken);
+    }
 }

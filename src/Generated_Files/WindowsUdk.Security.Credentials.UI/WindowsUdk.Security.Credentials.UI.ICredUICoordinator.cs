@@ -32,11 +32,60 @@ public static class ICredUICoordinatorMethods
             }
         );
     public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Security.Credentials.UI.ICredUICoordinator.AbiToProjectionVftablePtr;
+
+    public static global::System.Guid IID { get; } = new global::System.Guid("784CD921-CA39-505D-AC87-75E124768962");
+    public static unsafe void ReportChanged(global::WinRT.IObjectReference _obj)
+    {
+        var ThisPtr = _obj.ThisPtr;
+        global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[10](ThisPtr));
+        global::System.GC.KeepAlive(_obj);
+    }
+    public static unsafe global::WindowsUdk.Security.Credentials.UI.CredUICoordinatorStyleOptions get_StyleOptions(global::WinRT.IObjectReference _obj)
+    {
+        var ThisPtr = _obj.ThisPtr;
+        global::WindowsUdk.Security.Credentials.UI.CredUICoordinatorStyleOptions __retval = default;
+        global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.Security.Credentials.UI.CredUICoordinatorStyleOptions*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+        global::System.GC.KeepAlive(_obj);
+        return __retval;
+    }
+    public static unsafe void set_Placement(global::WinRT.IObjectReference _obj, global::Windows.Foundation.Rect value)
+    {
+        var ThisPtr = _obj.ThisPtr;
+        global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect, int>**)ThisPtr)[7](ThisPtr, value));
+        global::System.GC.KeepAlive(_obj);
+    }
+    public static unsafe void set_StyleOptions(global::WinRT.IObjectReference _obj, global::WindowsUdk.Security.Credentials.UI.CredUICoordinatorStyleOptions value)
+    {
+        var ThisPtr = _obj.ThisPtr;
+        global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.Security.Credentials.UI.CredUICoordinatorStyleOptions, int>**)ThisPtr)[9](ThisPtr, value));
+        global::System.GC.KeepAlive(_obj);
+    }
+
+    public static unsafe global::Windows.Foundation.Rect get_Placement(global::WinRT.IObjectReference _obj)
+    {
+        var ThisPtr = _obj.ThisPtr;
+        global::Windows.Foundation.Rect __retval = default;
+        global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+        global::System.GC.KeepAlive(_obj);
+        return __retval;
+    }
 }
 [global::System.Runtime.InteropServices.Guid("784CD921-CA39-505D-AC87-75E124768962")]
 internal unsafe interface ICredUICoordinator : global::WindowsUdk.Security.Credentials.UI.ICredUICoordinator
 {
     public static readonly IntPtr AbiToProjectionVftablePtr;
+    unsafe static ICredUICoordinator()
+    {
+        AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Security.Credentials.UI.ICredUICoordinator), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 7);
+        *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Placement_0;
+        ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Foundation.Rect, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Placement_1;
+        ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.Security.Credentials.UI.CredUICoordinatorStyleOptions*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_StyleOptions_2;
+        ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.Security.Credentials.UI.CredUICoordinatorStyleOptions, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_StyleOptions_3;
+        ((delegate* unmanaged[Stdcall]<IntPtr, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_ReportChanged_4;
+        ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_add_Changed_5;
+        ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_remove_Changed_6;
+    }
     [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
     private static int Do_Abi_ReportChanged_4(IntPtr thisPtr)
     {
@@ -126,6 +175,41 @@ internal unsafe interface ICredUICoordinator : global::WindowsUdk.Security.Crede
         }
 
         return 0;
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_get_Placement_0(global::System.IntPtr thisPtr, global::Windows.Foundation.Rect* value)
+    {
+        *value = default;
+        try
+        {
+            *value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Security.Credentials.UI.ICredUICoordinator>(thisPtr).Placement;
+        }
+        catch (global::System.Exception __exception__)
+        {
+            global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+            return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+        }
+        return 0;
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_add_Changed_5(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+    {
+        *token = default;
+        try
+        {
+            var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Security.Credentials.UI.ICredUICoordinator>(thisPtr);
+            var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.Security.Credentials.UI.CredUICoordinator, object>.FromAbi(handler);
+            *token = _Changed_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+            __this.Changed += __handler;
+            return 0;
+        }
+        catch (global::System.Exception __exception__)
+        {
+            global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+            return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+        }
     }
 }
 

@@ -19,6 +19,22 @@ namespace WindowsUdk.Security.Isolation
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Security.Isolation.IsolationContract), 131072u)]
     public sealed partial class HyperVSocketServiceConfiguration : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Security_Isolation_IHyperVSocketServiceConfigurationFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private static class _IHyperVSocketServiceConfigurationFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::System.Guid serviceId)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Guid, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, serviceId, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
+        }
+
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr: _inner.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Security_Isolation_IHyperVSocketServiceConfiguration => _inner;
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Security_Isolation_IHyperVSocketServiceConfigurationFactory

@@ -11,6 +11,59 @@ namespace WindowsUdk.Security.Isolation
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Security.Isolation.IsolationContract), 131072u)]
     public sealed partial class ManagedWindowsVM : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Security_Isolation_IManagedWindowsVM2;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Security_Isolation_IManagedWindowsVM3;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Security_Isolation_IManagedWindowsVMFactory;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Security_Isolation_IManagedWindowsVMFactory2;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Security_Isolation_IManagedWindowsVMStatics;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private static class _IManagedWindowsVMFactory2Methods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::WindowsUdk.Security.Isolation.VMOptions options, global::WindowsUdk.Security.Isolation.VMStorage storage)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::System.IntPtr __options = default;
+                global::System.IntPtr __storage = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __options = global::ABI.WindowsUdk.Security.Isolation.VMOptions.FromManaged(options);
+                    __storage = global::ABI.WindowsUdk.Security.Isolation.VMStorage.FromManaged(storage);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __options, __storage, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__options);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__storage);
+                }
+            }
+        }
+
+        private static class _IManagedWindowsVMFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::WindowsUdk.Security.Isolation.VMOptions options)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::System.IntPtr __options = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __options = global::ABI.WindowsUdk.Security.Isolation.VMOptions.FromManaged(options);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __options, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__options);
+                }
+            }
+        }
+
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Security_Isolation_IManagedWindowsVM => _inner;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_Security_Isolation_IManagedWindowsVM2()

@@ -11,6 +11,15 @@ namespace ABI.WindowsUdk.Security.Credentials.UI
     {
         // The Abi vtable is using [UnmanagedCallersOnly] instead of attributing delegates.
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IHelloEnrollmentManager()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Security.Credentials.UI.IHelloEnrollmentManager), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetEnrollmentKindsAsync_0;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.Security.Credentials.UI.HelloEnrollmentKind, global::Windows.Foundation.Rect, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_ShowAsync_1;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_UpdateWindowLocation_2;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_UnenrollAllAsync_3;
+        }
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetEnrollmentKindsAsync_0(nint thisPtr, nint* operation)
         {
@@ -90,6 +99,26 @@ namespace ABI.WindowsUdk.Security.Credentials.UI
     public static unsafe class IHelloEnrollmentManagerStaticsMethods
     {
         public static nint AbiToProjectionVftablePtr => IHelloEnrollmentManagerStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.Security.Credentials.UI.HelloEnrollmentManager GetForUser(global::WinRT.IObjectReference _obj, global::Windows.System.User user)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __user = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __user = global::ABI.Windows.System.User.FromManaged(user);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __user, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.Security.Credentials.UI.HelloEnrollmentManager.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__user);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("41F0A2CF-1B3B-511A-ACEE-54CB873D5B54");
     }
 
     [global::System.Runtime.InteropServices.Guid("41F0A2CF-1B3B-511A-ACEE-54CB873D5B54")]
@@ -97,6 +126,12 @@ namespace ABI.WindowsUdk.Security.Credentials.UI
     {
         // The Abi vtable is using [UnmanagedCallersOnly] instead of attributing delegates.
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IHelloEnrollmentManagerStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Security.Credentials.UI.IHelloEnrollmentManagerStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetForUser_0;
+        }
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetForUser_0(nint thisPtr, nint user, nint* result)
         {
@@ -120,6 +155,162 @@ namespace ABI.WindowsUdk.Security.Credentials.UI
     public static class IPasskeySyncOTSDataMethods
     {
         public static unsafe nint AbiToProjectionVftablePtr => IPasskeySyncOTSData.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.Security.Credentials.UI.OnetimeSetupDialogReturnState Complete(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.Security.Credentials.UI.OnetimeSetupDialogReturnState __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.Security.Credentials.UI.OnetimeSetupDialogReturnState*, int>**)ThisPtr)[16](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe global::WindowsUdk.Security.Credentials.UI.OnetimeSetupDialogReturnState Dismiss(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.Security.Credentials.UI.OnetimeSetupDialogReturnState __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.Security.Credentials.UI.OnetimeSetupDialogReturnState*, int>**)ThisPtr)[17](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("B5945A29-EB00-5EB4-879D-7AFE85E08897");
+        public static unsafe global::WindowsUdk.Security.Credentials.UI.OnetimeSetupDialogReturnState Next(global::WinRT.IObjectReference _obj, global::WindowsUdk.Security.Credentials.UI.SyncDeviceType syncingDeviceType, global::WindowsUdk.Security.Credentials.UI.UserCallingContext callingContext, global::WindowsUdk.Security.Credentials.UI.PasskeyOTSFlags flags)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.Security.Credentials.UI.OnetimeSetupDialogReturnState __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.Security.Credentials.UI.SyncDeviceType, global::WindowsUdk.Security.Credentials.UI.UserCallingContext, global::WindowsUdk.Security.Credentials.UI.PasskeyOTSFlags, global::WindowsUdk.Security.Credentials.UI.OnetimeSetupDialogReturnState*, int>**)ThisPtr)[18](ThisPtr, syncingDeviceType, callingContext, flags, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe global::WindowsUdk.Security.Credentials.UI.OnetimeSetupDialogReturnState SavePasskey(global::WinRT.IObjectReference _obj, global::WindowsUdk.Security.Credentials.UI.PasskeySaveMethod saveMethod, global::WindowsUdk.Security.Credentials.UI.PasskeyOTSFlags flags)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.Security.Credentials.UI.OnetimeSetupDialogReturnState __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.Security.Credentials.UI.PasskeySaveMethod, global::WindowsUdk.Security.Credentials.UI.PasskeyOTSFlags, global::WindowsUdk.Security.Credentials.UI.OnetimeSetupDialogReturnState*, int>**)ThisPtr)[15](ThisPtr, saveMethod, flags, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe void SetOwnerWindow(global::WinRT.IObjectReference _obj, global::Windows.UI.WindowId ownerWindowID)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.WindowId, int>**)ThisPtr)[20](ThisPtr, ownerWindowID));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe global::WindowsUdk.Security.Credentials.UI.OnetimeSetupDialogReturnState SkipOTS(global::WinRT.IObjectReference _obj, global::WindowsUdk.Security.Credentials.UI.PasskeyOTSFlags flags)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.Security.Credentials.UI.OnetimeSetupDialogReturnState __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.Security.Credentials.UI.PasskeyOTSFlags, global::WindowsUdk.Security.Credentials.UI.OnetimeSetupDialogReturnState*, int>**)ThisPtr)[19](ThisPtr, flags, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe global::WindowsUdk.Security.Credentials.UI.UserCallingContext get_CallingContext(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.Security.Credentials.UI.UserCallingContext __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.Security.Credentials.UI.UserCallingContext*, int>**)ThisPtr)[14](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe uint get_PasskeyCount(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            uint __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>**)ThisPtr)[10](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe string get_RpName(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.Security.Credentials.UI.SyncDeviceType get_SyncingDeviceType(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.Security.Credentials.UI.SyncDeviceType __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.Security.Credentials.UI.SyncDeviceType*, int>**)ThisPtr)[13](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.Security.Credentials.UI.VerificationDevice> get_TrustedRecoveryPasskeyDevices(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[11](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.Security.Credentials.UI.VerificationDevice>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.Security.Credentials.UI.VerificationDevice> get_TrustedWindowsDevices(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[12](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.Security.Credentials.UI.VerificationDevice>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe string get_UserAcctIdAtRp(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe string get_UserMSAId(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[9](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe global::Windows.UI.WindowId get_HwndParent(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::Windows.UI.WindowId __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.WindowId*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("B5945A29-EB00-5EB4-879D-7AFE85E08897")]
@@ -391,11 +582,47 @@ namespace ABI.WindowsUdk.Security.Credentials.UI
             }
             return 0;
         }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_HwndParent_0(global::System.IntPtr thisPtr, global::Windows.UI.WindowId* value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Security.Credentials.UI.IPasskeySyncOTSData>(thisPtr).HwndParent;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
     }
 
     public static unsafe class IPasskeySyncOTSDataStaticsMethods
     {
         public static nint AbiToProjectionVftablePtr => IPasskeySyncOTSDataStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.Security.Credentials.UI.PasskeySyncOTSData GetOTSDataFromValueSet(global::WinRT.IObjectReference _obj, global::Windows.Foundation.Collections.ValueSet valueSet)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __valueSet = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __valueSet = global::ABI.Windows.Foundation.Collections.ValueSet.FromManaged(valueSet);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __valueSet, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.Security.Credentials.UI.PasskeySyncOTSData.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__valueSet);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("5D77C9BE-49D3-5394-9A26-317CCA50338B");
     }
 
     [global::System.Runtime.InteropServices.Guid("5D77C9BE-49D3-5394-9A26-317CCA50338B")]
@@ -403,6 +630,12 @@ namespace ABI.WindowsUdk.Security.Credentials.UI
     {
         // The Abi vtable is using [UnmanagedCallersOnly] instead of attributing delegates.
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IPasskeySyncOTSDataStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Security.Credentials.UI.IPasskeySyncOTSDataStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetOTSDataFromValueSet_0;
+        }
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetOTSDataFromValueSet_0(nint thisPtr, nint valueSet, nint* result)
         {
@@ -523,5 +756,42 @@ namespace ABI.WindowsUdk.Security.Authorization
     public static unsafe class ISecurityDescriptorManagerStaticsMethods
     {
         public static nint AbiToProjectionVftablePtr => ISecurityDescriptorManagerStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe void AddCapabilities(global::WinRT.IObjectReference _obj, global::WindowsUdk.Security.Authorization.SecurableObjectKind kind, string path, global::WindowsUdk.Security.Authorization.KnownCapabilities capabilities)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __path = default;
+            try
+            {
+                __path = global::WinRT.MarshalString.FromManaged(path);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.Security.Authorization.SecurableObjectKind, global::System.IntPtr, global::WindowsUdk.Security.Authorization.KnownCapabilities, int>**)ThisPtr)[6](ThisPtr, kind, __path, capabilities));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__path);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("B0D8C8AD-AEAB-5A83-8B66-592704378A4F");
+    }
+}
+
+namespace WindowsUdk.Security.Credentials.UI
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("5D77C9BE-49D3-5394-9A26-317CCA50338B")]
+    internal interface IPasskeySyncOTSDataStatics
+    {
+        global::WindowsUdk.Security.Credentials.UI.PasskeySyncOTSData GetOTSDataFromValueSet(global::Windows.Foundation.Collections.ValueSet valueSet);
+    }
+}
+
+namespace WindowsUdk.Security.Credentials.UI
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("41F0A2CF-1B3B-511A-ACEE-54CB873D5B54")]
+    internal interface IHelloEnrollmentManagerStatics
+    {
+        global::WindowsUdk.Security.Credentials.UI.HelloEnrollmentManager GetForUser(global::Windows.System.User user);
     }
 }

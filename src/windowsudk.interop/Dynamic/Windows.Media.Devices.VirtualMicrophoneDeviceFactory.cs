@@ -13,6 +13,12 @@ namespace ABI.WindowsUdk.Media.Devices
     internal interface IVirtualMicrophoneDeviceFactory : global::WindowsUdk.Media.Devices.IVirtualMicrophoneDeviceFactory
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IVirtualMicrophoneDeviceFactory()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Media.Devices.IVirtualMicrophoneDeviceFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, Guid, Guid, Guid, IntPtr, IntPtr, ABI.System.TimeSpan, global::WindowsUdk.Media.Devices.VirtualMicrophoneChannelKind, global::WindowsUdk.Media.Devices.VirtualMicrophoneEncoding, uint, byte, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_CreateInstance_0(IntPtr thisPtr, IntPtr instanceId, Guid controlInterfaceId, Guid containerId, Guid productType, IntPtr friendlyName, IntPtr pnpInfo, ABI.System.TimeSpan processingPacketDuration, global::WindowsUdk.Media.Devices.VirtualMicrophoneChannelKind channelKind, global::WindowsUdk.Media.Devices.VirtualMicrophoneEncoding encoding, uint sampleRate, byte bitsPerSample, IntPtr* value)
@@ -37,5 +43,17 @@ namespace ABI.WindowsUdk.Media.Devices
     public static class IVirtualMicrophoneDeviceFactoryMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Media.Devices.IVirtualMicrophoneDeviceFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("31255F41-B004-552B-86D6-C8D994CED504");
+    }
+}
+
+namespace WindowsUdk.Media.Devices
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("31255F41-B004-552B-86D6-C8D994CED504")]
+    internal interface IVirtualMicrophoneDeviceFactory
+    {
+        global::WindowsUdk.Media.Devices.VirtualMicrophoneDevice CreateInstance(string instanceId, global::System.Guid controlInterfaceId, global::System.Guid containerId, global::System.Guid productType, string friendlyName, global::WindowsUdk.Media.Devices.VirtualAudioPnpInfo pnpInfo, global::System.TimeSpan processingPacketDuration, global::WindowsUdk.Media.Devices.VirtualMicrophoneChannelKind channelKind, global::WindowsUdk.Media.Devices.VirtualMicrophoneEncoding encoding, uint sampleRate, byte bitsPerSample);
     }
 }

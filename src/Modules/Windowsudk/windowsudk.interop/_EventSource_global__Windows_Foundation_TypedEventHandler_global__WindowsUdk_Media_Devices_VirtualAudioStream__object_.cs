@@ -1,5 +1,6 @@
 #pragma warning disable 0169
 #pragma warning disable IDE0008
+using System;
 namespace WinRT
 {
     sealed partial class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_Media_Devices_VirtualAudioStream__object_ : ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Media.Devices.VirtualAudioStream, object>>

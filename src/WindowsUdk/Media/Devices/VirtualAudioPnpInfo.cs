@@ -19,6 +19,22 @@ namespace WindowsUdk.Media.Devices
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(VirtualMicrophoneDeviceContract), 131072u)]
     public sealed partial class VirtualAudioPnpInfo : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Media_Devices_IVirtualAudioPnpInfoFactory;
+        private static class _IVirtualAudioPnpInfoFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::System.UInt16 pciVendorId, global::System.UInt16 pciDeviceId, global::System.UInt32 pciSsubsystemId, global::System.UInt16 pciRevision)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.UInt16, global::System.UInt16, global::System.UInt32, global::System.UInt16, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, pciVendorId, pciDeviceId, pciSsubsystemId, pciRevision, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
+        }
+
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()

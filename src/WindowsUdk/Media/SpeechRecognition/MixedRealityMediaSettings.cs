@@ -19,6 +19,10 @@ namespace WindowsUdk.Media.SpeechRecognition
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(MixedRealityMediaContract), 65536u)]
     public sealed partial class MixedRealityMediaSettings : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Media_SpeechRecognition_IMixedRealityMediaSettingsStatics;
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()

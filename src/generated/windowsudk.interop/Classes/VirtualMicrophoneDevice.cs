@@ -11,6 +11,41 @@ namespace WindowsUdk.Media.Devices
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::WindowsUdk.Media.Devices.VirtualMicrophoneDeviceContract), 131072u)]
     public sealed partial class VirtualMicrophoneDevice : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__System_IDisposable;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Media_Devices_IVirtualMicrophoneDeviceFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private static class _IVirtualMicrophoneDeviceFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, string instanceId, global::System.Guid controlInterfaceId, global::System.Guid containerId, global::System.Guid productType, string friendlyName, global::WindowsUdk.Media.Devices.VirtualAudioPnpInfo pnpInfo, global::System.TimeSpan processingPacketDuration, global::WindowsUdk.Media.Devices.VirtualMicrophoneChannelKind channelKind, global::WindowsUdk.Media.Devices.VirtualMicrophoneEncoding encoding, uint sampleRate, byte bitsPerSample)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::System.IntPtr __instanceId = default;
+                global::System.IntPtr __friendlyName = default;
+                global::System.IntPtr __pnpInfo = default;
+                ABI.System.TimeSpan __processingPacketDuration = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __instanceId = global::WinRT.MarshalString.FromManaged(instanceId);
+                    __friendlyName = global::WinRT.MarshalString.FromManaged(friendlyName);
+                    __pnpInfo = global::ABI.WindowsUdk.Media.Devices.VirtualAudioPnpInfo.FromManaged(pnpInfo);
+                    __processingPacketDuration = global::ABI.System.TimeSpan.FromManaged(processingPacketDuration);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.Guid, global::System.Guid, global::System.Guid, global::System.IntPtr, global::System.IntPtr, ABI.System.TimeSpan, global::WindowsUdk.Media.Devices.VirtualMicrophoneChannelKind, global::WindowsUdk.Media.Devices.VirtualMicrophoneEncoding, uint, byte, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __instanceId, controlInterfaceId, containerId, productType, __friendlyName, __pnpInfo, __processingPacketDuration, channelKind, encoding, sampleRate, bitsPerSample, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__instanceId);
+                    global::WinRT.MarshalString.DisposeAbi(__friendlyName);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__pnpInfo);
+                    global::ABI.System.TimeSpan.DisposeAbi(__processingPacketDuration);
+                }
+            }
+        }
+
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Media_Devices_IVirtualMicrophoneDevice => _inner;
         private global::WinRT.IObjectReference Make___objRef_global__System_IDisposable()

@@ -11,6 +11,9 @@ namespace WindowsUdk.Media.Devices
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::WindowsUdk.Media.Devices.VirtualMicrophoneDeviceContract), 131072u)]
     public sealed partial class VirtualMicrophoneDeviceStreamEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Media_Devices_IVirtualMicrophoneDeviceStreamEventArgs => _inner;
         public static global::WindowsUdk.Media.Devices.VirtualMicrophoneDeviceStreamEventArgs FromAbi(nint thisPtr)

@@ -10,6 +10,12 @@ namespace ABI.WindowsUdk.Media.Devices
     internal interface IVirtualAudioPnpInfoFactory : global::WindowsUdk.Media.Devices.IVirtualAudioPnpInfoFactory
     {
             public static readonly IntPtr AbiToProjectionVftablePtr;
+            unsafe static IVirtualAudioPnpInfoFactory()
+            {
+                AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Media.Devices.IVirtualAudioPnpInfoFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+                *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+                ((delegate* unmanaged[Stdcall]<IntPtr, global::System.UInt16, global::System.UInt16, global::System.UInt32, global::System.UInt16, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
+            }
             [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
             private unsafe static int Do_Abi_CreateInstance_0(IntPtr thisPtr, global::System.UInt16 pciVendorId, global::System.UInt16 pciDeviceId, global::System.UInt32 pciSsubsystemId, global::System.UInt16 pciRevision, IntPtr* value)
             {
@@ -31,4 +37,14 @@ namespace ABI.WindowsUdk.Media.Devices
             }
     }
 
+}
+
+namespace WindowsUdk.Media.Devices
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("06D8C331-0E5C-53B7-BCBE-39BB36D2AC26")]
+    internal interface IVirtualAudioPnpInfoFactory
+    {
+        global::WindowsUdk.Media.Devices.VirtualAudioPnpInfo CreateInstance(global::System.UInt16 pciVendorId, global::System.UInt16 pciDeviceId, global::System.UInt32 pciSsubsystemId, global::System.UInt16 pciRevision);
+    }
 }

@@ -16,11 +16,59 @@ namespace ABI.WindowsUdk.Security.Authentication.Web
     public static class IAadLoginContextStaticsMethods
     {
         public static unsafe IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Security.Authentication.Web.IAadLoginContextStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Foundation.Collections.IPropertySet> GetQueryParamsAsync(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.Foundation.Collections.IPropertySet>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("8B12F742-5480-54B8-BCE1-139FF7751035");
+        public static unsafe global::Windows.Foundation.IAsyncAction SetUserScenarioDataAsync(global::WinRT.IObjectReference _obj, string username, string refreshToken, string scenarioData)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __username = default;
+            global::System.IntPtr __refreshToken = default;
+            global::System.IntPtr __scenarioData = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __username = global::WinRT.MarshalString.FromManaged(username);
+                __refreshToken = global::WinRT.MarshalString.FromManaged(refreshToken);
+                __scenarioData = global::WinRT.MarshalString.FromManaged(scenarioData);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __username, __refreshToken, __scenarioData, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__username);
+                global::WinRT.MarshalString.DisposeAbi(__refreshToken);
+                global::WinRT.MarshalString.DisposeAbi(__scenarioData);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
     [Guid("8B12F742-5480-54B8-BCE1-139FF7751035")]
     internal interface IAadLoginContextStatics : global::WindowsUdk.Security.Authentication.Web.IAadLoginContextStatics
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IAadLoginContextStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Security.Authentication.Web.IAadLoginContextStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_SetUserScenarioDataAsync_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetQueryParamsAsync_1;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_SetUserScenarioDataAsync_0(IntPtr thisPtr, IntPtr username, IntPtr refreshToken, IntPtr scenarioData, IntPtr* operation)

@@ -16,6 +16,28 @@ namespace ABI.WindowsUdk.Security.Authorization.Capabilities
     public static class ICapabilityCheckerStaticsMethods
     {
         public static unsafe IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Security.Authorization.Capabilities.ICapabilityCheckerStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe bool CheckPackageAccess(global::WinRT.IObjectReference _obj, string packageFullName, string capabilityName)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __packageFullName = default;
+            global::System.IntPtr __capabilityName = default;
+            byte __retval = default;
+            try
+            {
+                __packageFullName = global::WinRT.MarshalString.FromManaged(packageFullName);
+                __capabilityName = global::WinRT.MarshalString.FromManaged(capabilityName);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, __packageFullName, __capabilityName, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__packageFullName);
+                global::WinRT.MarshalString.DisposeAbi(__capabilityName);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("2F2EEE5F-1C0C-5239-896D-438E2DB5CC9B");
     }
     [Guid("2F2EEE5F-1C0C-5239-896D-438E2DB5CC9B")]
     internal interface ICapabilityCheckerStatics : global::WindowsUdk.Security.Authorization.Capabilities.ICapabilityCheckerStatics

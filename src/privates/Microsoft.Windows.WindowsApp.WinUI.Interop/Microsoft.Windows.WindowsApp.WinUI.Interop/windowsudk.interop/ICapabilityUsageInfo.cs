@@ -15,6 +15,7 @@ namespace ABI.WindowsUdk.Security.Authorization.AppCapabilityAccess
 {
     public static partial class ICapabilityUsageInfoMethods
     {
+        private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Security.Authorization.AppCapabilityAccess.CapabilityUsageInfo, object>>> _UsageChanged_;
         private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Security.Authorization.AppCapabilityAccess.CapabilityUsageInfo, object>>> MakeUsageChangedTable()
         {
             _ = global::System.Threading.Interlocked.CompareExchange(ref _UsageChanged_, new ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Security.Authorization.AppCapabilityAccess.CapabilityUsageInfo, object>>>(), null);
@@ -37,11 +38,46 @@ namespace ABI.WindowsUdk.Security.Authorization.AppCapabilityAccess
             });
         }
         public static unsafe IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Security.Authorization.AppCapabilityAccess.ICapabilityUsageInfo.AbiToProjectionVftablePtr;
+
+        public static unsafe global::System.Collections.Generic.IReadOnlyList<string> GetDisplayNamesForAppsUsingCapability(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<string>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("D494AB35-5E4A-5533-A0A6-AC684A2FEEA2");
+        public static unsafe bool IsAnyAppUsingCapability(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
     [Guid("D494AB35-5E4A-5533-A0A6-AC684A2FEEA2")]
     internal partial interface ICapabilityUsageInfo : global::WindowsUdk.Security.Authorization.AppCapabilityAccess.ICapabilityUsageInfo
     {
+        private static ConditionalWeakTable<global::WindowsUdk.Security.Authorization.AppCapabilityAccess.ICapabilityUsageInfo, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Security.Authorization.AppCapabilityAccess.CapabilityUsageInfo, object>>> _UsageChanged_tokenTables;
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ICapabilityUsageInfo()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Security.Authorization.AppCapabilityAccess.ICapabilityUsageInfo), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_IsAnyAppUsingCapability_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetDisplayNamesForAppsUsingCapability_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_add_UsageChanged_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_remove_UsageChanged_3;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_IsAnyAppUsingCapability_0(IntPtr thisPtr, byte* result)
@@ -106,15 +142,57 @@ namespace ABI.WindowsUdk.Security.Authorization.AppCapabilityAccess
 
             return 0;
         }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_UsageChanged_2(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Security.Authorization.AppCapabilityAccess.ICapabilityUsageInfo>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.Security.Authorization.AppCapabilityAccess.CapabilityUsageInfo, object>.FromAbi(handler);
+                *token = _UsageChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.UsageChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
     }
     public static class ICapabilityUsageInfo2Methods
     {
         public static unsafe IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Security.Authorization.AppCapabilityAccess.ICapabilityUsageInfo2.AbiToProjectionVftablePtr;
+
+        public static unsafe string GetMultiLineDescriptionOfUsage(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("4FF675B6-12ED-5D62-A6F5-2D9DA76C97DD");
     }
     [Guid("4FF675B6-12ED-5D62-A6F5-2D9DA76C97DD")]
     internal interface ICapabilityUsageInfo2 : global::WindowsUdk.Security.Authorization.AppCapabilityAccess.ICapabilityUsageInfo2
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ICapabilityUsageInfo2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Security.Authorization.AppCapabilityAccess.ICapabilityUsageInfo2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetMultiLineDescriptionOfUsage_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetMultiLineDescriptionOfUsage_0(IntPtr thisPtr, IntPtr* result)
@@ -138,11 +216,34 @@ namespace ABI.WindowsUdk.Security.Authorization.AppCapabilityAccess
     public static class ICapabilityUsageInfo3Methods
     {
         public static unsafe IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Security.Authorization.AppCapabilityAccess.ICapabilityUsageInfo3.AbiToProjectionVftablePtr;
+
+        public static unsafe string GetRecentActivityRecordsJson(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("18369417-9AC9-5FDB-B1C4-EC5845D1A191");
     }
     [Guid("18369417-9AC9-5FDB-B1C4-EC5845D1A191")]
     internal interface ICapabilityUsageInfo3 : global::WindowsUdk.Security.Authorization.AppCapabilityAccess.ICapabilityUsageInfo3
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ICapabilityUsageInfo3()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Security.Authorization.AppCapabilityAccess.ICapabilityUsageInfo3), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetRecentActivityRecordsJson_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetRecentActivityRecordsJson_0(IntPtr thisPtr, IntPtr* result)
@@ -166,11 +267,19 @@ namespace ABI.WindowsUdk.Security.Authorization.AppCapabilityAccess
     public static class ICapabilityUsageInfoFactoryMethods
     {
         public static unsafe IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Security.Authorization.AppCapabilityAccess.ICapabilityUsageInfoFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("2135EC12-5EB8-5F7B-89A3-DBE27B6CEBC7");
     }
     [Guid("2135EC12-5EB8-5F7B-89A3-DBE27B6CEBC7")]
     internal interface ICapabilityUsageInfoFactory : global::WindowsUdk.Security.Authorization.AppCapabilityAccess.ICapabilityUsageInfoFactory
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ICapabilityUsageInfoFactory()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Security.Authorization.AppCapabilityAccess.ICapabilityUsageInfoFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_CreateInstance_0(IntPtr thisPtr, IntPtr capabilityName, IntPtr* value)
@@ -190,5 +299,15 @@ namespace ABI.WindowsUdk.Security.Authorization.AppCapabilityAccess
 
             return 0;
         }
+    }
+}
+
+namespace WindowsUdk.Security.Authorization.AppCapabilityAccess
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("2135EC12-5EB8-5F7B-89A3-DBE27B6CEBC7")]
+    internal interface ICapabilityUsageInfoFactory
+    {
+        global::WindowsUdk.Security.Authorization.AppCapabilityAccess.CapabilityUsageInfo CreateInstance(string capabilityName);
     }
 }

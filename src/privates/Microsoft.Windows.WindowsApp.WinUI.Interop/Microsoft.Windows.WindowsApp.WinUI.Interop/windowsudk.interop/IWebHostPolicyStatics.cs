@@ -16,6 +16,42 @@ namespace ABI.WindowsUdk.Security.Authentication.Web
     public static class IWebHostPolicyStaticsMethods
     {
         public static unsafe IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Security.Authentication.Web.IWebHostPolicyStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("FB5A72B7-3D03-5D77-9CEF-1DF0304A8E97");
+        public static unsafe bool IsNavigationAllowed(global::WinRT.IObjectReference _obj, string uri)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __uri = default;
+            byte __retval = default;
+            try
+            {
+                __uri = global::WinRT.MarshalString.FromManaged(uri);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, __uri, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__uri);
+            }
+        }
+        public static unsafe bool IsWebcamAccessAllowed(global::WinRT.IObjectReference _obj, string uri)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __uri = default;
+            byte __retval = default;
+            try
+            {
+                __uri = global::WinRT.MarshalString.FromManaged(uri);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>**)ThisPtr)[7](ThisPtr, __uri, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__uri);
+            }
+        }
     }
     [Guid("FB5A72B7-3D03-5D77-9CEF-1DF0304A8E97")]
     internal interface IWebHostPolicyStatics : global::WindowsUdk.Security.Authentication.Web.IWebHostPolicyStatics

@@ -117,6 +117,27 @@ namespace WindowsUdk.Security.Authorization.AppCapabilityAccess
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Security.Authorization.AppCapabilityAccess.CapabilityUsageContract), 65536u)]
     public sealed partial class CapabilityUsageInfo : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private static class _ICapabilityUsageInfoFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, string capabilityName)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::System.IntPtr __capabilityName = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __capabilityName = global::WinRT.MarshalString.FromManaged(capabilityName);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __capabilityName, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__capabilityName);
+                }
+            }
+        }
+
         private global::WinRT.IObjectReference _inner;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
@@ -243,6 +264,30 @@ namespace WindowsUdk.Security.Authentication.Web.Provider
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Security.Authentication.Web.Provider.WebProviderContract), 65536u)]
     public sealed partial class WebAccountManager : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private static class _IWebAccountManagerFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, string scenarioId, string activityId)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::System.IntPtr __scenarioId = default;
+                global::System.IntPtr __activityId = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __scenarioId = global::WinRT.MarshalString.FromManaged(scenarioId);
+                    __activityId = global::WinRT.MarshalString.FromManaged(activityId);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __scenarioId, __activityId, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__scenarioId);
+                    global::WinRT.MarshalString.DisposeAbi(__activityId);
+                }
+            }
+        }
+
         private global::WinRT.IObjectReference _inner;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;

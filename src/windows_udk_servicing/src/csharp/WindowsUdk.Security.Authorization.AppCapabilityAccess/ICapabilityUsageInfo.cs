@@ -17,5 +17,6 @@ namespace WindowsUdk.Security.Authorization.AppCapabilityAccess
     {
         bool IsAnyAppUsingCapability();
         IReadOnlyList<string> GetDisplayNamesForAppsUsingCapability();
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Security.Authorization.AppCapabilityAccess.CapabilityUsageInfo, object> UsageChanged;
     }
 }

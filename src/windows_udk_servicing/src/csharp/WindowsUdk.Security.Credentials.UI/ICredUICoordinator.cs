@@ -17,5 +17,6 @@ namespace WindowsUdk.Security.Credentials.UI
         void ReportChanged();
         global::Windows.Foundation.Rect Placement { get; set; }
         global::WindowsUdk.Security.Credentials.UI.CredUICoordinatorStyleOptions StyleOptions { get; set; }
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Security.Credentials.UI.CredUICoordinator, object> Changed;
     }
 }

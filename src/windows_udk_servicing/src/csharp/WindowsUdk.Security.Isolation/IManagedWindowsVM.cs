@@ -19,5 +19,13 @@ namespace WindowsUdk.Security.Isolation
         global::System.Guid Id { get; }
         global::WindowsUdk.Security.Isolation.VMTerminatedReason TerminatedReason { get; }
         event EventHandler<object> TerminatedReasonChanged;
+        global::WindowsUdk.Security.Isolation.VMRunningReference CreateRunningReference();
+        global::WindowsUdk.Security.Isolation.VMRunningReference CreateRunningReference(global::WindowsUdk.Security.Isolation.VMRunningReferencePriority priority);
+        global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Security.Isolation.VMRunningReference> CreateRunningReferenceAsync();
+        global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Security.Isolation.VMRunningReference> CreateRunningReferenceAsync(global::WindowsUdk.Security.Isolation.VMRunningReferencePriority priority);
+        global::WindowsUdk.Security.Isolation.VMShareFolderResult ShareFolder(global::WindowsUdk.Security.Isolation.VMRunningReference runningReference, string hostFolder, string guestFolder, global::WindowsUdk.Security.Isolation.VMShareFolderOptions options);
+        global::WindowsUdk.Security.Isolation.VMUnshareFolderResult UnshareFolder(global::WindowsUdk.Security.Isolation.VMRunningReference runningReference, string guestFolder);
+        global::WindowsUdk.Security.Isolation.VMCreateProcessResult CreateProcessInVM(global::WindowsUdk.Security.Isolation.VMRunningReference runningReference, string commandLine, global::WindowsUdk.Security.Isolation.VMCreateProcessOptions options);
+        global::WindowsUdk.Security.Isolation.VMNetworkInformation GetNetworkInformation(global::WindowsUdk.Security.Isolation.VMRunningReference runningReference);
     }
 }

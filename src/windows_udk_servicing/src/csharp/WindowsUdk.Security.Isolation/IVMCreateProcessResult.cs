@@ -16,5 +16,6 @@ namespace WindowsUdk.Security.Isolation
     {
         global::System.Exception ExtendedError { get; }
         global::WindowsUdk.Security.Isolation.VMCreateProcessStatus Status { get; }
+        global::WindowsUdk.Security.Isolation.VMProcess Process { get; }
     }
 }

@@ -15,5 +15,6 @@ namespace WindowsUdk.Security.Isolation
     public interface IVMNetworkInformation
     {
         global::WindowsUdk.Security.Isolation.VMNetworkingMode Mode { get; }
+        global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.Security.Isolation.VMNetworkInterface> Interfaces { get; }
     }
 }

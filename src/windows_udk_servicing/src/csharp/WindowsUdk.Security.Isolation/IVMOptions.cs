@@ -20,5 +20,7 @@ namespace WindowsUdk.Security.Isolation
         uint MaxStorageSizeMB { get; set; }
         global::WindowsUdk.Security.Isolation.VMNetworkingMode NetworkingMode { get; set; }
         uint VirtualProcessorCount { get; set; }
+        global::WindowsUdk.Security.Isolation.VMVirtualGpuOptions VirtualGpuOptions { get; }
+        global::System.Collections.Generic.IList<global::WindowsUdk.Security.Isolation.HyperVSocketServiceConfiguration> HyperVSocketServiceConfigurations { get; }
     }
 }

@@ -17,5 +17,6 @@ namespace WindowsUdk.Security.Isolation
         bool TryGetExitCode(out uint exitCode);
         void WaitForExit();
         global::Windows.Foundation.IAsyncAction WaitForExitAsync();
+        void StartTermination(global::WindowsUdk.Security.Isolation.VMRunningReference runningReference);
     }
 }

@@ -12,6 +12,10 @@ namespace ABI.WindowsUdk.Media.Devices
 {
     public static partial class IVirtualAudioStreamMethods
     {
+        private static ConditionalWeakTable<global::System.Object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Media.Devices.VirtualAudioStream, global::System.Object>>> _Pausing_;
+        private static ConditionalWeakTable<global::System.Object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Media.Devices.VirtualAudioStream, global::System.Object>>> _PreparingHardware_;
+        private static ConditionalWeakTable<global::System.Object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Media.Devices.VirtualAudioStream, global::System.Object>>> _ReleasingHardware_;
+        private static ConditionalWeakTable<global::System.Object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Media.Devices.VirtualAudioStream, global::System.Object>>> _Running_;
         private static ConditionalWeakTable<global::System.Object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Media.Devices.VirtualAudioStream, global::System.Object>>> MakePausingTable()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _Pausing_, new ConditionalWeakTable<global::System.Object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Media.Devices.VirtualAudioStream, global::System.Object>>>(), null);
@@ -97,5 +101,22 @@ namespace ABI.WindowsUdk.Media.Devices
             });
         }
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Media.Devices.IVirtualAudioStream.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("2E372883-64FD-5FB6-A6D9-06A6D420A4BC");
+        public static unsafe global::Windows.Storage.Streams.IOutputStream get_Output(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[14](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IOutputStream>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 }

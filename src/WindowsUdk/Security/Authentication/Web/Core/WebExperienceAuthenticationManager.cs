@@ -7,6 +7,35 @@ namespace WindowsUdk.Security.Authentication.Web.Core
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Security.Authentication.Web.Core.WebCoreContract), 65536u)]
     public sealed partial class WebExperienceAuthenticationManager : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Security_Authentication_Web_Core_IWebExperienceAuthenticationManager2;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Security_Authentication_Web_Core_IWebExperienceAuthenticationManagerFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private static class _IWebExperienceAuthenticationManagerFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, string scenarioId, string activityId)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::System.IntPtr __scenarioId = default;
+                global::System.IntPtr __activityId = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __scenarioId = global::WinRT.MarshalString.FromManaged(scenarioId);
+                    __activityId = global::WinRT.MarshalString.FromManaged(activityId);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __scenarioId, __activityId, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__scenarioId);
+                    global::WinRT.MarshalString.DisposeAbi(__activityId);
+                }
+            }
+        }
+
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Security_Authentication_Web_Core_IWebExperienceAuthenticationManager => _inner;

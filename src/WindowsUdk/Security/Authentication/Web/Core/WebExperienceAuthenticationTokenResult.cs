@@ -19,6 +19,9 @@ namespace WindowsUdk.Security.Authentication.Web.Core
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(WebCoreContract), 65536u)]
     public sealed partial class WebExperienceAuthenticationTokenResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
