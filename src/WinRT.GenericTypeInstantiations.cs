@@ -2,24 +2,6 @@
 
 namespace WinRT.GenericTypeInstantiations;
 
-internal static partial class Windows_Foundation_IAsyncOperation_1_Windows_Foundation_Collections_IPropertySet
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
-    }
-
-    private static unsafe bool Init()
-    {
-        ABI.Windows.Foundation.IAsyncOperationMethods<Windows.Foundation.Collections.IPropertySet,nint>.InitRcwHelper(
-            &put_Completed,
-            &get_Completed,
-            &GetResults);
-        return true;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
 internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_Data_Text_CharAndProbability
 {
     public static bool EnsureInitialized()
@@ -89,87 +71,10 @@ internal static partial class Windows_Foundation_IAsyncOperation_1_Windows_Found
 
     private static bool Initialized { get; } = Init();
 }
-internal static partial class Windows_Foundation_IAsyncOperation_1_Windows_Foundation_Collections_IVectorView_1_WindowsUdk_Data_Text_TextSuggestionCandidate_
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
-    }
-
-    private static unsafe bool Init()
-    {
-        ABI.Windows.Foundation.IAsyncOperationMethods<global::System.Collections.Generic.IReadOnlyList<WindowsUdk.Data.Text.TextSuggestionCandidate>,nint>.InitRcwHelper(
             &put_Completed,
             &get_Completed,
             &GetResults);
         return true;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
-internal static partial class Windows_Foundation_IAsyncOperation_1_Windows_Foundation_Collections_IVectorView_1_Windows_ApplicationModel_Store_Preview_InstallControl_AppInstallItem_
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
-    }
-
-    private static unsafe bool Init()
-    {
-        ABI.Windows.Foundation.IAsyncOperationMethods<global::System.Collections.Generic.IReadOnlyList<Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallItem>,nint>.InitRcwHelper(
-            &put_Completed,
-            &get_Completed,
-            &GetResults);
-        return true;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
-internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Input_Text_TextInputCapture__WindowsUdk_UI_Input_Text_TextInputCaptureLostEventArgs
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
-    }
-
-    [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-    private static int Do_Abi_Invoke(nint thisPtr,  nint sender, nint args)
-    {
-        try
-        {
-            ABI.Windows.Foundation.TypedEventHandlerMethods <WindowsUdk.UI.Input.Text.TextInputCapture,nint, WindowsUdk.UI.Input.Text.TextInputCaptureLostEventArgs ,nint> .Abi_Invoke(thisPtr,  ABI.WindowsUdk.UI.Input.Text.TextInputCapture.FromAbi(sender),  ABI.WindowsUdk.UI.Input.Text.TextInputCaptureLostEventArgs.FromAbi(args));
-        }
-        catch (global::System.Exception __exception__)
-        {
-            ExceptionHelpers.SetErrorInfo(__exception__);
-            return ExceptionHelpers.GetHRForException(__exception__);
-        }
-        return 0;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
-internal static partial class Windows_Foundation_Collections_IIterable_1_WindowsUdk_UI_Input_Text_KeyboardKeyCandidate
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
-    }
-
-    private static unsafe bool Init()
-    {
-        ABI.System.Collections.Generic.IEnumerableMethods<WindowsUdk.UI.Input.Text.KeyboardKeyCandidate,nint>.InitRcwHelper(
-            &First);
-        return true;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
-internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_System_UserProfile_AccountSwitcherAction
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
     }
 
     private static bool Initialized { get; } = Init();
@@ -185,40 +90,6 @@ internal static partial class Windows_Foundation_Collections_IIterable_1_Windows
     {
         ABI.System.Collections.Generic.IEnumerableMethods<WindowsUdk.UI.Shell.WindowTab,nint>.InitRcwHelper(
             &First);
-        return true;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
-internal static partial class Windows_Foundation_Collections_IIterable_1_WindowsUdk_UI_Input_Text_CompositionClause
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
-    }
-
-    private static unsafe bool Init()
-    {
-        ABI.System.Collections.Generic.IEnumerableMethods<WindowsUdk.UI.Input.Text.CompositionClause,ABI.WindowsUdk.UI.Input.Text.CompositionClause>.InitRcwHelper(
-            &First);
-        return true;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
-internal static partial class Windows_Foundation_IAsyncOperation_1_Windows_Storage_Streams_IRandomAccessStream
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
-    }
-
-    private static unsafe bool Init()
-    {
-        ABI.Windows.Foundation.IAsyncOperationMethods<Windows.Storage.Streams.IRandomAccessStream,nint>.InitRcwHelper(
-            &put_Completed,
-            &get_Completed,
-            &GetResults);
         return true;
     }
 
@@ -266,22 +137,6 @@ internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_
 
     private static bool Initialized { get; } = Init();
 }
-internal static partial class Windows_Foundation_Collections_IIterable_1_object
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
-    }
-
-    private static unsafe bool Init()
-    {
-        ABI.System.Collections.Generic.IEnumerableMethods<object,nint>.InitRcwHelper(
-            &First);
-        return true;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
 internal static partial class Windows_Foundation_IAsyncOperation_1_Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Shell_Widgets_WidgetInstance_
 {
     public static bool EnsureInitialized()
@@ -320,22 +175,6 @@ internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_
             return ExceptionHelpers.GetHRForException(__exception__);
         }
         return 0;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
-internal static partial class Windows_Foundation_Collections_IIterable_1_WindowsUdk_ApplicationModel_OnScreenInput_KeyboardKeyDefinition
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
-    }
-
-    private static unsafe bool Init()
-    {
-        ABI.System.Collections.Generic.IEnumerableMethods<WindowsUdk.ApplicationModel.OnScreenInput.KeyboardKeyDefinition,nint>.InitRcwHelper(
-            &First);
-        return true;
     }
 
     private static bool Initialized { get; } = Init();
@@ -424,24 +263,6 @@ internal static partial class Windows_Foundation_IAsyncOperation_1_Windows_Found
 
     private static bool Initialized { get; } = Init();
 }
-internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_MenuItem
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
-internal static partial class Windows_Foundation_Collections_IVector_1_WindowsUdk_System_UserProfile_IntendedSystemUse
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
 internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_FileExplorerProgressIndicatorSource__object
 {
     public static bool EnsureInitialized()
@@ -508,24 +329,6 @@ internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_
 
     private static bool Initialized { get; } = Init();
 }
-internal static partial class Windows_Foundation_Collections_IVectorView_1_String
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
-internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Networking_WiFiAdapterProperties
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
 internal static partial class Windows_Foundation_IAsyncOperation_1_WindowsUdk_UI_StartScreen_LogoCandidateWithSoftwareBitmap
 {
     public static bool EnsureInitialized()
@@ -557,30 +360,6 @@ internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_
         try
         {
             ABI.Windows.Foundation.TypedEventHandlerMethods <WindowsUdk.Storage.CloudStoreCollectionNotifier,nint, WindowsUdk.Storage.CloudStoreCollectionEventArgs ,nint> .Abi_Invoke(thisPtr,  ABI.WindowsUdk.Storage.CloudStoreCollectionNotifier.FromAbi(sender),  ABI.WindowsUdk.Storage.CloudStoreCollectionEventArgs.FromAbi(args));
-        }
-        catch (global::System.Exception __exception__)
-        {
-            ExceptionHelpers.SetErrorInfo(__exception__);
-            return ExceptionHelpers.GetHRForException(__exception__);
-        }
-        return 0;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
-internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_System_UserProfile_UserStateMigrationManager__object
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
-    }
-
-    [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-    private static int Do_Abi_Invoke(nint thisPtr,  nint sender, nint args)
-    {
-        try
-        {
-            ABI.Windows.Foundation.TypedEventHandlerMethods <WindowsUdk.System.UserProfile.UserStateMigrationManager,nint, object ,nint> .Abi_Invoke(thisPtr,  ABI.WindowsUdk.System.UserProfile.UserStateMigrationManager.FromAbi(sender),  MarshalInspectable<object>.FromAbi(args));
         }
         catch (global::System.Exception __exception__)
         {

@@ -386,6 +386,14 @@ namespace WindowsUdk.Services.UnifiedConsent
     }
 }
 
+namespace WindowsUdk.Shell
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public enum WidgetsContract
+    {
+    }
+}
+
 namespace WindowsUdk.Speech
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
@@ -671,6 +679,11 @@ namespace WindowsUdk.UI
     public enum AutomationPeerContract
     {
     }
+
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public enum MenuItemContract
+    {
+    }
 }
 
 namespace WindowsUdk.UI.Accessibility
@@ -790,6 +803,11 @@ namespace WindowsUdk.UI.Input.Text
     public enum TextProfileContract
     {
     }
+
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public enum TextServicesWindowContentInfoContract
+    {
+    }
 }
 
 namespace WindowsUdk.UI.Networking
@@ -847,6 +865,11 @@ namespace WindowsUdk.UI.Shell
 
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     public enum MonitorConfigurationContract
+    {
+    }
+
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public enum NetworkIconContract
     {
     }
 
@@ -943,6 +966,14 @@ namespace WindowsUdk.UI.Shell.DesktopSpotlight
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     public enum DesktopSpotlightContract
+    {
+    }
+}
+
+namespace WindowsUdk.UI.Shell.Taskbar
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public enum TaskbarSecondaryTilesForWebSitesContract
     {
     }
 }

@@ -11,6 +11,7 @@ namespace WinRT
 {
     internal sealed partial class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_Profile_SystemSettingEntryPointCatalog__object_ : ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.Profile.SystemSettingEntryPointCatalog, object>>
     {
+        private static readonly bool initialized;
         internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_Profile_SystemSettingEntryPointCatalog__object_(
             global::WinRT.IObjectReference obj,
             delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int> addHandler,
@@ -67,6 +68,7 @@ namespace WinRT
     }
     internal sealed partial class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_Update_ImageUpdater__object_ : ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.Update.ImageUpdater, object>>
     {
+        private static readonly bool initialized;
         internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_Update_ImageUpdater__object_(
             global::WinRT.IObjectReference obj,
             delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int> addHandler,
@@ -121,64 +123,10 @@ namespace WinRT
             }
         }
     }
-    internal sealed partial class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_FolderViewSettings__object_ : ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FolderViewSettings, object>>
-    {
-        internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_FolderViewSettings__object_(
-            global::WinRT.IObjectReference obj,
-            delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int> addHandler,
-            delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int> removeHandler,
-            int index)
-            : base(obj, addHandler, removeHandler, index)
-        {
-            _ = initialized;
-        }
-
-        protected override global::WinRT.ObjectReferenceValue CreateMarshaler(global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FolderViewSettings, object> handler)
-        {
-            return ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FolderViewSettings, object>.CreateMarshaler2(handler);
-        }
-        protected override ABI.WinRT.Interop.EventSourceState<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FolderViewSettings, object>> CreateEventSourceState()
-        {
-            return new EventState(ObjectReference.ThisPtr, Index);
-        }
-
-        static _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_FolderViewSettings__object_()
-        {
-             initialized = global::WinRT.GenericTypeInstantiations.Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_FolderViewSettings__object.EnsureInitialized();
-        }
-
-        private sealed class EventState : ABI.WinRT.Interop.EventSourceState<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FolderViewSettings, object>>
-        {
-            public EventState(nint obj, int index) : base(obj, index)
-            {
-            }
-
-            protected override global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FolderViewSettings, object> GetEventInvoke()
-            {
-                return new global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FolderViewSettings, object>((sender, args) =>
-                {
-                    var invoke = TargetDelegate;
-                    if (invoke == null)
-                    {
-                        return;
-                    }
-                    invoke(sender, args);
-                });
-            }
-
-            private void EventInvoke(global::WindowsUdk.UI.Shell.FolderViewSettings sender, object args)
-            {
-                var invoke = TargetDelegate;
-                if (invoke == null)
-                {
-                    return;
-                }
-                invoke(sender, args);
-            }
-        }
-    }
+        private static readonly bool initialized;
     internal sealed partial class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_TaskbarAppsList__global__WindowsUdk_UI_Shell_TaskItemAnimationRequestedEventArgs_ : ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarAppsList, global::WindowsUdk.UI.Shell.TaskItemAnimationRequestedEventArgs>>
     {
+        private static readonly bool initialized;
         internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_TaskbarAppsList__global__WindowsUdk_UI_Shell_TaskItemAnimationRequestedEventArgs_(
             global::WinRT.IObjectReference obj,
             delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int> addHandler,
@@ -235,6 +183,7 @@ namespace WinRT
     }
     internal sealed partial class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_ApplicationModel_DataTransfer_ShareTargetWatcher__object_ : ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetWatcher, object>>
     {
+        private static readonly bool initialized;
         internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_ApplicationModel_DataTransfer_ShareTargetWatcher__object_(
             global::WinRT.IObjectReference obj,
             delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int> addHandler,
@@ -291,6 +240,7 @@ namespace WinRT
     }
     internal sealed partial class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_StartScreen_TileMigrationEventSource__global__WindowsUdk_UI_StartScreen_TileMigratedEventArgs_ : ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.StartScreen.TileMigrationEventSource, global::WindowsUdk.UI.StartScreen.TileMigratedEventArgs>>
     {
+        private static readonly bool initialized;
         internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_StartScreen_TileMigrationEventSource__global__WindowsUdk_UI_StartScreen_TileMigratedEventArgs_(
             global::WinRT.IObjectReference obj,
             delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int> addHandler,
@@ -345,60 +295,5 @@ namespace WinRT
             }
         }
     }
-    internal sealed partial class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_UserProfile_MicrosoftAccountEngagementCoordinatorExtension__object_ : ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension, object>>
-    {
-        internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_UserProfile_MicrosoftAccountEngagementCoordinatorExtension__object_(
-            global::WinRT.IObjectReference obj,
-            delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int> addHandler,
-            delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int> removeHandler,
-            int index)
-            : base(obj, addHandler, removeHandler, index)
-        {
-            _ = initialized;
-        }
-
-        protected override global::WinRT.ObjectReferenceValue CreateMarshaler(global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension, object> handler)
-        {
-            return ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension, object>.CreateMarshaler2(handler);
-        }
-        protected override ABI.WinRT.Interop.EventSourceState<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension, object>> CreateEventSourceState()
-        {
-            return new EventState(ObjectReference.ThisPtr, Index);
-        }
-
-        static _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_UserProfile_MicrosoftAccountEngagementCoordinatorExtension__object_()
-        {
-             initialized = global::WinRT.GenericTypeInstantiations.Windows_Foundation_TypedEventHandler_2_WindowsUdk_System_UserProfile_MicrosoftAccountEngagementCoordinatorExtension__object.EnsureInitialized();
-        }
-
-        private sealed class EventState : ABI.WinRT.Interop.EventSourceState<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension, object>>
-        {
-            public EventState(nint obj, int index) : base(obj, index)
-            {
-            }
-
-            protected override global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension, object> GetEventInvoke()
-            {
-                return new global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension, object>((sender, args) =>
-                {
-                    var invoke = TargetDelegate;
-                    if (invoke == null)
-                    {
-                        return;
-                    }
-                    invoke(sender, args);
-                });
-            }
-
-            private void EventInvoke(global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinatorExtension sender, object args)
-            {
-                var invoke = TargetDelegate;
-                if (invoke == null)
-                {
-                    return;
-                }
-                invoke(sender, args);
-            }
-        }
-    }
+        private static readonly bool initialized;
 }

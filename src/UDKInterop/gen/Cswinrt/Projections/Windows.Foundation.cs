@@ -61,14 +61,6 @@ namespace WinRT.GenericTypeInstantiations
 }
 namespace WinRT.GenericTypeInstantiations
 {
-    internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Networking_NetworkUICertificateInfo
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-    }
-}
-namespace WinRT.GenericTypeInstantiations
-{
     internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_FolderViewSettings__object
     {
         public static bool EnsureInitialized() => Initialized;
@@ -109,14 +101,6 @@ namespace WinRT.GenericTypeInstantiations
             }
             return 0;
         }
-    }
-}
-namespace WinRT.GenericTypeInstantiations
-{
-    internal static partial class Windows_Foundation_Collections_IVector_1_Windows_Foundation_Rect
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
     }
 }
 namespace WinRT.GenericTypeInstantiations
@@ -221,25 +205,6 @@ namespace WinRT.GenericTypeInstantiations
 }
 namespace WinRT.GenericTypeInstantiations
 {
-    internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Input_InputGestureManager__WindowsUdk_UI_Input_InputGestureOperation
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static int Do_Abi_Invoke(global::System.IntPtr thisPtr, global::System.IntPtr sender, global::System.IntPtr args)
-        {
-            try
-            {
-                ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Input.InputGestureManager, global::System.IntPtr, global::WindowsUdk.UI.Input.InputGestureOperation, global::System.IntPtr>.Abi_Invoke(thisPtr, ABI.WindowsUdk.UI.Input.InputGestureManager.FromAbi(sender), ABI.WindowsUdk.UI.Input.InputGestureOperation.FromAbi(args));
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
-    }
 }
 namespace WinRT.GenericTypeInstantiations
 {
@@ -257,14 +222,6 @@ namespace WinRT.GenericTypeInstantiations
 namespace WinRT.GenericTypeInstantiations
 {
     internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Shell_DisplayMonitorInfo
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-    }
-}
-namespace WinRT.GenericTypeInstantiations
-{
-    internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Networking_WiFiProfile
     {
         public static bool EnsureInitialized() => Initialized;
         private static bool Initialized { get; } = Init();
@@ -455,19 +412,6 @@ namespace WinRT.GenericTypeInstantiations
 }
 namespace WinRT.GenericTypeInstantiations
 {
-    internal static partial class Windows_Foundation_IAsyncOperation_1_String
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-        private unsafe static bool Init()
-        {
-            ABI.Windows.Foundation.IAsyncOperationMethods<global::System.String, global::System.IntPtr>.InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
-            return true;
-        }
-    }
-}
-namespace WinRT.GenericTypeInstantiations
-{
     internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_System_Profile_SystemSettingEntryPointIndex__object
     {
         public static bool EnsureInitialized() => Initialized;
@@ -569,39 +513,10 @@ namespace WinRT.GenericTypeInstantiations
 }
 namespace WinRT.GenericTypeInstantiations
 {
-    internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_System_UserProfile_AccountSwitcherUser
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-    }
-}
-namespace WinRT.GenericTypeInstantiations
-{
     internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Shell_TaskItemThumbnail
     {
         public static bool EnsureInitialized() => Initialized;
         private static bool Initialized { get; } = Init();
-    }
-}
-namespace WinRT.GenericTypeInstantiations
-{
-    internal static partial class Windows_Foundation_Collections_IVectorView_1_Windows_UI_WindowId
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-    }
-}
-namespace WinRT.GenericTypeInstantiations
-{
-    internal static partial class Windows_Foundation_IAsyncOperation_1_Windows_Storage_Streams_IRandomAccessStreamWithContentType
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-        private unsafe static bool Init()
-        {
-            ABI.Windows.Foundation.IAsyncOperationMethods<global::Windows.Storage.Streams.IRandomAccessStreamWithContentType, global::System.IntPtr>.InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
-            return true;
-        }
     }
 }
 namespace WinRT.GenericTypeInstantiations
