@@ -203,24 +203,6 @@ internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_
 
     private static bool Initialized { get; } = Init();
 }
-internal static partial class Windows_Foundation_IAsyncOperation_1_WindowsUdk_Security_Authentication_Web_Core_WebExperienceAuthenticationResult
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
-    }
-
-    private static unsafe bool Init()
-    {
-        ABI.Windows.Foundation.IAsyncOperationMethods<WindowsUdk.Security.Authentication.Web.Core.WebExperienceAuthenticationResult,nint>.InitRcwHelper(
-            &put_Completed,
-            &get_Completed,
-            &GetResults);
-        return true;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
 internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_System_Update_ImageUpdater__object
 {
     public static bool EnsureInitialized()

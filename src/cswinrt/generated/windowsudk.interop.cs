@@ -22,13 +22,7 @@ namespace WinRT.GenericTypeInstantiations
     }
 }
 
-namespace WinRT.GenericTypeInstantiations
-{
-}
 
-namespace WinRT.GenericTypeInstantiations
-{
-}
 
 namespace WinRT.GenericTypeInstantiations
 {
@@ -112,35 +106,7 @@ namespace WinRT.GenericTypeInstantiations
     }
 }
 
-namespace WinRT.GenericTypeInstantiations
-{
-    internal static partial class Windows_Foundation_IAsyncOperation_1_WindowsUdk_Security_Authentication_Web_Provider_UserOnboardingStage
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static unsafe bool Init()
-        {
-            ABI.Windows.Foundation.IAsyncOperationMethods<global::WindowsUdk.Security.Authentication.Web.Provider.UserOnboardingStage, global::WindowsUdk.Security.Authentication.Web.Provider.UserOnboardingStage>.
-                InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
-            return true;
-        }
-        private static bool Initialized { get; } = Init();
-    }
-}
 
-namespace WinRT.GenericTypeInstantiations
-{
-    internal static partial class Windows_Foundation_IAsyncOperationWithProgress_2_WindowsUdk_Security_Authentication_Web_Core_WebExperienceAuthenticationTokenResult__WindowsUdk_Security_Authentication_Web_Core_WebExperienceAuthenticationProgress
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static unsafe bool Init()
-        {
-            ABI.Windows.Foundation.IAsyncOperationWithProgressMethods<global::WindowsUdk.Security.Authentication.Web.Core.WebExperienceAuthenticationTokenResult, nint, global::WindowsUdk.Security.Authentication.Web.Core.WebExperienceAuthenticationProgress, nint>.
-                InitRcwHelper(&put_Progress, &get_Progress, &put_Completed, &get_Completed, &GetResults);
-            return true;
-        }
-        private static bool Initialized { get; } = Init();
-    }
-}
 
 namespace WinRT.GenericTypeInstantiations
 {

@@ -83,28 +83,6 @@ namespace WinRT.GenericTypeInstantiations
 }
 namespace WinRT.GenericTypeInstantiations
 {
-    internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_Media_Devices_VirtualAudioStream__object
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static int Do_Abi_Invoke(global::System.IntPtr thisPtr, global::System.IntPtr sender, global::System.IntPtr args)
-        {
-            try
-            {
-                ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.Media.Devices.VirtualAudioStream, global::System.IntPtr, global::System.Object, global::System.IntPtr>.Abi_Invoke(thisPtr, ABI.WindowsUdk.Media.Devices.VirtualAudioStream.FromAbi(sender), global::WinRT.MarshalInspectable<global::System.Object>.FromAbi(args));
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
-    }
-}
-namespace WinRT.GenericTypeInstantiations
-{
     internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_ApplicationModel_DataTransfer_ShareTargetWatcher__object
     {
         public static bool EnsureInitialized() => Initialized;
@@ -205,9 +183,6 @@ namespace WinRT.GenericTypeInstantiations
 }
 namespace WinRT.GenericTypeInstantiations
 {
-}
-namespace WinRT.GenericTypeInstantiations
-{
     internal static partial class Windows_Foundation_IAsyncOperation_1_WindowsUdk_AI_Imaging_SegmentationResult
     {
         public static bool EnsureInitialized() => Initialized;
@@ -255,19 +230,6 @@ namespace WinRT.GenericTypeInstantiations
     {
         public static bool EnsureInitialized() => Initialized;
         private static bool Initialized { get; } = Init();
-    }
-}
-namespace WinRT.GenericTypeInstantiations
-{
-    internal static partial class Windows_Foundation_IAsyncOperation_1_WindowsUdk_Security_Authentication_Web_Core_WebExperienceAuthenticationTokenResult
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-        private unsafe static bool Init()
-        {
-            ABI.Windows.Foundation.IAsyncOperationMethods<global::WindowsUdk.Security.Authentication.Web.Core.WebExperienceAuthenticationTokenResult, global::System.IntPtr>.InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
-            return true;
-        }
     }
 }
 namespace WinRT.GenericTypeInstantiations
