@@ -45,6 +45,7 @@ namespace WindowsUdk.Security.Isolation
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("41AEBA37-02F0-5DE3-BC4A-F0013AF27B05")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Security.Isolation.IHyperVSocketServiceConfigurationFactory))]
     internal interface IHyperVSocketServiceConfigurationFactory
     {
         global::WindowsUdk.Security.Isolation.HyperVSocketServiceConfiguration CreateInstance(global::System.Guid serviceId);

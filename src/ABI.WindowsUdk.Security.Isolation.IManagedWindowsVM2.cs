@@ -30,6 +30,12 @@ namespace ABI.WindowsUdk.Security.Isolation
     interface IManagedWindowsVM2 : global::WindowsUdk.Security.Isolation.IManagedWindowsVM2
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IManagedWindowsVM2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Security.Isolation.IManagedWindowsVM2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_DefaultUserName_0;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_DefaultUserName_0(IntPtr thisPtr, IntPtr* value)
         {

@@ -60,6 +60,7 @@ namespace WindowsUdk.Security.Isolation
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("A589440A-F2CA-58F8-9B14-FD50652742FB")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Security.Isolation.IManagedWindowsVM3))]
     public interface IManagedWindowsVM3
     {
         global::WindowsUdk.Security.Isolation.VMStorage Storage { get; }

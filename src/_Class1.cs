@@ -626,6 +626,7 @@ namespace WindowsUdk.Media.SpeechRecognition
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("25D01568-8724-5479-86BE-FD8F4C236029")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Media.SpeechRecognition.IMixedRealityMediaSettingsStatics))]
     internal interface IMixedRealityMediaSettingsStatics
     {
         global::WindowsUdk.Media.SpeechRecognition.MixedRealityMediaSettings GetDefault();
@@ -636,6 +637,7 @@ namespace WindowsUdk.Media.SpeechRecognition
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("2F6C166B-5D06-52E2-8499-31B2277B2EBE")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Media.SpeechRecognition.ICloudSpeechSettingsStatics))]
     internal interface ICloudSpeechSettingsStatics
     {
         global::WindowsUdk.Media.SpeechRecognition.CloudSpeechSettings GetDefault();

@@ -580,6 +580,7 @@ namespace WindowsUdk.Security.Isolation
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("C66D5D54-7108-500E-816F-59DBA146E2B3")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Security.Isolation.IVMRunningReference))]
     public interface IVMRunningReference
     {
         global::WindowsUdk.Security.Isolation.ManagedWindowsVM VM { get; }

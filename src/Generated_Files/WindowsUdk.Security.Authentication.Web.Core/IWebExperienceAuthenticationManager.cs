@@ -239,6 +239,7 @@ namespace WindowsUdk.Security.Authentication.Web.Core
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("612A1847-134C-5EF9-9767-DA5B0C73FA1E")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Security.Authentication.Web.Core.IWebExperienceAuthenticationManager))]
     public interface IWebExperienceAuthenticationManager
     {
         global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Security.Authentication.Web.Core.WebExperienceAuthenticationTokenResult> RequestDeviceTokenForUrlAsync(global::Windows.System.User user, string targetUrl, string policy, string appGuid);

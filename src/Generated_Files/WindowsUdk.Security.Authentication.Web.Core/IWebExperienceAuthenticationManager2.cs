@@ -74,6 +74,7 @@ namespace WindowsUdk.Security.Authentication.Web.Core
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("9EAA92DC-E0A4-52DB-86F3-A26157BF3001")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Security.Authentication.Web.Core.IWebExperienceAuthenticationManager2))]
     public interface IWebExperienceAuthenticationManager2
     {
         void CompleteWebFlow(global::WindowsUdk.Security.Credentials.WebAccount webAccount, bool completeRequest, global::System.Exception webAppExtendedError, global::System.Exception experienceExtendedError);

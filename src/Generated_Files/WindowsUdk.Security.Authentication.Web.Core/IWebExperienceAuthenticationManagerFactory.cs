@@ -57,6 +57,7 @@ namespace WindowsUdk.Security.Authentication.Web.Core
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("BAAAB7DB-310E-509D-B991-06DA29DA8E54")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Security.Authentication.Web.Core.IWebExperienceAuthenticationManagerFactory))]
     internal interface IWebExperienceAuthenticationManagerFactory
     {
         global::WindowsUdk.Security.Authentication.Web.Core.WebExperienceAuthenticationManager CreateInstance(string scenarioId, string activityId);

@@ -47,6 +47,7 @@ namespace WindowsUdk.Security.Authentication.Web.Provider
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("C6EE629B-D5FF-5366-96B4-B43C7C41D6C6")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Security.Authentication.Web.Provider.IWebAccountManagerFactory))]
     internal interface IWebAccountManagerFactory
     {
         global::WindowsUdk.Security.Authentication.Web.Provider.WebAccountManager CreateInstance(string scenarioId, string activityId);

@@ -73,6 +73,7 @@ namespace WindowsUdk.Security.Credentials
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("65BD7A77-B6FD-5A87-9EF7-9C87286B706A")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Security.Credentials.IWebAccountFactory))]
     internal interface IWebAccountFactory
     {
         global::WindowsUdk.Security.Credentials.WebAccount CreateInstance(string username, string accountId, string flowToken);

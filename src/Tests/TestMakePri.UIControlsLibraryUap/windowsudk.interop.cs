@@ -1206,6 +1206,7 @@ namespace WindowsUdk.Security.Isolation
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("C7DBD727-42D8-5DFC-ABB1-A6BA7ED32416")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Security.Isolation.IManagedWindowsVMStatics))]
     internal interface IManagedWindowsVMStatics
     {
         global::WindowsUdk.Security.Isolation.ManagedWindowsVM Open(global::System.Guid id);
@@ -1216,6 +1217,7 @@ namespace WindowsUdk.Security.Isolation
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("480F0BA2-281F-5449-83BF-463DBDF88B6B")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Security.Isolation.IManagedWindowsVMFactory2))]
     internal interface IManagedWindowsVMFactory2
     {
         global::WindowsUdk.Security.Isolation.ManagedWindowsVM CreateInstance(global::WindowsUdk.Security.Isolation.VMOptions options, global::WindowsUdk.Security.Isolation.VMStorage storage);
@@ -1226,6 +1228,7 @@ namespace WindowsUdk.Security.Isolation
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("FDFBF323-452D-5AB3-BDDC-45E90AAE39C0")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Security.Isolation.IManagedWindowsVMFactory))]
     internal interface IManagedWindowsVMFactory
     {
         global::WindowsUdk.Security.Isolation.ManagedWindowsVM CreateInstance(global::WindowsUdk.Security.Isolation.VMOptions options);

@@ -318,6 +318,26 @@ namespace ABI.WindowsUdk.Security.Credentials.UI
     {
         // The Abi vtable is using [UnmanagedCallersOnly] instead of attributing delegates.
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IPasskeySyncOTSData()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Security.Credentials.UI.IPasskeySyncOTSData), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 15);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.WindowId*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_HwndParent_0;
+            ((delegate* unmanaged[Stdcall]<nint, void**, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_RpName_1;
+            ((delegate* unmanaged[Stdcall]<nint, void**, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_UserAcctIdAtRp_2;
+            ((delegate* unmanaged[Stdcall]<nint, void**, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_UserMSAId_3;
+            ((delegate* unmanaged[Stdcall]<nint, uint*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_PasskeyCount_4;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_get_TrustedRecoveryPasskeyDevices_5;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_TrustedWindowsDevices_6;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.Security.Credentials.UI.SyncDeviceType*, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_get_SyncingDeviceType_7;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.Security.Credentials.UI.UserCallingContext*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_get_CallingContext_8;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.Security.Credentials.UI.PasskeySaveMethod, global::WindowsUdk.Security.Credentials.UI.PasskeyOTSFlags, global::WindowsUdk.Security.Credentials.UI.OnetimeSetupDialogReturnState*, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_SavePasskey_9;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.Security.Credentials.UI.OnetimeSetupDialogReturnState*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_Complete_10;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.Security.Credentials.UI.OnetimeSetupDialogReturnState*, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_Dismiss_11;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.Security.Credentials.UI.SyncDeviceType, global::WindowsUdk.Security.Credentials.UI.UserCallingContext, global::WindowsUdk.Security.Credentials.UI.PasskeyOTSFlags, global::WindowsUdk.Security.Credentials.UI.OnetimeSetupDialogReturnState*, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_Next_12;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.Security.Credentials.UI.PasskeyOTSFlags, global::WindowsUdk.Security.Credentials.UI.OnetimeSetupDialogReturnState*, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_SkipOTS_13;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.UI.WindowId, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_SetOwnerWindow_14;
+        }
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_SavePasskey_9(nint thisPtr, global::WindowsUdk.Security.Credentials.UI.PasskeySaveMethod saveMethod, global::WindowsUdk.Security.Credentials.UI.PasskeyOTSFlags flags, global::WindowsUdk.Security.Credentials.UI.OnetimeSetupDialogReturnState* result)
         {
@@ -780,6 +800,7 @@ namespace WindowsUdk.Security.Credentials.UI
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("5D77C9BE-49D3-5394-9A26-317CCA50338B")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Security.Credentials.UI.IPasskeySyncOTSDataStatics))]
     internal interface IPasskeySyncOTSDataStatics
     {
         global::WindowsUdk.Security.Credentials.UI.PasskeySyncOTSData GetOTSDataFromValueSet(global::Windows.Foundation.Collections.ValueSet valueSet);
@@ -790,6 +811,7 @@ namespace WindowsUdk.Security.Credentials.UI
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("41F0A2CF-1B3B-511A-ACEE-54CB873D5B54")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Security.Credentials.UI.IHelloEnrollmentManagerStatics))]
     internal interface IHelloEnrollmentManagerStatics
     {
         global::WindowsUdk.Security.Credentials.UI.HelloEnrollmentManager GetForUser(global::Windows.System.User user);

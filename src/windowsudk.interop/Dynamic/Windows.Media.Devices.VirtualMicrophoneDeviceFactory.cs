@@ -52,6 +52,7 @@ namespace WindowsUdk.Media.Devices
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("31255F41-B004-552B-86D6-C8D994CED504")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Media.Devices.IVirtualMicrophoneDeviceFactory))]
     internal interface IVirtualMicrophoneDeviceFactory
     {
         global::WindowsUdk.Media.Devices.VirtualMicrophoneDevice CreateInstance(string instanceId, global::System.Guid controlInterfaceId, global::System.Guid containerId, global::System.Guid productType, string friendlyName, global::WindowsUdk.Media.Devices.VirtualAudioPnpInfo pnpInfo, global::System.TimeSpan processingPacketDuration, global::WindowsUdk.Media.Devices.VirtualMicrophoneChannelKind channelKind, global::WindowsUdk.Media.Devices.VirtualMicrophoneEncoding encoding, uint sampleRate, byte bitsPerSample);

@@ -67,6 +67,7 @@ namespace WindowsUdk.Media.Devices
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("674AB53C-EBC3-5AF4-A383-CBC2684C7E87")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Media.Devices.IVirtualMicrophoneDeviceStreamEventArgs))]
     public interface IVirtualMicrophoneDeviceStreamEventArgs
     {
         global::WindowsUdk.Media.Devices.VirtualAudioStream Stream { get; }

@@ -43,6 +43,7 @@ namespace WindowsUdk.Media.Devices
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("06D8C331-0E5C-53B7-BCBE-39BB36D2AC26")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Media.Devices.IVirtualAudioPnpInfoFactory))]
     internal interface IVirtualAudioPnpInfoFactory
     {
         global::WindowsUdk.Media.Devices.VirtualAudioPnpInfo CreateInstance(global::System.UInt16 pciVendorId, global::System.UInt16 pciDeviceId, global::System.UInt32 pciSsubsystemId, global::System.UInt16 pciRevision);

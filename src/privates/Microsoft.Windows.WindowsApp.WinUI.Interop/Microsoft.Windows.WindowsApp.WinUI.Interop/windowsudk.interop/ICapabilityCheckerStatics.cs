@@ -43,6 +43,12 @@ namespace ABI.WindowsUdk.Security.Authorization.Capabilities
     internal interface ICapabilityCheckerStatics : global::WindowsUdk.Security.Authorization.Capabilities.ICapabilityCheckerStatics
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ICapabilityCheckerStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Security.Authorization.Capabilities.ICapabilityCheckerStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CheckPackageAccess_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_CheckPackageAccess_0(IntPtr thisPtr, IntPtr packageFullName, IntPtr capabilityName, byte* result)

@@ -306,6 +306,7 @@ namespace WindowsUdk.Security.Authorization.AppCapabilityAccess
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("2135EC12-5EB8-5F7B-89A3-DBE27B6CEBC7")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Security.Authorization.AppCapabilityAccess.ICapabilityUsageInfoFactory))]
     internal interface ICapabilityUsageInfoFactory
     {
         global::WindowsUdk.Security.Authorization.AppCapabilityAccess.CapabilityUsageInfo CreateInstance(string capabilityName);

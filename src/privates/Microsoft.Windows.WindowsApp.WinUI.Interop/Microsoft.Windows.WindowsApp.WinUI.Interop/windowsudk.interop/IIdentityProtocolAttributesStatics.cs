@@ -53,6 +53,13 @@ namespace ABI.WindowsUdk.Security.Authentication.Web
     internal interface IIdentityProtocolAttributesStatics : global::WindowsUdk.Security.Authentication.Web.IIdentityProtocolAttributesStatics
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IIdentityProtocolAttributesStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Security.Authentication.Web.IIdentityProtocolAttributesStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_MSARuntimeVersion_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_AADRuntimeVersion_1;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_AADRuntimeVersion_1(IntPtr thisPtr, IntPtr* value)

@@ -17,6 +17,12 @@ namespace ABI.WindowsUdk.Security.Authorization
     internal interface ISecurityDescriptorManagerStatics : global::WindowsUdk.Security.Authorization.ISecurityDescriptorManagerStatics
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ISecurityDescriptorManagerStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Security.Authorization.ISecurityDescriptorManagerStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.Security.Authorization.SecurableObjectKind, IntPtr, global::WindowsUdk.Security.Authorization.KnownCapabilities, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_AddCapabilities_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_AddCapabilities_0(IntPtr thisPtr, global::WindowsUdk.Security.Authorization.SecurableObjectKind kind, IntPtr path, global::WindowsUdk.Security.Authorization.KnownCapabilities capabilities)

@@ -57,6 +57,13 @@ namespace ABI.WindowsUdk.Security.Authentication.Web
     internal interface IWebHostPolicyStatics : global::WindowsUdk.Security.Authentication.Web.IWebHostPolicyStatics
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IWebHostPolicyStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Security.Authentication.Web.IWebHostPolicyStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_IsNavigationAllowed_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_IsWebcamAccessAllowed_1;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_IsNavigationAllowed_0(IntPtr thisPtr, IntPtr uri, byte* result)
