@@ -1,0 +1,18 @@
+namespace WinRT.GenericTypeInstantiations
+{
+    internal static partial class Windows_Foundation_Collections_IIterable_1_WindowsUdk_Services_Sustainability_PowerGridIntensityData
+    {
+        public static bool EnsureInitialized()
+        {
+            return Initialized;
+        }
+
+        private static unsafe bool Init()
+        {
+            global::ABI.System.Collections.Generic.IEnumerableMethods<WindowsUdk.Services.Sustainability.PowerGridIntensityData, nint>.InitRcwHelper(&First);
+            return true;
+        }
+
+        private static readonly bool Initialized = Init();
+    }
+}

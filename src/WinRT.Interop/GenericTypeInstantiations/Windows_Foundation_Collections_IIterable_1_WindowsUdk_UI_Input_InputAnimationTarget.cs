@@ -1,0 +1,13 @@
+namespace WinRT.GenericTypeInstantiations
+{
+    internal static partial class Windows_Foundation_Collections_IIterable_1_WindowsUdk_UI_Input_InputAnimationTarget
+    {
+        public static bool EnsureInitialized() => Initialized;
+        private static unsafe bool Init()
+        {
+            global::ABI.System.Collections.Generic.IEnumerableMethods<global::WindowsUdk.UI.Input.InputAnimationTarget, global::System.IntPtr>.InitRcwHelper(&First);
+            return true;
+        }
+        private static bool Initialized { get; } = Init();
+    }
+}

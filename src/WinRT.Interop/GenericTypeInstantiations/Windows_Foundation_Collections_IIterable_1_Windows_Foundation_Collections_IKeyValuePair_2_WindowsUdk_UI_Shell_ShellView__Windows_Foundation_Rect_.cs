@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Windows.Foundation;
+
+namespace WinRT.GenericTypeInstantiations
+{
+    internal static partial class Windows_Foundation_Collections_IIterable_1_Windows_Foundation_Collections_IKeyValuePair_2_WindowsUdk_UI_Shell_ShellView__Windows_Foundation_Rect_
+    {
+        public static bool EnsureInitialized()
+        {
+            return Initialized;
+        }
+
+        private static unsafe bool Init()
+        {
+            ABI.System.Collections.Generic.IEnumerableMethods<KeyValuePair<WindowsUdk.UI.Shell.ShellView, global::Windows.Foundation.Rect>, nint>.InitRcwHelper(&First);
+            return true;
+        }
+
+        private static bool Initialized { get; } = Init();
+    }
+}

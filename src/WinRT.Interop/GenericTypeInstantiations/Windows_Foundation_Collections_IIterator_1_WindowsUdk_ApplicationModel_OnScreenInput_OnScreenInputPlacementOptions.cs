@@ -1,0 +1,13 @@
+namespace WinRT.GenericTypeInstantiations
+{
+    internal static partial class Windows_Foundation_Collections_IIterator_1_WindowsUdk_ApplicationModel_OnScreenInput_OnScreenInputPlacementOptions
+    {
+        public static bool EnsureInitialized() => Initialized;
+        private static unsafe bool Init()
+        {
+            ABI.System.Collections.Generic.IEnumeratorMethods<global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputPlacementOptions, nint>.InitRcwHelper(&get_Current, &GetMany);
+            return true;
+        }
+        private static bool Initialized { get; } = Init();
+    }
+}

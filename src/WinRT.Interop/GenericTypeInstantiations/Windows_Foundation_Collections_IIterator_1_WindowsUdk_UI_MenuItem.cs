@@ -1,0 +1,18 @@
+namespace WinRT.GenericTypeInstantiations
+{
+    internal static partial class Windows_Foundation_Collections_IIterator_1_WindowsUdk_UI_MenuItem
+    {
+        public static bool EnsureInitialized()
+        {
+            return Initialized;
+        }
+
+        private static unsafe bool Init()
+        {
+            global::ABI.System.Collections.Generic.IEnumeratorMethods<WindowsUdk.UI.MenuItem, nint>.InitRcwHelper(&get_Current, &GetMany);
+            return true;
+        }
+
+        private static readonly bool Initialized = Init();
+    }
+}

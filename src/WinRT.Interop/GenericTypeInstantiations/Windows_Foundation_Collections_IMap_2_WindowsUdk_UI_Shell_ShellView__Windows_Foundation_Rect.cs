@@ -1,0 +1,15 @@
+namespace WinRT.GenericTypeInstantiations
+{
+    internal static partial class Windows_Foundation_Collections_IMap_2_WindowsUdk_UI_Shell_ShellView__Windows_Foundation_Rect
+    {
+        public static bool EnsureInitialized() => Initialized;
+        private static unsafe bool Init()
+        {
+            ABI.System.Collections.Generic.IDictionaryMethods<global::WindowsUdk.UI.Shell.ShellView, global::WindowsUdk.UI.Shell.ShellView, global::Windows.Foundation.Rect, global::Windows.Foundation.Rect>.
+                InitRcwHelper(&Lookup, &HasKey, &GetView, &Insert, &Remove);
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IIterable_1_Windows_Foundation_Collections_IKeyValuePair_2_WindowsUdk_UI_Shell_ShellView__Windows_Foundation_Rect_.EnsureInitialized();
+            return true;
+        }
+        private static bool Initialized { get; } = Init();
+    }
+}

@@ -1,0 +1,8 @@
+namespace WinRT.GenericTypeInstantiations
+{
+    internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_Storage_ExtraFolderPropertiesInfo
+    {
+        public static bool EnsureInitialized() => Initialized;
+        private static bool Initialized { get; } = Init();
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Windows.Foundation;
+
+namespace WinRT.GenericTypeInstantiations
+{
+    internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Shell_WindowTab
+    {
+        public static bool EnsureInitialized()
+        {
+            return Initialized;
+        }
+
+        private static bool Initialized { get; } = Init();
+    }
+}

@@ -1,0 +1,13 @@
+namespace WinRT.GenericTypeInstantiations
+{
+    internal static partial class Windows_Foundation_IAsyncOperation_1_WindowsUdk_Storage_DestinationList_AutomaticDestinationListStorage
+    {
+        public static bool EnsureInitialized() => Initialized;
+        private static bool Initialized { get; } = Init();
+        private unsafe static bool Init()
+        {
+            ABI.Windows.Foundation.IAsyncOperationMethods<global::WindowsUdk.Storage.DestinationList.AutomaticDestinationListStorage, global::System.IntPtr>.InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
+            return true;
+        }
+    }
+}

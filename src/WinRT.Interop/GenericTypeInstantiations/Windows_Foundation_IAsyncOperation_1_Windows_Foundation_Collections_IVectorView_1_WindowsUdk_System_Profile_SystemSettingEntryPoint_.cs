@@ -1,0 +1,13 @@
+namespace WinRT.GenericTypeInstantiations
+{
+    internal static partial class Windows_Foundation_IAsyncOperation_1_Windows_Foundation_Collections_IVectorView_1_WindowsUdk_System_Profile_SystemSettingEntryPoint_
+    {
+        public static bool EnsureInitialized() => Initialized;
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.IAsyncOperationMethods<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.Profile.SystemSettingEntryPoint>, global::System.IntPtr>.InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
+            return true;
+        }
+        private static bool Initialized { get; } = Init();
+    }
+}

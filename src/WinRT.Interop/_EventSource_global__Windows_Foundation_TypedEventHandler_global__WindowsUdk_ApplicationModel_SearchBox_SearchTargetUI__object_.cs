@@ -1,0 +1,36 @@
+namespace WinRT
+{
+    internal sealed partial class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_ApplicationModel_SearchBox_SearchTargetUI__object_ : ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.SearchBox.SearchTargetUI,object>>
+    {
+        private static readonly bool initialized;
+        internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_ApplicationModel_SearchBox_SearchTargetUI__object_(WinRT.IObjectReference obj, delegate* unmanaged[Stdcall]<System.IntPtr, System.IntPtr, EventRegistrationToken*, int> addHandler, delegate* unmanaged[Stdcall]<System.IntPtr, EventRegistrationToken, int> removeHandler, int index) : base(obj, addHandler, removeHandler, index)
+        {
+            _ = initialized;
+        }
+        protected override WinRT.ObjectReferenceValue CreateMarshaler(global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.SearchBox.SearchTargetUI,object> handler) => global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.SearchBox.SearchTargetUI,object>.CreateMarshaler2(handler);
+        protected override ABI.WinRT.Interop.EventSourceState<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.SearchBox.SearchTargetUI,object>> CreateEventSourceState() => new EventState(ObjectReference.ThisPtr, Index);
+        static _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_ApplicationModel_SearchBox_SearchTargetUI__object_()
+        {
+            initialized = WinRT.GenericTypeInstantiations.Windows_Foundation_TypedEventHandler_2_WindowsUdk_ApplicationModel_SearchBox_SearchTargetUI__object.EnsureInitialized();
+        }
+        private sealed class EventState : ABI.WinRT.Interop.EventSourceState<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.SearchBox.SearchTargetUI,object>>
+        {
+            public EventState(System.IntPtr obj, int index) : base(obj, index) { }
+            protected override global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.SearchBox.SearchTargetUI,object> GetEventInvoke() => new global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.SearchBox.SearchTargetUI,object>((sender, args) =>
+            {
+                global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.SearchBox.SearchTargetUI,object> handler = TargetDelegate;
+                if (handler is null)
+                    return;
+                handler(sender, args);
+            });
+
+            private void InvokeTarget(global::WindowsUdk.ApplicationModel.SearchBox.SearchTargetUI sender, object args)
+            {
+                global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.SearchBox.SearchTargetUI,object> handler = TargetDelegate;
+                if (handler is null)
+                    return;
+                handler(sender, args);
+            }
+        }
+    }
+}

@@ -1,0 +1,50 @@
+namespace WinRT
+{
+    sealed class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_UserProfile_MicrosoftAccountEngagementCoordinator__object_ : ABI.WinRT.Interop.EventSource<Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object?>>
+    {
+        private static readonly bool initialized = global::WinRT.GenericTypeInstantiations.Windows_Foundation_TypedEventHandler_2_WindowsUdk_System_UserProfile_MicrosoftAccountEngagementCoordinator__object.EnsureInitialized();
+
+        internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_UserProfile_MicrosoftAccountEngagementCoordinator__object_(IObjectReference obj, delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int> addHandler, delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int> removeHandler, int index) : base(obj, addHandler, removeHandler, index)
+        {
+            _ = initialized;
+        }
+
+        protected override ObjectReferenceValue CreateMarshaler(Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object?> handler)
+        {
+            return ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object?>.CreateMarshaler2(handler);
+        }
+
+        protected override ABI.WinRT.Interop.EventSourceState<Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object?>> CreateEventSourceState()
+        {
+            return new EventState(ObjectReference.ThisPtr, Index);
+        }
+
+        private sealed class EventState : ABI.WinRT.Interop.EventSourceState<Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object?>>
+        {
+            public EventState(IntPtr obj, int index) : base(obj, index)
+            {
+            }
+
+            protected override Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object?> GetEventInvoke()
+            {
+                return (sender, args) =>
+                {
+                    Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object?>? handler = TargetDelegate;
+                    if (handler is not null)
+                    {
+                        handler(sender, args);
+                    }
+                };
+            }
+
+            private void hbv(global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator sender, object? args)
+            {
+                Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object?>? handler = TargetDelegate;
+                if (handler is not null)
+                {
+                    handler(sender, args);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+
+namespace WinRT
+{
+    internal sealed partial class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_FileExplorerGlobalSettings__object_ : ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerGlobalSettings, object>>
+    {
+        private static readonly bool initialized;
+        internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_FileExplorerGlobalSettings__object_(WinRT.IObjectReference obj, delegate* unmanaged[Stdcall]<IntPtr, IntPtr, EventRegistrationToken*, int> addHandler, delegate* unmanaged[Stdcall]<IntPtr, EventRegistrationToken, int> removeHandler, int index) : base(obj, addHandler, removeHandler, index)
+        {
+            _ = initialized;
+        }
+
+        protected override WinRT.ObjectReferenceValue CreateMarshaler(global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerGlobalSettings, object> handler)
+        {
+            return ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerGlobalSettings, object>.CreateMarshaler2(handler);
+        }
+
+        protected override ABI.WinRT.Interop.EventSourceState<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerGlobalSettings, object>> CreateEventSourceState()
+        {
+            return new EventState(ObjectReference.ThisPtr, Index);
+        }
+
+        static _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_FileExplorerGlobalSettings__object_()
+        {
+            initialized = global::WinRT.GenericTypeInstantiations.Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_FileExplorerGlobalSettings__object.EnsureInitialized();
+        }
+
+        private sealed class EventState : ABI.WinRT.Interop.EventSourceState<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerGlobalSettings, object>>
+        {
+            public EventState(IntPtr obj, int index) : base(obj, index) { }
+
+            protected override global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerGlobalSettings, object> GetEventInvoke()
+            {
+                return new global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerGlobalSettings, object>((global::WindowsUdk.UI.Shell.FileExplorerGlobalSettings sender, object args) =>
+                {
+                    var __dlg = TargetDelegate;
+                    if (__dlg != null)
+                    {
+                        __dlg(sender, args);
+                        return;
+                    }
+                });
+            }
+        }
+    }
+}
