@@ -274,19 +274,28 @@ namespace ABI.WindowsUdk.UI.Input.Text
             }
         }
         public static global::System.Guid IID { get; } = new global::System.Guid("4FBC630B-1CAE-502B-A2D3-E605142754DC");
-        public static unsafe global::Windows.Foundation.IAsyncOperation<bool> InsertTextAsync(global::WinRT.IObjectReference _obj, global::System.IntPtr text)
+        public static unsafe global::Windows.Foundation.IAsyncOperation<bool> InsertTextAsync(global::WinRT.IObjectReference _obj, string text)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
+            global::WinRT.MarshalString __text = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[9](ThisPtr, text, &__retval));
-                global::System.GC.KeepAlive(_obj);
-                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.FromAbi(__retval);
+                __text = global::WinRT.MarshalString.CreateMarshaler(text);
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[9](ThisPtr, global::WinRT.MarshalString.GetAbi(__text), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.FromAbi(__retval);
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                }
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                global::WinRT.MarshalString.DisposeMarshaler(__text);
             }
         }
         public static unsafe global::Windows.Foundation.IAsyncAction RefreshTextAroundSelectionAsync(global::WinRT.IObjectReference _obj)
@@ -304,34 +313,55 @@ namespace ABI.WindowsUdk.UI.Input.Text
                 global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
             }
         }
-        public static unsafe global::Windows.Foundation.IAsyncOperation<bool> ReplaceTextAsync(global::WinRT.IObjectReference _obj, global::Windows.UI.Text.Core.CoreTextRange replaceRange, global::System.IntPtr text, global::Windows.UI.Text.Core.CoreTextRange newSelectionRange)
+        public static unsafe global::Windows.Foundation.IAsyncOperation<bool> ReplaceTextAsync(global::WinRT.IObjectReference _obj, global::Windows.UI.Text.Core.CoreTextRange replaceRange, string text, global::Windows.UI.Text.Core.CoreTextRange newSelectionRange)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
+            global::WinRT.MarshalString __text = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Text.Core.CoreTextRange, global::System.IntPtr, global::Windows.UI.Text.Core.CoreTextRange, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, replaceRange, text, newSelectionRange, &__retval));
-                global::System.GC.KeepAlive(_obj);
-                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.FromAbi(__retval);
+                __text = global::WinRT.MarshalString.CreateMarshaler(text);
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Text.Core.CoreTextRange, global::System.IntPtr, global::Windows.UI.Text.Core.CoreTextRange, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, replaceRange, global::WinRT.MarshalString.GetAbi(__text), newSelectionRange, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.FromAbi(__retval);
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                }
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                global::WinRT.MarshalString.DisposeMarshaler(__text);
             }
         }
-        public static unsafe global::Windows.Foundation.IAsyncOperation<bool> UpdateTextCompositionAsync(global::WinRT.IObjectReference _obj, int offsetRelativeToCaret, global::System.IntPtr clauses, global::System.IntPtr determinedText)
+        public static unsafe global::Windows.Foundation.IAsyncOperation<bool> UpdateTextCompositionAsync(global::WinRT.IObjectReference _obj, int offsetRelativeToCaret, global::System.Collections.Generic.IEnumerable<global::WindowsUdk.UI.Input.Text.CompositionClause> clauses, string determinedText)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
+            global::WinRT.ObjectReferenceValue __clauses = default;
+            global::WinRT.MarshalString __determinedText = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[10](ThisPtr, offsetRelativeToCaret, clauses, determinedText, &__retval));
-                global::System.GC.KeepAlive(_obj);
-                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.FromAbi(__retval);
+                __clauses = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::WindowsUdk.UI.Input.Text.CompositionClause>>.CreateMarshaler2(clauses);
+                __determinedText = global::WinRT.MarshalString.CreateMarshaler(determinedText);
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[10](ThisPtr, offsetRelativeToCaret, __clauses.GetAbi(), global::WinRT.MarshalString.GetAbi(__determinedText), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.FromAbi(__retval);
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                }
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                __clauses.Dispose();
+                global::WinRT.MarshalString.DisposeMarshaler(__determinedText);
             }
         }
         public static unsafe global::WindowsUdk.UI.Input.Text.EditControlSettings get_EditControlSettings(global::WinRT.IObjectReference _obj)
@@ -416,6 +446,15 @@ namespace ABI.WindowsUdk.UI.Input.Text
             var ThisPtr = _obj.ThisPtr;
             global::WindowsUdk.UI.Input.Text.TextInputSessionSettings __retval = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Text.TextInputSessionSettings*, int>**)ThisPtr)[18](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+
+        public static unsafe global::Windows.UI.Text.Core.CoreTextRange get_Selection(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::Windows.UI.Text.Core.CoreTextRange __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Text.Core.CoreTextRange*, int>**)ThisPtr)[12](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
             return __retval;
         }

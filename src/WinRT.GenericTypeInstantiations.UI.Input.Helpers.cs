@@ -1,13 +1,5 @@
 namespace WinRT.GenericTypeInstantiations
 {
-    internal static partial class Windows_Foundation_AsyncOperationCompletedHandler_1_WindowsUdk_UI_Input_Text_SpeechCorrectionCandidateWindowClient
-    {
-        private static unsafe bool Init()
-        {
-            return global::ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient, global::System.IntPtr>.InitCcw(&Do_Abi_Invoke);
-        }
-    }
-
     internal static partial class Windows_Foundation_AsyncOperationCompletedHandler_1_Windows_Foundation_Collections_IVectorView_1_WindowsUdk_Data_Text_TextSuggestionCandidate_
     {
         private static unsafe bool Init()
@@ -389,55 +381,6 @@ namespace WinRT.GenericTypeInstantiations
         }
     }
 
-    internal static partial class Windows_Foundation_IAsyncOperation_1_WindowsUdk_UI_Input_Text_SpeechCorrectionCandidateWindowClient
-    {
-        private static unsafe void put_Completed(global::WinRT.IObjectReference obj, global::Windows.Foundation.AsyncOperationCompletedHandler<global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient> handler)
-        {
-            global::System.IntPtr thisPtr = obj.ThisPtr;
-            global::WinRT.ObjectReferenceValue __handler = default;
-            try
-            {
-                __handler = global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient>.CreateMarshaler2(handler);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)thisPtr)[6](thisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__handler)));
-                global::System.GC.KeepAlive(obj);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__handler);
-            }
-        }
-        private static unsafe global::Windows.Foundation.AsyncOperationCompletedHandler<global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient> get_Completed(global::WinRT.IObjectReference obj)
-        {
-            global::System.IntPtr thisPtr = obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)thisPtr)[7](thisPtr, &__retval));
-                global::System.GC.KeepAlive(obj);
-                return global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-        private static unsafe global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient GetResults(global::WinRT.IObjectReference obj)
-        {
-            global::System.IntPtr thisPtr = obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)thisPtr)[8](thisPtr, &__retval));
-                global::System.GC.KeepAlive(obj);
-                return global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient>.DisposeAbi(__retval);
-            }
-        }
-    }
-
     internal static partial class Windows_Foundation_IAsyncOperation_1_Windows_Foundation_Collections_IVectorView_1_WindowsUdk_Data_Text_TextSuggestionCandidate_
     {
         private static unsafe void put_Completed(global::WinRT.IObjectReference obj, global::Windows.Foundation.AsyncOperationCompletedHandler<global::System.Collections.Generic.IReadOnlyList<WindowsUdk.Data.Text.TextSuggestionCandidate>> handler)
@@ -532,14 +475,6 @@ namespace WinRT.GenericTypeInstantiations
         private static unsafe bool Init()
         {
             return global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Input.Text.InputProfileIndicator, global::System.IntPtr, global::System.Object, global::System.IntPtr>.InitCcw(&Do_Abi_Invoke);
-        }
-    }
-
-    internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Input_Text_SpeechCorrectionCandidateWindowClient__WindowsUdk_UI_Input_Text_ActionCandidateSelectedEventArgs
-    {
-        private static unsafe bool Init()
-        {
-            return global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient, global::System.IntPtr, global::WindowsUdk.UI.Input.Text.ActionCandidateSelectedEventArgs, global::System.IntPtr>.InitCcw(&Do_Abi_Invoke);
         }
     }
 

@@ -80,3 +80,35 @@ internal static partial class Windows_Foundation_Collections_IIterable_1_Windows
     private static bool Initialized { get; } = Init();
 }
 }
+namespace WinRT.GenericTypeInstantiations
+{
+internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_Data_Text_CharAndProbability
+{
+    public static bool EnsureInitialized()
+    {
+        return Initialized;
+    }
+
+    private static bool Initialized { get; } = Init();
+}
+
+internal static partial class Windows_Foundation_Collections_IVectorView_1_String
+{
+    public static bool EnsureInitialized()
+    {
+        return Initialized;
+    }
+
+    private static bool Initialized { get; } = Init();
+}
+
+internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Input_Text_SpeechActionCandidate
+{
+    public static bool EnsureInitialized()
+    {
+        return Initialized;
+    }
+
+    private static bool Initialized { get; } = Init();
+}
+}

@@ -20,15 +20,6 @@ internal static partial class Windows_Foundation_IAsyncOperation_1_Windows_Found
 
     private static bool Initialized { get; } = Init();
 }
-internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_Data_Text_CharAndProbability
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
 internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_TaskbarAppsList__WindowsUdk_UI_Shell_ExtendedUICyclingRequestedEventArgs
 {
     public static bool EnsureInitialized()
@@ -434,15 +425,6 @@ internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_
 
     private static bool Initialized { get; } = Init();
 }
-internal static partial class Windows_Foundation_Collections_IVectorView_1_String
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
 internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Networking_WiFiAdapterProperties
 {
     public static bool EnsureInitialized()
@@ -559,15 +541,6 @@ internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_
     private static bool Initialized { get; } = Init();
 }
 internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Shell_NotificationAreaIcon
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
-internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Input_Text_SpeechActionCandidate
 {
     public static bool EnsureInitialized()
     {

@@ -280,7 +280,6 @@ namespace WindowsUdk.UI.Input.Text
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(DictatedSessionContract), 196608)]
     public interface ISpeechCorrectionCandidateWindowClient
     {
-        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient, global::WindowsUdk.UI.Input.Text.ActionCandidateSelectedEventArgs> ActionCandidateSelected;
         bool IsVisible { get; }
     }
 
@@ -301,6 +300,8 @@ namespace WindowsUdk.UI.Input.Text
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(TextContract), 65536)]
     public interface ITextInputCapture
     {
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputCapture, object> CaptureGained;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputCapture, global::WindowsUdk.UI.Input.Text.TextInputCaptureLostEventArgs> CaptureLost;
         void RequestCapture();
         void ReleaseCapture();
     }
@@ -311,6 +312,7 @@ namespace WindowsUdk.UI.Input.Text
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(TextContract), 196608)]
     public interface ITextInputCapture2
     {
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputCapture, object> IsCapturedByOtherViewChanged;
         bool IsCapturedByOtherView { get; }
     }
 
@@ -361,6 +363,7 @@ namespace WindowsUdk.UI.Input.Text
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(TextContract), 65536)]
     public interface ITextInputListener
     {
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputListener, global::WindowsUdk.UI.Input.Text.TextInputKeyReceivedEventArgs> KeyReceived;
         global::System.Collections.Generic.IList<global::Windows.System.VirtualKey> KeysNotForApp { get; set; }
     }
 }
@@ -401,6 +404,11 @@ namespace WindowsUdk.UI.Input.Text
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(TextProfileContract), 65536)]
     public interface ITextInputProfileManager
     {
+        global::WindowsUdk.UI.Input.Text.TextInputProfile ActiveProfile { get; set; }
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object> ActiveProfileChanged;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object> ConversionModeChanged;
+        global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Input.Text.TextInputProfile> EnabledProfiles { get; }
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object> EnabledProfilesChanged;
         global::WindowsUdk.UI.Input.Text.TextInputConversionMode ConversionMode { get; set; }
     }
 
@@ -410,6 +418,15 @@ namespace WindowsUdk.UI.Input.Text
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(TextInputSessionContract), 65536)]
     public interface ITextInputSession
     {
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object> FocusChanged;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object> InputScopeChanged;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object> SelectionChanged;
+        global::WindowsUdk.UI.Input.Text.TextInputSessionTargetInfo TargetAppInfo { get; }
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object> TargetAppInfoChanged;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object> TextAroundSelectionUpdated;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, global::WindowsUdk.UI.Input.Text.TextChangedEventArgs> TextChanged;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object> TextCompositionEnded;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object> TextCompositionStarted;
         global::Windows.Foundation.IAsyncOperation<string> GetTextAsync(global::Windows.UI.Text.Core.CoreTextRange queryRange);
         global::Windows.Foundation.IAsyncAction RefreshTextAroundSelectionAsync();
         global::Windows.Foundation.IAsyncOperation<bool> ReplaceTextAsync(global::Windows.UI.Text.Core.CoreTextRange replaceRange, string text, global::Windows.UI.Text.Core.CoreTextRange newSelectionRange);
@@ -442,6 +459,7 @@ namespace WindowsUdk.UI.Input.Text
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(TextInputSessionContract), 393216)]
     public interface ITextInputSession3
     {
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object> PrivacyChanged;
         bool IsPrivate { get; }
     }
 
@@ -497,6 +515,7 @@ namespace WindowsUdk.UI.Input.Text
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(TextContract), 65536)]
     public interface ITextServicesSettings
     {
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextServicesSettings, global::WindowsUdk.UI.Input.Text.IsVersion3OverrideActiveChangedEventArgs> IsVersion3OverrideActiveChanged;
         bool SupportsVersion3Override(string inputProcessorId);
         bool IsVersion3OverrideActive(string inputProcessorId);
         void SetVersion3OverrideActive(string inputProcessorId, bool value);
@@ -536,6 +555,7 @@ namespace WindowsUdk.UI.Input.Text
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(SettingsTextContract), 65536)]
     public interface ITraditionalChineseBopomofoSettings
     {
+        global::WindowsUdk.UI.Input.Text.InputFontInfo CandidateWindowFont { get; set; }
         bool IsContextMenuEnabled { get; set; }
         bool IsFixedCandidateCountModeEnabled { get; set; }
         bool IsToolbarEnabled { get; set; }
@@ -559,6 +579,7 @@ namespace WindowsUdk.UI.Input.Text
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(TextServicesWindowContentInfoContract), 65536)]
     public interface IWindowContentInfoChangedEventArgs
     {
+        global::WindowsUdk.UI.Input.Text.WindowContentInfo ContentInfo { get; }
         global::Windows.UI.WindowId WindowId { get; }
     }
 }

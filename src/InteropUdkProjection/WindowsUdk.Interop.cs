@@ -157,7 +157,7 @@ namespace ABI.WindowsUdk.UI.Input.Inking
 
         public static global::System.Guid IID { get; } = new global::System.Guid("908FFA49-1E5B-5520-8FE1-1265242BCCE7");
 
-        public static unsafe global::WindowsUdk.UI.Input.Inking.InkPresenter CreateInstance(global::WinRT.IObjectReference _obj, global::Windows.UI.Input.Inking.InkPresenter inkPresenter)
+        public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::Windows.UI.Input.Inking.InkPresenter inkPresenter)
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __inkPresenter = default;
@@ -167,7 +167,7 @@ namespace ABI.WindowsUdk.UI.Input.Inking
                 __inkPresenter = global::ABI.Windows.UI.Input.Inking.InkPresenter.FromManaged(inkPresenter);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __inkPresenter, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                return global::ABI.WindowsUdk.UI.Input.Inking.InkPresenter.FromAbi(__retval);
+                return __retval;
             }
             finally
             {
@@ -344,17 +344,35 @@ namespace ABI.WindowsUdk.UI.Input.Inking.Analysis
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect, int>**)ThisPtr)[9](ThisPtr, value));
             global::System.GC.KeepAlive(_obj);
         }
-        public static unsafe void set_Constraint(global::WinRT.IObjectReference _obj, global::System.IntPtr value)
+        public static unsafe void set_Constraint(global::WinRT.IObjectReference _obj, string value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[13](ThisPtr, value));
-            global::System.GC.KeepAlive(_obj);
+            global::WinRT.MarshalString __value = default;
+            try
+            {
+                __value = global::WinRT.MarshalString.CreateMarshaler(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[13](ThisPtr, global::WinRT.MarshalString.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__value);
+            }
         }
-        public static unsafe void set_Factoid(global::WinRT.IObjectReference _obj, global::System.IntPtr value)
+        public static unsafe void set_Factoid(global::WinRT.IObjectReference _obj, string value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[11](ThisPtr, value));
-            global::System.GC.KeepAlive(_obj);
+            global::WinRT.MarshalString __value = default;
+            try
+            {
+                __value = global::WinRT.MarshalString.CreateMarshaler(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[11](ThisPtr, global::WinRT.MarshalString.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__value);
+            }
         }
         public static unsafe void set_InputGuide(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisInputGuide value)
         {
@@ -362,11 +380,20 @@ namespace ABI.WindowsUdk.UI.Input.Inking.Analysis
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisInputGuide, int>**)ThisPtr)[21](ThisPtr, value));
             global::System.GC.KeepAlive(_obj);
         }
-        public static unsafe void set_InputPrefix(global::WinRT.IObjectReference _obj, global::System.IntPtr value)
+        public static unsafe void set_InputPrefix(global::WinRT.IObjectReference _obj, string value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[15](ThisPtr, value));
-            global::System.GC.KeepAlive(_obj);
+            global::WinRT.MarshalString __value = default;
+            try
+            {
+                __value = global::WinRT.MarshalString.CreateMarshaler(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[15](ThisPtr, global::WinRT.MarshalString.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__value);
+            }
         }
         public static unsafe void set_InputScope(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisInputScope value)
         {
@@ -374,17 +401,43 @@ namespace ABI.WindowsUdk.UI.Input.Inking.Analysis
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisInputScope, int>**)ThisPtr)[19](ThisPtr, value));
             global::System.GC.KeepAlive(_obj);
         }
-        public static unsafe void set_InputSuffix(global::WinRT.IObjectReference _obj, global::System.IntPtr value)
+        public static unsafe void set_InputSuffix(global::WinRT.IObjectReference _obj, string value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[17](ThisPtr, value));
-            global::System.GC.KeepAlive(_obj);
+            global::WinRT.MarshalString __value = default;
+            try
+            {
+                __value = global::WinRT.MarshalString.CreateMarshaler(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[17](ThisPtr, global::WinRT.MarshalString.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__value);
+            }
         }
         public static unsafe void set_IsGlobal(global::WinRT.IObjectReference _obj, bool value)
         {
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[7](ThisPtr, (byte)(value ? 1 : 0)));
             global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe global::Windows.Foundation.Rect get_BoundingRect(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::Windows.Foundation.Rect __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisInputGuide get_InputGuide(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisInputGuide __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisInputGuide*, int>**)ThisPtr)[20](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
         }
     }
 }

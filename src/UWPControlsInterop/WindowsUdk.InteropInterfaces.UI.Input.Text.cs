@@ -211,7 +211,7 @@ namespace ABI.WindowsUdk.UI.Input.Text
             ushort __retval = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ushort*, int>**)ThisPtr)[12](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            return __retval;
+            return (char)__retval;
         }
         public static unsafe global::WindowsUdk.UI.Input.Text.InjectedInputKeyOptions get_KeyOptions(global::WinRT.IObjectReference _obj)
         {
@@ -506,12 +506,34 @@ namespace ABI.WindowsUdk.UI.Input.Text
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Text.FontWeight, int>**)ThisPtr)[13](ThisPtr, value));
             global::System.GC.KeepAlive(_obj);
         }
+
+        public static unsafe global::Windows.UI.Text.FontWeight get_FontWeight(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::Windows.UI.Text.FontWeight __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Text.FontWeight*, int>**)ThisPtr)[12](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 
     [Guid("79618CEE-F872-535B-B2AD-A3024D850DC0")]
     internal unsafe interface IInputFontInfo : global::WindowsUdk.UI.Input.Text.IInputFontInfo
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IInputFontInfo()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Text.IInputFontInfo), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 8);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_FontFamily_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_FontFamily_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_FontSize_2;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_FontSize_3;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Text.FontStyle*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_FontStyle_4;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Text.FontStyle, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_FontStyle_5;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Text.FontWeight*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_FontWeight_6;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Text.FontWeight, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_FontWeight_7;
+        }
 
 
         [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(CallConvStdcall)})]
@@ -635,6 +657,23 @@ namespace ABI.WindowsUdk.UI.Input.Text
         }
 
 
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_FontWeight_6(global::System.IntPtr thisPtr, global::Windows.UI.Text.FontWeight* value)
+        {
+            global::Windows.UI.Text.FontWeight __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.IInputFontInfo>(thisPtr).FontWeight;
+                *value = __value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
     }
     public static partial class IInputMethodConversionIndicatorMethods
     {

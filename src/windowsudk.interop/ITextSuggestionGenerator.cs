@@ -96,6 +96,14 @@ namespace ABI.WindowsUdk.Data.Text
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[11](ThisPtr));
             global::System.GC.KeepAlive(_obj);
         }
+        public static unsafe global::WindowsUdk.Data.Text.TextSuggestionAvailability get_Availability(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.Data.Text.TextSuggestionAvailability __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.Data.Text.TextSuggestionAvailability*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("3FAC430B-731E-5BF1-A95F-EFF8F89B03B0")]

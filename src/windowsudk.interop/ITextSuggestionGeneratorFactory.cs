@@ -15,7 +15,7 @@ namespace ABI.WindowsUdk.Data.Text
 
         public static global::System.Guid IID { get; } = new global::System.Guid("B1E9F08C-9DA2-50EA-A349-A813B1BEA401");
 
-        public static unsafe global::WindowsUdk.Data.Text.TextSuggestionGenerator CreateInstance(global::WinRT.IObjectReference _obj, string languageTag, global::WindowsUdk.Data.Text.TextSuggestionKind suggestionKind)
+        public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, string languageTag, global::WindowsUdk.Data.Text.TextSuggestionKind suggestionKind)
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __languageTag = default;
@@ -25,7 +25,7 @@ namespace ABI.WindowsUdk.Data.Text
                 __languageTag = global::WinRT.MarshalString.FromManaged(languageTag);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.Data.Text.TextSuggestionKind, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __languageTag, suggestionKind, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                return global::ABI.WindowsUdk.Data.Text.TextSuggestionGenerator.FromAbi(__retval);
+                return __retval;
             }
             finally
             {

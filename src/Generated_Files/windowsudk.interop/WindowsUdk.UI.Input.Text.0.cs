@@ -103,20 +103,13 @@ namespace ABI.WindowsUdk.UI.Input.Text
 
         public static global::System.Guid IID { get; } = new global::System.Guid("FF6F3F5E-C84D-5C3F-BE44-D01D3FF1F6E1");
 
-        public static unsafe global::WindowsUdk.UI.Input.Text.KeyboardKeyCandidate CreateInstance(global::WinRT.IObjectReference _obj, char keyFace, global::WindowsUdk.UI.Input.Text.ExtendedVirtualKey virtualKey, double probability)
+        public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, char keyFace, global::WindowsUdk.UI.Input.Text.ExtendedVirtualKey virtualKey, double probability)
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ushort, global::WindowsUdk.UI.Input.Text.ExtendedVirtualKey, double, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, (ushort)keyFace, virtualKey, probability, &__retval));
-                global::System.GC.KeepAlive(_obj);
-                return global::ABI.WindowsUdk.UI.Input.Text.KeyboardKeyCandidate.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ushort, global::WindowsUdk.UI.Input.Text.ExtendedVirtualKey, double, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, (ushort)keyFace, virtualKey, probability, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
         }
     }
 

@@ -20,6 +20,22 @@ namespace ABI.WindowsUdk.UI.Input.Text
         private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputProfileManager, global::WinRT.EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>>> _EnabledProfilesChanged_tokenTables;
         private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputProfileManager, global::WinRT.EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>>> _ConversionModeChanged_tokenTables;
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ITextInputProfileManager()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Text.ITextInputProfileManager), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 11);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_add_ActiveProfileChanged_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_remove_ActiveProfileChanged_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_add_EnabledProfilesChanged_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_remove_EnabledProfilesChanged_3;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_add_ConversionModeChanged_4;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_remove_ConversionModeChanged_5;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_EnabledProfiles_6;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_get_ActiveProfile_7;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_put_ActiveProfile_8;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.UI.Input.Text.TextInputConversionMode*, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_get_ConversionMode_9;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.UI.Input.Text.TextInputConversionMode, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_put_ConversionMode_10;
+        }
 
         private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputProfileManager, global::WinRT.EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>>> MakeActiveProfileChangedTable()
         {
@@ -27,6 +43,25 @@ namespace ABI.WindowsUdk.UI.Input.Text
             return _ActiveProfileChanged_tokenTables;
         }
         private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputProfileManager, global::WinRT.EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>>> _ActiveProfileChanged_TokenTables => _ActiveProfileChanged_tokenTables ?? MakeActiveProfileChangedTable();
+
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_ActiveProfileChanged_0(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputProfileManager>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>.FromAbi(handler);
+                *token = _ActiveProfileChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.ActiveProfileChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
 
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
         private static int Do_Abi_remove_ActiveProfileChanged_1(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
@@ -77,6 +112,24 @@ namespace ABI.WindowsUdk.UI.Input.Text
         }
         private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputProfileManager, global::WinRT.EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>>> _EnabledProfilesChanged_TokenTables => _EnabledProfilesChanged_tokenTables ?? MakeEnabledProfilesChangedTable();
 
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_EnabledProfilesChanged_2(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputProfileManager>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>.FromAbi(handler);
+                *token = _EnabledProfilesChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.EnabledProfilesChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
+
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
         private static int Do_Abi_remove_EnabledProfilesChanged_3(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
@@ -106,6 +159,24 @@ namespace ABI.WindowsUdk.UI.Input.Text
             return _ConversionModeChanged_tokenTables;
         }
         private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputProfileManager, global::WinRT.EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>>> _ConversionModeChanged_TokenTables => _ConversionModeChanged_tokenTables ?? MakeConversionModeChangedTable();
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_ConversionModeChanged_4(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputProfileManager>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputProfileManager, object>.FromAbi(handler);
+                *token = _ConversionModeChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.ConversionModeChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
 
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
         private static int Do_Abi_remove_ConversionModeChanged_5(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
@@ -303,6 +374,21 @@ namespace ABI.WindowsUdk.UI.Input.Text
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Text.TextInputConversionMode, int>**)ThisPtr)[16](ThisPtr, value));
             global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void set_ActiveProfile(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Input.Text.TextInputProfile value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            try
+            {
+                __value = global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Input.Text.TextInputProfile>.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[14](ThisPtr, __value.GetAbi()));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                __value.Dispose();
+            }
         }
     }
 }

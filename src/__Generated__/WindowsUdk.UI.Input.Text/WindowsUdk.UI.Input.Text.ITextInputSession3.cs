@@ -36,6 +36,14 @@ namespace ABI.WindowsUdk.UI.Input.Text
         public static nint AbiToProjectionVftablePtr => ITextInputSession3.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("307829B0-A977-5A7D-AD0B-051105A284CA");
+        public static unsafe bool get_IsPrivate(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("307829B0-A977-5A7D-AD0B-051105A284CA")]
@@ -43,6 +51,14 @@ namespace ABI.WindowsUdk.UI.Input.Text
     {
         private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputSession3, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object>>> _PrivacyChanged_tokenTables;
         public static readonly unsafe nint AbiToProjectionVftablePtr;
+        unsafe static ITextInputSession3()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Text.ITextInputSession3), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_add_PrivacyChanged_0;
+            ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_remove_PrivacyChanged_1;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_IsPrivate_2;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_IsPrivate_2(nint thisPtr, byte* value)
@@ -70,6 +86,25 @@ namespace ABI.WindowsUdk.UI.Input.Text
         }
 
         private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputSession3, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object>>> _PrivacyChanged_TokenTables => _PrivacyChanged_tokenTables ?? MakePrivacyChangedTable();
+
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_PrivacyChanged_0(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputSession3>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object>.FromAbi(handler);
+                *token = _PrivacyChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.PrivacyChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_remove_PrivacyChanged_1(nint thisPtr, global::WinRT.EventRegistrationToken token)

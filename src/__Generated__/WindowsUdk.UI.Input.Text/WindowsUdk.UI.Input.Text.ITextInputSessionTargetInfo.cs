@@ -77,6 +77,14 @@ namespace ABI.WindowsUdk.UI.Input.Text
             global::System.GC.KeepAlive(_obj);
             return __retval;
         }
+        public static unsafe bool get_IsInVirtualizationContainer(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("62388DCD-2F37-5A05-9ECF-6C1B4606A9C9")]

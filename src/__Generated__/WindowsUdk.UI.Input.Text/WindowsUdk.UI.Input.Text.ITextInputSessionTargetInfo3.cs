@@ -16,6 +16,22 @@ namespace ABI.WindowsUdk.UI.Input.Text
         public static nint AbiToProjectionVftablePtr => ITextInputSessionTargetInfo3.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("9F94DECE-65F3-5AF7-9A44-CB83AA0FDD28");
+        public static unsafe bool get_IsRemoteApplication(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+        public static unsafe bool get_IsRemoteTextFrameworkChannelAvailable(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("9F94DECE-65F3-5AF7-9A44-CB83AA0FDD28")]

@@ -42,3 +42,17 @@ namespace WinRT.GenericTypeInstantiations
         private static bool Initialized { get; } = Init();
     }
 }
+namespace WinRT.GenericTypeInstantiations
+{
+    internal static partial class Windows_Foundation_Collections_IIterable_1_Char
+    {
+        public static bool EnsureInitialized() => Initialized;
+        private static unsafe bool Init()
+        {
+            ABI.System.Collections.Generic.IEnumerableMethods<char, ushort>.
+                InitRcwHelper(&First);
+            return true;
+        }
+        private static bool Initialized { get; } = Init();
+    }
+}

@@ -104,38 +104,6 @@ namespace ABI.WindowsUdk.UI.Input.Text
     }
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public struct SpeechCorrectionCandidateWindowClient
-    {
-        public static unsafe global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.WindowsUdk.UI.Input.Text.ISpeechCorrectionCandidateWindowClientMethods.IID, true) : null;
-        public static unsafe global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, ABI.WindowsUdk.UI.Input.Text.ISpeechCorrectionCandidateWindowClientMethods.IID, true);
-        public static unsafe global::System.IntPtr GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : global::System.IntPtr.Zero;
-
-        public static global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient FromAbi(global::System.IntPtr thisPtr) => global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient.FromAbi(thisPtr);
-        public static unsafe global::System.IntPtr FromManaged(global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient obj) => obj is not null ? CreateMarshaler2(obj).Detach() : global::System.IntPtr.Zero;
-        
-        public static unsafe global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
-		public static unsafe global::System.ValueTuple<int, global::System.IntPtr> GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient>.GetAbiArray(box);
-		public static unsafe global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient>.FromAbiArray(box, FromAbi);
-		public static unsafe void CopyAbiArray(global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient>.CopyAbiArray(array, box, FromAbi);
-		public static unsafe global::System.ValueTuple<int, global::System.IntPtr> FromManagedArray(global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient>.FromManagedArray(array, (o) => FromManaged(o));
-
-
-        public static unsafe void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
-        public static unsafe void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient>.DisposeMarshalerArray(array);
-        public static unsafe void DisposeAbi(global::System.IntPtr abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
-		public static unsafe void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
-    }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    internal sealed class SpeechCorrectionCandidateWindowClientRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
-    {
-        public override object CreateInstance(global::WinRT.IInspectable inspectable)
-        {
-            return new global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient(inspectable.ObjRef);
-        }
-    }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct TextChangedEventArgs
     {
         public static unsafe global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Input.Text.TextChangedEventArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Input.Text.TextChangedEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.WindowsUdk.UI.Input.Text.ITextChangedEventArgsMethods.IID, true) : null;

@@ -20,19 +20,21 @@ namespace ABI.WindowsUdk.UI.Input.Inking.Analysis
 
         public static global::System.Guid IID { get; } = new global::System.Guid("2E7C9B96-F149-5B08-BC11-75299383AB53");
 
-        public static unsafe global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisLine CreateInstance(global::WinRT.IObjectReference _obj, global::System.IntPtr analysisLine)
+        public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::Windows.UI.Input.Inking.Analysis.InkAnalysisLine analysisLine)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
+            global::WinRT.ObjectReferenceValue __analysisLine = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, analysisLine, &__retval));
+                __analysisLine = global::WinRT.MarshalInspectable<global::Windows.UI.Input.Inking.Analysis.InkAnalysisLine>.CreateMarshaler2(analysisLine);
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __analysisLine.GetAbi(), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                return global::ABI.WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisLine.FromAbi(__retval);
+                return __retval;
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                __analysisLine.Dispose();
             }
         }
     }

@@ -20,19 +20,21 @@ namespace ABI.WindowsUdk.UI.Input.Inking.Analysis
 
         public static global::System.Guid IID { get; } = new global::System.Guid("72C37E4C-D818-5718-B3AB-6027C43D14BA");
 
-        public static unsafe global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisNode CreateInstance(global::WinRT.IObjectReference _obj, global::System.IntPtr node)
+        public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode node)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
+            global::WinRT.ObjectReferenceValue __node = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, node, &__retval));
+                __node = global::WinRT.MarshalInterface<global::Windows.UI.Input.Inking.Analysis.IInkAnalysisNode>.CreateMarshaler2(node);
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __node.GetAbi(), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                return global::ABI.WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisNode.FromAbi(__retval);
+                return __retval;
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                __node.Dispose();
             }
         }
     }

@@ -26,11 +26,23 @@ namespace ABI.WindowsUdk.UI.Input.Inking.Analysis
             global::System.GC.KeepAlive(_obj);
             return __retval;
         }
-        public static unsafe void AddStrokesForLanguage(global::WinRT.IObjectReference _obj, global::System.IntPtr inkStrokes, global::System.IntPtr languageTag)
+        public static unsafe void AddStrokesForLanguage(global::WinRT.IObjectReference _obj, global::System.Collections.Generic.IEnumerable<global::Windows.UI.Input.Inking.InkStroke> inkStrokes, string languageTag)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[10](ThisPtr, inkStrokes, languageTag));
-            global::System.GC.KeepAlive(_obj);
+            global::WinRT.ObjectReferenceValue __inkStrokes = default;
+            global::WinRT.MarshalString __languageTag = default;
+            try
+            {
+                __inkStrokes = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::Windows.UI.Input.Inking.InkStroke>>.CreateMarshaler2(inkStrokes);
+                __languageTag = global::WinRT.MarshalString.CreateMarshaler(languageTag);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[10](ThisPtr, __inkStrokes.GetAbi(), global::WinRT.MarshalString.GetAbi(__languageTag)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                __inkStrokes.Dispose();
+                global::WinRT.MarshalString.DisposeMarshaler(__languageTag);
+            }
         }
         public static unsafe global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisHint CreateAnalysisHint(global::WinRT.IObjectReference _obj, global::Windows.Foundation.Rect rect)
         {
@@ -62,11 +74,20 @@ namespace ABI.WindowsUdk.UI.Input.Inking.Analysis
                 global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
             }
         }
-        public static unsafe void GroupStrokes(global::WinRT.IObjectReference _obj, global::System.IntPtr strokeIds)
+        public static unsafe void GroupStrokes(global::WinRT.IObjectReference _obj, global::System.Collections.Generic.IReadOnlyList<uint> strokeIds)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[11](ThisPtr, strokeIds));
-            global::System.GC.KeepAlive(_obj);
+            global::WinRT.ObjectReferenceValue __strokeIds = default;
+            try
+            {
+                __strokeIds = global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<uint>>.CreateMarshaler2(strokeIds);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[11](ThisPtr, __strokeIds.GetAbi()));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                __strokeIds.Dispose();
+            }
         }
         public static global::System.Guid IID { get; } = new global::System.Guid("7C55F00B-551D-5A74-A3D4-1564653456FC");
         public static unsafe void RemoveNonInkContent(global::WinRT.IObjectReference _obj, uint nodeId)

@@ -20,19 +20,21 @@ namespace ABI.WindowsUdk.UI.Input.Inking.Analysis
 
         public static global::System.Guid IID { get; } = new global::System.Guid("E3BB65A0-B2E0-5EB6-A0F9-ECD71DF3B619");
 
-        public static unsafe global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalyzer CreateInstance(global::WinRT.IObjectReference _obj, global::System.IntPtr inkAnalyzer)
+        public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::Windows.UI.Input.Inking.Analysis.InkAnalyzer inkAnalyzer)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
+            global::WinRT.ObjectReferenceValue __inkAnalyzer = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, inkAnalyzer, &__retval));
+                __inkAnalyzer = global::WinRT.MarshalInspectable<global::Windows.UI.Input.Inking.Analysis.InkAnalyzer>.CreateMarshaler2(inkAnalyzer);
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __inkAnalyzer.GetAbi(), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                return global::ABI.WindowsUdk.UI.Input.Inking.Analysis.InkAnalyzer.FromAbi(__retval);
+                return __retval;
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                __inkAnalyzer.Dispose();
             }
         }
     }

@@ -19,13 +19,22 @@ namespace ABI.WindowsUdk.UI.Input.Inking.Analysis
         }
 
         public static global::System.Guid IID { get; } = new global::System.Guid("B4BAB49B-0FCE-528C-B6B1-3F8983BD2B7D");
-        public static unsafe bool IsSupported(global::WinRT.IObjectReference _obj, global::System.IntPtr languageTag)
+        public static unsafe bool IsSupported(global::WinRT.IObjectReference _obj, string languageTag)
         {
             var ThisPtr = _obj.ThisPtr;
-            byte __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, languageTag, &__retval));
-            global::System.GC.KeepAlive(_obj);
-            return __retval != 0;
+            global::WinRT.MarshalString __languageTag = default;
+            try
+            {
+                __languageTag = global::WinRT.MarshalString.CreateMarshaler(languageTag);
+                byte __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalString.GetAbi(__languageTag), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__languageTag);
+            }
         }
     }
     [Guid("B4BAB49B-0FCE-528C-B6B1-3F8983BD2B7D")]

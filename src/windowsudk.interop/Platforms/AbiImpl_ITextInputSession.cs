@@ -25,6 +25,42 @@ namespace ABI.WindowsUdk.UI.Input.Text
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputSession, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object>>> _TextCompositionEnded_tokenTables;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputSession, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object>>> _TextCompositionStarted_tokenTables;
         public static new readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ITextInputSession()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Text.ITextInputSession), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 31);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Text.Core.CoreTextRange, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetTextAsync_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_RefreshTextAroundSelectionAsync_1;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Text.Core.CoreTextRange, nint, global::Windows.UI.Text.Core.CoreTextRange, nint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_ReplaceTextAsync_2;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_InsertTextAsync_3;
+            ((delegate* unmanaged[Stdcall]<nint, int, nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_UpdateTextCompositionAsync_4;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_EndTextCompositionAsync_5;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Text.Core.CoreTextRange*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_Selection_6;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Text.Core.CoreTextInputScope*, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_get_InputScope_7;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_get_IsComposing_8;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_get_IsAnyTextBoxInFocus_9;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_get_TextBeforeSelection_10;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_get_TextAfterSelection_11;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Input.Text.TextInputSessionSettings*, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_get_TextInputSessionSettings_12;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Input.Text.EditControlSettings*, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_get_EditControlSettings_13;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_get_TargetAppInfo_14;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_add_SelectionChanged_15;
+            ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_remove_SelectionChanged_16;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[23] = &Do_Abi_add_TextChanged_17;
+            ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[24] = &Do_Abi_remove_TextChanged_18;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[25] = &Do_Abi_add_TextCompositionStarted_19;
+            ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[26] = &Do_Abi_remove_TextCompositionStarted_20;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[27] = &Do_Abi_add_TextCompositionEnded_21;
+            ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[28] = &Do_Abi_remove_TextCompositionEnded_22;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[29] = &Do_Abi_add_FocusChanged_23;
+            ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[30] = &Do_Abi_remove_FocusChanged_24;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[31] = &Do_Abi_add_InputScopeChanged_25;
+            ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[32] = &Do_Abi_remove_InputScopeChanged_26;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[33] = &Do_Abi_add_TextAroundSelectionUpdated_27;
+            ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[34] = &Do_Abi_remove_TextAroundSelectionUpdated_28;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[35] = &Do_Abi_add_TargetAppInfoChanged_29;
+            ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[36] = &Do_Abi_remove_TargetAppInfoChanged_30;
+        }
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
         private static unsafe int Do_Abi_GetTextAsync_0(nint thisPtr, global::Windows.UI.Text.Core.CoreTextRange queryRange, nint* operation)
         {
@@ -284,6 +320,24 @@ namespace ABI.WindowsUdk.UI.Input.Text
         }
 
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputSession, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object>>> _FocusChanged_TokenTables => _FocusChanged_tokenTables ?? MakeFocusChangedTable();
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_FocusChanged_23(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputSession>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object>.FromAbi(handler);
+                *token = _FocusChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.FocusChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
+
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
         private static int Do_Abi_remove_FocusChanged_24(nint thisPtr, global::WinRT.EventRegistrationToken token)
         {
@@ -309,6 +363,24 @@ namespace ABI.WindowsUdk.UI.Input.Text
         }
 
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputSession, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object>>> _InputScopeChanged_TokenTables => _InputScopeChanged_tokenTables ?? MakeInputScopeChangedTable();
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_InputScopeChanged_25(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputSession>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object>.FromAbi(handler);
+                *token = _InputScopeChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.InputScopeChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
+
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
         private static int Do_Abi_remove_InputScopeChanged_26(nint thisPtr, global::WinRT.EventRegistrationToken token)
         {
@@ -334,6 +406,24 @@ namespace ABI.WindowsUdk.UI.Input.Text
         }
 
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputSession, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object>>> _SelectionChanged_TokenTables => _SelectionChanged_tokenTables ?? MakeSelectionChangedTable();
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_SelectionChanged_15(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputSession>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object>.FromAbi(handler);
+                *token = _SelectionChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.SelectionChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
+
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
         private static int Do_Abi_remove_SelectionChanged_16(nint thisPtr, global::WinRT.EventRegistrationToken token)
         {
@@ -359,6 +449,24 @@ namespace ABI.WindowsUdk.UI.Input.Text
         }
 
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputSession, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object>>> _TargetAppInfoChanged_TokenTables => _TargetAppInfoChanged_tokenTables ?? MakeTargetAppInfoChangedTable();
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_TargetAppInfoChanged_29(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputSession>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object>.FromAbi(handler);
+                *token = _TargetAppInfoChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.TargetAppInfoChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
+
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
         private static int Do_Abi_remove_TargetAppInfoChanged_30(nint thisPtr, global::WinRT.EventRegistrationToken token)
         {
@@ -384,6 +492,24 @@ namespace ABI.WindowsUdk.UI.Input.Text
         }
 
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputSession, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object>>> _TextAroundSelectionUpdated_TokenTables => _TextAroundSelectionUpdated_tokenTables ?? MakeTextAroundSelectionUpdatedTable();
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_TextAroundSelectionUpdated_27(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputSession>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object>.FromAbi(handler);
+                *token = _TextAroundSelectionUpdated_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.TextAroundSelectionUpdated += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
+
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
         private static int Do_Abi_remove_TextAroundSelectionUpdated_28(nint thisPtr, global::WinRT.EventRegistrationToken token)
         {
@@ -409,6 +535,24 @@ namespace ABI.WindowsUdk.UI.Input.Text
         }
 
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputSession, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, global::WindowsUdk.UI.Input.Text.TextChangedEventArgs>>> _TextChanged_TokenTables => _TextChanged_tokenTables ?? MakeTextChangedTable();
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_TextChanged_17(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputSession>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, global::WindowsUdk.UI.Input.Text.TextChangedEventArgs>.FromAbi(handler);
+                *token = _TextChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.TextChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
+
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
         private static int Do_Abi_remove_TextChanged_18(nint thisPtr, global::WinRT.EventRegistrationToken token)
         {
@@ -434,6 +578,24 @@ namespace ABI.WindowsUdk.UI.Input.Text
         }
 
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputSession, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object>>> _TextCompositionEnded_TokenTables => _TextCompositionEnded_tokenTables ?? MakeTextCompositionEndedTable();
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_TextCompositionEnded_21(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputSession>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object>.FromAbi(handler);
+                *token = _TextCompositionEnded_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.TextCompositionEnded += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
+
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
         private static int Do_Abi_remove_TextCompositionEnded_22(nint thisPtr, global::WinRT.EventRegistrationToken token)
         {
@@ -459,6 +621,24 @@ namespace ABI.WindowsUdk.UI.Input.Text
         }
 
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ITextInputSession, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object>>> _TextCompositionStarted_TokenTables => _TextCompositionStarted_tokenTables ?? MakeTextCompositionStartedTable();
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_TextCompositionStarted_19(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputSession>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.TextInputSession, object>.FromAbi(handler);
+                *token = _TextCompositionStarted_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.TextCompositionStarted += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
+
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
         private static int Do_Abi_remove_TextCompositionStarted_20(nint thisPtr, global::WinRT.EventRegistrationToken token)
         {
@@ -473,6 +653,23 @@ namespace ABI.WindowsUdk.UI.Input.Text
             catch (global::System.Exception __exception__)
             {
                 return __exception__.HResult;
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Selection_6(global::System.IntPtr thisPtr, global::Windows.UI.Text.Core.CoreTextRange* value)
+        {
+            global::Windows.UI.Text.Core.CoreTextRange __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputSession>(thisPtr).Selection;
+                *value = __value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
             }
             return 0;
         }

@@ -18,6 +18,14 @@ namespace ABI.WindowsUdk.UI.Input
     {
         private static ConditionalWeakTable<global::WindowsUdk.UI.Input.IInputGestureManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.InputGestureManager, global::WindowsUdk.UI.Input.InputGestureOperation>>> _OperationCreated_tokenTables;
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IInputGestureManager()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.IInputGestureManager), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_add_OperationCreated_0;
+            ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_remove_OperationCreated_1;
+            ((delegate* unmanaged[Stdcall]<nint, uint, ulong, nint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_TryStartGestureAsync_2;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_TryStartGestureAsync_2(nint thisPtr, uint pointerId, ulong sourceId, nint* operation)
@@ -42,6 +50,25 @@ namespace ABI.WindowsUdk.UI.Input
         private static ConditionalWeakTable<global::WindowsUdk.UI.Input.IInputGestureManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.InputGestureManager, global::WindowsUdk.UI.Input.InputGestureOperation>>> MakeOperationCreatedTable() => global::System.Threading.Interlocked.CompareExchange(ref _OperationCreated_tokenTables, new(), null) ?? _OperationCreated_tokenTables;
 
         private static ConditionalWeakTable<global::WindowsUdk.UI.Input.IInputGestureManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.InputGestureManager, global::WindowsUdk.UI.Input.InputGestureOperation>>> _OperationCreated_TokenTables => _OperationCreated_tokenTables ?? MakeOperationCreatedTable();
+
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_OperationCreated_0(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.IInputGestureManager>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.InputGestureManager, global::WindowsUdk.UI.Input.InputGestureOperation>.FromAbi(handler);
+                *token = _OperationCreated_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.OperationCreated += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_remove_OperationCreated_1(nint thisPtr, global::WinRT.EventRegistrationToken token)

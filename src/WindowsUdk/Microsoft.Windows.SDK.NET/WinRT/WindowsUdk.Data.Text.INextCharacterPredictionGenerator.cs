@@ -37,5 +37,23 @@ namespace ABI.WindowsUdk.Data.Text
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Data.Text.INextCharacterPredictionGenerator.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("94D5BCBC-EBA6-5637-81E5-FD339204A3F4");
+        public static unsafe global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.Data.Text.CharAndProbability> GetPredictions(global::WinRT.IObjectReference _obj, string partialSentence)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString __partialSentence = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __partialSentence = global::WinRT.MarshalString.CreateMarshaler(partialSentence);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalString.GetAbi(__partialSentence), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.Data.Text.CharAndProbability>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__partialSentence);
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.Data.Text.CharAndProbability>>.DisposeAbi(__retval);
+            }
+        }
     }
 }

@@ -37,5 +37,25 @@ namespace ABI.WindowsUdk.Data.Text
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Data.Text.INextCharacterPredictionGeneratorFactory.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("DEEADDAD-56C3-52C3-BA97-11E70F6A8335");
+        public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, string languageTag, global::System.Collections.Generic.IEnumerable<char> charsToIncludeInPrediction)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString __languageTag = default;
+            global::WinRT.ObjectReferenceValue __charsToIncludeInPrediction = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __languageTag = global::WinRT.MarshalString.CreateMarshaler(languageTag);
+                __charsToIncludeInPrediction = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<char>>.CreateMarshaler2(charsToIncludeInPrediction);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalString.GetAbi(__languageTag), __charsToIncludeInPrediction.GetAbi(), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__languageTag);
+                __charsToIncludeInPrediction.Dispose();
+            }
+        }
     }
 }

@@ -36,5 +36,22 @@ namespace ABI.WindowsUdk.Data.Text
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Data.Text.INextCharacterPredictionGeneratorStatics.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("B592AB99-217D-5BA2-8802-0E64AE0A4C06");
+        public static unsafe bool IsSupported(global::WinRT.IObjectReference _obj, string languageTag)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString __languageTag = default;
+            byte __retval = default;
+            try
+            {
+                __languageTag = global::WinRT.MarshalString.CreateMarshaler(languageTag);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalString.GetAbi(__languageTag), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__languageTag);
+            }
+        }
     }
 }

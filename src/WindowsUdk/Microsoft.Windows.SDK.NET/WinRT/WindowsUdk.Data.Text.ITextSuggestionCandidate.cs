@@ -9,6 +9,15 @@ namespace ABI.WindowsUdk.Data.Text
     internal interface ITextSuggestionCandidate : global::WindowsUdk.Data.Text.ITextSuggestionCandidate
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ITextSuggestionCandidate()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Data.Text.ITextSuggestionCandidate), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.WindowsUdk.Data.Text.DisplayAndReading*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_DisplayAndReading_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.WindowsUdk.Data.Text.DisplayAndReading, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_DisplayAndReading_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_Description_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_Description_3;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
         private static int Do_Abi_put_Description_3(global::System.IntPtr thisPtr, global::System.IntPtr value)
         {
@@ -54,6 +63,23 @@ namespace ABI.WindowsUdk.Data.Text
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
             }
         }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_DisplayAndReading_0(global::System.IntPtr thisPtr, global::ABI.WindowsUdk.Data.Text.DisplayAndReading* value)
+        {
+            global::WindowsUdk.Data.Text.DisplayAndReading __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Data.Text.ITextSuggestionCandidate>(thisPtr).DisplayAndReading;
+                *value = global::ABI.WindowsUdk.Data.Text.DisplayAndReading.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
     }
     public static class ITextSuggestionCandidateMethods
     {
@@ -88,6 +114,37 @@ namespace ABI.WindowsUdk.Data.Text
             finally
             {
                 global::ABI.WindowsUdk.Data.Text.DisplayAndReading.DisposeAbi(__value);
+            }
+        }
+
+        public static unsafe string get_Description(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.Data.Text.DisplayAndReading get_DisplayAndReading(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.WindowsUdk.Data.Text.DisplayAndReading __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.WindowsUdk.Data.Text.DisplayAndReading*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.Data.Text.DisplayAndReading.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.WindowsUdk.Data.Text.DisplayAndReading.DisposeAbi(__retval);
             }
         }
     }

@@ -8,7 +8,7 @@ namespace ABI.WindowsUdk.Data.Text
 
         public static global::System.Guid IID { get; } = new global::System.Guid("A892E9A3-BD1C-5F3F-94DF-956F1153A9E8");
 
-        public static unsafe global::WindowsUdk.Data.Text.TextSuggestionCandidate CreateInstance(global::WinRT.IObjectReference _obj, string display)
+        public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, string display)
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __display = default;
@@ -18,7 +18,7 @@ namespace ABI.WindowsUdk.Data.Text
                 __display = global::WinRT.MarshalString.FromManaged(display);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __display, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                return global::ABI.WindowsUdk.Data.Text.TextSuggestionCandidate.FromAbi(__retval);
+                return __retval;
             }
             finally
             {
@@ -26,7 +26,7 @@ namespace ABI.WindowsUdk.Data.Text
                 global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
             }
         }
-        public static unsafe global::WindowsUdk.Data.Text.TextSuggestionCandidate CreateInstance2(global::WinRT.IObjectReference _obj, string display, string reading)
+        public static unsafe global::System.IntPtr CreateInstance2(global::WinRT.IObjectReference _obj, string display, string reading)
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __display = default;
@@ -38,7 +38,7 @@ namespace ABI.WindowsUdk.Data.Text
                 __reading = global::WinRT.MarshalString.FromManaged(reading);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, __display, __reading, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                return global::ABI.WindowsUdk.Data.Text.TextSuggestionCandidate.FromAbi(__retval);
+                return __retval;
             }
             finally
             {
@@ -47,7 +47,7 @@ namespace ABI.WindowsUdk.Data.Text
                 global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
             }
         }
-        public static unsafe global::WindowsUdk.Data.Text.TextSuggestionCandidate CreateInstance3(global::WinRT.IObjectReference _obj, string display, string reading, string description)
+        public static unsafe global::System.IntPtr CreateInstance3(global::WinRT.IObjectReference _obj, string display, string reading, string description)
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __display = default;
@@ -61,7 +61,7 @@ namespace ABI.WindowsUdk.Data.Text
                 __description = global::WinRT.MarshalString.FromManaged(description);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, __display, __reading, __description, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                return global::ABI.WindowsUdk.Data.Text.TextSuggestionCandidate.FromAbi(__retval);
+                return __retval;
             }
             finally
             {

@@ -39,6 +39,8 @@ namespace WindowsUdk.UI.Input
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(GamepadDelegationContract), 65536)]
     public interface IGamepadInputInterceptor
     {
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.GamepadInputInterceptor, global::WindowsUdk.UI.Input.GamepadInputReceivedEventArgs> InputReceived;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.GamepadInputInterceptor, object> InterceptionStarted;
         void EnableInterception();
         void DisableInterception();
     }
@@ -80,6 +82,7 @@ namespace WindowsUdk.UI.Input
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(TouchProcessorsContract), 65536)]
     public interface IInputGestureManager
     {
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.InputGestureManager, global::WindowsUdk.UI.Input.InputGestureOperation> OperationCreated;
         global::Windows.Foundation.IAsyncOperation<bool> TryStartGestureAsync(uint pointerId, ulong sourceId);
     }
 }
@@ -94,6 +97,12 @@ namespace WindowsUdk.UI.Input
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(TouchProcessorsContract), 65536)]
     public interface IInputGestureOperation
     {
+        global::Windows.Foundation.IAsyncOperation<bool> TryStartResumableAnimationAsync(global::System.Collections.Generic.IEnumerable<global::WindowsUdk.UI.Input.InputAnimationTarget> targets);
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.InputGestureOperation, global::WindowsUdk.UI.Input.InputGestureOperationEventArgs> GestureEnded;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.InputGestureOperation, global::WindowsUdk.UI.Input.InputGestureOperationEventArgs> GestureStarted;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.InputGestureOperation, global::WindowsUdk.UI.Input.InputGestureOperationEventArgs> OperationEnded;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.InputGestureOperation, global::WindowsUdk.UI.Input.InputGestureOperationEventArgs> OperationResumed;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.InputGestureOperation, global::WindowsUdk.UI.Input.InputGestureOperationEventArgs> OperationStarted;
         void Cancel();
         global::Windows.Foundation.IAsyncOperation<bool> TryStartExternalAnimationAsync();
         global::Windows.Foundation.IAsyncOperation<bool> TryStartAnimationAsync(global::Windows.UI.Composition.Compositor compositor);
@@ -262,6 +271,7 @@ namespace WindowsUdk.UI.Input.Dictation
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(DictationManagerContract), 65536)]
     public interface IDictationManager
     {
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Dictation.DictationManager, object> Changed;
         void StartListening();
         void StopListening();
         bool TrySetLanguage(string languageTag);

@@ -15,6 +15,13 @@ namespace ABI.WindowsUdk.UI.Input
     {
         private static ConditionalWeakTable<global::WindowsUdk.UI.Input.ISystemButtonEventController, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Input.SystemButtonEventController, global::System.Object>>> _MicrophoneButtonReleased_tokenTables;
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ISystemButtonEventController()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.ISystemButtonEventController), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_add_MicrophoneButtonReleased_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_remove_MicrophoneButtonReleased_1;
+        }
 
         private static ConditionalWeakTable<global::WindowsUdk.UI.Input.ISystemButtonEventController, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Input.SystemButtonEventController, global::System.Object>>> MakeMicrophoneButtonReleasedTable()
         {
@@ -23,6 +30,25 @@ namespace ABI.WindowsUdk.UI.Input
         }
 
         private static ConditionalWeakTable<global::WindowsUdk.UI.Input.ISystemButtonEventController, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Input.SystemButtonEventController, global::System.Object>>> _MicrophoneButtonReleased_TokenTables => _MicrophoneButtonReleased_tokenTables ?? MakeMicrophoneButtonReleasedTable();
+
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_MicrophoneButtonReleased_0(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.ISystemButtonEventController>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.SystemButtonEventController, global::System.Object>.FromAbi(handler);
+                *token = _MicrophoneButtonReleased_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.MicrophoneButtonReleased += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_remove_MicrophoneButtonReleased_1(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)

@@ -41,7 +41,7 @@ namespace ABI.WindowsUdk.UI.Input
                 var _thisPtr = _obj.ThisPtr;
                 return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Input_GamepadInputInterceptor__global__WindowsUdk_UI_Input_GamepadInputReceivedEventArgs_(_obj,
                 (delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>)(*(void***)((IntPtr)_thisPtr))[10],
-                (delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)(*(void***)((IntPtr)_thisPtr))[11], false);
+                (delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)(*(void***)((IntPtr)_thisPtr))[11], 0);
             });
         }
 
@@ -60,7 +60,7 @@ namespace ABI.WindowsUdk.UI.Input
                 var _thisPtr = _obj.ThisPtr;
                 return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Input_GamepadInputInterceptor__object_(_obj,
                 (delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>)(*(void***)((IntPtr)_thisPtr))[8],
-                (delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)(*(void***)((IntPtr)_thisPtr))[9], true);
+                (delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)(*(void***)((IntPtr)_thisPtr))[9], 1);
             });
         }
 
@@ -89,6 +89,17 @@ namespace ABI.WindowsUdk.UI.Input
         private static ConditionalWeakTable<global::WindowsUdk.UI.Input.IGamepadInputInterceptor, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.GamepadInputInterceptor, global::WindowsUdk.UI.Input.GamepadInputReceivedEventArgs>>> _InputReceived_tokenTables;
         private static ConditionalWeakTable<global::WindowsUdk.UI.Input.IGamepadInputInterceptor, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.GamepadInputInterceptor, object>>> _InterceptionStarted_tokenTables;
         public static readonly new nint AbiToProjectionVftablePtr;
+        unsafe static IGamepadInputInterceptor()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.IGamepadInputInterceptor), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_EnableInterception_0;
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_DisableInterception_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_add_InterceptionStarted_2;
+            ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_remove_InterceptionStarted_3;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_add_InputReceived_4;
+            ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_remove_InputReceived_5;
+        }
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_EnableInterception_0(nint thisPtr)
         {
@@ -129,6 +140,25 @@ namespace ABI.WindowsUdk.UI.Input
 
         private static ConditionalWeakTable<global::WindowsUdk.UI.Input.IGamepadInputInterceptor, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.GamepadInputInterceptor, global::WindowsUdk.UI.Input.GamepadInputReceivedEventArgs>>> _InputReceived_TokenTables => _InputReceived_tokenTables ?? MakeInputReceivedTable();
 
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_InputReceived_4(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.IGamepadInputInterceptor>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.GamepadInputInterceptor, global::WindowsUdk.UI.Input.GamepadInputReceivedEventArgs>.FromAbi(handler);
+                *token = _InputReceived_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.InputReceived += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
+
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_remove_InputReceived_5(nint thisPtr, global::WinRT.EventRegistrationToken token)
         {
@@ -157,6 +187,24 @@ namespace ABI.WindowsUdk.UI.Input
         }
 
         private static ConditionalWeakTable<global::WindowsUdk.UI.Input.IGamepadInputInterceptor, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.GamepadInputInterceptor, object>>> _InterceptionStarted_TokenTables => _InterceptionStarted_tokenTables ?? MakeInterceptionStartedTable();
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_InterceptionStarted_2(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.IGamepadInputInterceptor>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.GamepadInputInterceptor, object>.FromAbi(handler);
+                *token = _InterceptionStarted_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.InterceptionStarted += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
 
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_remove_InterceptionStarted_3(nint thisPtr, global::WinRT.EventRegistrationToken token)

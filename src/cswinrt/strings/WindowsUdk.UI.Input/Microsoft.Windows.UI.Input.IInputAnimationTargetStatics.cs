@@ -25,6 +25,24 @@ namespace ABI.WindowsUdk.UI.Input
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.IInputAnimationTargetStatics.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("8BB24176-7F51-5334-96CF-82D3288BDE3D");
+        public static unsafe global::WindowsUdk.UI.Input.InputAnimationTarget GetForVisual(global::WinRT.IObjectReference _obj, global::Windows.UI.Composition.Visual visual)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __visual = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __visual = global::WinRT.MarshalInspectable<global::Windows.UI.Composition.Visual>.CreateMarshaler2(visual);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __visual.GetAbi(), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Input.InputAnimationTarget>.FromAbi(__retval);
+            }
+            finally
+            {
+                __visual.Dispose();
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("8BB24176-7F51-5334-96CF-82D3288BDE3D")]

@@ -39,7 +39,7 @@ namespace ABI.WindowsUdk.UI.Input
                 var _thisPtr = _obj.ThisPtr;
                 return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Input_InputGestureManager__global__WindowsUdk_UI_Input_InputGestureOperation_(_obj,
                 (delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>)(*(void***)((IntPtr)_thisPtr))[6],
-                (delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)(*(void***)((IntPtr)_thisPtr))[7], false);
+                (delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)(*(void***)((IntPtr)_thisPtr))[7], 0);
             });
         }
 

@@ -28,7 +28,7 @@ namespace ABI.WindowsUdk.UI.Input.Dictation
                     var thisPtr = _obj.ThisPtr;
                     var __addHandler = (delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>)(*(void***)thisPtr)[15];
                     var __removeHandler = (delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>)(*(void***)thisPtr)[16];
-                    return new _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Input_Dictation_DictationManager__object_(_obj, __addHandler, __removeHandler);
+                    return new _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Input_Dictation_DictationManager__object_(_obj, __addHandler, __removeHandler, 0);
                 }
             });
         }
@@ -91,6 +91,32 @@ namespace ABI.WindowsUdk.UI.Input.Dictation
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[11](ThisPtr, (byte)(value ? 1 : 0)));
             global::System.GC.KeepAlive(_obj);
         }
+
+        public static unsafe bool TrySetLanguage(global::WinRT.IObjectReference _obj, string languageTag)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __languageTag = default;
+            byte __retval = default;
+            try
+            {
+                __languageTag = global::WinRT.MarshalString.FromManaged(languageTag);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>**)ThisPtr)[8](ThisPtr, __languageTag, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__languageTag);
+            }
+        }
+        public static unsafe bool get_MixedRealityMode(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[10](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("6747A32B-216E-5B14-8E29-2D8051DEFEE0")]
@@ -98,6 +124,22 @@ namespace ABI.WindowsUdk.UI.Input.Dictation
     {
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Input.Dictation.IDictationManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Dictation.DictationManager, object>>> _Changed_tokenTables;
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IDictationManager()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Dictation.IDictationManager), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 11);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_StartListening_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_StopListening_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_TrySetLanguage_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_CheckSettings_3;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_MixedRealityMode_4;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_MixedRealityMode_5;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Dictation.DictationStatus*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_Status_6;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Dictation.DictationState*, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_get_State_7;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_get_UserHint_8;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_add_Changed_9;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_remove_Changed_10;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_StartListening_0(global::System.IntPtr thisPtr)
@@ -257,6 +299,25 @@ namespace ABI.WindowsUdk.UI.Input.Dictation
 
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Input.Dictation.IDictationManager, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Dictation.DictationManager, object>>> _Changed_TokenTables => _Changed_tokenTables ?? MakeChangedTable();
 
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_Changed_9(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Dictation.IDictationManager>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Dictation.DictationManager, object>.FromAbi(handler);
+                *token = _Changed_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.Changed += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
+
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_remove_Changed_10(global::System.IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
@@ -285,7 +346,7 @@ namespace ABI.WindowsUdk.UI.Input.Dictation
 
         public static global::System.Guid IID { get; } = new global::System.Guid("65690D10-5CD7-5726-BCA3-3D67D89D77C3");
 
-        public static unsafe global::WindowsUdk.UI.Input.Dictation.DictationManager CreateInstance(global::WinRT.IObjectReference _obj, string languageTag)
+        public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, string languageTag)
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __languageTag = default;
@@ -295,12 +356,11 @@ namespace ABI.WindowsUdk.UI.Input.Dictation
                 __languageTag = global::WinRT.MarshalString.FromManaged(languageTag);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __languageTag, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                return DictationManager.FromAbi(__retval);
+                return __retval;
             }
             finally
             {
                 global::WinRT.MarshalString.DisposeAbi(__languageTag);
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
             }
         }
     }
@@ -340,6 +400,15 @@ namespace ABI.WindowsUdk.UI.Input.Dictation
         public static nint AbiToProjectionVftablePtr => IDictationManagerStatics.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("773D2961-B162-52CE-8ABB-505495E91284");
+
+        public static unsafe bool IsSupported(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("773D2961-B162-52CE-8ABB-505495E91284")]

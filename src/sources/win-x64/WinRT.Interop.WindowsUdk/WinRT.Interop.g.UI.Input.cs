@@ -31,17 +31,6 @@ namespace WinRT.GenericTypeInstantiations
         private static bool Initialized { get; } = Init();
     }
 
-    internal static partial class Windows_Foundation_IAsyncOperation_1_WindowsUdk_UI_Input_Text_SpeechCorrectionCandidateWindowClient
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static unsafe bool Init()
-        {
-            global::ABI.Windows.Foundation.IAsyncOperationMethods<global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient, global::System.IntPtr>.InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
-            return true;
-        }
-        private static bool Initialized { get; } = Init();
-    }
-
     internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Input_GamepadInputInterceptor__WindowsUdk_UI_Input_GamepadInputReceivedEventArgs
     {
         public static bool EnsureInitialized() => Initialized;

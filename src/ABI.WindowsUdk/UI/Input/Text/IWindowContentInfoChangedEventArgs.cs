@@ -22,5 +22,14 @@ namespace ABI.WindowsUdk.UI.Input.Text
                 global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
             }
         }
+
+        public static unsafe global::Windows.UI.WindowId get_WindowId(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::Windows.UI.WindowId __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.WindowId*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 }

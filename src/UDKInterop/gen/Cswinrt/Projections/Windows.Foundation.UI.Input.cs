@@ -29,3 +29,16 @@ namespace WinRT.GenericTypeInstantiations
         }
     }
 }
+namespace WinRT.GenericTypeInstantiations
+{
+    internal static partial class Windows_Foundation_IAsyncOperation_1_String
+    {
+        public static bool EnsureInitialized() => Initialized;
+        private static bool Initialized { get; } = Init();
+        private unsafe static bool Init()
+        {
+            ABI.Windows.Foundation.IAsyncOperationMethods<global::System.String, global::System.IntPtr>.InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
+            return true;
+        }
+    }
+}

@@ -1004,45 +1004,8 @@ namespace ABI.WindowsUdk.UI.Input.Text
     }
 
     [global::System.Runtime.InteropServices.Guid("EFEF7B09-CABF-5E9F-93DB-D1A735D2F358")]
-    internal interface ISpeechCorrectionCandidateWindowClient : global::WindowsUdk.UI.Input.Text.ISpeechCorrectionCandidateWindowClient
+    internal partial interface ISpeechCorrectionCandidateWindowClient : global::WindowsUdk.UI.Input.Text.ISpeechCorrectionCandidateWindowClient
     {
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ISpeechCorrectionCandidateWindowClient, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient, global::WindowsUdk.UI.Input.Text.ActionCandidateSelectedEventArgs>>> _ActionCandidateSelected_tokenTables;
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ISpeechCorrectionCandidateWindowClient, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient, global::WindowsUdk.UI.Input.Text.ActionCandidateSelectedEventArgs>>> MakeActionCandidateSelectedTable() => global::System.Threading.Interlocked.CompareExchange(ref _ActionCandidateSelected_tokenTables, new(), null) ?? _ActionCandidateSelected_tokenTables;
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.ISpeechCorrectionCandidateWindowClient, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient, global::WindowsUdk.UI.Input.Text.ActionCandidateSelectedEventArgs>>> _ActionCandidateSelected_TokenTables => _ActionCandidateSelected_tokenTables ?? MakeActionCandidateSelectedTable();
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        unsafe private static int Do_Abi_add_ActionCandidateSelected_0(IntPtr thisPtr, IntPtr handler, global::WinRT.EventRegistrationToken* token)
-        {
-            *token = default;
-            try
-            {
-                global::WindowsUdk.UI.Input.Text.ISpeechCorrectionCandidateWindowClient __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ISpeechCorrectionCandidateWindowClient>(thisPtr);
-                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient, global::WindowsUdk.UI.Input.Text.ActionCandidateSelectedEventArgs>.FromAbi(handler);
-                *token = _ActionCandidateSelected_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
-                __this.ActionCandidateSelected += __handler;
-                return 0;
-            }
-            catch (global::System.Exception __ex)
-            {
-                return __ex.HResult;
-            }
-        }
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        unsafe private static int Do_Abi_remove_ActionCandidateSelected_1(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
-        {
-            try
-            {
-                global::WindowsUdk.UI.Input.Text.ISpeechCorrectionCandidateWindowClient __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ISpeechCorrectionCandidateWindowClient>(thisPtr);
-                if (__this is not null && _ActionCandidateSelected_TokenTables.TryGetValue(__this, out var __table) && __table.RemoveEventHandler(token, out global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient, global::WindowsUdk.UI.Input.Text.ActionCandidateSelectedEventArgs> __handler))
-                {
-                    __this.ActionCandidateSelected -= __handler;
-                }
-            }
-            catch (global::System.Exception __exception__)
-            {
-                return __exception__.HResult;
-            }
-            return 0;
-        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         unsafe private static int Do_Abi_get_IsVisible_2(IntPtr thisPtr, byte* value)
         {
@@ -1065,8 +1028,6 @@ namespace ABI.WindowsUdk.UI.Input.Text
         {
             AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Text.ISpeechCorrectionCandidateWindowClient), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
-            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_add_ActionCandidateSelected_0;
-            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_remove_ActionCandidateSelected_1;
             ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_IsVisible_2;
         }
     }
@@ -1075,15 +1036,6 @@ namespace ABI.WindowsUdk.UI.Input.Text
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.Text.ISpeechCorrectionCandidateWindowClient.AbiToProjectionVftablePtr;
 
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient, global::WindowsUdk.UI.Input.Text.ActionCandidateSelectedEventArgs>>> _ActionCandidateSelected_ = new();
-        public static unsafe global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient, global::WindowsUdk.UI.Input.Text.ActionCandidateSelectedEventArgs>> Get_ActionCandidateSelected2(global::WinRT.IObjectReference _obj, object _thisObj)
-        {
-            return _ActionCandidateSelected_.GetValue(_thisObj, (key) =>
-            {
-                var ThisPtr = _obj.ThisPtr;
-                return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Input_Text_SpeechCorrectionCandidateWindowClient__global__WindowsUdk_UI_Input_Text_ActionCandidateSelectedEventArgs_(_obj, (delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>)(*(void***)ThisPtr)[6], (delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>)(*(void***)ThisPtr)[7], 0);
-            });
-        }
         public static global::System.Guid IID { get; } = new global::System.Guid("EFEF7B09-CABF-5E9F-93DB-D1A735D2F358");
         public static unsafe bool get_IsVisible(global::WinRT.IObjectReference _obj)
         {

@@ -38,7 +38,7 @@ namespace WindowsUdk.UI.Input.Text
         {
             _inner = ABI.WinRT.Interop.IActivationFactoryMethods.ActivateInstanceUnsafe(_objRef_global__WindowsUdk_UI_Input_Text_InputFontInfo, ABI.WindowsUdk.UI.Input.Text.IInputFontInfoMethods.IID);
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
-            global::WinRT.ComWrappersHelper.Init(_inner, isAggregation: false);
+            global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
 
         public static WindowsUdk.UI.Input.Text.InputFontInfo FromAbi(nint thisPtr) => thisPtr == default ? default : (global::WindowsUdk.UI.Input.Text.InputFontInfo)global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Input.Text.InputFontInfo>.FromAbi(thisPtr);

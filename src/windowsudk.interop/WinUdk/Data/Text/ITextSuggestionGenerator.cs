@@ -8,6 +8,9 @@ namespace WindowsUdk.Data.Text;
 [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::WindowsUdk.Data.Text.TextContract), 65536)]
 public interface ITextSuggestionGenerator
 {
+    void AddToUsageHistory(global::WindowsUdk.Data.Text.TextSuggestionCandidate selected);
+    global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.Data.Text.TextSuggestionCandidate>> GetCandidatesAsync(string inputDisplayOrReading, uint maxCandidates);
+    global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.Data.Text.TextSuggestionCandidate>> GetCandidatesAsync(string inputDisplayOrReading, uint maxCandidates, global::System.Collections.Generic.IEnumerable<string> previousWords);
     IAsyncOperation<string> GetDescriptionAsync(string candidateDisplay);
     void SaveUsageHistory();
     TextSuggestionAvailability Availability { get; }

@@ -61,8 +61,8 @@ namespace ABI.WindowsUdk.UI.Input.Text
         public static unsafe global::WindowsUdk.UI.Input.Text.InputProfileRepresentationKind get_ProfileRepresentation(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
-            InputProfileRepresentationKind __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, InputProfileRepresentationKind*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::WindowsUdk.UI.Input.Text.InputProfileRepresentationKind __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Text.InputProfileRepresentationKind*, int>**)ThisPtr)[6](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
             return __retval;
         }

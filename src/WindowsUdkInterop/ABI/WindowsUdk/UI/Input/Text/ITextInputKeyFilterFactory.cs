@@ -23,35 +23,21 @@ namespace ABI.WindowsUdk.UI.Input.Text
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Input.Text.ITextInputKeyFilterFactory.AbiToProjectionVftablePtr;
 
-        public static unsafe global::WindowsUdk.UI.Input.Text.TextInputKeyFilter CreateInstance(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Input.Text.ExtendedVirtualKey key)
+        public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Input.Text.ExtendedVirtualKey key)
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Text.ExtendedVirtualKey, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, key, &__retval));
-                global::System.GC.KeepAlive(_obj);
-                return global::ABI.WindowsUdk.UI.Input.Text.TextInputKeyFilter.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Text.ExtendedVirtualKey, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, key, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
         }
-        public static unsafe global::WindowsUdk.UI.Input.Text.TextInputKeyFilter CreateInstance2(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Input.Text.ExtendedVirtualKey key, global::Windows.System.VirtualKeyModifiers modifiers)
+        public static unsafe global::System.IntPtr CreateInstance2(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Input.Text.ExtendedVirtualKey key, global::Windows.System.VirtualKeyModifiers modifiers)
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Text.ExtendedVirtualKey, global::Windows.System.VirtualKeyModifiers, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, key, modifiers, &__retval));
-                global::System.GC.KeepAlive(_obj);
-                return global::ABI.WindowsUdk.UI.Input.Text.TextInputKeyFilter.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Text.ExtendedVirtualKey, global::Windows.System.VirtualKeyModifiers, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, key, modifiers, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
         }
         public static global::System.Guid IID { get; } = new global::System.Guid("C17B5AB7-E98A-5D2E-B941-1DFCFE361C17");
     }

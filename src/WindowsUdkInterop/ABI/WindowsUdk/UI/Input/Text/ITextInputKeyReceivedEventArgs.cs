@@ -60,6 +60,61 @@ namespace ABI.WindowsUdk.UI.Input.Text
             global::System.GC.KeepAlive(_obj);
             return __retval;
         }
+
+        public static unsafe global::System.TimeSpan get_GeneratedTime(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.System.TimeSpan __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.TimeSpan*, int>**)ThisPtr)[16](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.System.TimeSpan.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.System.TimeSpan.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.UI.Input.Text.ExtendedVirtualKeyModifiers get_Modifiers(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.UI.Input.Text.ExtendedVirtualKeyModifiers __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Text.ExtendedVirtualKeyModifiers*, int>**)ThisPtr)[9](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe global::WindowsUdk.UI.Input.Text.InputEventQualifiers get_Qualifiers(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.UI.Input.Text.InputEventQualifiers __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Text.InputEventQualifiers*, int>**)ThisPtr)[10](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe global::Windows.UI.Core.CorePhysicalKeyStatus get_Status(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.Windows.UI.Core.CorePhysicalKeyStatus __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.Windows.UI.Core.CorePhysicalKeyStatus*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.UI.Core.CorePhysicalKeyStatus.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Windows.UI.Core.CorePhysicalKeyStatus.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.UI.Input.Text.KeyTranslations get_Translations(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.UI.Input.Text.KeyTranslations __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Text.KeyTranslations*, int>**)ThisPtr)[11](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 }
 
@@ -69,6 +124,22 @@ namespace ABI.WindowsUdk.UI.Input.Text
     internal unsafe interface ITextInputKeyReceivedEventArgs : global::WindowsUdk.UI.Input.Text.ITextInputKeyReceivedEventArgs
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ITextInputKeyReceivedEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Text.ITextInputKeyReceivedEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 11);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.System.VirtualKey*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_VirtualKey_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.Windows.UI.Core.CorePhysicalKeyStatus*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Status_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, char*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_Character_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.UI.Input.Text.ExtendedVirtualKeyModifiers*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_Modifiers_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.UI.Input.Text.InputEventQualifiers*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_Qualifiers_4;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.UI.Input.Text.KeyTranslations*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_get_Translations_5;
+            ((delegate* unmanaged[Stdcall]<IntPtr, char*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_DeadCharacter_6;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_get_HasCharacter_7;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_get_IsFromHardwareKeyboard_8;
+            ((delegate* unmanaged[Stdcall]<IntPtr, ulong*, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_get_SourceDeviceId_9;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.TimeSpan*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_get_GeneratedTime_10;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_get_Character_2(IntPtr thisPtr, char* value)
@@ -226,6 +297,40 @@ namespace ABI.WindowsUdk.UI.Input.Text
                 *(int*)value = (int)__value;
             }
             catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Status_1(global::System.IntPtr thisPtr, global::ABI.Windows.UI.Core.CorePhysicalKeyStatus* value)
+        {
+            global::Windows.UI.Core.CorePhysicalKeyStatus __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputKeyReceivedEventArgs>(thisPtr).Status;
+                *value = global::ABI.Windows.UI.Core.CorePhysicalKeyStatus.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_GeneratedTime_10(global::System.IntPtr thisPtr, global::ABI.System.TimeSpan* value)
+        {
+            global::System.TimeSpan __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.ITextInputKeyReceivedEventArgs>(thisPtr).GeneratedTime;
+                *value = global::ABI.System.TimeSpan.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
             {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);

@@ -15,6 +15,20 @@ internal partial interface IInputMethodConversionIndicator : global::WindowsUdk.
 {
     private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.IInputMethodConversionIndicator, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.InputMethodConversionIndicator, object>>> _Changed_tokenTables;
     public static readonly IntPtr AbiToProjectionVftablePtr;
+    unsafe static IInputMethodConversionIndicator()
+    {
+        AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Text.IInputMethodConversionIndicator), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 9);
+        *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_IsVisible_0;
+        ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_IsEnabled_1;
+        ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.UI.Input.Text.ConversionModeDisplayKind*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_DisplayKind_2;
+        ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_GetIconAsync_3;
+        ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_Text_4;
+        ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_get_ToolTip_5;
+        ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.UI.Input.Text.ConversionModeIndicatorAction, global::Windows.Foundation.Point, global::Windows.Foundation.Rect, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_ReportAction_6;
+        ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_add_Changed_7;
+        ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_remove_Changed_8;
+    }
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
     private static unsafe int Do_Abi_get_IsVisible_0(IntPtr thisPtr, byte* value)
@@ -153,6 +167,25 @@ internal partial interface IInputMethodConversionIndicator : global::WindowsUdk.
         return _Changed_tokenTables;
     }
     private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.IInputMethodConversionIndicator, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.InputMethodConversionIndicator, object>>> _Changed_TokenTables => _Changed_tokenTables ?? MakeChangedTable();
+
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_add_Changed_7(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+    {
+        *token = default;
+        try
+        {
+            var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.IInputMethodConversionIndicator>(thisPtr);
+            var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.InputMethodConversionIndicator, object>.FromAbi(handler);
+            *token = _Changed_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+            __this.Changed += __handler;
+            return 0;
+        }
+        catch (global::System.Exception __ex)
+        {
+            return __ex.HResult;
+        }
+    }
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
     private static int Do_Abi_remove_Changed_8(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)

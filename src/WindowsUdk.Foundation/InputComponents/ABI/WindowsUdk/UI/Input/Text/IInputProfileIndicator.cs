@@ -15,6 +15,14 @@ internal partial interface IInputProfileIndicator : global::WindowsUdk.UI.Input.
 {
     private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.IInputProfileIndicator, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.InputProfileIndicator, object>>> _Changed_tokenTables;
     public static readonly IntPtr AbiToProjectionVftablePtr;
+    unsafe static IInputProfileIndicator()
+    {
+        AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Text.IInputProfileIndicator), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+        *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_IsVisible_0;
+        ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_add_Changed_1;
+        ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_remove_Changed_2;
+    }
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
     private static unsafe int Do_Abi_get_IsVisible_0(IntPtr thisPtr, byte* value)
@@ -41,6 +49,25 @@ internal partial interface IInputProfileIndicator : global::WindowsUdk.UI.Input.
         return _Changed_tokenTables;
     }
     private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.IInputProfileIndicator, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.InputProfileIndicator, object>>> _Changed_TokenTables => _Changed_tokenTables ?? MakeChangedTable();
+
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_add_Changed_1(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+    {
+        *token = default;
+        try
+        {
+            var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.IInputProfileIndicator>(thisPtr);
+            var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.InputProfileIndicator, object>.FromAbi(handler);
+            *token = _Changed_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+            __this.Changed += __handler;
+            return 0;
+        }
+        catch (global::System.Exception __ex)
+        {
+            return __ex.HResult;
+        }
+    }
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
     private static int Do_Abi_remove_Changed_2(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)

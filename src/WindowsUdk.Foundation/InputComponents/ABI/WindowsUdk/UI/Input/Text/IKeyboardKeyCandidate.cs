@@ -21,7 +21,7 @@ public static class IKeyboardKeyCandidateMethods
             ushort __retval = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ushort*, int>**)ThisPtr)[6](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            return __retval;
+            return (char)__retval;
         }
         public static unsafe double get_Probability(global::WinRT.IObjectReference _obj)
         {

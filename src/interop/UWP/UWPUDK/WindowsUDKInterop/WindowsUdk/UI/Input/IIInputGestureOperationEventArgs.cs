@@ -56,11 +56,30 @@ namespace ABI.WindowsUdk.UI.Input
             global::System.GC.KeepAlive(_obj);
             return __retval;
         }
+
+        public static unsafe global::Windows.Foundation.Point get_PrimaryPoint(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::Windows.Foundation.Point __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Point*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
     [Guid("59DB3E58-F066-53E3-80ED-C11080402EDA")]
     internal interface IInputGestureOperationEventArgs : global::WindowsUdk.UI.Input.IInputGestureOperationEventArgs
     {
         public unsafe static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IInputGestureOperationEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.IInputGestureOperationEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 5);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_TargetId_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Point*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_PrimaryPoint_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_GesturePoints_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.System.VirtualKeyModifiers*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_KeyModifier_3;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.InputGestureState*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_GestureState_4;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_TargetId_0(global::System.IntPtr thisPtr, ulong* value)
@@ -133,6 +152,23 @@ namespace ABI.WindowsUdk.UI.Input
                 *(int*)value = (int)__value;
             }
             catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_PrimaryPoint_1(global::System.IntPtr thisPtr, global::Windows.Foundation.Point* value)
+        {
+            global::Windows.Foundation.Point __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.IInputGestureOperationEventArgs>(thisPtr).PrimaryPoint;
+                *value = __value;
+            }
+            catch (global::System.Exception __exception__)
             {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);

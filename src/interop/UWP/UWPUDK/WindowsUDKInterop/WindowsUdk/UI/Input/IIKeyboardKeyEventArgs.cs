@@ -40,6 +40,22 @@ namespace ABI.WindowsUdk.UI.Input
                 global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
             }
         }
+        public static unsafe global::WindowsUdk.UI.Input.KeyboardKeyState[] GetVirtualKeyCodeStates(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval_length, &__retval_data));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalNonBlittable<global::WindowsUdk.UI.Input.KeyboardKeyState>.FromAbiArray((__retval_length, __retval_data));
+            }
+            finally
+            {
+                global::WinRT.MarshalNonBlittable<global::WindowsUdk.UI.Input.KeyboardKeyState>.DisposeAbiArray((__retval_length, __retval_data));
+            }
+        }
     }
     [Guid("E1CE29EA-B966-521C-B5D2-04A07A9F40F2")]
     internal interface IKeyboardKeyEventArgs : global::WindowsUdk.UI.Input.IKeyboardKeyEventArgs
@@ -47,10 +63,11 @@ namespace ABI.WindowsUdk.UI.Input
         public unsafe static readonly IntPtr AbiToProjectionVftablePtr;
         unsafe static IKeyboardKeyEventArgs()
         {
-            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.IKeyboardKeyEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.IKeyboardKeyEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_KeyEventArgs_0;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_FromHardwareKeyboard_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_GetVirtualKeyCodeStates_2;
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
@@ -84,6 +101,24 @@ namespace ABI.WindowsUdk.UI.Input
                 *value = (byte)(__value ? 1 : 0);
             }
             catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetVirtualKeyCodeStates_2(global::System.IntPtr thisPtr, int* __resultSize, global::System.IntPtr* result)
+        {
+            global::WindowsUdk.UI.Input.KeyboardKeyState[] __result = default;
+            *__resultSize = default;
+            *result = default;
+            try
+            {
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.IKeyboardKeyEventArgs>(thisPtr).GetVirtualKeyCodeStates();
+                (*__resultSize, *result) = global::WinRT.MarshalNonBlittable<global::WindowsUdk.UI.Input.KeyboardKeyState>.FromManagedArray(__result);
+            }
+            catch (global::System.Exception __exception__)
             {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
