@@ -92,16 +92,6 @@ internal static partial class Windows_Foundation_Collections_IVectorView_1_Windo
     private static bool Initialized { get; } = Init();
 }
 
-internal static partial class Windows_Foundation_Collections_IVectorView_1_String
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
-
 internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Input_Text_SpeechActionCandidate
 {
     public static bool EnsureInitialized()

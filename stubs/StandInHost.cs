@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Threading.Tasks;
 
 namespace WindowsUdkStandIn;
 
@@ -29,9 +30,10 @@ public static class StandInHost
             if (started) return;
             started = true;
             NativeEntryPoints.Map();
-            projections = new[] { Assembly.Load("WindowsUdk.Interop"), typeof(global::Windows.Foundation.IStringable).Assembly };
-            interfacesByIid = projections.SelectMany(a => a.GetExportedTypes())
-                .Where(t => t.IsInterface && t.IsDefined(typeof(global::WinRT.WindowsRuntimeHelperTypeAttribute)) && t.IsDefined(typeof(GuidAttribute)))
+            projections = new[] { Assembly.Load("WindowsUdk.Interop"), typeof(global::Windows.Data.Json.JsonObject).Assembly, typeof(global::WinRT.IObjectReference).Assembly };
+            interfacesByIid = projections.SelectMany(a => a.GetTypes())
+                .Where(t => t.IsInterface && t.Namespace?.StartsWith("ABI.") != true && t.IsDefined(typeof(GuidAttribute))
+                    && t.IsDefined(typeof(global::WinRT.WindowsRuntimeHelperTypeAttribute)))
                 .GroupBy(t => t.GUID).ToDictionary(g => g.Key, g => g.First());
             global::WinRT.ActivationFactory.ActivationHandler = Activate;
         }
@@ -46,10 +48,17 @@ public static class StandInHost
     /// <summary>The calls received by a class's statics and instances (or by stand-ins of an interface).</summary>
     public static IReadOnlyList<Call> CallsTo(string className) => Calls.Where(c => c.ClassName == className).ToArray();
 
-    /// <summary>From now on, member (e.g. "get_Current", "put_Name", "add_Changed", "Refresh") of className fails with hresult.</summary>
-    public static void Fail(string className, string member, int hresult) => failures[(className, member)] = hresult;
+    /// <summary>Until disposed, member (e.g. "get_Current", "set_Current", "add_Changed", "Refresh") of className fails with hresult.</summary>
+    public static IDisposable Fail(string className, string member, int hresult)
+    {
+        failures[(className, member)] = hresult;
+        return new Failure(() => failures.TryRemove((className, member), out _));
+    }
 
-    public static void ClearFailures() => failures.Clear();
+    private sealed class Failure(Action end) : IDisposable
+    {
+        public void Dispose() => end();
+    }
 
     /// <summary>Raises an event on a class's statics; returns how many handlers ran.</summary>
     public static int Raise(string className, string eventName, params object[] args) =>
@@ -99,24 +108,53 @@ public static class StandInHost
     {
         Type type = projections.Select(a => a.GetType(className)).FirstOrDefault(t => t != null)
             ?? throw new InvalidOperationException($"stand-in host: no projected class {className}");
-        var proxy = NewProxy(type);
+        var proxy = NewProxy(type) ?? throw new InvalidOperationException($"stand-in host: {className} has no projected interface with an ABI helper type");
         return HostComWrappers.Instance.GetInterface(proxy, proxy.Interfaces[0].GUID);
     }
 
-    /// <summary>A new stand-in of a declared type (a projected class or interface), else the type's default.</summary>
+    /// <summary>A new stand-in object of a projected class or interface, for a test to pass where an API takes one.</summary>
+    public static T Create<T>() where T : class =>
+        (T)NewValue(typeof(T)) ?? throw new ArgumentException($"stand-in host: {typeof(T)} is not a projected class or interface");
+
+    /// <summary>A new stand-in of a declared type (a projected class or interface), else the type's default.
+    /// An async operation is a completed one whose result is a new stand-in of its result type; a collection or an
+    /// array is an empty one.</summary>
     internal static object NewValue(Type type)
     {
         if (type == typeof(void)) return null;
         if (type.IsValueType) return Activator.CreateInstance(type);
+        if (type.IsArray) return Array.CreateInstance(type.GetElementType(), 0);
+        if (type == typeof(global::Windows.Foundation.IAsyncAction)) return Task.CompletedTask.AsAsyncAction();
+        if (type.IsGenericType)
+        {
+            Type definition = type.GetGenericTypeDefinition();
+            Type[] arguments = type.GetGenericArguments();
+            if (definition == typeof(global::Windows.Foundation.IAsyncOperation<>))
+                return typeof(StandInHost).GetMethod(nameof(Completed), BindingFlags.NonPublic | BindingFlags.Static)
+                    .MakeGenericMethod(arguments).Invoke(null, BindingFlags.DoNotWrapExceptions, null, null, null);
+            if (definition == typeof(global::Windows.Foundation.IAsyncOperationWithProgress<,>))
+                return typeof(StandInHost).GetMethod(nameof(CompletedWithProgress), BindingFlags.NonPublic | BindingFlags.Static)
+                    .MakeGenericMethod(arguments).Invoke(null, BindingFlags.DoNotWrapExceptions, null, null, null);
+            if (definition == typeof(global::Windows.Foundation.IAsyncActionWithProgress<>))
+                return typeof(StandInHost).GetMethod(nameof(CompletedActionWithProgress), BindingFlags.NonPublic | BindingFlags.Static)
+                    .MakeGenericMethod(arguments).Invoke(null, BindingFlags.DoNotWrapExceptions, null, null, null);
+            if (definition == typeof(IEnumerable<>) || definition == typeof(IReadOnlyList<>) || definition == typeof(IList<>)
+                || definition == typeof(IReadOnlyCollection<>) || definition == typeof(ICollection<>))
+                return Activator.CreateInstance(typeof(List<>).MakeGenericType(arguments));
+            if (definition == typeof(IReadOnlyDictionary<,>) || definition == typeof(IDictionary<,>))
+                return Activator.CreateInstance(typeof(Dictionary<,>).MakeGenericType(arguments));
+        }
         bool projectedClass = type.IsClass && type.IsDefined(typeof(global::WinRT.ProjectedRuntimeClassAttribute));
         bool projectedInterface = type.IsInterface && interfacesByIid.ContainsKey(type.GUID) && interfacesByIid[type.GUID] == type;
         if (!projectedClass && !projectedInterface) return null;
         var proxy = NewProxy(type);
+        if (proxy == null) return null;
         IntPtr ptr = HostComWrappers.Instance.GetInterface(proxy, proxy.Interfaces[0].GUID);
         try
         {
             var marshaler = projectedClass ? typeof(global::WinRT.MarshalInspectable<>) : typeof(global::WinRT.MarshalInterface<>);
-            return marshaler.MakeGenericType(type).GetMethod("FromAbi", new[] { typeof(IntPtr) }).Invoke(null, new object[] { ptr });
+            return marshaler.MakeGenericType(type).GetMethod("FromAbi", new[] { typeof(IntPtr) })
+                .Invoke(null, BindingFlags.DoNotWrapExceptions, null, new object[] { ptr }, null);
         }
         finally
         {
@@ -124,7 +162,16 @@ public static class StandInHost
         }
     }
 
-    /// <summary>A stand-in for a class (its default interface first, then the others it implements) or an interface.</summary>
+    private static global::Windows.Foundation.IAsyncOperation<T> Completed<T>() => Task.FromResult((T)NewValue(typeof(T))).AsAsyncOperation();
+
+    private static global::Windows.Foundation.IAsyncOperationWithProgress<T, P> CompletedWithProgress<T, P>() =>
+        global::System.Runtime.InteropServices.WindowsRuntime.AsyncInfo.Run<T, P>((cancel, progress) => Task.FromResult((T)NewValue(typeof(T))));
+
+    private static global::Windows.Foundation.IAsyncActionWithProgress<P> CompletedActionWithProgress<P>() =>
+        global::System.Runtime.InteropServices.WindowsRuntime.AsyncInfo.Run<P>((cancel, progress) => Task.CompletedTask);
+
+    /// <summary>A stand-in for a class (its default interface first, then the others it implements) or an interface;
+    /// null if none of its interfaces is a projected one with an ABI helper type.</summary>
     private static StandInProxy NewProxy(Type type)
     {
         Type[] interfaces;
@@ -134,15 +181,26 @@ public static class StandInHost
         }
         else
         {
+            // The default interface first, then those the class implements, then those it reaches through its own
+            // _objRef_global__<interface> members (exclusive interfaces that the class does not implement in C#).
+            const string objRef = "_objRef_global__";
+            var exclusive = type.GetMembers(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .Where(m => m.Name.StartsWith(objRef))
+                .Select(m => interfacesByIid.Values.FirstOrDefault(i => i.FullName.Replace('.', '_') == m.Name[objRef.Length..]));
+            // Interfaces without a vtable are left out, except the project's own default interface: the host then says
+            // that its vtable is missing. (Windows' own exclusive interfaces have none: those classes are served as far
+            // as their other interfaces go.)
             Type first = DefaultInterface(type);
-            interfaces = type.GetInterfaces().Where(i => interfacesByIid.GetValueOrDefault(i.GUID) == i)
-                .OrderBy(i => i == first ? 0 : 1).ToArray();
+            interfaces = type.GetInterfaces().Concat(exclusive)
+                .Where(i => i != null && interfacesByIid.GetValueOrDefault(i.GUID) == i && HostComWrappers.HasVtable(i))
+                .Prepend(first != null && (first.Assembly == projections[0] || HostComWrappers.HasVtable(first)) ? first : null)
+                .Where(i => i != null).Distinct().ToArray();
         }
-        return StandInProxy.Create(new StandInState(type.FullName), interfaces);
+        return interfaces.Length == 0 ? null : StandInProxy.Create(new StandInState(type.FullName), interfaces);
     }
 
     private static Type[] WithBases(Type iface) =>
-        new[] { iface }.Concat(iface.GetInterfaces().Where(i => interfacesByIid.GetValueOrDefault(i.GUID) == i)).ToArray();
+        new[] { iface }.Concat(iface.GetInterfaces().Where(i => interfacesByIid.GetValueOrDefault(i.GUID) == i && HostComWrappers.HasVtable(i))).ToArray();
 
     private static Type DefaultInterface(Type type)
     {
@@ -150,6 +208,6 @@ public static class StandInHost
         if (attribute?.DefaultInterface != null) return attribute.DefaultInterface;
         var property = attribute?.DefaultInterfaceProperty == null ? null
             : type.GetProperty(attribute.DefaultInterfaceProperty, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-        return property?.PropertyType ?? type.GetInterfaces().First(i => interfacesByIid.GetValueOrDefault(i.GUID) == i);
+        return property?.PropertyType ?? type.GetInterfaces().FirstOrDefault(i => interfacesByIid.GetValueOrDefault(i.GUID) == i);
     }
 }

@@ -386,6 +386,14 @@ namespace WindowsUdk.Services.UnifiedConsent
     }
 }
 
+namespace WindowsUdk.Shell
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public enum WidgetsContract
+    {
+    }
+}
+
 namespace WindowsUdk.Speech
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
@@ -671,6 +679,11 @@ namespace WindowsUdk.UI
     public enum AutomationPeerContract
     {
     }
+
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public enum MenuItemContract
+    {
+    }
 }
 
 namespace WindowsUdk.UI.Accessibility
@@ -856,6 +869,11 @@ namespace WindowsUdk.UI.Shell
     }
 
     [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public enum NetworkIconContract
+    {
+    }
+
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
     public enum NotificationAreaContract
     {
     }
@@ -948,6 +966,14 @@ namespace WindowsUdk.UI.Shell.DesktopSpotlight
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     public enum DesktopSpotlightContract
+    {
+    }
+}
+
+namespace WindowsUdk.UI.Shell.Taskbar
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public enum TaskbarSecondaryTilesForWebSitesContract
     {
     }
 }

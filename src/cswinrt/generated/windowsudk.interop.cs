@@ -54,20 +54,6 @@ namespace WinRT.GenericTypeInstantiations
     }
 }
 
-namespace WinRT.GenericTypeInstantiations
-{
-    internal static partial class Windows_Foundation_IAsyncOperation_1_Windows_Security_Credentials_WebAccount
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static unsafe bool Init()
-        {
-            ABI.Windows.Foundation.IAsyncOperationMethods<global::Windows.Security.Credentials.WebAccount, nint>.
-                InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
-            return true;
-        }
-        private static bool Initialized { get; } = Init();
-    }
-}
 
 namespace WinRT.GenericTypeInstantiations
 {
@@ -104,30 +90,6 @@ namespace WinRT.GenericTypeInstantiations
 
 namespace WinRT.GenericTypeInstantiations
 {
-    internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_ApplicationModel_OnScreenInput_TextInputCandidateWindowState__object
-    {
-        public static bool EnsureInitialized() => Initialized;
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_Invoke(nint thisPtr, nint sender, nint args)
-        {
-            try
-            {
-                ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.ApplicationModel.OnScreenInput.TextInputCandidateWindowState, nint, object, nint>.
-                    Abi_Invoke(thisPtr, ABI.WindowsUdk.ApplicationModel.OnScreenInput.TextInputCandidateWindowState.FromAbi(sender), MarshalInspectable<object>.FromAbi(args));
-            }
-            catch (global::System.Exception e)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(e);
-                return global::WinRT.ExceptionHelpers.GetHRForException(e);
-            }
-            return 0;
-        }
-        private static bool Initialized { get; } = Init();
-    }
-}
-
-namespace WinRT.GenericTypeInstantiations
-{
     internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_StartScreen_Implementation_DockedStartController__object
     {
         public static bool EnsureInitialized() => Initialized;
@@ -146,15 +108,6 @@ namespace WinRT.GenericTypeInstantiations
             }
             return 0;
         }
-        private static bool Initialized { get; } = Init();
-    }
-}
-
-namespace WinRT.GenericTypeInstantiations
-{
-    internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Networking_DnsServer
-    {
-        public static bool EnsureInitialized() => Initialized;
         private static bool Initialized { get; } = Init();
     }
 }
@@ -215,15 +168,6 @@ namespace WinRT.GenericTypeInstantiations
 
 namespace WinRT.GenericTypeInstantiations
 {
-    internal static partial class Windows_Foundation_Collections_IVector_1_WindowsUdk_UI_Networking_AvailableNetwork
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-    }
-}
-
-namespace WinRT.GenericTypeInstantiations
-{
     internal static partial class Windows_Foundation_Collections_IIterable_1_WindowsUdk_AI_MachineLearning_WiseRankableItem
     {
         public static bool EnsureInitialized() => Initialized;
@@ -232,39 +176,6 @@ namespace WinRT.GenericTypeInstantiations
             ABI.System.Collections.Generic.IEnumerableMethods<global::WindowsUdk.AI.MachineLearning.WiseRankableItem, nint>.
                 InitRcwHelper(&First);
             return true;
-        }
-        private static bool Initialized { get; } = Init();
-    }
-}
-
-namespace WinRT.GenericTypeInstantiations
-{
-    internal static partial class Windows_Foundation_Collections_IVector_1_WindowsUdk_UI_Networking_INetworkUIElement
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-    }
-}
-
-namespace WinRT.GenericTypeInstantiations
-{
-    internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Networking_INetworkUIElement__WindowsUdk_UI_Networking_NetworkUIElementPromptRequestedEventArgs
-    {
-        public static bool EnsureInitialized() => Initialized;
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_Invoke(nint thisPtr, nint sender, nint args)
-        {
-            try
-            {
-                ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Networking.INetworkUIElement, nint, global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs, nint>.
-                    Abi_Invoke(thisPtr, MarshalInterface<global::WindowsUdk.UI.Networking.INetworkUIElement>.FromAbi(sender), ABI.WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs.FromAbi(args));
-            }
-            catch (global::System.Exception e)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(e);
-                return global::WinRT.ExceptionHelpers.GetHRForException(e);
-            }
-            return 0;
         }
         private static bool Initialized { get; } = Init();
     }
@@ -296,15 +207,6 @@ namespace WinRT.GenericTypeInstantiations
 
 namespace WinRT.GenericTypeInstantiations
 {
-    internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_ApplicationModel_OnScreenInput_TextInputCandidate
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-    }
-}
-
-namespace WinRT.GenericTypeInstantiations
-{
     internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_ShellContentHost__WindowsUdk_UI_Shell_MessageReceivedEventArgs
     {
         public static bool EnsureInitialized() => Initialized;
@@ -315,30 +217,6 @@ namespace WinRT.GenericTypeInstantiations
             {
                 ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.ShellContentHost, nint, global::WindowsUdk.UI.Shell.MessageReceivedEventArgs, nint>.
                     Abi_Invoke(thisPtr, ABI.WindowsUdk.UI.Shell.ShellContentHost.FromAbi(sender), ABI.WindowsUdk.UI.Shell.MessageReceivedEventArgs.FromAbi(args));
-            }
-            catch (global::System.Exception e)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(e);
-                return global::WinRT.ExceptionHelpers.GetHRForException(e);
-            }
-            return 0;
-        }
-        private static bool Initialized { get; } = Init();
-    }
-}
-
-namespace WinRT.GenericTypeInstantiations
-{
-    internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_ApplicationModel_OnScreenInput_TextInputCandidateCollection__WindowsUdk_ApplicationModel_OnScreenInput_InvokeCandidateRequestedEventArgs
-    {
-        public static bool EnsureInitialized() => Initialized;
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_Invoke(nint thisPtr, nint sender, nint args)
-        {
-            try
-            {
-                ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.ApplicationModel.OnScreenInput.TextInputCandidateCollection, nint, global::WindowsUdk.ApplicationModel.OnScreenInput.InvokeCandidateRequestedEventArgs, nint>.
-                    Abi_Invoke(thisPtr, ABI.WindowsUdk.ApplicationModel.OnScreenInput.TextInputCandidateCollection.FromAbi(sender), ABI.WindowsUdk.ApplicationModel.OnScreenInput.InvokeCandidateRequestedEventArgs.FromAbi(args));
             }
             catch (global::System.Exception e)
             {
@@ -469,24 +347,7 @@ namespace WinRT.GenericTypeInstantiations
     }
 }
 
-namespace WinRT.GenericTypeInstantiations
-{
-    internal static partial class Windows_Foundation_IAsyncOperation_1_WindowsUdk_Services_UnifiedConsent_WindowsAccountSyncConsentCoordinator
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static unsafe bool Init()
-        {
-            ABI.Windows.Foundation.IAsyncOperationMethods<global::WindowsUdk.Services.UnifiedConsent.WindowsAccountSyncConsentCoordinator, nint>.
-                InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
-            return true;
-        }
-        private static bool Initialized { get; } = Init();
-    }
-}
 
-namespace WinRT.GenericTypeInstantiations
-{
-}
 
 namespace WinRT.GenericTypeInstantiations
 {
@@ -506,21 +367,6 @@ namespace WinRT.GenericTypeInstantiations
         {
             ABI.Windows.Foundation.IAsyncOperationMethods<global::WindowsUdk.UI.Input.Text.DictatedTextInputSession, nint>.
                 InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
-            return true;
-        }
-        private static bool Initialized { get; } = Init();
-    }
-}
-
-namespace WinRT.GenericTypeInstantiations
-{
-    internal static partial class Windows_Foundation_Collections_IIterable_1_WindowsUdk_UI_Networking_WiFiEapMethod
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static unsafe bool Init()
-        {
-            ABI.System.Collections.Generic.IEnumerableMethods<global::WindowsUdk.UI.Networking.WiFiEapMethod, nint>.
-                InitRcwHelper(&First);
             return true;
         }
         private static bool Initialized { get; } = Init();

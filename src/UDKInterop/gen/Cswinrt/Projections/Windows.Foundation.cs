@@ -61,14 +61,6 @@ namespace WinRT.GenericTypeInstantiations
 }
 namespace WinRT.GenericTypeInstantiations
 {
-    internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Networking_NetworkUICertificateInfo
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-    }
-}
-namespace WinRT.GenericTypeInstantiations
-{
     internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_FolderViewSettings__object
     {
         public static bool EnsureInitialized() => Initialized;
@@ -109,14 +101,6 @@ namespace WinRT.GenericTypeInstantiations
             }
             return 0;
         }
-    }
-}
-namespace WinRT.GenericTypeInstantiations
-{
-    internal static partial class Windows_Foundation_Collections_IVector_1_Windows_Foundation_Rect
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
     }
 }
 namespace WinRT.GenericTypeInstantiations
@@ -238,14 +222,6 @@ namespace WinRT.GenericTypeInstantiations
 namespace WinRT.GenericTypeInstantiations
 {
     internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Shell_DisplayMonitorInfo
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-    }
-}
-namespace WinRT.GenericTypeInstantiations
-{
-    internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Networking_WiFiProfile
     {
         public static bool EnsureInitialized() => Initialized;
         private static bool Initialized { get; } = Init();
@@ -436,9 +412,6 @@ namespace WinRT.GenericTypeInstantiations
 }
 namespace WinRT.GenericTypeInstantiations
 {
-}
-namespace WinRT.GenericTypeInstantiations
-{
     internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_System_Profile_SystemSettingEntryPointIndex__object
     {
         public static bool EnsureInitialized() => Initialized;
@@ -540,39 +513,10 @@ namespace WinRT.GenericTypeInstantiations
 }
 namespace WinRT.GenericTypeInstantiations
 {
-    internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_System_UserProfile_AccountSwitcherUser
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-    }
-}
-namespace WinRT.GenericTypeInstantiations
-{
     internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Shell_TaskItemThumbnail
     {
         public static bool EnsureInitialized() => Initialized;
         private static bool Initialized { get; } = Init();
-    }
-}
-namespace WinRT.GenericTypeInstantiations
-{
-    internal static partial class Windows_Foundation_Collections_IVectorView_1_Windows_UI_WindowId
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-    }
-}
-namespace WinRT.GenericTypeInstantiations
-{
-    internal static partial class Windows_Foundation_IAsyncOperation_1_Windows_Storage_Streams_IRandomAccessStreamWithContentType
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-        private unsafe static bool Init()
-        {
-            ABI.Windows.Foundation.IAsyncOperationMethods<global::Windows.Storage.Streams.IRandomAccessStreamWithContentType, global::System.IntPtr>.InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
-            return true;
-        }
     }
 }
 namespace WinRT.GenericTypeInstantiations
