@@ -29,6 +29,3 @@ namespace WinRT.GenericTypeInstantiations
         }
     }
 }
-namespace WinRT.GenericTypeInstantiations
-{
-}
