@@ -42,3 +42,6 @@ namespace WinRT.GenericTypeInstantiations
         private static bool Initialized { get; } = Init();
     }
 }
+namespace WinRT.GenericTypeInstantiations
+{
+}
