@@ -50,6 +50,22 @@ public class StorageTests
         Assert.NotNull(manager.GetAutomaticDestinationListLoadOptions());
         Assert.Equal(PolarisStatus.Allowed, PolarisConfiguration.IsPolarisSupported());
         Assert.Equal(FullVolumeEncryptionStates.None, FullVolumeEncryptionStatus.GetForVolume(@"C:\"));
+
+        // The area's other built classes: activated, each answering a call.
+        CloudRestore restore = CloudRestore.GetDefault();
+        int statusChanged = 0;
+        restore.StatusChanged += (s, e) => statusChanged++;
+        Assert.Equal(1, StandInHost.Raise(restore, "StatusChanged", restore, null));
+        Assert.Equal(1, statusChanged);
+        Assert.Equal("", StorageProviderSyncRootManager.GetHydratedPath("https://contoso.example/a"));
+        Assert.Null(StorageProviderKnownFolderSyncInfo.CreateInfoSourceFactory(Guid.NewGuid()));
+        Assert.Equal("", MicrosoftGraphRecentItemKnownPropertyNames.Action);
+        Assert.Equal("", MicrosoftGraphRecentItemsDestinationListKnownPropertyNames.ETag);
+        var item = new AutomaticDestinationListItemInfo { PinPosition = 3 };
+        Assert.Equal(3, item.PinPosition);
+        var when = new DateTimeOffset(2026, 12, 10, 8, 0, 0, TimeSpan.Zero);
+        item.LastUsed = when;
+        Assert.Equal(when, item.LastUsed);
     }
 
     [Fact]

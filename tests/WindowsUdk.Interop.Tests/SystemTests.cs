@@ -44,6 +44,22 @@ public class SystemTests
 
         Assert.NotNull(ReserveManager.Get("client-1", "cv"));
         Assert.NotNull(SystemSetting.CreateBoolean("setting.id"));
+
+        // The area's other built classes: activated, each answering a call.
+        Assert.False(WindowsUdk.System.A9Settings.A9OptionalComponentController.IsAllowedByPolicy());
+        Assert.False(WindowsUdk.System.A9Settings.AutomatedCaptureController.IsSupported());
+        Assert.Equal(0u, WindowsUdk.System.A9Settings.RecallPrivacyIndicatorExtension.GetDefault().GetStorageThresholdInMB());
+        Assert.Equal(0ul, WindowsUdk.System.A9Settings.DataStoreManagerExtension.GetDefault().GetStorageSize());
+        Assert.NotNull(WindowsUdk.System.A9Settings.ContextEngineExtension.GetDefault());
+        Assert.NotNull(FeatureMetadataManager.GetFeatureProperties(42));
+        Assert.Equal(42u, StandInHost.CallsTo("WindowsUdk.Management.Update.FeatureMetadataManager").Last(c => c.Member == "GetFeatureProperties").Args[0]);
+        Assert.NotNull(FeatureStagingManager.StagePersistentCloudFeatureConfigurationsAsync());
+        Assert.NotNull(PreviewBuildsManager.SyncAsync());
+        WindowsUdk.Health.TestInProduction.TestInProductionManager.PersistCachedTestResults();
+        Assert.NotNull(User.Current());
+        IntelligenceScenarioRegistrationManager.UnregisterAllWithTag("tag");
+        Assert.Equal(new object[] { "tag" }, StandInHost.CallsTo("WindowsUdk.System.Update.IntelligenceScenarioRegistrationManager").Last(c => c.Member == "UnregisterAllWithTag").Args);
+        Assert.False(ExperimentalFeaturesManager.IsSupported);
     }
 
     [Fact]
