@@ -60,6 +60,11 @@ public class SystemTests
         IntelligenceScenarioRegistrationManager.UnregisterAllWithTag("tag");
         Assert.Equal(new object[] { "tag" }, StandInHost.CallsTo("WindowsUdk.System.Update.IntelligenceScenarioRegistrationManager").Last(c => c.Member == "UnregisterAllWithTag").Args);
         Assert.False(ExperimentalFeaturesManager.IsSupported);
+        WindowsUdk.Foundation.ComponentExtension.Configure(7, null);
+        Assert.Equal(7u, StandInHost.CallsTo("WindowsUdk.Foundation.ComponentExtension").Last(c => c.Member == "Configure").Args[0]);
+        Assert.Null(Activation.ActivateInstanceForUserFromPackage("WindowsUdk.Some.Class", null));
+        var extension = StandInHost.Create<WindowsUdk.Management.UndockedFlighting.PackageManagerExtension>();
+        Assert.False(extension.IsPackageEnabled("Contoso.App_1.0.0.0_x64__8wekyb3d8bbwe"));
     }
 
     [Fact]
