@@ -7,6 +7,91 @@
 #nullable enable
 namespace ABI.WindowsUdk.ApplicationModel.DataTransfer
 {
+    public static class IClipboardSettingsMethods
+    {
+        public static global::System.Guid IID { get; } = new global::System.Guid("69EA8AA8-9B2D-5CB0-8422-CC59BCDE478D");
+        public static unsafe global::WindowsUdk.ApplicationModel.DataTransfer.CloudClipboardAccessStatus get_CloudAccessStatus(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.ApplicationModel.DataTransfer.CloudClipboardAccessStatus __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.ApplicationModel.DataTransfer.CloudClipboardAccessStatus*, int>**)ThisPtr)[11](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe global::WindowsUdk.ApplicationModel.DataTransfer.ClipboardHistoryAccessStatus get_HistoryAccessStatus(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.ApplicationModel.DataTransfer.ClipboardHistoryAccessStatus __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.ApplicationModel.DataTransfer.ClipboardHistoryAccessStatus*, int>**)ThisPtr)[10](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe bool get_IsAutomaticUploadEnabled(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[14](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+        public static unsafe bool get_IsCloudEnabledByUser(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+        public static unsafe bool get_IsHistoryEnabledByUser(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+        public static unsafe uint get_MaxPinnedHistoryItems(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            uint __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>**)ThisPtr)[16](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe bool get_TextFormatOnly(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[12](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+        public static unsafe void set_IsAutomaticUploadEnabled(global::WinRT.IObjectReference _obj, bool value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[15](ThisPtr, (byte)(value ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void set_IsCloudEnabledByUser(global::WinRT.IObjectReference _obj, bool value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[9](ThisPtr, (byte)(value ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void set_IsHistoryEnabledByUser(global::WinRT.IObjectReference _obj, bool value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[7](ThisPtr, (byte)(value ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void set_TextFormatOnly(global::WinRT.IObjectReference _obj, bool value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[13](ThisPtr, (byte)(value ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
+    }
+
     [global::System.Runtime.InteropServices.Guid("69EA8AA8-9B2D-5CB0-8422-CC59BCDE478D")]
     internal interface IClipboardSettings : global::WindowsUdk.ApplicationModel.DataTransfer.IClipboardSettings
     {
@@ -186,10 +271,43 @@ namespace ABI.WindowsUdk.ApplicationModel.DataTransfer
             return 0;
         }
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IClipboardSettings()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.ApplicationModel.DataTransfer.IClipboardSettings), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 11);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_IsHistoryEnabledByUser_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_IsHistoryEnabledByUser_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_IsCloudEnabledByUser_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_IsCloudEnabledByUser_3;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.ApplicationModel.DataTransfer.ClipboardHistoryAccessStatus*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_HistoryAccessStatus_4;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.ApplicationModel.DataTransfer.CloudClipboardAccessStatus*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_get_CloudAccessStatus_5;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_TextFormatOnly_6;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_TextFormatOnly_7;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_get_IsAutomaticUploadEnabled_8;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_put_IsAutomaticUploadEnabled_9;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_get_MaxPinnedHistoryItems_10;
+        }
     }
     public static class IClipboardSettingsStaticsMethods
     {
         public static nint AbiToProjectionVftablePtr => ABI.WindowsUdk.ApplicationModel.DataTransfer.IClipboardSettingsStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("6ACA650F-1DA8-5B0E-9F21-121F41A80C7B");
+        public static unsafe global::WindowsUdk.ApplicationModel.DataTransfer.ClipboardSettings get_Current(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.ApplicationModel.DataTransfer.ClipboardSettings.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
     [global::System.Runtime.InteropServices.Guid("6ACA650F-1DA8-5B0E-9F21-121F41A80C7B")]
     internal interface IClipboardSettingsStatics : global::WindowsUdk.ApplicationModel.DataTransfer.IClipboardSettingsStatics
@@ -212,10 +330,36 @@ namespace ABI.WindowsUdk.ApplicationModel.DataTransfer
             return 0;
         }
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IClipboardSettingsStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.ApplicationModel.DataTransfer.IClipboardSettingsStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Current_0;
+        }
     }
     public static class IClipboardSettingsStatics2Methods
     {
         public static nint AbiToProjectionVftablePtr => ABI.WindowsUdk.ApplicationModel.DataTransfer.IClipboardSettingsStatics2.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.ApplicationModel.DataTransfer.ClipboardSettings GetForUser(global::WinRT.IObjectReference _obj, global::Windows.System.User user)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __user = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __user = global::ABI.Windows.System.User.FromManaged(user);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __user, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.ApplicationModel.DataTransfer.ClipboardSettings.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__user);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("CC9266F7-1285-55A2-A25C-FE352CECDB56");
     }
     [global::System.Runtime.InteropServices.Guid("CC9266F7-1285-55A2-A25C-FE352CECDB56")]
     internal interface IClipboardSettingsStatics2 : global::WindowsUdk.ApplicationModel.DataTransfer.IClipboardSettingsStatics2
@@ -238,10 +382,24 @@ namespace ABI.WindowsUdk.ApplicationModel.DataTransfer
             return 0;
         }
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IClipboardSettingsStatics2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.ApplicationModel.DataTransfer.IClipboardSettingsStatics2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetForUser_0;
+        }
     }
     public static class IClipboardViewManagerMethods
     {
         public static nint AbiToProjectionVftablePtr => ABI.WindowsUdk.ApplicationModel.DataTransfer.IClipboardViewManager.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("66B43A2E-73CD-5193-A9F8-C48672BCE5F6");
+        public static unsafe void Show(global::WinRT.IObjectReference _obj, global::WindowsUdk.ApplicationModel.DataTransfer.ClipboardInvokeMethod method)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.ApplicationModel.DataTransfer.ClipboardInvokeMethod, int>**)ThisPtr)[6](ThisPtr, method));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
     [global::System.Runtime.InteropServices.Guid("66B43A2E-73CD-5193-A9F8-C48672BCE5F6")]
     internal interface IClipboardViewManager : global::WindowsUdk.ApplicationModel.DataTransfer.IClipboardViewManager
@@ -261,10 +419,33 @@ namespace ABI.WindowsUdk.ApplicationModel.DataTransfer
             return 0;
         }
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IClipboardViewManager()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.ApplicationModel.DataTransfer.IClipboardViewManager), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.ApplicationModel.DataTransfer.ClipboardInvokeMethod, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_Show_0;
+        }
     }
     public static class IClipboardViewManagerStaticsMethods
     {
         public static nint AbiToProjectionVftablePtr => ABI.WindowsUdk.ApplicationModel.DataTransfer.IClipboardViewManagerStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("9F4DEFC0-666E-5959-A223-8271CFC349F1");
+        public static unsafe global::WindowsUdk.ApplicationModel.DataTransfer.ClipboardViewManager get_Current(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.ApplicationModel.DataTransfer.ClipboardViewManager.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
     [global::System.Runtime.InteropServices.Guid("9F4DEFC0-666E-5959-A223-8271CFC349F1")]
     internal interface IClipboardViewManagerStatics : global::WindowsUdk.ApplicationModel.DataTransfer.IClipboardViewManagerStatics
@@ -287,10 +468,36 @@ namespace ABI.WindowsUdk.ApplicationModel.DataTransfer
             return 0;
         }
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IClipboardViewManagerStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.ApplicationModel.DataTransfer.IClipboardViewManagerStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Current_0;
+        }
     }
     public static class IClipboardViewManagerStatics2Methods
     {
         public static nint AbiToProjectionVftablePtr => ABI.WindowsUdk.ApplicationModel.DataTransfer.IClipboardViewManagerStatics2.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.ApplicationModel.DataTransfer.ClipboardViewManager GetForUser(global::WinRT.IObjectReference _obj, global::Windows.System.User user)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __user = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __user = global::ABI.Windows.System.User.FromManaged(user);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __user, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.ApplicationModel.DataTransfer.ClipboardViewManager.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__user);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("D166E847-9520-5598-847B-825D78DD6090");
     }
     [global::System.Runtime.InteropServices.Guid("D166E847-9520-5598-847B-825D78DD6090")]
     internal interface IClipboardViewManagerStatics2 : global::WindowsUdk.ApplicationModel.DataTransfer.IClipboardViewManagerStatics2
@@ -313,6 +520,12 @@ namespace ABI.WindowsUdk.ApplicationModel.DataTransfer
             return 0;
         }
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IClipboardViewManagerStatics2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.ApplicationModel.DataTransfer.IClipboardViewManagerStatics2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetForUser_0;
+        }
     }
     [global::System.Runtime.InteropServices.Guid("CC32E5EB-E996-584F-89B3-AD81F2272E26")]
     internal interface IShareTarget : global::WindowsUdk.ApplicationModel.DataTransfer.IShareTarget
@@ -420,14 +633,120 @@ namespace ABI.WindowsUdk.ApplicationModel.DataTransfer
             return 0;
         }
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IShareTarget()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.ApplicationModel.DataTransfer.IShareTarget), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Id_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Label_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_DisplayIcon_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_BadgeIcon_3;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetKind*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_Kind_4;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_get_IsEnabled_5;
+        }
     }
     public static class IShareTargetMethods
     {
         public static nint AbiToProjectionVftablePtr => ABI.WindowsUdk.ApplicationModel.DataTransfer.IShareTarget.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("CC32E5EB-E996-584F-89B3-AD81F2272E26");
+        public static unsafe global::Windows.Storage.Streams.IRandomAccessStreamReference get_BadgeIcon(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[9](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IRandomAccessStreamReference>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::Windows.Storage.Streams.IRandomAccessStreamReference get_DisplayIcon(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IRandomAccessStreamReference>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe string get_Id(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe bool get_IsEnabled(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[11](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+        public static unsafe global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetKind get_Kind(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetKind __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetKind*, int>**)ThisPtr)[10](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe string get_Label(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
     }
     public static class IShareTargetChangedEventArgsMethods
     {
         public static nint AbiToProjectionVftablePtr => ABI.WindowsUdk.ApplicationModel.DataTransfer.IShareTargetChangedEventArgs.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("748865A9-F3E2-5D7A-8EE3-166C5BE7C7A3");
+        public static unsafe global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.ApplicationModel.DataTransfer.ShareTarget> get_Targets(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.ApplicationModel.DataTransfer.ShareTarget>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
     [global::System.Runtime.InteropServices.Guid("748865A9-F3E2-5D7A-8EE3-166C5BE7C7A3")]
     internal interface IShareTargetChangedEventArgs : global::WindowsUdk.ApplicationModel.DataTransfer.IShareTargetChangedEventArgs
@@ -451,10 +770,104 @@ namespace ABI.WindowsUdk.ApplicationModel.DataTransfer
             return 0;
         }
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IShareTargetChangedEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.ApplicationModel.DataTransfer.IShareTargetChangedEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Targets_0;
+        }
     }
     public static class IShareTargetDiscoveryFilterMethods
     {
         public static nint AbiToProjectionVftablePtr => ABI.WindowsUdk.ApplicationModel.DataTransfer.IShareTargetDiscoveryFilter.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("3921B6EB-1FB4-5FA3-A9ED-1A10F80C802D");
+        public static unsafe global::Windows.ApplicationModel.DataTransfer.DataPackageView get_DataPackage(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.ApplicationModel.DataTransfer.DataPackageView.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe int get_MaxAppTargets(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            int __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>**)ThisPtr)[10](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe int get_MaxChatAgentTargets(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            int __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>**)ThisPtr)[14](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe int get_MaxDeviceTargets(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            int __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>**)ThisPtr)[12](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe int get_MaxTargets(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            int __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe void set_DataPackage(global::WinRT.IObjectReference _obj, global::Windows.ApplicationModel.DataTransfer.DataPackageView value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __value = default;
+            try
+            {
+                __value = global::ABI.Windows.ApplicationModel.DataTransfer.DataPackageView.FromManaged(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __value));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
+            }
+        }
+        public static unsafe void set_MaxAppTargets(global::WinRT.IObjectReference _obj, int value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, int>**)ThisPtr)[11](ThisPtr, value));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void set_MaxChatAgentTargets(global::WinRT.IObjectReference _obj, int value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, int>**)ThisPtr)[15](ThisPtr, value));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void set_MaxDeviceTargets(global::WinRT.IObjectReference _obj, int value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, int>**)ThisPtr)[13](ThisPtr, value));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void set_MaxTargets(global::WinRT.IObjectReference _obj, int value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, int>**)ThisPtr)[9](ThisPtr, value));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
     [global::System.Runtime.InteropServices.Guid("2A04D14F-C4C1-5417-9377-ADF6A76CFB11")]
     internal interface IDragDropSimulatorStatics : global::WindowsUdk.ApplicationModel.DataTransfer.IDragDropSimulatorStatics
@@ -496,10 +909,55 @@ namespace ABI.WindowsUdk.ApplicationModel.DataTransfer
             return 0;
         }
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IDragDropSimulatorStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.ApplicationModel.DataTransfer.IDragDropSimulatorStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.ApplicationModel.DataTransfer.DragDropSimulatorDropPoint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_IsSupportedAsync_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.ApplicationModel.DataTransfer.DragDropSimulatorDropPoint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_InsertAsync_1;
+        }
     }
     public static class IDragDropSimulatorStaticsMethods
     {
         public static nint AbiToProjectionVftablePtr => ABI.WindowsUdk.ApplicationModel.DataTransfer.IDragDropSimulatorStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("2A04D14F-C4C1-5417-9377-ADF6A76CFB11");
+        public static unsafe global::Windows.Foundation.IAsyncOperation<bool> InsertAsync(global::WinRT.IObjectReference _obj, global::Windows.ApplicationModel.DataTransfer.DataPackage dataPackage, global::WindowsUdk.ApplicationModel.DataTransfer.DragDropSimulatorDropPoint dropPoint)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __dataPackage = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __dataPackage = global::ABI.Windows.ApplicationModel.DataTransfer.DataPackage.FromManaged(dataPackage);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.ApplicationModel.DataTransfer.DragDropSimulatorDropPoint, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, __dataPackage, dropPoint, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__dataPackage);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::Windows.Foundation.IAsyncOperation<bool> IsSupportedAsync(global::WinRT.IObjectReference _obj, global::Windows.ApplicationModel.DataTransfer.DataPackage dataPackage, global::WindowsUdk.ApplicationModel.DataTransfer.DragDropSimulatorDropPoint dropPoint)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __dataPackage = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __dataPackage = global::ABI.Windows.ApplicationModel.DataTransfer.DataPackage.FromManaged(dataPackage);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.ApplicationModel.DataTransfer.DragDropSimulatorDropPoint, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __dataPackage, dropPoint, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__dataPackage);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 }
 #pragma warning restore 0169
@@ -507,3 +965,58 @@ namespace ABI.WindowsUdk.ApplicationModel.DataTransfer
 #pragma warning restore 0414
 #pragma warning restore 8019
 #pragma warning restore 8305
+
+namespace WindowsUdk.ApplicationModel.DataTransfer
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.ApplicationModel.DataTransfer.IShareTargetChangedEventArgs))]
+    [global::System.Runtime.InteropServices.Guid("748865A9-F3E2-5D7A-8EE3-166C5BE7C7A3")]
+    public interface IShareTargetChangedEventArgs
+    {
+        global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.ApplicationModel.DataTransfer.ShareTarget> Targets { get; }
+    }
+}
+
+namespace WindowsUdk.ApplicationModel.DataTransfer
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.ApplicationModel.DataTransfer.IClipboardViewManagerStatics2))]
+    [global::System.Runtime.InteropServices.Guid("D166E847-9520-5598-847B-825D78DD6090")]
+    internal interface IClipboardViewManagerStatics2
+    {
+        global::WindowsUdk.ApplicationModel.DataTransfer.ClipboardViewManager GetForUser(global::Windows.System.User user);
+    }
+}
+
+namespace WindowsUdk.ApplicationModel.DataTransfer
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.ApplicationModel.DataTransfer.IClipboardViewManagerStatics))]
+    [global::System.Runtime.InteropServices.Guid("9F4DEFC0-666E-5959-A223-8271CFC349F1")]
+    internal interface IClipboardViewManagerStatics
+    {
+        global::WindowsUdk.ApplicationModel.DataTransfer.ClipboardViewManager Current { get; }
+    }
+}
+
+namespace WindowsUdk.ApplicationModel.DataTransfer
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.ApplicationModel.DataTransfer.IClipboardSettingsStatics2))]
+    [global::System.Runtime.InteropServices.Guid("CC9266F7-1285-55A2-A25C-FE352CECDB56")]
+    internal interface IClipboardSettingsStatics2
+    {
+        global::WindowsUdk.ApplicationModel.DataTransfer.ClipboardSettings GetForUser(global::Windows.System.User user);
+    }
+}
+
+namespace WindowsUdk.ApplicationModel.DataTransfer
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.ApplicationModel.DataTransfer.IClipboardSettingsStatics))]
+    [global::System.Runtime.InteropServices.Guid("6ACA650F-1DA8-5B0E-9F21-121F41A80C7B")]
+    internal interface IClipboardSettingsStatics
+    {
+        global::WindowsUdk.ApplicationModel.DataTransfer.ClipboardSettings Current { get; }
+    }
+}

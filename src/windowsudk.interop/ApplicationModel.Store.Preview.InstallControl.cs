@@ -42,6 +42,12 @@ namespace ABI.WindowsUdk.ApplicationModel.Store.Preview.InstallControl
     internal interface IAppInstallManager : global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IAppInstallManager()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, byte, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_SearchForUpdatesWithPausedAddAsync_0;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_SearchForUpdatesWithPausedAddAsync_0(IntPtr thisPtr, IntPtr user, IntPtr packages, byte addAsPaused, IntPtr correlationVector, IntPtr* operation)
         {
@@ -66,6 +72,13 @@ namespace ABI.WindowsUdk.ApplicationModel.Store.Preview.InstallControl
     internal interface IAppInstallManager2 : global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager2
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IAppInstallManager2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_TryBlockLowPriorityActivity_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_TryUnblockLowPriorityActivity_1;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_TryBlockLowPriorityActivity_0(IntPtr thisPtr, IntPtr correlationVector, byte* result)
         {
@@ -106,10 +119,72 @@ namespace ABI.WindowsUdk.ApplicationModel.Store.Preview.InstallControl
     public static partial class IAppInstallManagerMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => IAppInstallManager.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("F64DDF18-ED91-5A6F-BC9B-89FDD68E002F");
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallItem>> SearchForUpdatesWithPausedAddAsync(global::WinRT.IObjectReference _obj, global::Windows.System.User user, global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Package> packages, bool addAsPaused, string correlationVector)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __user = default;
+            global::System.IntPtr __packages = default;
+            global::System.IntPtr __correlationVector = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __user = global::ABI.Windows.System.User.FromManaged(user);
+                __packages = global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Package>>.FromManaged(packages);
+                __correlationVector = global::WinRT.MarshalString.FromManaged(correlationVector);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, byte, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __user, __packages, (byte)(addAsPaused ? 1 : 0), __correlationVector, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallItem>>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__user);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__packages);
+                global::WinRT.MarshalString.DisposeAbi(__correlationVector);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
     public static class IAppInstallManager2Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => IAppInstallManager2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("2BE09291-FF61-5437-935B-11BC46A4451F");
+        public static unsafe bool TryBlockLowPriorityActivity(global::WinRT.IObjectReference _obj, string correlationVector)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __correlationVector = default;
+            byte __retval = default;
+            try
+            {
+                __correlationVector = global::WinRT.MarshalString.FromManaged(correlationVector);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, __correlationVector, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__correlationVector);
+            }
+        }
+        public static unsafe bool TryUnblockLowPriorityActivity(global::WinRT.IObjectReference _obj, string correlationVector)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __correlationVector = default;
+            byte __retval = default;
+            try
+            {
+                __correlationVector = global::WinRT.MarshalString.FromManaged(correlationVector);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>**)ThisPtr)[7](ThisPtr, __correlationVector, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__correlationVector);
+            }
+        }
     }
     public static class IAppInstallManager3Methods
     {

@@ -13,7 +13,15 @@ namespace ABI.WindowsUdk.ApplicationModel.UserActivities
     [Guid("9EC147C4-C6FC-5860-B470-42CAC7DEF79E")]
     internal partial interface IUserActivityManager2 : global::WindowsUdk.ApplicationModel.UserActivities.IUserActivityManager2
     {
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.ApplicationModel.UserActivities.IUserActivityManager2, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.UserActivities.UserActivityManager, global::WindowsUdk.ApplicationModel.UserActivities.ActivitySaveCompleteEventArgs>>> _ActivitySaveComplete_tokenTables;
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IUserActivityManager2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.ApplicationModel.UserActivities.IUserActivityManager2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_add_ActivitySaveComplete_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_remove_ActivitySaveComplete_1;
+        }
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.ApplicationModel.UserActivities.IUserActivityManager2, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.UserActivities.UserActivityManager, global::WindowsUdk.ApplicationModel.UserActivities.ActivitySaveCompleteEventArgs>>> MakeActivitySaveCompleteTable()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _ActivitySaveComplete_tokenTables, new global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.ApplicationModel.UserActivities.IUserActivityManager2, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.UserActivities.UserActivityManager, global::WindowsUdk.ApplicationModel.UserActivities.ActivitySaveCompleteEventArgs>>>(), null);
@@ -41,11 +49,36 @@ namespace ABI.WindowsUdk.ApplicationModel.UserActivities
                 return ex.HResult;
             }
         }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_ActivitySaveComplete_0(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.ApplicationModel.UserActivities.IUserActivityManager2>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.UserActivities.UserActivityManager, global::WindowsUdk.ApplicationModel.UserActivities.ActivitySaveCompleteEventArgs>.FromAbi(handler);
+                *token = _ActivitySaveComplete_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.ActivitySaveComplete += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
     }
     [Guid("488A65F2-22B4-52F1-B814-00C2AA2D5317")]
     internal interface IUserActivityManagerStatics : global::WindowsUdk.ApplicationModel.UserActivities.IUserActivityManagerStatics
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IUserActivityManagerStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.ApplicationModel.UserActivities.IUserActivityManagerStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Current_0;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Current_0(IntPtr thisPtr, IntPtr* value)
         {
@@ -68,6 +101,12 @@ namespace ABI.WindowsUdk.ApplicationModel.UserActivities
     internal interface IUserActivityStatics : global::WindowsUdk.ApplicationModel.UserActivities.IUserActivityStatics
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IUserActivityStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.ApplicationModel.UserActivities.IUserActivityStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_FromTopLevelWindowAsync_0;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_FromTopLevelWindowAsync_0(IntPtr thisPtr, uint windowHandle, IntPtr* operation)
         {
@@ -89,6 +128,7 @@ namespace ABI.WindowsUdk.ApplicationModel.UserActivities
     }
     public static partial class IUserActivityManager2Methods
     {
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.UserActivities.UserActivityManager, global::WindowsUdk.ApplicationModel.UserActivities.ActivitySaveCompleteEventArgs>>> _ActivitySaveComplete_;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.UserActivities.UserActivityManager, global::WindowsUdk.ApplicationModel.UserActivities.ActivitySaveCompleteEventArgs>>> MakeActivitySaveCompleteTable()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _ActivitySaveComplete_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.UserActivities.UserActivityManager, global::WindowsUdk.ApplicationModel.UserActivities.ActivitySaveCompleteEventArgs>>>(), null);
@@ -115,14 +155,50 @@ namespace ABI.WindowsUdk.ApplicationModel.UserActivities
             });
         }
         public static IntPtr AbiToProjectionVftablePtr => IUserActivityManager2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("9EC147C4-C6FC-5860-B470-42CAC7DEF79E");
     }
     public static class IUserActivityManagerStaticsMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => IUserActivityManagerStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("488A65F2-22B4-52F1-B814-00C2AA2D5317");
+        public static unsafe global::WindowsUdk.ApplicationModel.UserActivities.UserActivityManager get_Current(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return UserActivityManager.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
     public static class IUserActivityStaticsMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => IUserActivityStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.UserActivities.UserActivity> FromTopLevelWindowAsync(global::WinRT.IObjectReference _obj, uint windowHandle)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, windowHandle, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.UserActivities.UserActivity>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("01245E3A-5DEF-5123-86F2-6F55C02C65FE");
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
     public struct UserActivityManager
@@ -150,5 +226,27 @@ namespace ABI.WindowsUdk.ApplicationModel.UserActivities
         {
             return new global::WindowsUdk.ApplicationModel.UserActivities.UserActivityManager(inspectable.ObjRef);
         }
+    }
+}
+
+namespace WindowsUdk.ApplicationModel.UserActivities
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.ApplicationModel.UserActivities.IUserActivityManagerStatics))]
+    [global::System.Runtime.InteropServices.Guid("488A65F2-22B4-52F1-B814-00C2AA2D5317")]
+    internal interface IUserActivityManagerStatics
+    {
+        global::WindowsUdk.ApplicationModel.UserActivities.UserActivityManager Current { get; }
+    }
+}
+
+namespace WindowsUdk.ApplicationModel.UserActivities
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.ApplicationModel.UserActivities.IUserActivityManager2))]
+    [global::System.Runtime.InteropServices.Guid("9EC147C4-C6FC-5860-B470-42CAC7DEF79E")]
+    public interface IUserActivityManager2
+    {
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.UserActivities.UserActivityManager, global::WindowsUdk.ApplicationModel.UserActivities.ActivitySaveCompleteEventArgs> ActivitySaveComplete;
     }
 }

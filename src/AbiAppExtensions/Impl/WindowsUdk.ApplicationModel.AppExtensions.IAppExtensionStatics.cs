@@ -15,6 +15,18 @@ namespace ABI.WindowsUdk.ApplicationModel.AppExtensions
     internal unsafe interface IAppExtensionStatics : global::WindowsUdk.ApplicationModel.AppExtensions.IAppExtensionStatics
     {
         static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IAppExtensionStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.ApplicationModel.AppExtensions.IAppExtensionStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 7);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_AddUdkPackageToProcessPackageGraph_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_AddExtensionPackagesToProcessPackageGraph_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.ApplicationModel.AppExtensions.AppExtensionOptions, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_AddExtensionPackagesToProcessPackageGraph_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_Find_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WindowsUdk.ApplicationModel.AppExtensions.AppExtensionOptions, IntPtr*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_Find_4;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_FindAll_5;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WindowsUdk.ApplicationModel.AppExtensions.AppExtensionOptions, IntPtr*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_FindAll_6;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_AddUdkPackageToProcessPackageGraph_0(IntPtr thisPtr)
         {

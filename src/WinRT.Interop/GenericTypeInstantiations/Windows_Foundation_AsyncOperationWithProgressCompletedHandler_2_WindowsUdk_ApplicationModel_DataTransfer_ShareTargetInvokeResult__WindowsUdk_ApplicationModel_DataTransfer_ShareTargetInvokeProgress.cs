@@ -34,5 +34,11 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.AsyncOperationWithProgressCompletedHandlerMethods<global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult, nint, global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeProgress, nint>.
+                InitCcw(&Do_Abi_Invoke);
+            return true;
+        }
     }
 }

@@ -3,7 +3,32 @@ namespace WinRT.GenericTypeInstantiations
     internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_ApplicationModel_UserActivities_UserActivityManager__WindowsUdk_ApplicationModel_UserActivities_ActivitySaveCompleteEventArgs
     {
         public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.ApplicationModel.UserActivities.UserActivityManager, nint, global::WindowsUdk.ApplicationModel.UserActivities.ActivitySaveCompleteEventArgs, nint>.
+                InitCcw(&Do_Abi_Invoke);
+            global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.ApplicationModel.UserActivities.UserActivityManager, nint, global::WindowsUdk.ApplicationModel.UserActivities.ActivitySaveCompleteEventArgs, nint>.
+                InitRcwHelper(&Invoke);
+            return true;
+        }
+        private static unsafe void Invoke(global::WinRT.IObjectReference obj, global::WindowsUdk.ApplicationModel.UserActivities.UserActivityManager sender, global::WindowsUdk.ApplicationModel.UserActivities.ActivitySaveCompleteEventArgs args)
+        {
+            var ThisPtr = obj.ThisPtr;
+            global::System.IntPtr __sender = default;
+            global::System.IntPtr __args = default;
+            try
+            {
+                __sender = global::WinRT.MarshalInspectable<global::WindowsUdk.ApplicationModel.UserActivities.UserActivityManager>.FromManaged(sender);
+                __args = global::WinRT.MarshalInspectable<global::WindowsUdk.ApplicationModel.UserActivities.ActivitySaveCompleteEventArgs>.FromManaged(args);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[3](ThisPtr, __sender, __args));
+                global::System.GC.KeepAlive(obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::WindowsUdk.ApplicationModel.UserActivities.UserActivityManager>.DisposeAbi(__sender);
+                global::WinRT.MarshalInspectable<global::WindowsUdk.ApplicationModel.UserActivities.ActivitySaveCompleteEventArgs>.DisposeAbi(__args);
+            }
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_Invoke(global::System.IntPtr thisPtr, global::System.IntPtr sender, global::System.IntPtr args)
         {
@@ -18,5 +43,6 @@ namespace WinRT.GenericTypeInstantiations
             }
             return 0;
         }
+        private static bool Initialized { get; } = Init();
     }
 }

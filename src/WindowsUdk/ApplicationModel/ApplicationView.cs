@@ -13,6 +13,11 @@ namespace WindowsUdk.ApplicationModel
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.ApplicationModelContract), 65536u)]
     public sealed partial class ApplicationView : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_ApplicationModel_IApplicationView2;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_ApplicationModel_IApplicationViewStatics;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_ApplicationModel_IApplicationView => _inner;

@@ -38,6 +38,7 @@ namespace WindowsUdk.ApplicationModel
     public interface IApplicationViewStatics
     {
         void HideView(int viewId);
+        global::WindowsUdk.ApplicationModel.ApplicationView GetForCurrentView();
     }
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.ApplicationModel.ZBand>))]

@@ -64,6 +64,10 @@ namespace WindowsUdk.ApplicationModel.AppExtensions
         void AddExtensionPackagesToProcessPackageGraph();
         [global::Windows.Foundation.Metadata.Overload("AddExtensionPackagesToProcessPackageGraphWithOptions")]
         void AddExtensionPackagesToProcessPackageGraph(global::WindowsUdk.ApplicationModel.AppExtensions.AppExtensionOptions options);
+        global::WindowsUdk.ApplicationModel.AppExtensions.AppExtension Find(string appExtensionName);
+        global::WindowsUdk.ApplicationModel.AppExtensions.AppExtension Find(string appExtensionName, global::WindowsUdk.ApplicationModel.AppExtensions.AppExtensionOptions options);
+        global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.ApplicationModel.AppExtensions.AppExtension> FindAll(string appExtensionName);
+        global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.ApplicationModel.AppExtensions.AppExtension> FindAll(string appExtensionName, global::WindowsUdk.ApplicationModel.AppExtensions.AppExtensionOptions options);
     }
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("9F506EC0-08C1-5C39-A439-A9F4150DA1AB")]
@@ -126,6 +130,7 @@ namespace WindowsUdk.ApplicationModel.AppExtensions
         object GetFactoryFromExtension(string extensionId, string className);
         string TryGetResourceRedirect(string uri);
         global::Windows.UI.Xaml.Markup.IXamlMetadataProvider XamlMetadataProvider { get; }
+        global::System.Collections.Generic.IReadOnlyDictionary<string, global::WindowsUdk.ApplicationModel.AppExtensions.XamlExtension> GetAllExtensions();
     }
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("34A95314-CA5C-5FAD-AE7C-1A90181166C1")]

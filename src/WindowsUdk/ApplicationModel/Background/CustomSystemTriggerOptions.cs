@@ -16,6 +16,10 @@ namespace WindowsUdk.ApplicationModel.Background
     public sealed partial class CustomSystemTriggerOptions :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_ApplicationModel_Background_CustomSystemTriggerOptions;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => (_inner is null) ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference _objRef_WindowsUdk_ApplicationModel_Background_ICustomSystemTriggerOptions => _inner;
         private static global::WinRT.IObjectReference _objRef_WindowsUdk_ApplicationModel_Background_CustomSystemTriggerOptions
@@ -106,6 +110,12 @@ namespace WindowsUdk.ApplicationModel.AppExtensions
     public sealed partial class AppExtension :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_ApplicationModel_AppExtensions_IAppExtension2;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_ApplicationModel_AppExtensions_IAppExtensionStatics;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_ApplicationModel_AppExtensions_IAppExtensionStatics2;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => (_inner is null) ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference _objRef_WindowsUdk_ApplicationModel_AppExtensions_IAppExtension => _inner;
         private global::WinRT.IObjectReference Make___objRef_WindowsUdk_ApplicationModel_AppExtensions_IAppExtension2()

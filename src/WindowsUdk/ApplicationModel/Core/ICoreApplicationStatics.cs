@@ -13,6 +13,12 @@ namespace ABI.WindowsUdk.ApplicationModel.Core
     internal interface ICoreApplicationStatics : global::WindowsUdk.ApplicationModel.Core.ICoreApplicationStatics
     {
         static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ICoreApplicationStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.ApplicationModel.Core.ICoreApplicationStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateNewView_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_CreateNewView_0(nint thisPtr, nint subExperienceId, nint* result)
@@ -36,5 +42,25 @@ namespace ABI.WindowsUdk.ApplicationModel.Core
     public static class ICoreApplicationStaticsMethods
     {
         public static nint AbiToProjectionVftablePtr => ICoreApplicationStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe global::Windows.ApplicationModel.Core.CoreApplicationView CreateNewView(global::WinRT.IObjectReference _obj, string subExperienceId)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __subExperienceId = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __subExperienceId = global::WinRT.MarshalString.FromManaged(subExperienceId);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __subExperienceId, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.ApplicationModel.Core.CoreApplicationView.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__subExperienceId);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("C11B9561-E3FA-52F2-9C2E-3D4C187672D9");
     };
 }

@@ -12,6 +12,11 @@ namespace WindowsUdk.ApplicationModel.DataTransfer
     {
         void Start();
         void Stop();
+        global::Windows.Foundation.IAsyncOperationWithProgress<global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult, global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeProgress> Invoke(global::WindowsUdk.ApplicationModel.DataTransfer.ShareTarget target, global::Windows.ApplicationModel.DataTransfer.DataPackage DataPackage);
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetWatcher, global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetChangedEventArgs> Added;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetWatcher, global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetChangedEventArgs> Removed;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetWatcher, global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetChangedEventArgs> Updated;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetWatcher, object> EnumerationComplete;
     }
 #pragma warning restore CA1416 // Validate platform compatibility
 }

@@ -14,11 +14,37 @@ namespace ABI.WindowsUdk.ApplicationModel.Activation
     public static class IEmbeddedAppActivatedEventArgsMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.ApplicationModel.Activation.IEmbeddedAppActivatedEventArgs.AbiToProjectionVftablePtr;
+
+        public static unsafe string GetStringArgument(global::WinRT.IObjectReference _obj, string key)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __key = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __key = global::WinRT.MarshalString.FromManaged(key);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __key, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__key);
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("1601AEC7-E962-5D76-9CCD-CF6781C38F06");
     }
     [global::System.Runtime.InteropServices.Guid("1601AEC7-E962-5D76-9CCD-CF6781C38F06")]
     internal unsafe interface IEmbeddedAppActivatedEventArgs : global::WindowsUdk.ApplicationModel.Activation.IEmbeddedAppActivatedEventArgs
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IEmbeddedAppActivatedEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.ApplicationModel.Activation.IEmbeddedAppActivatedEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetStringArgument_0;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_GetStringArgument_0(IntPtr thisPtr, IntPtr key, IntPtr* result)
         {

@@ -15,6 +15,12 @@ namespace ABI.WindowsUdk.ApplicationModel.AppExtensions
     internal unsafe interface IXamlExtensions2 : global::WindowsUdk.ApplicationModel.AppExtensions.IXamlExtensions2
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IXamlExtensions2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.ApplicationModel.AppExtensions.IXamlExtensions2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, bool*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_IsExtensionAvailable_0;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_IsExtensionAvailable_0(IntPtr thisPtr, IntPtr extensionId, IntPtr className, bool* result)
         {
@@ -36,11 +42,37 @@ namespace ABI.WindowsUdk.ApplicationModel.AppExtensions
     public static class IXamlExtensions3Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.ApplicationModel.AppExtensions.IXamlExtensions3.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.ApplicationModel.AppExtensions.XamlExtension GetExtension(global::WinRT.IObjectReference _obj, string extensionId)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __extensionId = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __extensionId = global::WinRT.MarshalString.FromManaged(extensionId);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __extensionId, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.ApplicationModel.AppExtensions.XamlExtension.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__extensionId);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("B623E165-A320-549A-AC8C-9D701F213FEF");
     }
     [global::System.Runtime.InteropServices.Guid("B623E165-A320-549A-AC8C-9D701F213FEF")]
     internal unsafe interface IXamlExtensions3 : global::WindowsUdk.ApplicationModel.AppExtensions.IXamlExtensions3
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IXamlExtensions3()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.ApplicationModel.AppExtensions.IXamlExtensions3), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetExtension_0;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_GetExtension_0(IntPtr thisPtr, IntPtr extensionId, IntPtr* result)
         {
@@ -62,11 +94,34 @@ namespace ABI.WindowsUdk.ApplicationModel.AppExtensions
     public static class IXamlExtensions4Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.ApplicationModel.AppExtensions.IXamlExtensions4.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("C4E8617C-91B0-5D8D-966D-8B0BD106463B");
+        public static unsafe object get_MicrosoftUIXamlMarkupXamlMetadataProvider(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<object>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
     [global::System.Runtime.InteropServices.Guid("C4E8617C-91B0-5D8D-966D-8B0BD106463B")]
     internal unsafe interface IXamlExtensions4 : global::WindowsUdk.ApplicationModel.AppExtensions.IXamlExtensions4
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IXamlExtensions4()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.ApplicationModel.AppExtensions.IXamlExtensions4), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_MicrosoftUIXamlMarkupXamlMetadataProvider_0;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_get_MicrosoftUIXamlMarkupXamlMetadataProvider_0(IntPtr thisPtr, IntPtr* value)
         {
@@ -139,5 +194,16 @@ namespace ABI.WindowsUdk.ApplicationModel.AppExtensions
         {
             return new global::WindowsUdk.ApplicationModel.AppExtensions.XamlExtension(inspectable.ObjRef);
         }
+    }
+}
+
+namespace WindowsUdk.ApplicationModel.AppExtensions
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.ApplicationModel.AppExtensions.IXamlExtensions3))]
+    [global::System.Runtime.InteropServices.Guid("B623E165-A320-549A-AC8C-9D701F213FEF")]
+    public interface IXamlExtensions3
+    {
+        global::WindowsUdk.ApplicationModel.AppExtensions.XamlExtension GetExtension(string extensionId);
     }
 }

@@ -18,4 +18,7 @@ public interface ISearchTarget
     string Location { get; }
     IReadOnlyList<string> RecentSearches { get; }
     SearchScenario Scenario { get; }
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.SearchBox.SearchTarget, object> Changed;
+    global::WindowsUdk.ApplicationModel.SearchBox.SyncRootContext SyncRoot { get; }
+    global::WindowsUdk.ApplicationModel.SearchBox.SearchTargetUI UI { get; }
 }

@@ -19,4 +19,5 @@ public interface ISearchTargetUI
     Rect SearchBoxPlacement { get; }
     Size SearchFlyoutMaxSize { get; }
     VisualTheme Theme { get; }
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.SearchBox.SearchTargetUI, object> Changed;
 }

@@ -12,6 +12,12 @@ namespace ABI.WindowsUdk.ApplicationModel
     internal interface IAppLifecycleManagementStatics : global::WindowsUdk.ApplicationModel.IAppLifecycleManagementStatics
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IAppLifecycleManagementStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.ApplicationModel.IAppLifecycleManagementStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CompleteActivation_0;
+        }
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_CompleteActivation_0(IntPtr thisPtr)
         {
@@ -31,5 +37,13 @@ namespace ABI.WindowsUdk.ApplicationModel
     public static partial class IAppLifecycleManagementStaticsMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => IAppLifecycleManagementStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe void CompleteActivation(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("4EDF711F-9ABB-5B81-BFE3-AAEE19EB11B5");
     }
 }

@@ -11,6 +11,8 @@ namespace ABI.WindowsUdk.ApplicationModel.UserActivities
 {
     public static partial class IUserActivityManagerMethods
     {
+        private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.UserActivities.UserActivityManager, global::WindowsUdk.ApplicationModel.UserActivities.ActivitySessionEndedEventArgs>>> _ActivitySessionEnded_;
+        private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.UserActivities.UserActivityManager, global::WindowsUdk.ApplicationModel.UserActivities.ActivitySessionStartedEventArgs>>> _ActivitySessionStarted_;
         private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.UserActivities.UserActivityManager, global::WindowsUdk.ApplicationModel.UserActivities.ActivitySessionEndedEventArgs>>> MakeActivitySessionEndedTable()
         {
             Interlocked.CompareExchange(ref _ActivitySessionEnded_, new(), null);
@@ -54,5 +56,7 @@ namespace ABI.WindowsUdk.ApplicationModel.UserActivities
         }
 
         public static nint AbiToProjectionVftablePtr => IUserActivityManager.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("5C10E3BB-3D02-5AD9-AFB0-373A0CEC0F3E");
     }
 }
