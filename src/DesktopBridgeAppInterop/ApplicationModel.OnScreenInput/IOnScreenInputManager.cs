@@ -24,8 +24,28 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
         public static readonly IntPtr AbiToProjectionVftablePtr;
         unsafe static IOnScreenInputManager()
         {
-            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 0);
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 20);
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_add_ShowRequested_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_remove_ShowRequested_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_add_ChangeRequested_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_remove_ChangeRequested_3;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr, byte, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_ShowAndSetViewPlacement_4;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, byte, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_HideView_5;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::Windows.Foundation.Size, byte, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_ResizeView_6;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_GetPlacementOptions_7;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_add_PlacementOptionsUpdated_8;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_remove_PlacementOptionsUpdated_9;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_GetShellPreference_10;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_add_ShellPreferenceUpdated_11;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_remove_ShellPreferenceUpdated_12;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_SetInputAppProperty_13;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_add_XYFocusTransferredFromKeyboard_14;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_remove_XYFocusTransferredFromKeyboard_15;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_add_XYFocusTransferringToKeyboard_16;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[23] = &Do_Abi_remove_XYFocusTransferringToKeyboard_17;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect, global::Windows.UI.ViewManagement.Core.CoreInputViewXYFocusTransferDirection, byte*, int>*)AbiToProjectionVftablePtr)[24] = &Do_Abi_TryTransferXYFocusFromKeyboard_18;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[25] = &Do_Abi_get_IsHardwareKeyboardConnected_19;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static global::System.Int32 Do_Abi_ShowAndSetViewPlacement_4(global::System.IntPtr thisPtr, uint applicationViewId, global::System.IntPtr placement, byte reevaluateWhatShouldBeDisplayed)
