@@ -577,6 +577,7 @@ namespace WindowsUdk.ApplicationModel.OnScreenInput
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("5A123343-97F1-50C1-B7C2-4310F72D40CA")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.ApplicationModel.OnScreenInput.ITextInputToolbarStateStatics))]
     internal interface ITextInputToolbarStateStatics
     {
         global::WindowsUdk.ApplicationModel.OnScreenInput.TextInputToolbarState Current { get; }
@@ -587,6 +588,7 @@ namespace WindowsUdk.ApplicationModel.OnScreenInput
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("5968DE9F-1D26-5041-AE63-CACDF4835DCE")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.ApplicationModel.OnScreenInput.ITextInputCandidateWindowStateStatics))]
     internal interface ITextInputCandidateWindowStateStatics
     {
         global::WindowsUdk.ApplicationModel.OnScreenInput.TextInputCandidateWindowState GetTextSuggestionState();

@@ -43,6 +43,7 @@ namespace WindowsUdk.ApplicationModel.OnScreenInput
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("1957A50F-17B6-58F9-93A9-562860D08975")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.ApplicationModel.OnScreenInput.IKeyboardKeyDefinitionFactory))]
     internal interface IKeyboardKeyDefinitionFactory
     {
         global::WindowsUdk.ApplicationModel.OnScreenInput.KeyboardKeyDefinition CreateInstance(global::Windows.Foundation.Rect bounds, string keyFace);

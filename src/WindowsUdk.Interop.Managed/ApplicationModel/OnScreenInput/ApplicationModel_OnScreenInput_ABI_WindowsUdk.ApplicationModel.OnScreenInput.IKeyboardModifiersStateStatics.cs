@@ -69,6 +69,7 @@ namespace WindowsUdk.ApplicationModel.OnScreenInput
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("ECF92440-775F-5D5E-8264-F42EC25E51AF")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.ApplicationModel.OnScreenInput.IKeyboardModifiersStateStatics))]
     internal interface IKeyboardModifiersStateStatics
     {
         global::WindowsUdk.ApplicationModel.OnScreenInput.KeyboardModifiersState Current { get; }

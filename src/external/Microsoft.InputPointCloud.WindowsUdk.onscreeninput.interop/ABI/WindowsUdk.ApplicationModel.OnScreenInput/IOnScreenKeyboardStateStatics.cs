@@ -72,6 +72,7 @@ namespace WindowsUdk.ApplicationModel.OnScreenInput
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("E97F49FF-1C6B-5669-A3C3-6FF10B2F247F")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenKeyboardStateStatics))]
     internal interface IOnScreenKeyboardStateStatics
     {
         global::WindowsUdk.ApplicationModel.OnScreenInput.OnScreenKeyboardState Current { get; }
