@@ -74,22 +74,6 @@ namespace ABI.WindowsUdk.System.A9Settings
         public static readonly nint AbiToProjectionVftablePtr;
     }
 }
-namespace ABI.WindowsUdk.System.UserProfile
-{
-    [global::System.Runtime.InteropServices.Guid("F7FEDECF-5DC4-5BF8-AB5E-D285F35214FA")]
-    internal interface IUserStateMigrationRoots : global::WindowsUdk.System.UserProfile.IUserStateMigrationRoots
-    {
-        public static readonly nint AbiToProjectionVftablePtr;
-    }
-}
-namespace ABI.WindowsUdk.UI.Input.Text
-{
-    [global::System.Runtime.InteropServices.Guid("EABC1FC1-243B-500B-A73B-8DD476CF57C4")]
-    internal interface ITextInputSessionTargetInfo4 : global::WindowsUdk.UI.Input.Text.ITextInputSessionTargetInfo4
-    {
-        public static readonly nint AbiToProjectionVftablePtr;
-    }
-}
 namespace ABI.WindowsUdk.UI.Shell
 {
     [global::System.Runtime.InteropServices.Guid("45AE9C36-9025-589F-BF6A-9B178B26B208")]
@@ -107,14 +91,34 @@ namespace ABI.WindowsUdk.UI.Shell
     {
         public static readonly nint AbiToProjectionVftablePtr;
     }
+    public static class IWindowGroupSuggestion2Methods
+    {
+        public static global::System.Guid IID { get; } = new global::System.Guid("7CC3A87C-BDCD-5F7E-8080-AE21530591CE");
+    }
+
     [global::System.Runtime.InteropServices.Guid("7CC3A87C-BDCD-5F7E-8080-AE21530591CE")]
     internal interface IWindowGroupSuggestion2 : global::WindowsUdk.UI.Shell.IWindowGroupSuggestion2
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IWindowGroupSuggestion2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IWindowGroupSuggestion2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 0);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        }
     }
+    public static class IWindowGroupSuggestionStaticsMethods
+    {
+        public static global::System.Guid IID { get; } = new global::System.Guid("02151F59-AE69-50A3-B827-A160B8E36A09");
+    }
+
     [global::System.Runtime.InteropServices.Guid("02151F59-AE69-50A3-B827-A160B8E36A09")]
     internal interface IWindowGroupSuggestionStatics : global::WindowsUdk.UI.Shell.IWindowGroupSuggestionStatics
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IWindowGroupSuggestionStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IWindowGroupSuggestionStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 0);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        }
     }
 }

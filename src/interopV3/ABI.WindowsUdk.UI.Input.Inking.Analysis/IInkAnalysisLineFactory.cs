@@ -17,11 +17,35 @@ namespace ABI.WindowsUdk.UI.Input.Inking.Analysis
                 return IInkAnalysisLineFactory.AbiToProjectionVftablePtr;
             }
         }
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("2E7C9B96-F149-5B08-BC11-75299383AB53");
+
+        public static unsafe global::WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisLine CreateInstance(global::WinRT.IObjectReference _obj, global::System.IntPtr analysisLine)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, analysisLine, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Input.Inking.Analysis.InkAnalysisLine.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
     [Guid("2E7C9B96-F149-5B08-BC11-75299383AB53")]
     interface IInkAnalysisLineFactory : global::WindowsUdk.UI.Input.Inking.Analysis.IInkAnalysisLineFactory
     {
 		public static readonly nint AbiToProjectionVftablePtr;
+		unsafe static IInkAnalysisLineFactory()
+		{
+		    AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Inking.Analysis.IInkAnalysisLineFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+		    *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+		    ((delegate* unmanaged[Stdcall]<void*, void*, void**, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
+		}
 
 		[UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
 		private static unsafe int Do_Abi_CreateInstance_0(void* thisPtr, void* analysisLine, void** value)
