@@ -885,4 +885,50 @@ namespace WinRT.GenericTypeInstantiations
             }
         }
     }
+
+    internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_ApplicationModel_OnScreenInput_KeyboardModifiersState__object
+    {
+        public static bool EnsureInitialized() => Initialized;
+
+        private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            return global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.ApplicationModel.OnScreenInput.KeyboardModifiersState, global::System.IntPtr, object, global::System.IntPtr>.InitCcw(&Do_Abi_Invoke) && global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.ApplicationModel.OnScreenInput.KeyboardModifiersState, global::System.IntPtr, object, global::System.IntPtr>.InitRcwHelper(&Invoke);
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_Invoke(global::System.IntPtr thisPtr, global::System.IntPtr sender, global::System.IntPtr args)
+        {
+            try
+            {
+                global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.ApplicationModel.OnScreenInput.KeyboardModifiersState, global::System.IntPtr, object, global::System.IntPtr>.Abi_Invoke(thisPtr, global::WinRT.MarshalInspectable<global::WindowsUdk.ApplicationModel.OnScreenInput.KeyboardModifiersState>.FromAbi(sender), global::WinRT.MarshalInspectable<object>.FromAbi(args));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        private static unsafe void Invoke(global::WinRT.IObjectReference objRef, global::WindowsUdk.ApplicationModel.OnScreenInput.KeyboardModifiersState sender, object args)
+        {
+            var ThisPtr = objRef.ThisPtr;
+            global::System.IntPtr __sender = default;
+            global::System.IntPtr __args = default;
+            try
+            {
+                __sender = global::WinRT.MarshalInspectable<global::WindowsUdk.ApplicationModel.OnScreenInput.KeyboardModifiersState>.FromManaged(sender);
+                __args = global::WinRT.MarshalInspectable<object>.FromManaged(args);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[3](ThisPtr, __sender, __args));
+                global::System.GC.KeepAlive(objRef);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__sender);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__args);
+            }
+        }
+    }
 }

@@ -5,6 +5,7 @@ namespace WinRT
 {
     sealed partial class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_ApplicationModel_OnScreenInput_KeyboardModifiersState__object_ : ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.KeyboardModifiersState, object>>
     {
+        private static readonly bool initialized;
         unsafe internal _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_ApplicationModel_OnScreenInput_KeyboardModifiersState__object_(IObjectReference obj, delegate* unmanaged[Stdcall]<IntPtr, IntPtr, EventRegistrationToken*, int> addHandler, delegate* unmanaged[Stdcall]<IntPtr, EventRegistrationToken, int> removeHandler, int index) : base(obj, addHandler, removeHandler, index)
         {
             _ = initialized;
@@ -20,6 +21,7 @@ namespace WinRT
 
         sealed class EventState : ABI.WinRT.Interop.EventSourceState<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.KeyboardModifiersState, object>>
         {
+            private static readonly bool initialized;
             public EventState(IntPtr obj, int index) : base(obj, index)
             {
             }

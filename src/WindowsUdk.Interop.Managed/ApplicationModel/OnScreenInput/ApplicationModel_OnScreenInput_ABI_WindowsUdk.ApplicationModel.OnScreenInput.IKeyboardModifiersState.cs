@@ -54,6 +54,7 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
     [global::System.Runtime.InteropServices.Guid("49C6F3CA-3B1C-5881-B9E8-FD2FCC330BA8")]
     internal unsafe partial interface IKeyboardModifiersState : global::WindowsUdk.ApplicationModel.OnScreenInput.IKeyboardModifiersState
     {
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.ApplicationModel.OnScreenInput.IKeyboardModifiersState, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.KeyboardModifiersState, object>>> _Changed_tokenTables;
         public static readonly nint AbiToProjectionVftablePtr;
         unsafe static IKeyboardModifiersState()
         {

@@ -12,6 +12,7 @@ namespace WindowsUdk.ApplicationModel.OnScreenInput
     {
         void RequestModifierStateChange(global::WindowsUdk.UI.Input.Text.ExtendedVirtualKeyModifiers modifierFlags);
         global::WindowsUdk.UI.Input.Text.ExtendedVirtualKeyModifiers Modifiers { get; }
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.KeyboardModifiersState, global::System.Object> Changed;
     }
 #pragma warning restore CA1416 // Validate platform compatibility
 }
