@@ -37,6 +37,14 @@ public class OnScreenInputTests
         Assert.NotNull(TextInputCandidateWindowState.GetTextSuggestionState().Candidates);
         Assert.Empty(TextInputToolbarState.Current.Buttons);
         Assert.Equal("", KnownOnScreenInputUriSchemes.Emoji);
+
+        var modifiers = KeyboardModifiersState.Current;
+        modifiers.RequestModifierStateChange((WindowsUdk.UI.Input.Text.ExtendedVirtualKeyModifiers)4);
+        Assert.Equal((WindowsUdk.UI.Input.Text.ExtendedVirtualKeyModifiers)4, StandInHost.Calls.Last(c => c.Member == "RequestModifierStateChange").Args[0]);
+        object changedSender = null;
+        modifiers.Changed += (s, e) => changedSender = s;
+        Assert.Equal(1, StandInHost.Raise(modifiers, "Changed", modifiers, null));
+        Assert.Equal(modifiers, changedSender);
     }
 
     [Fact]
