@@ -24,19 +24,6 @@ namespace ABI.WindowsUdk.Management.Deployment
         public static readonly nint AbiToProjectionVftablePtr;
     }
 }
-namespace ABI.WindowsUdk.Security.Isolation
-{
-    [global::System.Runtime.InteropServices.Guid("053CC3E0-CDC1-5F99-830E-0253015A6443")]
-    internal interface IHyperVSocketServiceConfiguration : global::WindowsUdk.Security.Isolation.IHyperVSocketServiceConfiguration
-    {
-        public static readonly nint AbiToProjectionVftablePtr;
-    }
-    [global::System.Runtime.InteropServices.Guid("B2B3819C-8636-53C4-B24F-ABDDA6FEFB24")]
-    internal interface IVMStorage : global::WindowsUdk.Security.Isolation.IVMStorage
-    {
-        public static readonly nint AbiToProjectionVftablePtr;
-    }
-}
 namespace ABI.WindowsUdk.Services.Experiences
 {
     [global::System.Runtime.InteropServices.Guid("C856D31D-1EE1-57ED-9419-D8CB835ECAC6")]
@@ -46,14 +33,6 @@ namespace ABI.WindowsUdk.Services.Experiences
     }
     [global::System.Runtime.InteropServices.Guid("92767966-72A9-59BC-90E8-929F718B780D")]
     internal interface INewExperiencePackAvailableEventArgs : global::WindowsUdk.Services.Experiences.INewExperiencePackAvailableEventArgs
-    {
-        public static readonly nint AbiToProjectionVftablePtr;
-    }
-}
-namespace ABI.WindowsUdk.Storage
-{
-    [global::System.Runtime.InteropServices.Guid("6C1A374B-B040-5CFA-97C8-359756DE2F3B")]
-    internal interface ICloudStoreDataEventArgs : global::WindowsUdk.Storage.ICloudStoreDataEventArgs
     {
         public static readonly nint AbiToProjectionVftablePtr;
     }
@@ -85,6 +64,29 @@ namespace ABI.WindowsUdk.UI.Shell
     internal interface ITaskItem3 : global::WindowsUdk.UI.Shell.ITaskItem3
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ITaskItem3()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskItem3), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.TimeSpan*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_SystemRelativeLastActivatedTime_0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_SystemRelativeLastActivatedTime_0(nint thisPtr, global::ABI.System.TimeSpan* value)
+        {
+            global::System.TimeSpan __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskItem3>(thisPtr).SystemRelativeLastActivatedTime;
+                *value = global::ABI.System.TimeSpan.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
     }
     [global::System.Runtime.InteropServices.Guid("56CCFD20-B179-506D-8845-BDB7C5775308")]
     internal interface IVoiceAccessExtensionStatics : global::WindowsUdk.UI.Shell.IVoiceAccessExtensionStatics

@@ -386,6 +386,14 @@ namespace WindowsUdk.Services.UnifiedConsent
     }
 }
 
+namespace WindowsUdk.Shell
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public enum WidgetsContract
+    {
+    }
+}
+
 namespace WindowsUdk.Speech
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
@@ -861,6 +869,11 @@ namespace WindowsUdk.UI.Shell
     }
 
     [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public enum NetworkIconContract
+    {
+    }
+
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
     public enum NotificationAreaContract
     {
     }
@@ -953,6 +966,14 @@ namespace WindowsUdk.UI.Shell.DesktopSpotlight
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     public enum DesktopSpotlightContract
+    {
+    }
+}
+
+namespace WindowsUdk.UI.Shell.Taskbar
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public enum TaskbarSecondaryTilesForWebSitesContract
     {
     }
 }
