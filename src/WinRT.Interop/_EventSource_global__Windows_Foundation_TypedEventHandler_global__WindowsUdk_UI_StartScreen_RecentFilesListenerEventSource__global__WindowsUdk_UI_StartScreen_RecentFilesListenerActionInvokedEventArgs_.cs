@@ -1,3 +1,4 @@
+using System;
 namespace WinRT
 {
     sealed class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_StartScreen_RecentFilesListenerEventSource__global__WindowsUdk_UI_StartScreen_RecentFilesListenerActionInvokedEventArgs_ : ABI.WinRT.Interop.EventSource<Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.StartScreen.RecentFilesListenerEventSource, global::WindowsUdk.UI.StartScreen.RecentFilesListenerActionInvokedEventArgs>>

@@ -8,6 +8,8 @@ namespace WinRT
         _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_StartScreen_TileCollection__global__WindowsUdk_UI_StartScreen_TileAddedEventArgs_
         : ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.StartScreen.TileCollection, global::WindowsUdk.UI.StartScreen.TileAddedEventArgs>>
     {
+        private static readonly bool initialized;
+
         internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_StartScreen_TileCollection__global__WindowsUdk_UI_StartScreen_TileAddedEventArgs_(
             WinRT.IObjectReference obj,
             delegate* unmanaged[Stdcall]<System.IntPtr, System.IntPtr, global::WinRT.EventRegistrationToken*, int> addHandler,

@@ -14,6 +14,9 @@ namespace WindowsUdk.UI.StartScreen
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
         global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_StartScreen_IJumpListCategory => _inner;
         public static global::WindowsUdk.UI.StartScreen.JumpListCategory FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.UI.StartScreen.JumpListCategory>.FromAbi(thisPtr);
@@ -81,6 +84,9 @@ namespace WindowsUdk.UI.StartScreen
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
         global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_StartScreen_IJumpListChangesAvailableEventArgs => _inner;
         public static global::WindowsUdk.UI.StartScreen.JumpListChangesAvailableEventArgs FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.UI.StartScreen.JumpListChangesAvailableEventArgs>.FromAbi(thisPtr);
@@ -140,6 +146,10 @@ namespace WindowsUdk.UI.StartScreen
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
         global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_StartScreen_JumpListGetOptions;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_StartScreen_IJumpListGetOptions => _inner;
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_StartScreen_JumpListGetOptions => (___objRef_global__WindowsUdk_UI_StartScreen_JumpListGetOptions is { } _obj && _obj.IsInCurrentContext ? _obj : (___objRef_global__WindowsUdk_UI_StartScreen_JumpListGetOptions = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.StartScreen.JumpListGetOptions")));

@@ -7,6 +7,13 @@ namespace WindowsUdk.UI.StartScreen.Implementation
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.StartScreen.Implementation.StartControllerContract), 65536)]
     public partial class DockedStartController : global::WindowsUdk.UI.StartScreen.Implementation.IDockedStartControllerOverrides, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IDockedStartController;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IDockedStartController2;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IDockedStartControllerOverrides;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IDockedStartControllerFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IDockedStartController()
         {
@@ -29,6 +36,28 @@ namespace WindowsUdk.UI.StartScreen.Implementation
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_StartScreen_Implementation_IDockedStartControllerFactory
         {
             get => ___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IDockedStartControllerFactory is { } obj && obj.IsInCurrentContext ? obj : (___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IDockedStartControllerFactory = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.StartScreen.Implementation.DockedStartController", global::ABI.WindowsUdk.UI.StartScreen.Implementation.IDockedStartControllerFactoryMethods.IID));
+        }
+        private static class _IDockedStartControllerFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.CreateMarshaler2(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__baseInterface), &__innerInterface, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__baseInterface);
+                }
+            }
         }
         public DockedStartController()
         {

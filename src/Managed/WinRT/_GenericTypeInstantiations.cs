@@ -131,33 +131,6 @@ namespace WinRT.GenericTypeInstantiations
 namespace WinRT.GenericTypeInstantiations
 {
     using global::System;
-
-    internal static partial class @Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_StartScreen_Badge__object
-    {
-        public static unsafe bool EnsureInitialized() { return Initialized; }
-        private static bool Initialized { get; } = Init();
-
-        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_Invoke(IntPtr thisPtr, IntPtr sender, IntPtr args)
-        {
-            try
-            {
-                TypedEventHandlerMethods<WindowsUdk.UI.StartScreen.Badge, nint, object, nint>.Abi_Invoke(thisPtr, ABI.WindowsUdk.UI.StartScreen.Badge.FromAbi(sender), MarshalInspectable<object>.FromAbi(args));
-            }
-            catch (Exception __exception__)
-            {
-                ExceptionHelpers.SetErrorInfo(__exception__);
-                return ExceptionHelpers.GetHRForException(__exception__);
-            }
-
-            return 0;
-        }
-    }
-}
-
-namespace WinRT.GenericTypeInstantiations
-{
-    using global::System;
     using global::System.Collections.Generic;
     using ABI.System.Collections.Generic;
 
@@ -233,28 +206,6 @@ namespace WinRT.GenericTypeInstantiations
         private static unsafe bool Init()
         {
             ABI.Windows.Foundation.IAsyncOperationMethods<global::System.Collections.Generic.IReadOnlyList<bool>, nint>.InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
-            return true;
-        }
-    }
-}
-
-namespace WinRT.GenericTypeInstantiations
-{
-    using System;
-    using Windows.Foundation;
-    using System.Collections.Generic;
-    using WindowsUdk.UI.StartScreen;
-    using ABI.Windows.Foundation;
-    using ABI.WindowsUdk.UI.StartScreen;
-
-    internal static partial class @Windows_Foundation_IAsyncOperation_1_WindowsUdk_UI_StartScreen_TileId
-    {
-        public static unsafe bool EnsureInitialized() { return Initialized; }
-        private static bool Initialized { get; } = Init();
-
-        private static unsafe bool Init()
-        {
-            ABI.Windows.Foundation.IAsyncOperationMethods<WindowsUdk.UI.StartScreen.TileId, nint>.InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
             return true;
         }
     }

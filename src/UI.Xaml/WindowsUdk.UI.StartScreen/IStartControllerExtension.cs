@@ -25,4 +25,5 @@ public interface IStartControllerExtension
 public interface IStartControllerExtensionStatics
 {
     bool TryHandleBackgroundActivationAsLayoutRequest(BackgroundActivatedEventArgs args);
-}
+        global::WindowsUdk.UI.StartScreen.Implementation.StartControllerExtension GetDefault(global::WindowsUdk.UI.StartScreen.Implementation.DockedStartController dockedStartController, object tileManager);
+    }

@@ -12,7 +12,8 @@ public interface IStartMenuSettings
 {
     bool ShouldShowRecentAppList { get; }
     bool ShouldShowRecentItemList { get; }
-}
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.StartScreen.Implementation.StartMenuSettings, object> Changed;
+    }
 
 [ContractVersion(typeof(StartControllerContract), 0x20000)]
 [WindowsRuntimeType("windowsudk")]

@@ -15,5 +15,6 @@ namespace WindowsUdk.UI.StartScreen
         global::Windows.UI.StartScreen.TileMixedRealityModelActivationBehavior ActivationBehavior { get; }
         global::System.Nullable<global::Windows.Perception.Spatial.SpatialBoundingBox> BoundingBox { get; }
         bool HasMixedRealityModel { get; }
+        global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.Streams.IRandomAccessStream> GetMixedRealityModelAsync(global::WindowsUdk.UI.StartScreen.LogoLoadOptions options);
     }
 }

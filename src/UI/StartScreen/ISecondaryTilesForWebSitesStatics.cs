@@ -14,5 +14,6 @@ namespace WindowsUdk.UI.StartScreen
     public interface ISecondaryTilesForWebSitesStatics
     {
         global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.UI.StartScreen.SecondaryTile>> FindAllAsync(string appId);
+        global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.UI.StartScreen.TileId> CreateAsync(string appId, string webAppId, string arguments, string displayName, string largeIconPath, string smallIconPath);
     }
 }

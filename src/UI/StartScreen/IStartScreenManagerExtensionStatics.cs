@@ -13,5 +13,10 @@ namespace WindowsUdk.UI.StartScreen
     public interface IStartScreenManagerExtensionStatics
     {
         global::Windows.Foundation.IAsyncOperation<string> GetCurrentPinsAsync();
+        global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.StartScreen.TileId>> GetDefaultPinsAsync();
+        global::Windows.Foundation.IAsyncOperation<bool> IsTilePinnedAsync(global::WindowsUdk.UI.StartScreen.TileId tileId);
+        global::Windows.Foundation.IAsyncOperation<bool> RequestPinTileAsync(global::WindowsUdk.UI.StartScreen.TileId tileId);
+        global::Windows.Foundation.IAsyncOperation<bool> RequestSwapTilesAsync(global::WindowsUdk.UI.StartScreen.TileId oldTileId, global::WindowsUdk.UI.StartScreen.TileId newTileId);
+        global::Windows.Foundation.IAsyncOperation<bool> RequestUnpinTileAsync(global::WindowsUdk.UI.StartScreen.TileId tileId);
     }
 }

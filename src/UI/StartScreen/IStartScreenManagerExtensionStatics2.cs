@@ -13,5 +13,9 @@ namespace WindowsUdk.UI.StartScreen
     public interface IStartScreenManagerExtensionStatics2
     {
         global::Windows.Foundation.IAsyncOperation<global::System.Nullable<bool>> IsAnyTargetedContentTilePinnedAsync(global::System.TimeSpan timeout);
+        global::Windows.Foundation.IAsyncOperation<bool?> IsTilePinnedAsync(global::WindowsUdk.UI.StartScreen.TileId tileId, global::System.TimeSpan timeout);
+        global::Windows.Foundation.IAsyncOperation<bool?> RequestPinTileAsync(global::WindowsUdk.UI.StartScreen.TileId tileId, global::System.TimeSpan timeout);
+        global::Windows.Foundation.IAsyncOperation<bool?> RequestSwapTilesAsync(global::WindowsUdk.UI.StartScreen.TileId oldTileId, global::WindowsUdk.UI.StartScreen.TileId newTileId, global::System.TimeSpan timeout);
+        global::Windows.Foundation.IAsyncOperation<bool?> RequestUnpinTileAsync(global::WindowsUdk.UI.StartScreen.TileId tileId, global::System.TimeSpan timeout);
     }
 }

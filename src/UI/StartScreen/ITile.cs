@@ -23,5 +23,18 @@ namespace WindowsUdk.UI.StartScreen
         string SortName { get; }
         string SuiteName { get; }
         string SuiteSortName { get; }
+        global::WindowsUdk.UI.StartScreen.AppLifecycleProperties AppLifecycleProperties { get; }
+        global::WindowsUdk.UI.StartScreen.AppUsageProperties AppUsageProperties { get; }
+        global::WindowsUdk.UI.StartScreen.Badge Badge { get; }
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.StartScreen.Tile, global::WindowsUdk.UI.StartScreen.TileChangedEventArgs> Changed;
+        global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.UI.StartScreen.LogoCandidateWithStream> GetLogoAsync(global::WindowsUdk.UI.StartScreen.LogoLoadOptions options);
+        global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.UI.StartScreen.LogoCandidateWithSoftwareBitmap> GetLogoWithSoftwareBitmapAsync(global::WindowsUdk.UI.StartScreen.LogoLoadOptions options);
+        global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.UI.MenuItem> GetMenuItemAsync(string menuItemId, global::WindowsUdk.UI.MenuItemGetOptions options);
+        global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.MenuItem>> GetMenuItemsAsync();
+        global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.MenuItem>> GetMenuItemsAsync(global::WindowsUdk.UI.MenuItemGetOptions options);
+        global::WindowsUdk.UI.StartScreen.TileId Id { get; }
+        global::WindowsUdk.UI.StartScreen.PackagedAppProperties PackagedAppProperties { get; }
+        global::WindowsUdk.UI.StartScreen.StartMenuProperties StartMenuProperties { get; }
+        global::WindowsUdk.UI.StartScreen.Win32ShortcutProperties Win32ShortcutProperties { get; }
     }
 }

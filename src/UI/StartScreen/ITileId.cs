@@ -14,5 +14,8 @@ namespace WindowsUdk.UI.StartScreen
     {
         object InternalId { get; }
         global::WindowsUdk.UI.StartScreen.TileIdKind Kind { get; }
+        bool IsEqual(global::WindowsUdk.UI.StartScreen.TileId otherTile);
+        global::WindowsUdk.UI.StartScreen.PackagedTileIdInfo PackagedInfo { get; }
+        global::WindowsUdk.UI.StartScreen.Win32TileIdInfo Win32Info { get; }
     }
 }

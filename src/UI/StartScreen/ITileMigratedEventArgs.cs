@@ -13,5 +13,7 @@ namespace WindowsUdk.UI.StartScreen
     public interface ITileMigratedEventArgs
     {
         ulong Revision { get; }
+        global::WindowsUdk.UI.StartScreen.TileId FromTileId { get; }
+        global::WindowsUdk.UI.StartScreen.TileId ToTileId { get; }
     }
 }

@@ -20,6 +20,10 @@ namespace WindowsUdk.UI.StartScreen
         IDynamicInterfaceCastable,
         IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_StartScreen_IRecentFilesListenerActionInvokedEventArgs2;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_StartScreen_IRecentFilesListenerActionInvokedEventArgs => _inner;
 
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_StartScreen_IRecentFilesListenerActionInvokedEventArgs2()

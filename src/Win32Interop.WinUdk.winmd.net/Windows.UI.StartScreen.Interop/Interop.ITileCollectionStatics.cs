@@ -99,7 +99,30 @@ namespace ABI.WindowsUdk.UI.StartScreen
         }
 
         public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        unsafe static ITileCollectionStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.StartScreen.ITileCollectionStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateAsync_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_CreateAsync_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_CreateForUserAsync_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_CreateForUserAsync_3;
+        }
     }
 }
 #pragma warning restore CS0169
 #pragma warning restore CS1734
+
+namespace WindowsUdk.UI.StartScreen
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("06CDF305-9629-5E6A-9712-976714F40083")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.StartScreen.ITileCollectionStatics))]
+    internal interface ITileCollectionStatics
+    {
+        global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.UI.StartScreen.TileCollection> CreateAsync();
+        global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.UI.StartScreen.TileCollection> CreateAsync(global::WindowsUdk.UI.StartScreen.TileCollectionCreateOptions options);
+        global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.UI.StartScreen.TileCollection> CreateForUserAsync(global::Windows.System.User user);
+        global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.UI.StartScreen.TileCollection> CreateForUserAsync(global::Windows.System.User user, global::WindowsUdk.UI.StartScreen.TileCollectionCreateOptions options);
+    }
+}

@@ -38,6 +38,12 @@ namespace ABI.WindowsUdk.UI.StartScreen
         }
 
         public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        unsafe static ITileId2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.StartScreen.ITileId2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_ToJsonAsync_0;
+        }
     }
     /// <summary>
     /// Used to project the private Vftbl implements by <see cref="global::WindowsUdk.UI.StartScreen.ITileId2"/> for external RCWs.
@@ -46,6 +52,23 @@ namespace ABI.WindowsUdk.UI.StartScreen
     public static class ITileId2Methods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.StartScreen.ITileId2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("1D19CAFD-7DD3-56AB-BBA3-39CE005FE707");
+        public static unsafe global::Windows.Foundation.IAsyncOperation<string> ToJsonAsync(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<string>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 }
 #pragma warning restore CS0169

@@ -119,6 +119,16 @@ namespace ABI.WindowsUdk.UI.StartScreen
         }
 
         public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        unsafe static ITileIdStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.StartScreen.ITileIdStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 5);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_FromAppResolverId_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_FromAppUserModelId_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_FromAppUserModelId_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_FromString_3;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_FromDefaultLayoutLinkPathAsync_4;
+        }
     }
     /// <summary>
     /// Used to project the private Vftbl implements by <see cref="global::WindowsUdk.UI.StartScreen.ITileIdStatics"/> for external RCWs.
@@ -127,6 +137,101 @@ namespace ABI.WindowsUdk.UI.StartScreen
     public static class ITileIdStaticsMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.StartScreen.ITileIdStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.UI.StartScreen.TileId FromAppResolverId(global::WinRT.IObjectReference _obj, string appResolverId)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __appResolverId = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __appResolverId = global::WinRT.MarshalString.FromManaged(appResolverId);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __appResolverId, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.StartScreen.TileId.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__appResolverId);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.UI.StartScreen.TileId FromAppUserModelId(global::WinRT.IObjectReference _obj, string appUserModelId)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __appUserModelId = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __appUserModelId = global::WinRT.MarshalString.FromManaged(appUserModelId);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, __appUserModelId, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.StartScreen.TileId.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__appUserModelId);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.UI.StartScreen.TileId FromAppUserModelId(global::WinRT.IObjectReference _obj, string appUserModelId, string secondaryTileId)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __appUserModelId = default;
+            global::System.IntPtr __secondaryTileId = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __appUserModelId = global::WinRT.MarshalString.FromManaged(appUserModelId);
+                __secondaryTileId = global::WinRT.MarshalString.FromManaged(secondaryTileId);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, __appUserModelId, __secondaryTileId, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.StartScreen.TileId.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__appUserModelId);
+                global::WinRT.MarshalString.DisposeAbi(__secondaryTileId);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.UI.StartScreen.TileId> FromDefaultLayoutLinkPathAsync(global::WinRT.IObjectReference _obj, string linkPath)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __linkPath = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __linkPath = global::WinRT.MarshalString.FromManaged(linkPath);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[10](ThisPtr, __linkPath, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.UI.StartScreen.TileId>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__linkPath);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.UI.StartScreen.TileId FromString(global::WinRT.IObjectReference _obj, string serializedId)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __serializedId = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __serializedId = global::WinRT.MarshalString.FromManaged(serializedId);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[9](ThisPtr, __serializedId, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.StartScreen.TileId.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__serializedId);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("A04AFCD6-91EC-52D7-AB03-75F8CC65A086");
     }
 }
 #pragma warning restore CS0169
@@ -136,3 +241,18 @@ namespace ABI.WindowsUdk.UI.StartScreen
 #pragma warning restore 0649
 
 #pragma warning restore CS1734
+
+namespace WindowsUdk.UI.StartScreen
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("A04AFCD6-91EC-52D7-AB03-75F8CC65A086")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.StartScreen.ITileIdStatics))]
+    internal interface ITileIdStatics
+    {
+        global::WindowsUdk.UI.StartScreen.TileId FromAppResolverId(string appResolverId);
+        global::WindowsUdk.UI.StartScreen.TileId FromAppUserModelId(string appUserModelId);
+        global::WindowsUdk.UI.StartScreen.TileId FromAppUserModelId(string appUserModelId, string secondaryTileId);
+        global::WindowsUdk.UI.StartScreen.TileId FromString(string serializedId);
+        global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.UI.StartScreen.TileId> FromDefaultLayoutLinkPathAsync(string linkPath);
+    }
+}

@@ -16,6 +16,7 @@ namespace ABI.WindowsUdk.UI.StartScreen
 {
     public static partial class ITileMigrationEventSourceMethods
     {
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.StartScreen.TileMigrationEventSource, global::WindowsUdk.UI.StartScreen.TileMigratedEventArgs>>> _TileMigrated_;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.StartScreen.TileMigrationEventSource, global::WindowsUdk.UI.StartScreen.TileMigratedEventArgs>>> MakeTileMigratedTable() =>
             global::System.Threading.Interlocked.CompareExchange(ref _TileMigrated_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.StartScreen.TileMigrationEventSource, global::WindowsUdk.UI.StartScreen.TileMigratedEventArgs>>>(), null) ?? _TileMigrated_;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.StartScreen.TileMigrationEventSource, global::WindowsUdk.UI.StartScreen.TileMigratedEventArgs>>> _TileMigrated => _TileMigrated_ ?? MakeTileMigratedTable();
@@ -27,6 +28,8 @@ namespace ABI.WindowsUdk.UI.StartScreen
                 , 0); }
             });
         public static global::System.IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.StartScreen.ITileMigrationEventSource.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("E047FD4D-1207-534C-A380-1EB55EC0EF45");
     }
 }
 #pragma warning restore CS0169

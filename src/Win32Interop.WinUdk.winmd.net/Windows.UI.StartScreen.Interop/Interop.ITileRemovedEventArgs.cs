@@ -37,6 +37,12 @@ namespace ABI.WindowsUdk.UI.StartScreen
         }
 
         public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        unsafe static ITileRemovedEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.StartScreen.ITileRemovedEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Tile_0;
+        }
     }
     /// <summary>
     /// Used to project the private Vftbl implements by <see cref="global::WindowsUdk.UI.StartScreen.ITileRemovedEventArgs"/> for external RCWs.
@@ -45,6 +51,23 @@ namespace ABI.WindowsUdk.UI.StartScreen
     public static class ITileRemovedEventArgsMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.StartScreen.ITileRemovedEventArgs.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("D79CC175-294B-570C-B51E-8611F76B721F");
+        public static unsafe global::WindowsUdk.UI.StartScreen.Tile get_Tile(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.StartScreen.Tile.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 }
 #pragma warning restore CS0169
@@ -54,3 +77,14 @@ namespace ABI.WindowsUdk.UI.StartScreen
 #pragma warning restore 0649
 
 #pragma warning restore CS1734
+
+namespace WindowsUdk.UI.StartScreen
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("D79CC175-294B-570C-B51E-8611F76B721F")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.StartScreen.ITileRemovedEventArgs))]
+    public interface ITileRemovedEventArgs
+    {
+        global::WindowsUdk.UI.StartScreen.Tile Tile { get; }
+    }
+}

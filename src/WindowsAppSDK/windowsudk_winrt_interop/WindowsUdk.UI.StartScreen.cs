@@ -12,6 +12,14 @@ namespace ABI.WindowsUdk.UI.StartScreen
     internal interface IWin32ShortcutProperties : global::WindowsUdk.UI.StartScreen.IWin32ShortcutProperties
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IWin32ShortcutProperties()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.StartScreen.IWin32ShortcutProperties), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_TargetPath_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_SuiteName_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_SuiteSortName_2;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_SuiteName_1(IntPtr thisPtr, IntPtr* value)
@@ -70,12 +78,35 @@ namespace ABI.WindowsUdk.UI.StartScreen
     public static class IWin32ShortcutProperties2Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.StartScreen.IWin32ShortcutProperties2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("D7A50AA5-B15F-5F97-AD88-E9334DD82209");
+        public static unsafe string get_ShortcutArguments(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
     }
 
     [Guid("D7A50AA5-B15F-5F97-AD88-E9334DD82209")]
     internal interface IWin32ShortcutProperties2 : global::WindowsUdk.UI.StartScreen.IWin32ShortcutProperties2
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IWin32ShortcutProperties2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.StartScreen.IWin32ShortcutProperties2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_ShortcutArguments_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_ShortcutArguments_0(IntPtr thisPtr, IntPtr* value)
@@ -98,12 +129,35 @@ namespace ABI.WindowsUdk.UI.StartScreen
     public static class IWin32TileIdInfoMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.StartScreen.IWin32TileIdInfo.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("299AE99D-152A-5776-91C6-5D71AECE8A20");
+        public static unsafe string get_AppResolverAppId(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
     }
 
     [Guid("299AE99D-152A-5776-91C6-5D71AECE8A20")]
     internal interface IWin32TileIdInfo : global::WindowsUdk.UI.StartScreen.IWin32TileIdInfo
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IWin32TileIdInfo()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.StartScreen.IWin32TileIdInfo), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_AppResolverAppId_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_AppResolverAppId_0(IntPtr thisPtr, IntPtr* value)
@@ -126,12 +180,35 @@ namespace ABI.WindowsUdk.UI.StartScreen
     public static class IWin32TileIdInfo2Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.StartScreen.IWin32TileIdInfo2.AbiToProjectionVftablePtr;
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<string> GetLinkPathAsync(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<string>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("22443DC1-0273-5CAA-9742-2749B2E1014D");
     }
 
     [Guid("22443DC1-0273-5CAA-9742-2749B2E1014D")]
     internal interface IWin32TileIdInfo2 : global::WindowsUdk.UI.StartScreen.IWin32TileIdInfo2
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IWin32TileIdInfo2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.StartScreen.IWin32TileIdInfo2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetLinkPathAsync_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetLinkPathAsync_0(IntPtr thisPtr, IntPtr* operation)

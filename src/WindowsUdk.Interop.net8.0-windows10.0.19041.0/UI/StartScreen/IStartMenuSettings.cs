@@ -7,6 +7,17 @@ namespace WindowsUdk.UI.StartScreen.Implementation
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(StartControllerContract), 65536u)]
     public sealed partial class StartMenuSettings : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IStartMenuSettings2;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IStartMenuSettings3;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IStartMenuSettings4;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IStartMenuSettings5;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IStartMenuSettings6;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IStartMenuSettings7;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IStartMenuSettings8;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IStartMenuSettingsStatics;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_StartScreen_Implementation_IStartMenuSettings => _inner;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IStartMenuSettings2()

@@ -23,10 +23,16 @@ namespace ABI.WindowsUdk.UI.StartScreen.Implementation
     public static class IDockedStartControllerMethods
     {
         public static nint AbiToProjectionVftablePtr { get => global::ABI.WindowsUdk.UI.StartScreen.Implementation.IDockedStartController.AbiToProjectionVftablePtr; }
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("AE7CB74C-1430-53D8-9DC4-DF6B3A93C556");
     }
 
     public static partial class IDockedStartController2Methods
     {
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.StartScreen.Implementation.DockedStartController, object>>> _DismissAnimationCompleted_;
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.StartScreen.Implementation.DockedStartController, object>>> _Dismissed_;
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.StartScreen.Implementation.DockedStartController, global::WindowsUdk.UI.StartScreen.Implementation.ReactivatingForDragEventArgs>>> _ReactivatingForDrag_;
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.StartScreen.Implementation.DockedStartController, global::WindowsUdk.UI.StartScreen.Implementation.ReceivingKeyboardFocusEventArgs>>> _ReceivingKeyboardFocus_;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.StartScreen.Implementation.DockedStartController, object>>> MakeDismissAnimationCompletedTable()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _DismissAnimationCompleted_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.StartScreen.Implementation.DockedStartController, object>>>(), null);
@@ -108,5 +114,41 @@ namespace ABI.WindowsUdk.UI.StartScreen.Implementation
             });
         }
         public static nint AbiToProjectionVftablePtr { get => global::ABI.WindowsUdk.UI.StartScreen.Implementation.IDockedStartController2.AbiToProjectionVftablePtr; }
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("2783A3B2-0370-59C3-932A-2E276E10D1C8");
+        public static unsafe void ReportDismissAnimationCompleted(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[14](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void ReportDismissed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[17](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void ReportReactivatingForDrag(global::WinRT.IObjectReference _obj, UInt64 offset, UInt64 sourceId, UInt64 providerId)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, UInt64, UInt64, UInt64, int>**)ThisPtr)[11](ThisPtr, offset, sourceId, providerId));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void ReportReceivingKeyboardFocus(global::WinRT.IObjectReference _obj, StartFocusNavigateDirection direction)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, StartFocusNavigateDirection, int>**)ThisPtr)[8](ThisPtr, direction));
+            global::System.GC.KeepAlive(_obj);
+        }
+    }
+}
+
+namespace WindowsUdk.UI.StartScreen.Implementation
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("AE7CB74C-1430-53D8-9DC4-DF6B3A93C556")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.StartScreen.Implementation.IDockedStartController))]
+    public interface IDockedStartController
+    {
     }
 }

@@ -15,6 +15,9 @@ namespace WindowsUdk.UI.StartScreen
     public sealed partial class JumpListItem :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_StartScreen_IJumpListItem => _inner;
 
@@ -66,11 +69,11 @@ namespace WindowsUdk.UI.StartScreen
 
         public global::Windows.Foundation.IAsyncOperation<bool> ResolveAsync() => global::ABI.WindowsUdk.UI.StartScreen.IJumpListItemMethods.ResolveAsync(_objRef_global__WindowsUdk_UI_StartScreen_IJumpListItem);
 
-        public global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.UI.StartScreen.MenuItem> GetMenuItemAsync(string menuItemId, global::WindowsUdk.UI.StartScreen.MenuItemGetOptions options) => global::ABI.WindowsUdk.UI.StartScreen.IJumpListItemMethods.GetMenuItemAsync(_objRef_global__WindowsUdk_UI_StartScreen_IJumpListItem, menuItemId, options);
+        public global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.UI.MenuItem> GetMenuItemAsync(string menuItemId, global::WindowsUdk.UI.MenuItemGetOptions options) => global::ABI.WindowsUdk.UI.StartScreen.IJumpListItemMethods.GetMenuItemAsync(_objRef_global__WindowsUdk_UI_StartScreen_IJumpListItem, menuItemId, options);
 
-        public global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.StartScreen.MenuItem>> GetMenuItemsAsync() => global::ABI.WindowsUdk.UI.StartScreen.IJumpListItemMethods.GetMenuItemsAsync(_objRef_global__WindowsUdk_UI_StartScreen_IJumpListItem);
+        public global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.MenuItem>> GetMenuItemsAsync() => global::ABI.WindowsUdk.UI.StartScreen.IJumpListItemMethods.GetMenuItemsAsync(_objRef_global__WindowsUdk_UI_StartScreen_IJumpListItem);
 
-        public global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.StartScreen.MenuItem>> GetMenuItemsAsync(global::WindowsUdk.UI.StartScreen.MenuItemGetOptions options) => global::ABI.WindowsUdk.UI.StartScreen.IJumpListItemMethods.GetMenuItemsAsync(_objRef_global__WindowsUdk_UI_StartScreen_IJumpListItem, options);
+        public global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.MenuItem>> GetMenuItemsAsync(global::WindowsUdk.UI.MenuItemGetOptions options) => global::ABI.WindowsUdk.UI.StartScreen.IJumpListItemMethods.GetMenuItemsAsync(_objRef_global__WindowsUdk_UI_StartScreen_IJumpListItem, options);
 
         public string Arguments => global::ABI.WindowsUdk.UI.StartScreen.IJumpListItemMethods.get_Arguments(_objRef_global__WindowsUdk_UI_StartScreen_IJumpListItem);
 

@@ -16,5 +16,9 @@ namespace WindowsUdk.UI.StartScreen.Implementation
         void ReportReactivatingForDrag(ulong offset, ulong sourceId, ulong providerId);
         void ReportDismissAnimationCompleted();
         void ReportDismissed();
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.StartScreen.Implementation.DockedStartController, object> DismissAnimationCompleted;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.StartScreen.Implementation.DockedStartController, object> Dismissed;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.StartScreen.Implementation.DockedStartController, global::WindowsUdk.UI.StartScreen.Implementation.ReactivatingForDragEventArgs> ReactivatingForDrag;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.StartScreen.Implementation.DockedStartController, global::WindowsUdk.UI.StartScreen.Implementation.ReceivingKeyboardFocusEventArgs> ReceivingKeyboardFocus;
     }
 }

@@ -14,6 +14,7 @@ namespace WindowsUdk.UI.StartScreen.Implementation
     {
         void ShowAllApps();
         void HideAllApps();
+        global::Windows.Foundation.IAsyncOperation<global::Windows.UI.Xaml.Controls.MenuFlyoutItemBase> TryGetJumplistControlAsync(global::WindowsUdk.UI.StartScreen.TileId tileId, uint invocationSurface);
         void TryReportEndSessionToJumplistControl(global::Windows.UI.Xaml.Controls.MenuFlyoutItemBase control);
     }
 }

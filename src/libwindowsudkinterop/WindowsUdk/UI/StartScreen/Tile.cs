@@ -9,6 +9,13 @@ namespace WindowsUdk.UI.StartScreen
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.StartScreen.TilesContract), 65536u)]
     public sealed partial class Tile : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_StartScreen_ITile2;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_StartScreen_ITile3;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_StartScreen_ITile4;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_StartScreen_ITile5;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Gets the pointer to this instance.
         /// </summary>
@@ -111,9 +118,9 @@ namespace WindowsUdk.UI.StartScreen
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         public global::Windows.Foundation.IAsyncAction LaunchAsync() => global::ABI.WindowsUdk.UI.StartScreen.ITileMethods.LaunchAsync(_objRef_global__WindowsUdk_UI_StartScreen_ITile);
         public global::Windows.Foundation.IAsyncAction LaunchAsync(global::Windows.System.LauncherOptions options) => global::ABI.WindowsUdk.UI.StartScreen.ITileMethods.LaunchAsync(_objRef_global__WindowsUdk_UI_StartScreen_ITile, options);
-        public global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.UI.StartScreen.MenuItem> GetMenuItemAsync(string menuItemId, global::WindowsUdk.UI.StartScreen.MenuItemGetOptions options) => global::ABI.WindowsUdk.UI.StartScreen.ITileMethods.GetMenuItemAsync(_objRef_global__WindowsUdk_UI_StartScreen_ITile, menuItemId, options);
-        public global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.StartScreen.MenuItem>> GetMenuItemsAsync() => global::ABI.WindowsUdk.UI.StartScreen.ITileMethods.GetMenuItemsAsync(_objRef_global__WindowsUdk_UI_StartScreen_ITile);
-        public global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.StartScreen.MenuItem>> GetMenuItemsAsync(global::WindowsUdk.UI.StartScreen.MenuItemGetOptions options) => global::ABI.WindowsUdk.UI.StartScreen.ITileMethods.GetMenuItemsAsync(_objRef_global__WindowsUdk_UI_StartScreen_ITile, options);
+        public global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.UI.MenuItem> GetMenuItemAsync(string menuItemId, global::WindowsUdk.UI.MenuItemGetOptions options) => global::ABI.WindowsUdk.UI.StartScreen.ITileMethods.GetMenuItemAsync(_objRef_global__WindowsUdk_UI_StartScreen_ITile, menuItemId, options);
+        public global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.MenuItem>> GetMenuItemsAsync() => global::ABI.WindowsUdk.UI.StartScreen.ITileMethods.GetMenuItemsAsync(_objRef_global__WindowsUdk_UI_StartScreen_ITile);
+        public global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.MenuItem>> GetMenuItemsAsync(global::WindowsUdk.UI.MenuItemGetOptions options) => global::ABI.WindowsUdk.UI.StartScreen.ITileMethods.GetMenuItemsAsync(_objRef_global__WindowsUdk_UI_StartScreen_ITile, options);
         public global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.UI.StartScreen.LogoCandidateWithStream> GetLogoAsync(global::WindowsUdk.UI.StartScreen.LogoLoadOptions options) => global::ABI.WindowsUdk.UI.StartScreen.ITileMethods.GetLogoAsync(_objRef_global__WindowsUdk_UI_StartScreen_ITile, options);
         public global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.UI.StartScreen.LogoCandidateWithSoftwareBitmap> GetLogoWithSoftwareBitmapAsync(global::WindowsUdk.UI.StartScreen.LogoLoadOptions options) => global::ABI.WindowsUdk.UI.StartScreen.ITileMethods.GetLogoWithSoftwareBitmapAsync(_objRef_global__WindowsUdk_UI_StartScreen_ITile, options);
         public event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.StartScreen.Tile, global::WindowsUdk.UI.StartScreen.TileChangedEventArgs> Changed { add => global::ABI.WindowsUdk.UI.StartScreen.ITileMethods.Get_Changed2(_objRef_global__WindowsUdk_UI_StartScreen_ITile, this).Subscribe(value); remove => global::ABI.WindowsUdk.UI.StartScreen.ITileMethods.Get_Changed2(_objRef_global__WindowsUdk_UI_StartScreen_ITile, this).Unsubscribe(value); }

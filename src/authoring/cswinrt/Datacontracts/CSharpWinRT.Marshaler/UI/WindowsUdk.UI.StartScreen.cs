@@ -35,7 +35,7 @@ namespace ABI.WindowsUdk.UI.StartScreen
         public static void DisposeMarshalerArray(MarshalInterfaceHelper<global::WindowsUdk.UI.StartScreen.Badge>.MarshalerArray array) => MarshalInterfaceHelper<global::WindowsUdk.UI.StartScreen.Badge>.DisposeMarshalerArray(array);
 
         public static void DisposeAbi(IntPtr abi) => MarshalInspectable<global::WindowsUdk.UI.StartScreen.Badge>.DisposeAbi(abi);
-        public static void DisposeAbiArray(object box) => MarshalInspectable<global::WindowsUdk.UI.StartScreen.Badge>.DisposeAbiArray(box);
+        public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
     }
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -52,6 +52,14 @@ namespace ABI.WindowsUdk.UI.StartScreen
     internal interface IAppLifecycleProperties : global::WindowsUdk.UI.StartScreen.IAppLifecycleProperties
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IAppLifecycleProperties()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.StartScreen.IAppLifecycleProperties), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.UI.StartScreen.LifecycleState*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_State_0;
+            ((delegate* unmanaged[Stdcall]<nint, double*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_InstallProgress_1;
+            ((delegate* unmanaged[Stdcall]<nint, IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_InstalledDate_2;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_State_0(IntPtr thisPtr, global::WindowsUdk.UI.StartScreen.LifecycleState* value)
@@ -139,7 +147,7 @@ namespace ABI.WindowsUdk.UI.StartScreen
         public static void DisposeMarshalerArray(MarshalInterfaceHelper<global::WindowsUdk.UI.StartScreen.AppLifecycleProperties>.MarshalerArray array) => MarshalInterfaceHelper<global::WindowsUdk.UI.StartScreen.AppLifecycleProperties>.DisposeMarshalerArray(array);
 
         public static void DisposeAbi(IntPtr abi) => MarshalInspectable<global::WindowsUdk.UI.StartScreen.AppLifecycleProperties>.DisposeAbi(abi);
-        public static void DisposeAbiArray(object box) => MarshalInspectable<global::WindowsUdk.UI.StartScreen.AppLifecycleProperties>.DisposeAbiArray(box);
+        public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
     }
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -173,7 +181,7 @@ namespace ABI.WindowsUdk.UI.StartScreen
         public static void DisposeMarshalerArray(MarshalInterfaceHelper<global::WindowsUdk.UI.StartScreen.AppUsageProperties>.MarshalerArray array) => MarshalInterfaceHelper<global::WindowsUdk.UI.StartScreen.AppUsageProperties>.DisposeMarshalerArray(array);
 
         public static void DisposeAbi(IntPtr abi) => MarshalInspectable<global::WindowsUdk.UI.StartScreen.AppUsageProperties>.DisposeAbi(abi);
-        public static void DisposeAbiArray(object box) => MarshalInspectable<global::WindowsUdk.UI.StartScreen.AppUsageProperties>.DisposeAbiArray(box);
+        public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
     }
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -188,6 +196,39 @@ namespace ABI.WindowsUdk.UI.StartScreen
     public static class IAppLifecyclePropertiesMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => IAppLifecycleProperties.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("83EA4B49-D669-5399-9B7B-B546CA0785E5");
+        public static unsafe double get_InstallProgress(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            double __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, double*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe global::System.Nullable<global::System.DateTimeOffset> get_InstalledDate(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Nullable<global::System.DateTimeOffset>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.UI.StartScreen.LifecycleState get_State(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.UI.StartScreen.LifecycleState __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.StartScreen.LifecycleState*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 
     /// <summary>
@@ -196,5 +237,23 @@ namespace ABI.WindowsUdk.UI.StartScreen
     public static class IAppLifecycleProperties2Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => IAppLifecycleProperties2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("CA6C36D2-49E2-5B76-9E60-FD3919F1C725");
+        public static unsafe bool get_IsBlockedFromStartMenuPinRestore(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+        public static unsafe bool get_IsBlockedFromTaskbarPinRestore(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
 }

@@ -4,7 +4,7 @@
 
 namespace WindowsUdk.UI.StartScreen.Implementation
 {
-    using System;
+    using global::System;
     using global::System.Collections.Concurrent;
     using global::System.Runtime.InteropServices;
     using global::System.Threading;
@@ -20,6 +20,9 @@ namespace WindowsUdk.UI.StartScreen.Implementation
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(StartControllerContract), 720896)]
     public sealed partial class ReactivatingForDragEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_StartScreen_Implementation_IReactivatingForDragEventArgs => _inner;
         public static ReactivatingForDragEventArgs FromAbi(nint thisPtr) => thisPtr == default ? null : (ReactivatingForDragEventArgs)global::WinRT.MarshalInspectable<ReactivatingForDragEventArgs>.FromAbi(thisPtr);

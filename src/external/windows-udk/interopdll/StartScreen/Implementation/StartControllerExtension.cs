@@ -4,7 +4,7 @@
 
 namespace WindowsUdk.UI.StartScreen.Implementation
 {
-    using System;
+    using global::System;
     using global::System.Collections.Concurrent;
     using global::System.Collections.Generic;
     using global::System.Runtime.InteropServices;
@@ -21,6 +21,13 @@ namespace WindowsUdk.UI.StartScreen.Implementation
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(StartControllerContract), 65536)]
     public partial class StartControllerExtension : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IStartControllerExtension;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IStartControllerExtensionFactory;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IStartControllerExtensionStatics;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IStartControllerExtensionStatics2;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_StartScreen_Implementation_IStartControllerExtension()
         {
@@ -48,7 +55,7 @@ namespace WindowsUdk.UI.StartScreen.Implementation
             }
         }
 
-        public static global::WindowsUdk.UI.StartScreen.Implementation.StartControllerExtension GetDefault(global::WindowsUdk.UI.StartScreen.DockedStartController dockedStartController, object tileManager)
+        public static global::WindowsUdk.UI.StartScreen.Implementation.StartControllerExtension GetDefault(global::WindowsUdk.UI.StartScreen.Implementation.DockedStartController dockedStartController, object tileManager)
         {
             return ABI.WindowsUdk.UI.StartScreen.Implementation.IStartControllerExtensionStaticsMethods.GetDefault(_objRef_global__WindowsUdk_UI_StartScreen_Implementation_IStartControllerExtensionStatics, dockedStartController, tileManager);
         }
@@ -67,7 +74,7 @@ namespace WindowsUdk.UI.StartScreen.Implementation
             }
         }
 
-        public static global::WindowsUdk.UI.StartScreen.Implementation.StartControllerExtension GetDefault(global::WindowsUdk.UI.StartScreen.DockedStartController dockedStartController, object tileManager, global::System.Collections.Generic.IDictionary<string, object> passThroughUIElements)
+        public static global::WindowsUdk.UI.StartScreen.Implementation.StartControllerExtension GetDefault(global::WindowsUdk.UI.StartScreen.Implementation.DockedStartController dockedStartController, object tileManager, global::System.Collections.Generic.IDictionary<string, object> passThroughUIElements)
         {
             return ABI.WindowsUdk.UI.StartScreen.Implementation.IStartControllerExtensionStatics2Methods.GetDefault(_objRef_global__WindowsUdk_UI_StartScreen_Implementation_IStartControllerExtensionStatics2, dockedStartController, tileManager, passThroughUIElements);
         }

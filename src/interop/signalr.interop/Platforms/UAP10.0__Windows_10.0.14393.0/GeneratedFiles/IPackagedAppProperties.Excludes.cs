@@ -12,8 +12,8 @@ namespace ABI.WindowsUdk.UI.StartScreen
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct PackagedAppProperties
     {
-        public static IObjectReference CreateMarshaler(global::WindowsUdk.UI.StartScreen.PackagedAppProperties obj) => obj is null ? null : MarshalInspectable<global::WindowsUdk.UI.StartScreen.PackagedAppProperties>.CreateMarshaler<IUnknownVftbl>(obj, IPackagedAppPropertiesMethods.IID, trustedComposedTypeOnly: true);
-        public static ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.StartScreen.PackagedAppProperties obj) => MarshalInspectable<object>.CreateMarshaler2(obj, IPackagedAppPropertiesMethods.IID, trustedComposedTypeOnly: true);
+        public static IObjectReference CreateMarshaler(global::WindowsUdk.UI.StartScreen.PackagedAppProperties obj) => obj is null ? null : MarshalInspectable<global::WindowsUdk.UI.StartScreen.PackagedAppProperties>.CreateMarshaler<IUnknownVftbl>(obj, IPackagedAppPropertiesMethods.IID, true);
+        public static ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.StartScreen.PackagedAppProperties obj) => MarshalInspectable<object>.CreateMarshaler2(obj, IPackagedAppPropertiesMethods.IID, true);
 
         public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::WindowsUdk.UI.StartScreen.PackagedAppProperties FromAbi(IntPtr thisPtr) => global::WindowsUdk.UI.StartScreen.PackagedAppProperties.FromAbi(thisPtr);

@@ -12,8 +12,8 @@ namespace ABI.WindowsUdk.UI.StartScreen
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct PackagedTileIdInfo
     {
-        public static IObjectReference CreateMarshaler(global::WindowsUdk.UI.StartScreen.PackagedTileIdInfo obj) => obj is null ? null : MarshalInspectable<global::WindowsUdk.UI.StartScreen.PackagedTileIdInfo>.CreateMarshaler<IUnknownVftbl>(obj, IPackagedTileIdInfoMethods.IID, trustedComposedTypeOnly: true);
-        public static ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.StartScreen.PackagedTileIdInfo obj) => MarshalInspectable<object>.CreateMarshaler2(obj, IPackagedTileIdInfoMethods.IID, trustedComposedTypeOnly: true);
+        public static IObjectReference CreateMarshaler(global::WindowsUdk.UI.StartScreen.PackagedTileIdInfo obj) => obj is null ? null : MarshalInspectable<global::WindowsUdk.UI.StartScreen.PackagedTileIdInfo>.CreateMarshaler<IUnknownVftbl>(obj, IPackagedTileIdInfoMethods.IID, true);
+        public static ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.StartScreen.PackagedTileIdInfo obj) => MarshalInspectable<object>.CreateMarshaler2(obj, IPackagedTileIdInfoMethods.IID, true);
 
         public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::WindowsUdk.UI.StartScreen.PackagedTileIdInfo FromAbi(IntPtr thisPtr) => global::WindowsUdk.UI.StartScreen.PackagedTileIdInfo.FromAbi(thisPtr);

@@ -12,12 +12,20 @@ namespace ABI.WindowsUdk.UI.StartScreen.Implementation
     public static class IDockedStartControllerFactoryMethods
     {
         public static nint AbiToProjectionVftablePtr => IDockedStartControllerFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("9747D6FC-0F94-5722-85C0-B1C9A4DCEFE5");
     }
 
     [global::System.Runtime.InteropServices.GuidAttribute("9747D6FC-0F94-5722-85C0-B1C9A4DCEFE5")]
     internal interface IDockedStartControllerFactory : global::WindowsUdk.UI.StartScreen.Implementation.IDockedStartControllerFactory
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IDockedStartControllerFactory()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.StartScreen.Implementation.IDockedStartControllerFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_CreateInstance_0(IntPtr thisPtr, IntPtr baseInterface, IntPtr* innerInterface, IntPtr* value)
@@ -39,5 +47,16 @@ namespace ABI.WindowsUdk.UI.StartScreen.Implementation
             }
             return 0;
         }
+    }
+}
+
+namespace WindowsUdk.UI.StartScreen.Implementation
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("9747D6FC-0F94-5722-85C0-B1C9A4DCEFE5")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.StartScreen.Implementation.IDockedStartControllerFactory))]
+    internal interface IDockedStartControllerFactory
+    {
+        global::WindowsUdk.UI.StartScreen.Implementation.DockedStartController CreateInstance(object baseInterface, out object innerInterface);
     }
 }

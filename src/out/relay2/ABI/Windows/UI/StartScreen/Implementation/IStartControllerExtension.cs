@@ -13,12 +13,58 @@ namespace ABI.WindowsUdk.UI.StartScreen.Implementation
     public static class IStartControllerExtensionMethods
     {
         public static nint AbiToProjectionVftablePtr => IStartControllerExtension.AbiToProjectionVftablePtr;
+
+        public static unsafe global::Windows.Foundation.IAsyncAction EnsureContentLoadedAsync(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("92FBD3E8-79FC-5906-8718-3C8B6AC056DF");
+        public static unsafe void ScheduleAnimations(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.StartScreen.Implementation.AnimationScenario scenario)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.StartScreen.Implementation.AnimationScenario, int>**)ThisPtr)[6](ThisPtr, scenario));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe global::Windows.UI.Xaml.UIElement get_InnerFrame(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.UI.Xaml.UIElement.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.GuidAttribute("92FBD3E8-79FC-5906-8718-3C8B6AC056DF")]
     internal interface IStartControllerExtension : global::WindowsUdk.UI.StartScreen.Implementation.IStartControllerExtension
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IStartControllerExtension()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.StartScreen.Implementation.IStartControllerExtension), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.UI.StartScreen.Implementation.AnimationScenario, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_ScheduleAnimations_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_InnerFrame_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_EnsureContentLoadedAsync_2;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_ScheduleAnimations_0(IntPtr thisPtr, global::WindowsUdk.UI.StartScreen.Implementation.AnimationScenario scenario)

@@ -11,6 +11,9 @@ namespace WindowsUdk.UI.StartScreen
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(TilesContract), 65536u)]
     public sealed partial class PackagedTileIdInfo : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_StartScreen_IPackagedTileIdInfo => _inner;
         /// <summary>Creates a <see cref="PackagedTileIdInfo"/> from the specified <paramref name="thisPtr"/>.</summary>

@@ -11,6 +11,13 @@ namespace ABI.WindowsUdk.UI.StartScreen.Implementation
     internal interface IStartControllerExtensionStatics : global::WindowsUdk.UI.StartScreen.Implementation.IStartControllerExtensionStatics
     {
         static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IStartControllerExtensionStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.StartScreen.Implementation.IStartControllerExtensionStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetDefault_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, byte*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_TryHandleBackgroundActivationAsLayoutRequest_1;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_GetDefault_0(nint thisPtr, nint dockedStartController, nint tileManager, nint* result)
@@ -56,11 +63,43 @@ namespace ABI.WindowsUdk.UI.StartScreen.Implementation
     public static class IStartControllerExtensionStatics2Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => ABI.WindowsUdk.UI.StartScreen.Implementation.IStartControllerExtensionStatics2.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.UI.StartScreen.Implementation.StartControllerExtension GetDefault(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.StartScreen.Implementation.DockedStartController dockedStartController, global::System.Object tileManager, global::System.Collections.Generic.IDictionary<string, object> passThroughUIElements)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __dockedStartController = default;
+            global::System.IntPtr __tileManager = default;
+            global::System.IntPtr __passThroughUIElements = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __dockedStartController = global::ABI.WindowsUdk.UI.StartScreen.Implementation.DockedStartController.FromManaged(dockedStartController);
+                __tileManager = global::WinRT.MarshalInspectable<global::System.Object>.FromManaged(tileManager);
+                __passThroughUIElements = global::WinRT.MarshalInterface<global::System.Collections.Generic.IDictionary<string, object>>.FromManaged(passThroughUIElements);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __dockedStartController, __tileManager, __passThroughUIElements, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.StartScreen.Implementation.StartControllerExtension.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__dockedStartController);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__tileManager);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__passThroughUIElements);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("902F9611-9E99-572F-B706-D0B8E37F080E");
     }
     [global::System.Runtime.InteropServices.Guid("902F9611-9E99-572F-B706-D0B8E37F080E")]
     internal interface IStartControllerExtensionStatics2 : global::WindowsUdk.UI.StartScreen.Implementation.IStartControllerExtensionStatics2
     {
         static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IStartControllerExtensionStatics2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.StartScreen.Implementation.IStartControllerExtensionStatics2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetDefault_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_GetDefault_0(nint thisPtr, nint dockedStartController, nint tileManager, nint passThroughUIElements, nint* result)
@@ -81,5 +120,16 @@ namespace ABI.WindowsUdk.UI.StartScreen.Implementation
             }
             return 0;
         }
+    }
+}
+
+namespace WindowsUdk.UI.StartScreen.Implementation
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("902F9611-9E99-572F-B706-D0B8E37F080E")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.StartScreen.Implementation.IStartControllerExtensionStatics2))]
+    internal interface IStartControllerExtensionStatics2
+    {
+        global::WindowsUdk.UI.StartScreen.Implementation.StartControllerExtension GetDefault(global::WindowsUdk.UI.StartScreen.Implementation.DockedStartController dockedStartController, global::System.Object tileManager, global::System.Collections.Generic.IDictionary<string, object> passThroughUIElements);
     }
 }

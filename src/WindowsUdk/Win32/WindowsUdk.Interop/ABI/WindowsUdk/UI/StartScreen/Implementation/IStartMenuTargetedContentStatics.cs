@@ -15,6 +15,12 @@ namespace ABI.WindowsUdk.UI.StartScreen.Implementation
     internal interface IStartMenuTargetedContentStatics : global::WindowsUdk.UI.StartScreen.Implementation.IStartMenuTargetedContentStatics
     {
         static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IStartMenuTargetedContentStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.StartScreen.Implementation.IStartMenuTargetedContentStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetIrisDefaultPinsJsonStringAsync_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_GetIrisDefaultPinsJsonStringAsync_0(nint thisPtr, nint* operation)

@@ -13,6 +13,11 @@ namespace WinRT.GenericTypeInstantiations
 
         private static bool Initialized { get; } = Init();
 
+        private static unsafe bool Init()
+        {
+            return ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::WindowsUdk.UI.StartScreen.JumpList, IntPtr>.InitCcw(&Do_Abi_Invoke);
+        }
+
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_Invoke(IntPtr thisPtr, IntPtr asyncInfo, global::Windows.Foundation.AsyncStatus asyncStatus)
         {
