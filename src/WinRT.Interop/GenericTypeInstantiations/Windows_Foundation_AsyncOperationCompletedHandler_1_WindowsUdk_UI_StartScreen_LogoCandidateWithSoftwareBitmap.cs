@@ -34,5 +34,10 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            return global::ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::WindowsUdk.UI.StartScreen.LogoCandidateWithSoftwareBitmap, global::System.IntPtr>.InitCcw(&Do_Abi_Invoke);
+        }
     }
 }

@@ -14,5 +14,21 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static readonly bool Initialized = Init();
+
+        private static unsafe global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<global::WindowsUdk.UI.Networking.WiFiBand, uint>> First(global::WinRT.IObjectReference objRef)
+        {
+            var ThisPtr = objRef.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(objRef);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<global::WindowsUdk.UI.Networking.WiFiBand, uint>>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<global::WindowsUdk.UI.Networking.WiFiBand, uint>>>.DisposeAbi(__retval);
+            }
+        }
     }
 }
