@@ -19,7 +19,6 @@ namespace WinRT
         protected override ABI.WinRT.Interop.EventSourceState<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ShutdownManager, global::System.Object>> CreateEventSourceState() => new EventState(ObjectReference.ThisPtr, Index);
         static _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_ShutdownManager__object_()
         {
-            initialized = global::WinRT.GenericTypeInstantiations.Windows_Foundation_TypedEventHandler_2_WindowsUdk_System_ShutdownManager__object.EnsureInitialized();
         }
         private sealed class EventState : ABI.WinRT.Interop.EventSourceState<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ShutdownManager, global::System.Object>>
         {
