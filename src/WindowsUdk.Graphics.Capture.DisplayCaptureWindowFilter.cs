@@ -16,6 +16,10 @@ namespace WindowsUdk.Graphics.Capture
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(CaptureContract), 0x30000)]
     public sealed partial class DisplayCaptureWindowFilter : ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Graphics_Capture_IDisplayCaptureWindowFilterStatics;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner is null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Graphics_Capture_IDisplayCaptureWindowFilter => _inner;
         public static I As<I>() => ActivationFactory.Get("WindowsUdk.Graphics.Capture.DisplayCaptureWindowFilter").AsInterface<I>();

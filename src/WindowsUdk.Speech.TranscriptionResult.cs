@@ -3,7 +3,7 @@ namespace WindowsUdk.Speech
     [global::WinRT.WindowsRuntimeType("windowsudk", "struct(WindowsUdk.Speech.TranscriptionResult;string;struct(Windows.Foundation.TimeSpan;i8))")]
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Speech.TranscriptionResult))]
     [global::WinRT.WinRTExposedType(typeof(global::WinRT.StructTypeDetails<global::WindowsUdk.Speech.TranscriptionResult, global::ABI.WindowsUdk.Speech.TranscriptionResult>))]
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Media.SpeechSynthesis.SpeechSynthesizerContract), 327680u)]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Speech.SpeechSynthesizerContract), 327680u)]
     public struct TranscriptionResult : global::System.IEquatable<global::WindowsUdk.Speech.TranscriptionResult>
     {
         public string Text;

@@ -18,6 +18,51 @@ namespace WindowsUdk.AI.MachineLearning
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
         global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private static class _IWiseRankableItemFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, string name)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::System.IntPtr __name = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __name = global::WinRT.MarshalString.FromManaged(name);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __name, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__name);
+                }
+            }
+            public static unsafe global::System.IntPtr CreateInstance2(global::WinRT.IObjectReference _obj, string name, global::Windows.Foundation.Collections.ValueSet customSignals)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::System.IntPtr __name = default;
+                global::WinRT.ObjectReferenceValue __customSignals = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __name = global::WinRT.MarshalString.FromManaged(name);
+                    __customSignals = global::ABI.Windows.Foundation.Collections.ValueSet.CreateMarshaler2(customSignals);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, __name, global::WinRT.MarshalInspectable<object>.GetAbi(__customSignals), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__name);
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__customSignals);
+                }
+            }
+        }
+
+        private global::WinRT.IObjectReference _inner;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_AI_MachineLearning_IWiseRankableItemFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_AI_MachineLearning_IWiseRankableItem => _inner;
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_AI_MachineLearning_IWiseRankableItemFactory

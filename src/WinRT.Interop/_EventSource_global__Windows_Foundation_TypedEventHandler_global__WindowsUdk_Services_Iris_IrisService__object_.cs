@@ -5,6 +5,7 @@ namespace WinRT
     internal sealed partial class
         _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_Services_Iris_IrisService__object_ : global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Services.Iris.IrisService, object>>
     {
+        private static readonly bool initialized = global::WinRT.GenericTypeInstantiations.Windows_Foundation_TypedEventHandler_2_WindowsUdk_Services_Iris_IrisService__object.EnsureInitialized();
         internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_Services_Iris_IrisService__object_(
             WinRT.IObjectReference obj,
             delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int> addHandler,

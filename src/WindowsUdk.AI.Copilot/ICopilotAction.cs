@@ -20,10 +20,84 @@ namespace ABI.WindowsUdk.AI.Copilot
     using global::WindowsUdk.AI.Copilot;
     using global::WinRT;
 
+    public static class ICopilotActionMethods
+    {
+        public static unsafe global::WindowsUdk.AI.Copilot.DisplayRepresentation GetDisplayRepresentation(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[9](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return DisplayRepresentation.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("1D3466C2-48CE-556D-8D16-C3ACE10D3C48");
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.AI.Copilot.CopilotActionResult> InvokeAsync(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.AI.Copilot.CopilotActionResult>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::System.String get_DisplayName(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::System.String get_Id(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+    }
+
     [Guid("1D3466C2-48CE-556D-8D16-C3ACE10D3C48")]
     internal interface ICopilotAction : global::WindowsUdk.AI.Copilot.ICopilotAction
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ICopilotAction()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.AI.Copilot.ICopilotAction), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Id_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_DisplayName_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_InvokeAsync_2;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_GetDisplayRepresentation_3;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_DisplayName_1(nint thisPtr, nint* value)
@@ -102,6 +176,8 @@ namespace ABI.WindowsUdk.AI.Copilot
     public static class ICopilotActionFactoryMethods
     {
         public static nint AbiToProjectionVftablePtr => ICopilotActionFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("0EC9EA47-67C5-5279-87B7-9435DEFF3957");
     }
 
     [Guid("0EC9EA47-67C5-5279-87B7-9435DEFF3957")]
@@ -119,12 +195,35 @@ namespace ABI.WindowsUdk.AI.Copilot
     public static class ICopilotActionResultMethods
     {
         public static nint AbiToProjectionVftablePtr => ICopilotActionResult.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("DBE9BA68-B97A-5ED8-8E39-060038054586");
+        public static unsafe global::System.String get_UserFriendlyResponse(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
     }
 
     [Guid("DBE9BA68-B97A-5ED8-8E39-060038054586")]
     internal interface ICopilotActionResult : global::WindowsUdk.AI.Copilot.ICopilotActionResult
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ICopilotActionResult()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.AI.Copilot.ICopilotActionResult), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_UserFriendlyResponse_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_UserFriendlyResponse_0(nint thisPtr, nint* value)
@@ -148,6 +247,8 @@ namespace ABI.WindowsUdk.AI.Copilot
     public static class ICopilotActionResultFactoryMethods
     {
         public static nint AbiToProjectionVftablePtr => ICopilotActionResultFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("5CAAA9CB-AE5B-534D-B467-9737E35D223C");
     }
 
     [Guid("5CAAA9CB-AE5B-534D-B467-9737E35D223C")]
@@ -165,12 +266,40 @@ namespace ABI.WindowsUdk.AI.Copilot
     public static class ICopilotActionSourceMethods
     {
         public static nint AbiToProjectionVftablePtr => ICopilotActionSource.AbiToProjectionVftablePtr;
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.AI.Copilot.CopilotAction>> GetActionsAsync(global::WinRT.IObjectReference _obj, global::WindowsUdk.AI.Copilot.ICopilotEntity[] entities, uint maxCount)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.AI.Copilot.ICopilotEntity>.MarshalerArray __entities = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __entities = global::WinRT.MarshalInterface<global::WindowsUdk.AI.Copilot.ICopilotEntity>.CreateMarshalerArray(entities);
+                (int __entities_length, global::System.IntPtr __entities_data) = global::WinRT.MarshalInterface<global::WindowsUdk.AI.Copilot.ICopilotEntity>.GetAbiArray(__entities);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, uint, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __entities_length, __entities_data, maxCount, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.AI.Copilot.CopilotAction>>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::WindowsUdk.AI.Copilot.ICopilotEntity>.DisposeMarshalerArray(__entities);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("1BD45C22-1F55-5C1B-B0B9-CA14FE4753EE");
     }
 
     [Guid("1BD45C22-1F55-5C1B-B0B9-CA14FE4753EE")]
     internal interface ICopilotActionSource : global::WindowsUdk.AI.Copilot.ICopilotActionSource
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ICopilotActionSource()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.AI.Copilot.ICopilotActionSource), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, int, nint, uint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetActionsAsync_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetActionsAsync_0(nint thisPtr, int __entitiesSize, nint entities, uint maxCount, nint* operation)
@@ -195,6 +324,8 @@ namespace ABI.WindowsUdk.AI.Copilot
     public static class ICopilotActionSourceFactoryMethods
     {
         public static nint AbiToProjectionVftablePtr => ICopilotActionSourceFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("03E476EA-D588-50C6-8905-071402399E18");
     }
 
     [Guid("03E476EA-D588-50C6-8905-071402399E18")]
@@ -212,11 +343,31 @@ namespace ABI.WindowsUdk.AI.Copilot
     public static class ICopilotDateEntityMethods
     {
         public static nint AbiToProjectionVftablePtr => ICopilotDateEntity.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("C563129F-AB44-513B-A1F2-31650ACC27E0");
+
+        public static unsafe global::System.DateTimeOffset get_Date(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.System.DateTimeOffset __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.DateTimeOffset*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.System.DateTimeOffset.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.System.DateTimeOffset.DisposeAbi(__retval);
+            }
+        }
     }
 
     public static class ICopilotDateEntityFactoryMethods
     {
         public static nint AbiToProjectionVftablePtr => ICopilotDateEntityFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("349789AE-C55A-59B7-9DC9-0D95A8F0D88F");
     }
 
     [Guid("349789AE-C55A-59B7-9DC9-0D95A8F0D88F")]
@@ -234,6 +385,16 @@ namespace ABI.WindowsUdk.AI.Copilot
     public static class ICopilotEntityMethods
     {
         public static nint AbiToProjectionVftablePtr => ICopilotEntity.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("DE6B18EC-8661-5EAE-951C-32077B162EFA");
+        public static unsafe global::WindowsUdk.AI.Copilot.CopilotEntityKind get_Kind(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.AI.Copilot.CopilotEntityKind __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.AI.Copilot.CopilotEntityKind*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 
     [DynamicInterfaceCastableImplementation]
@@ -241,6 +402,12 @@ namespace ABI.WindowsUdk.AI.Copilot
     internal interface ICopilotEntity : global::WindowsUdk.AI.Copilot.ICopilotEntity
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ICopilotEntity()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.AI.Copilot.ICopilotEntity), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.AI.Copilot.CopilotEntityKind*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Kind_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Kind_0(nint thisPtr, global::WindowsUdk.AI.Copilot.CopilotEntityKind* value)
@@ -265,6 +432,8 @@ namespace ABI.WindowsUdk.AI.Copilot
     public static class ICopilotEntityFactoryExtensionMethods
     {
         public static nint AbiToProjectionVftablePtr => ICopilotEntityFactoryExtension.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("A7E0D57A-8050-5F1F-B6F7-36C2131EA7CE");
     }
 
     [Guid("A7E0D57A-8050-5F1F-B6F7-36C2131EA7CE")]
@@ -282,6 +451,8 @@ namespace ABI.WindowsUdk.AI.Copilot
     public static class ICopilotEntityFactoryExtensionFactoryMethods
     {
         public static nint AbiToProjectionVftablePtr => ICopilotEntityFactoryExtensionFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("068DB4A9-D744-5CC0-941F-930993DF3BEC");
     }
 
     [Guid("068DB4A9-D744-5CC0-941F-930993DF3BEC")]
@@ -299,12 +470,57 @@ namespace ABI.WindowsUdk.AI.Copilot
     public static class ICopilotEntityFactoryExtensionStaticsMethods
     {
         public static nint AbiToProjectionVftablePtr => ICopilotEntityFactoryExtensionStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.AI.Copilot.CopilotDateEntity GetDateEntity(global::WinRT.IObjectReference _obj, global::System.DateTimeOffset date)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.System.DateTimeOffset __date = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __date = global::ABI.System.DateTimeOffset.FromManaged(date);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.DateTimeOffset, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, __date, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return CopilotDateEntity.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.System.DateTimeOffset.DisposeAbi(__date);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.AI.Copilot.CopilotFileEntity GetFileEntity(global::WinRT.IObjectReference _obj, string path)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __path = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __path = global::WinRT.MarshalString.FromManaged(path);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __path, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return CopilotFileEntity.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__path);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("73C9C139-2432-5A84-ADC7-C3D4CB28D8B2");
     }
 
     [Guid("73C9C139-2432-5A84-ADC7-C3D4CB28D8B2")]
     internal interface ICopilotEntityFactoryExtensionStatics : global::WindowsUdk.AI.Copilot.ICopilotEntityFactoryExtensionStatics
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ICopilotEntityFactoryExtensionStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.AI.Copilot.ICopilotEntityFactoryExtensionStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetFileEntity_0;
+            ((delegate* unmanaged[Stdcall]<nint, global::ABI.System.DateTimeOffset, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetDateEntity_1;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetFileEntity_0(nint thisPtr, nint path, nint* result)
@@ -346,12 +562,35 @@ namespace ABI.WindowsUdk.AI.Copilot
     public static class ICopilotFileEntityMethods
     {
         public static nint AbiToProjectionVftablePtr => ICopilotFileEntity.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("14E8F3FF-26FE-5E1E-A7B3-1051BA5802D7");
+        public static unsafe global::System.String get_Path(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
     }
 
     [Guid("14E8F3FF-26FE-5E1E-A7B3-1051BA5802D7")]
     internal interface ICopilotFileEntity : global::WindowsUdk.AI.Copilot.ICopilotFileEntity
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ICopilotFileEntity()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.AI.Copilot.ICopilotFileEntity), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Path_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Path_0(nint thisPtr, nint* value)
@@ -375,6 +614,8 @@ namespace ABI.WindowsUdk.AI.Copilot
     public static class ICopilotFileEntityFactoryMethods
     {
         public static nint AbiToProjectionVftablePtr => ICopilotFileEntityFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("68F683E8-D103-5CF5-8EC9-3CB7AC4D4CEC");
     }
 
     [Guid("68F683E8-D103-5CF5-8EC9-3CB7AC4D4CEC")]
@@ -392,12 +633,67 @@ namespace ABI.WindowsUdk.AI.Copilot
     public static class IDisplayRepresentationMethods
     {
         public static nint AbiToProjectionVftablePtr => IDisplayRepresentation.AbiToProjectionVftablePtr;
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.SoftwareBitmap> GetIconBitmapAsync(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.Graphics.Imaging.SoftwareBitmap>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::System.String GetIconGlyph(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.Streams.IRandomAccessStream> GetIconStreamAsync(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.Streams.IRandomAccessStream>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("2DBAE48C-BF12-5292-9D0C-915701DC72A1");
     }
 
     [Guid("2DBAE48C-BF12-5292-9D0C-915701DC72A1")]
     internal interface IDisplayRepresentation : global::WindowsUdk.AI.Copilot.IDisplayRepresentation
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IDisplayRepresentation()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.AI.Copilot.IDisplayRepresentation), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetIconBitmapAsync_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetIconGlyph_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_GetIconStreamAsync_2;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetIconBitmapAsync_0(nint thisPtr, nint* operation)
@@ -459,6 +755,8 @@ namespace ABI.WindowsUdk.AI.Copilot
     public static class IDisplayRepresentationFactoryMethods
     {
         public static nint AbiToProjectionVftablePtr => IDisplayRepresentationFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("3923CAC0-7023-50BC-BD5E-0E84896B8B05");
     }
 
     [Guid("3923CAC0-7023-50BC-BD5E-0E84896B8B05")]
@@ -471,5 +769,108 @@ namespace ABI.WindowsUdk.AI.Copilot
             AbiToProjectionVftablePtr = ComWrappersSupport.AllocateVtableMemory(typeof(IDisplayRepresentationFactory), sizeof(global::WinRT.IInspectable.Vftbl));
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
         }
+    }
+}
+
+namespace WindowsUdk.AI.Copilot
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("3923CAC0-7023-50BC-BD5E-0E84896B8B05")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.AI.Copilot.IDisplayRepresentationFactory))]
+    internal interface IDisplayRepresentationFactory
+    {
+    }
+}
+
+namespace WindowsUdk.AI.Copilot
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("68F683E8-D103-5CF5-8EC9-3CB7AC4D4CEC")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.AI.Copilot.ICopilotFileEntityFactory))]
+    internal interface ICopilotFileEntityFactory
+    {
+    }
+}
+
+namespace WindowsUdk.AI.Copilot
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("73C9C139-2432-5A84-ADC7-C3D4CB28D8B2")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.AI.Copilot.ICopilotEntityFactoryExtensionStatics))]
+    internal interface ICopilotEntityFactoryExtensionStatics
+    {
+        global::WindowsUdk.AI.Copilot.CopilotFileEntity GetFileEntity(string path);
+        global::WindowsUdk.AI.Copilot.CopilotDateEntity GetDateEntity(global::System.DateTimeOffset date);
+    }
+}
+
+namespace WindowsUdk.AI.Copilot
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("068DB4A9-D744-5CC0-941F-930993DF3BEC")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.AI.Copilot.ICopilotEntityFactoryExtensionFactory))]
+    internal interface ICopilotEntityFactoryExtensionFactory
+    {
+    }
+}
+
+namespace WindowsUdk.AI.Copilot
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("A7E0D57A-8050-5F1F-B6F7-36C2131EA7CE")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.AI.Copilot.ICopilotEntityFactoryExtension))]
+    public interface ICopilotEntityFactoryExtension
+    {
+    }
+}
+
+namespace WindowsUdk.AI.Copilot
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("349789AE-C55A-59B7-9DC9-0D95A8F0D88F")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.AI.Copilot.ICopilotDateEntityFactory))]
+    internal interface ICopilotDateEntityFactory
+    {
+    }
+}
+
+namespace WindowsUdk.AI.Copilot
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("03E476EA-D588-50C6-8905-071402399E18")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.AI.Copilot.ICopilotActionSourceFactory))]
+    internal interface ICopilotActionSourceFactory
+    {
+    }
+}
+
+namespace WindowsUdk.AI.Copilot
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("5CAAA9CB-AE5B-534D-B467-9737E35D223C")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.AI.Copilot.ICopilotActionResultFactory))]
+    internal interface ICopilotActionResultFactory
+    {
+    }
+}
+
+namespace WindowsUdk.AI.Copilot
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("0EC9EA47-67C5-5279-87B7-9435DEFF3957")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.AI.Copilot.ICopilotActionFactory))]
+    internal interface ICopilotActionFactory
+    {
+    }
+}
+namespace WindowsUdk.AI.Copilot
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("1BD45C22-1F55-5C1B-B0B9-CA14FE4753EE")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.AI.Copilot.ICopilotActionSource))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.AI.Copilot.CopilotContract), 65536u)]
+    public interface ICopilotActionSource
+    {
+        global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.AI.Copilot.CopilotAction>> GetActionsAsync(global::WindowsUdk.AI.Copilot.ICopilotEntity[] entities, uint maxCount);
     }
 }

@@ -16,4 +16,6 @@ public interface ISharedWebViewEnvironmentManager
     void RequestLoad(WebViewLoadReason reason);
     object EnvironmentOptions { get; }
     string UserDataFolder { get; }
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Web.WebView2.SharedWebViewEnvironmentManager, global::WindowsUdk.Web.WebView2.SharedWebViewLoadEventArgs> LoadRequested;
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Web.WebView2.SharedWebViewEnvironmentManager, global::WindowsUdk.Web.WebView2.SharedWebViewUnloadEventArgs> UnloadRequested;
 }

@@ -13,6 +13,12 @@ namespace WindowsUdk.Web.WebView2;
 [ABI.WindowsUdk.Web.WebView2.SharedWebViewEnvironmentManagerRcwFactory]
 public sealed partial class SharedWebViewEnvironmentManager : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
 {
+    private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Web_WebView2_SharedWebViewEnvironmentManager;
+    private global::WinRT.IObjectReference _inner;
+    private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Web_WebView2_ISharedWebViewEnvironmentManagerStatics;
+    private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+    private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+    private global::WinRT.IObjectReference ___objRef_global__System_IDisposable;
     private static IObjectReference _objRef_global__WindowsUdk_Web_WebView2_SharedWebViewEnvironmentManager
     {
         get

@@ -1,38 +1,9 @@
 #pragma warning disable
 
-namespace ABI.WindowsUdk.AI.Copilot
-{
-    [global::System.Runtime.InteropServices.Guid("C563129F-AB44-513B-A1F2-31650ACC27E0")]
-    internal interface ICopilotDateEntity : global::WindowsUdk.AI.Copilot.ICopilotDateEntity
-    {
-        public static readonly nint AbiToProjectionVftablePtr;
-    }
-}
-namespace ABI.WindowsUdk.Graphics.Capture
-{
-    [global::System.Runtime.InteropServices.Guid("906E094F-F5BD-579E-8B61-B1629410D679")]
-    internal interface ICapturedWindowInfo : global::WindowsUdk.Graphics.Capture.ICapturedWindowInfo
-    {
-        public static readonly nint AbiToProjectionVftablePtr;
-    }
-}
 namespace ABI.WindowsUdk.Management.Deployment
 {
     [global::System.Runtime.InteropServices.Guid("903D2740-E173-5C9C-9488-18D1D901DDFD")]
     internal interface IPackageManagerStatics2 : global::WindowsUdk.Management.Deployment.IPackageManagerStatics2
-    {
-        public static readonly nint AbiToProjectionVftablePtr;
-    }
-}
-namespace ABI.WindowsUdk.Services.Experiences
-{
-    [global::System.Runtime.InteropServices.Guid("C856D31D-1EE1-57ED-9419-D8CB835ECAC6")]
-    internal interface IExperiencePackRevokedEventArgs : global::WindowsUdk.Services.Experiences.IExperiencePackRevokedEventArgs
-    {
-        public static readonly nint AbiToProjectionVftablePtr;
-    }
-    [global::System.Runtime.InteropServices.Guid("92767966-72A9-59BC-90E8-929F718B780D")]
-    internal interface INewExperiencePackAvailableEventArgs : global::WindowsUdk.Services.Experiences.INewExperiencePackAvailableEventArgs
     {
         public static readonly nint AbiToProjectionVftablePtr;
     }

@@ -19,8 +19,12 @@ public interface IExperiencePackManager
 [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Services.Experiences.ExperiencePackContract), 65536u)]
 public interface IExperiencePackProvider
 {
+    global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Services.Experiences.ExperiencePack> GetPackAsync(string experienceId);
+    global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.Services.Experiences.ExperiencePack>> GetPacksAsync();
+    global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.Services.Experiences.ExperiencePack>> GetPacksAsync(global::WindowsUdk.Services.Experiences.ExperiencePackGetOptions options);
     global::Windows.Foundation.IAsyncAction ReportPackFailedAsync(global::WindowsUdk.Services.Experiences.ExperiencePackIdentifier packId);
     global::Windows.Foundation.IAsyncAction ReportPackLoadedSuccessfullyAsync(global::WindowsUdk.Services.Experiences.ExperiencePackIdentifier packId);
+    event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Services.Experiences.ExperiencePackProvider, global::WindowsUdk.Services.Experiences.NewExperiencePackAvailableEventArgs> NewPackAvailable;
 }
 
 [global::WinRT.WindowsRuntimeType("windowsudk")]
@@ -40,6 +44,11 @@ public interface INewExperiencePackAvailableEventArgs
 {
     global::WindowsUdk.Services.Experiences.ExperiencePackIdentifier PackId { get; }
 }
+
+[global::WinRT.WindowsRuntimeType("windowsudk")]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Services.Experiences.IsPackEligibleHandler))]
+[global::WinRT.WinRTExposedType(typeof(global::ABI.WindowsUdk.Services.Experiences.IsPackEligibleHandlerWinRTTypeDetails))]
+public delegate bool IsPackEligibleHandler(global::WindowsUdk.Services.Experiences.ExperiencePack pack);
 }namespace WindowsUdk.Services.Iris
 {
 
@@ -71,6 +80,9 @@ public interface IDeviceTokenResult
 public interface IIdentityTokensResult
 {
     global::WindowsUdk.Services.Iris.AccountType PrimaryAccountType { get; }
+    global::WindowsUdk.Services.Iris.PrimaryAccountTokenResult AccountResult { get; }
+    global::WindowsUdk.Services.Iris.DeviceTokenResult DeviceResult { get; }
+    global::WindowsUdk.Services.Iris.SecondaryMsaTokenResult SecondaryMsaResult { get; }
 }
 
 [global::WinRT.WindowsRuntimeType("windowsudk")]
@@ -109,6 +121,8 @@ public interface IIrisCreativeError
 [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Services.Iris.IrisServiceContract), 65536u)]
 public interface IIrisCreativeResults
 {
+    global::WindowsUdk.Services.Iris.IrisCreative[] Creatives { get; set; }
+    global::WindowsUdk.Services.Iris.IrisCreativeError[] Errors { get; set; }
     bool IsSuccessStatusCode { get; set; }
     global::Windows.Web.Http.HttpStatusCode StatusCode { get; set; }
 }
@@ -221,6 +235,8 @@ public interface IOneSettingsManagerStatics
 {
     void RegisterTestPayload(string appId, string testPayloadFolder, string testPayloadFile);
     void UnregisterTestPayload(string appId);
+    global::WindowsUdk.Services.OneSettings.OneSettingsPayload GetCachedAppSettings(string appId);
+    global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Services.OneSettings.OneSettingsPayload> GetUpdatedAppSettingsAsync(string appId, string appVersion);
 }
 
 [global::WinRT.WindowsRuntimeType("windowsudk")]
@@ -248,6 +264,7 @@ public interface IOneSettingsPayload
     string GetNamedJson(string name);
     void AcknowledgePayloadReceived();
     void RejectPayload();
+    global::WindowsUdk.Services.OneSettings.OneSettingsPayload BackupPayload { get; }
 }
 
 [global::WinRT.WindowsRuntimeType("windowsudk")]

@@ -17,6 +17,27 @@ namespace ABI.WindowsUdk.Speech
     {
         
           public static readonly IntPtr AbiToProjectionVftablePtr;
+          unsafe static ISpeechSynthesizerExtension()
+          {
+              AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Speech.ISpeechSynthesizerExtension), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 16);
+              *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+              ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_SelectVoice_0;
+              ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_SpeakSsml_1;
+              ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_SpeakSsmlAsync_2;
+              ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_SpeakText_3;
+              ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_SpeakTextAsync_4;
+              ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_StopSpeakingAsync_5;
+              ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_add_SynthesisStarted_6;
+              ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_remove_SynthesisStarted_7;
+              ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_add_SynthesisCompleted_8;
+              ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_remove_SynthesisCompleted_9;
+              ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_add_WordBoundary_10;
+              ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_remove_WordBoundary_11;
+              ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_add_BookmarkReached_12;
+              ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_remove_BookmarkReached_13;
+              ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_add_Synthesizing_14;
+              ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_remove_Synthesizing_15;
+          }
      
 private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Speech.ISpeechSynthesizerExtension, global::WinRT.EventRegistrationTokenTable<global::WindowsUdk.Speech.OnBookmarkReachedHandler>> _BookmarkReached_tokenTables;
 private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Speech.ISpeechSynthesizerExtension, global::WinRT.EventRegistrationTokenTable<global::WindowsUdk.Speech.OnSynthesisCompletedHandler>> _SynthesisCompleted_tokenTables;
@@ -276,5 +297,100 @@ private static volatile global::System.Runtime.CompilerServices.ConditionalWeakT
                     return __exception__.HResult;
                 }
             }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_BookmarkReached_12(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Speech.ISpeechSynthesizerExtension>(thisPtr);
+                var __handler = global::ABI.WindowsUdk.Speech.OnBookmarkReachedHandler.FromAbi(handler);
+                *token = _BookmarkReached_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.BookmarkReached += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_SynthesisCompleted_8(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Speech.ISpeechSynthesizerExtension>(thisPtr);
+                var __handler = global::ABI.WindowsUdk.Speech.OnSynthesisCompletedHandler.FromAbi(handler);
+                *token = _SynthesisCompleted_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.SynthesisCompleted += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_SynthesisStarted_6(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Speech.ISpeechSynthesizerExtension>(thisPtr);
+                var __handler = global::ABI.WindowsUdk.Speech.OnSynthesisStartedHandler.FromAbi(handler);
+                *token = _SynthesisStarted_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.SynthesisStarted += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_Synthesizing_14(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Speech.ISpeechSynthesizerExtension>(thisPtr);
+                var __handler = global::ABI.WindowsUdk.Speech.OnSynthesizingHandler.FromAbi(handler);
+                *token = _Synthesizing_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.Synthesizing += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_WordBoundary_10(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Speech.ISpeechSynthesizerExtension>(thisPtr);
+                var __handler = global::ABI.WindowsUdk.Speech.OnWordBoundaryHandler.FromAbi(handler);
+                *token = _WordBoundary_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.WordBoundary += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
     }
 }

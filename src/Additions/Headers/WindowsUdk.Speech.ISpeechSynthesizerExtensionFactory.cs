@@ -21,6 +21,8 @@ namespace ABI.WindowsUdk.Speech
     public static class ISpeechSynthesizerExtensionFactoryMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => ISpeechSynthesizerExtensionFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("272B4EB5-672D-55C1-B600-A1686B9A944E");
     }
 
     [Guid("272B4EB5-672D-55C1-B600-A1686B9A944E")]
@@ -34,5 +36,15 @@ namespace ABI.WindowsUdk.Speech
             AbiToProjectionVftablePtr = ComWrappersSupport.AllocateVtableMemory(typeof(ISpeechSynthesizerExtensionFactory), sizeof(global::WinRT.IInspectable.Vftbl) + 0);
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
         }
+    }
+}
+
+namespace WindowsUdk.Speech
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("272B4EB5-672D-55C1-B600-A1686B9A944E")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Speech.ISpeechSynthesizerExtensionFactory))]
+    internal interface ISpeechSynthesizerExtensionFactory
+    {
     }
 }

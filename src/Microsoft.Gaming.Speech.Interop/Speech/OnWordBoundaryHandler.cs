@@ -21,6 +21,15 @@ namespace ABI.WindowsUdk.Speech
     [Guid("E60F3B2A-4F39-5BE0-BC5C-A65C6D20D4CF")]
     public static partial class OnWordBoundaryHandler
     {
+        public static global::System.Guid IID { get; } = new global::System.Guid("E60F3B2A-4F39-5BE0-BC5C-A65C6D20D4CF");
+
+        static unsafe OnWordBoundaryHandler()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(OnWordBoundaryHandler), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(global::System.IntPtr));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, long, int, int, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
+        }
+
         public static readonly nint AbiToProjectionVftablePtr;
 
         public static IObjectReference CreateMarshaler(global::WindowsUdk.Speech.OnWordBoundaryHandler managedDelegate) => managedDelegate is not null ? MarshalDelegate.CreateMarshaler(managedDelegate, IID) : null;

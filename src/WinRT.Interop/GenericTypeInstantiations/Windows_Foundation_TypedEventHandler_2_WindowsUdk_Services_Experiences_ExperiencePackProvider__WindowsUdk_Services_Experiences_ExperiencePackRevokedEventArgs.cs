@@ -18,5 +18,31 @@ namespace WinRT.GenericTypeInstantiations
             }
             return 0;
         }
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.Services.Experiences.ExperiencePackProvider, nint, global::WindowsUdk.Services.Experiences.ExperiencePackRevokedEventArgs, nint>.
+                InitCcw(&Do_Abi_Invoke);
+            global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.Services.Experiences.ExperiencePackProvider, nint, global::WindowsUdk.Services.Experiences.ExperiencePackRevokedEventArgs, nint>.
+                InitRcwHelper(&Invoke);
+            return true;
+        }
+        private static unsafe void Invoke(global::WinRT.IObjectReference obj, global::WindowsUdk.Services.Experiences.ExperiencePackProvider sender, global::WindowsUdk.Services.Experiences.ExperiencePackRevokedEventArgs args)
+        {
+            var ThisPtr = obj.ThisPtr;
+            global::System.IntPtr __sender = default;
+            global::System.IntPtr __args = default;
+            try
+            {
+                __sender = global::WinRT.MarshalInspectable<global::WindowsUdk.Services.Experiences.ExperiencePackProvider>.FromManaged(sender);
+                __args = global::WinRT.MarshalInspectable<global::WindowsUdk.Services.Experiences.ExperiencePackRevokedEventArgs>.FromManaged(args);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[3](ThisPtr, __sender, __args));
+                global::System.GC.KeepAlive(obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::WindowsUdk.Services.Experiences.ExperiencePackProvider>.DisposeAbi(__sender);
+                global::WinRT.MarshalInspectable<global::WindowsUdk.Services.Experiences.ExperiencePackRevokedEventArgs>.DisposeAbi(__args);
+            }
+        }
     }
 }

@@ -2,7 +2,7 @@ namespace WinRT
 {
     internal sealed class _EventSource_global__WindowsUdk_Speech_OnWordBoundaryHandler : ABI.WinRT.Interop.EventSource<global::WindowsUdk.Speech.OnWordBoundaryHandler>
     {
-        internal unsafe _EventSource_global__WindowsUdk_Speech_OnWordBoundaryHandler(global::WinRT.IObjectReference obj, delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.Foundation.EventRegistrationToken*, int> addHandler, delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.EventRegistrationToken, int> removeHandler, int index) : base(obj, addHandler, removeHandler, index)
+        internal unsafe _EventSource_global__WindowsUdk_Speech_OnWordBoundaryHandler(global::WinRT.IObjectReference obj, delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int> addHandler, delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int> removeHandler, int index) : base(obj, addHandler, removeHandler, index)
         {
         }
         protected override global::WinRT.ObjectReferenceValue CreateMarshaler(global::WindowsUdk.Speech.OnWordBoundaryHandler handler) => global::ABI.WindowsUdk.Speech.OnWordBoundaryHandler.CreateMarshaler2(handler);

@@ -2,7 +2,7 @@ namespace WinRT
 {
     internal sealed class _EventSource_global__WindowsUdk_Speech_OnBookmarkReachedHandler : ABI.WinRT.Interop.EventSource<global::WindowsUdk.Speech.OnBookmarkReachedHandler>
     {
-        internal unsafe _EventSource_global__WindowsUdk_Speech_OnBookmarkReachedHandler(global::WinRT.IObjectReference obj, delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.Foundation.EventRegistrationToken*, int> addHandler, delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.EventRegistrationToken, int> removeHandler, int index) : base(obj, addHandler, removeHandler, index)
+        internal unsafe _EventSource_global__WindowsUdk_Speech_OnBookmarkReachedHandler(global::WinRT.IObjectReference obj, delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int> addHandler, delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int> removeHandler, int index) : base(obj, addHandler, removeHandler, index)
         {
         }
         protected override global::WinRT.ObjectReferenceValue CreateMarshaler(global::WindowsUdk.Speech.OnBookmarkReachedHandler handler) => global::ABI.WindowsUdk.Speech.OnBookmarkReachedHandler.CreateMarshaler2(handler);

@@ -2,7 +2,7 @@ namespace WinRT
 {
     internal sealed class _EventSource_global__WindowsUdk_Speech_OnSynthesisStartedHandler : ABI.WinRT.Interop.EventSource<global::WindowsUdk.Speech.OnSynthesisStartedHandler>
     {
-        internal unsafe _EventSource_global__WindowsUdk_Speech_OnSynthesisStartedHandler(global::WinRT.IObjectReference obj, delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.Foundation.EventRegistrationToken*, int> addHandler, delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.EventRegistrationToken, int> removeHandler, int index) : base(obj, addHandler, removeHandler, index)
+        internal unsafe _EventSource_global__WindowsUdk_Speech_OnSynthesisStartedHandler(global::WinRT.IObjectReference obj, delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int> addHandler, delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int> removeHandler, int index) : base(obj, addHandler, removeHandler, index)
         {
         }
         protected override global::WinRT.ObjectReferenceValue CreateMarshaler(global::WindowsUdk.Speech.OnSynthesisStartedHandler handler) => global::ABI.WindowsUdk.Speech.OnSynthesisStartedHandler.CreateMarshaler2(handler);

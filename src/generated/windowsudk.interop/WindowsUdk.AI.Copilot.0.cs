@@ -16,6 +16,8 @@ namespace WindowsUdk.AI.Copilot
     {
         string DisplayName { get; }
         string Id { get; }
+        global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.AI.Copilot.CopilotActionResult> InvokeAsync();
+        global::WindowsUdk.AI.Copilot.DisplayRepresentation GetDisplayRepresentation();
     }
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("DBE9BA68-B97A-5ED8-8E39-060038054586")]

@@ -7,6 +7,9 @@ namespace WindowsUdk.AI.Imaging
     public interface IImagingExtensionStatics
     {
         global::Windows.Foundation.IAsyncOperation<string> ProcessUntypedOperation(string inputJSON);
+        global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.AI.Imaging.SimpleImagingResult> ScaleAsync(global::Windows.Graphics.Imaging.SoftwareBitmap inputImage, global::Windows.Foundation.Size outputSize);
+        global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.AI.Imaging.SegmentationResult> SegmentAsync(global::Windows.Graphics.Imaging.SoftwareBitmap inputImage);
+        global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.AI.Imaging.SimpleImagingResult> InpaintAsync(global::Windows.Graphics.Imaging.SoftwareBitmap inputImage, global::Windows.Graphics.Imaging.SoftwareBitmap inpaintingMask);
     }
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("A24AF7ED-C833-5C0E-897C-88932B41A724")]

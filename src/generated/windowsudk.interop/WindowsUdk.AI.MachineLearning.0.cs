@@ -31,6 +31,7 @@ namespace WindowsUdk.AI.MachineLearning
     {
         void ReportObservedBoolean(string correlationId, bool observedValue);
         void ReportObservedDouble(string correlationId, double observedValue);
+        global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.AI.MachineLearning.WisePredictor> TryLoadPredictorAsync(string collectionName, string clientScenarioName);
     }
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("AAA6ECA3-D34D-5EF5-9FD3-48C5DFD4F5CF")]
@@ -48,6 +49,7 @@ namespace WindowsUdk.AI.MachineLearning
     public interface IWiseRankedItem
     {
         double RawScore { get; }
+        global::WindowsUdk.AI.MachineLearning.WiseRankableItem Item { get; }
     }
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("CE9768C9-807B-59C2-8133-1DE1BC7C7A2F")]
@@ -65,6 +67,7 @@ namespace WindowsUdk.AI.MachineLearning
     {
         string CorrelationId { get; set; }
         global::System.Nullable<uint> MaxReturned { get; set; }
+        global::System.Collections.Generic.IEnumerable<global::WindowsUdk.AI.MachineLearning.WiseRankableItem> ItemsToRank { get; set; }
     }
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.AI.MachineLearning.WisePredictionResultKinds>))]

@@ -9,6 +9,12 @@ namespace WindowsUdk.Services.Experiences
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")][global::WinRT.WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.Services.Experiences.ExperiencePackProvider))][global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.Services.Experiences.IExperiencePackProvider))]    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Services.Experiences.ExperiencePackContract), 65536u)][global::ABI.WindowsUdk.Services.Experiences.ExperiencePackProviderRcwFactory]public sealed partial class ExperiencePackProvider   : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Services_Experiences_IExperiencePackProvider2;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Services_Experiences_IExperiencePackProvider3;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Services_Experiences_IExperiencePackProviderStatics;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => ((_inner is null) ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr);
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Services_Experiences_IExperiencePackProvider => _inner;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Services_Experiences_IExperiencePackProvider2 => ___objRef_global__WindowsUdk_Services_Experiences_IExperiencePackProvider2 ?? Make___objRef_global__WindowsUdk_Services_Experiences_IExperiencePackProvider2();

@@ -7,6 +7,9 @@ using Windows.Foundation;
 namespace WindowsUdk.Services.Experiences
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")][global::WinRT.WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.Services.Experiences.ExperiencePackRevokedEventArgs))][global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.Services.Experiences.IExperiencePackRevokedEventArgs))]    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Services.Experiences.ExperiencePackContract), 131072u)][global::ABI.WindowsUdk.Services.Experiences.ExperiencePackRevokedEventArgsRcwFactory]public sealed partial class ExperiencePackRevokedEventArgs   : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider    {
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => ((_inner is null) ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr);
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Services_Experiences_IExperiencePackRevokedEventArgs => _inner;
         /// <summary>

@@ -6,6 +6,9 @@ using System;
 namespace WindowsUdk.Services.Experiences
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")][global::WinRT.WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.Services.Experiences.NewExperiencePackAvailableEventArgs))][global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.Services.Experiences.INewExperiencePackAvailableEventArgs))]    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Services.Experiences.ExperiencePackContract), 65536u)][global::ABI.WindowsUdk.Services.Experiences.NewExperiencePackAvailableEventArgsRcwFactory]public sealed partial class NewExperiencePackAvailableEventArgs   : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider    {
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => ((_inner is null) ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr);
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Services_Experiences_INewExperiencePackAvailableEventArgs => _inner;
         /// <summary>

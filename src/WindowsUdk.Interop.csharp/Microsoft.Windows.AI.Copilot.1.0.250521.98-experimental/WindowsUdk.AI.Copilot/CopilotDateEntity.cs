@@ -9,6 +9,11 @@ namespace WindowsUdk.AI.Copilot
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.AI.Copilot.CopilotContract), 65536u)]
     public partial class CopilotDateEntity : global::WindowsUdk.AI.Copilot.ICopilotEntity, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_AI_Copilot_ICopilotDateEntity;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_AI_Copilot_ICopilotEntity;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_AI_Copilot_ICopilotDateEntityFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private global::WinRT.IObjectReference _inner;
 
         private global::System.IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;

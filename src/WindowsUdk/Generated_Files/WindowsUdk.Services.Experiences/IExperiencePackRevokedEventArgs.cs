@@ -15,5 +15,23 @@ namespace ABI.WindowsUdk.Services.Experiences
     public static class IExperiencePackRevokedEventArgsMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Services.Experiences.IExperiencePackRevokedEventArgs.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("C856D31D-1EE1-57ED-9419-D8CB835ECAC6");
+
+        public static unsafe global::WindowsUdk.Services.Experiences.ExperiencePackIdentifier get_PackId(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.WindowsUdk.Services.Experiences.ExperiencePackIdentifier __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.WindowsUdk.Services.Experiences.ExperiencePackIdentifier*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.Services.Experiences.ExperiencePackIdentifier.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.WindowsUdk.Services.Experiences.ExperiencePackIdentifier.DisposeAbi(__retval);
+            }
+        }
     }
 }

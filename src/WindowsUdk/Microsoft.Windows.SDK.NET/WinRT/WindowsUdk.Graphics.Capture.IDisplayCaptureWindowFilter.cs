@@ -9,6 +9,13 @@ namespace ABI.WindowsUdk.Graphics.Capture
     internal interface IDisplayCaptureWindowFilter : global::WindowsUdk.Graphics.Capture.IDisplayCaptureWindowFilter
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IDisplayCaptureWindowFilter()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Graphics.Capture.IDisplayCaptureWindowFilter), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.WindowId, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_AddWindow_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.WindowId, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_RemoveWindow_1;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
         private static int Do_Abi_AddWindow_0(global::System.IntPtr thisPtr, global::Windows.UI.WindowId windowId)
         {

@@ -15,6 +15,14 @@ namespace WindowsUdk.Services.Iris
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Services.Iris.IrisServiceContract), 65536u)]
     public sealed partial class IrisService : global::WindowsUdk.Services.Iris.IIrisServiceProvider, global::WindowsUdk.Services.Iris.IIrisServiceProvider2, global::WindowsUdk.Services.Iris.IIrisServiceProvider3, global::WindowsUdk.Services.Iris.IIrisServiceProvider4, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Services_Iris_IIrisServiceProvider2;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Services_Iris_IIrisServiceProvider3;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Services_Iris_IIrisServiceProvider4;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Services_Iris_IIrisServiceStatics;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Services_Iris_IIrisServiceStatics2;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Services_Iris_IIrisServiceProvider => _inner;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_Services_Iris_IIrisServiceProvider2()

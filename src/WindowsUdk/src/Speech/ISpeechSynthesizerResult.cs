@@ -12,6 +12,13 @@ namespace ABI.WindowsUdk.Speech
     internal interface ISpeechSynthesizerResult : global::WindowsUdk.Speech.ISpeechSynthesizerResult
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ISpeechSynthesizerResult()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Speech.ISpeechSynthesizerResult), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.Speech.SpeechSynthesizerStatus*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Status_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_IsModelUpdateNeeded_1;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_IsModelUpdateNeeded_1(global::System.IntPtr thisPtr, byte* value)

@@ -13,6 +13,15 @@ namespace ABI.WindowsUdk.Speech
     [EditorBrowsable(EditorBrowsableState.Never)]
     public static partial class OnBookmarkReachedHandler
     {
+        public static global::System.Guid IID { get; } = new global::System.Guid("1DD3B1C4-56C9-5CCE-ACB9-38BABC099273");
+
+        static unsafe OnBookmarkReachedHandler()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(OnBookmarkReachedHandler), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(global::System.IntPtr));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
+        }
+
         public static readonly IntPtr AbiToProjectionVftablePtr;
 
         public static IObjectReference CreateMarshaler(global::WindowsUdk.Speech.OnBookmarkReachedHandler managedDelegate) => managedDelegate is not null ? MarshalDelegate.CreateMarshaler(managedDelegate, IID, true) : null;

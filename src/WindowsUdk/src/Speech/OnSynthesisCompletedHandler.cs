@@ -13,6 +13,15 @@ namespace ABI.WindowsUdk.Speech
     [EditorBrowsable(EditorBrowsableState.Never)]
     public static partial class OnSynthesisCompletedHandler
     {
+        public static global::System.Guid IID { get; } = new global::System.Guid("F1D093E2-59ED-5FF2-9CAD-3154742A3527");
+
+        static unsafe OnSynthesisCompletedHandler()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(OnSynthesisCompletedHandler), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(global::System.IntPtr));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
+        }
+
         public static readonly IntPtr AbiToProjectionVftablePtr;
 
         public static IObjectReference CreateMarshaler(global::WindowsUdk.Speech.OnSynthesisCompletedHandler managedDelegate) => managedDelegate is not null ? MarshalDelegate.CreateMarshaler(managedDelegate, IID, true) : null;

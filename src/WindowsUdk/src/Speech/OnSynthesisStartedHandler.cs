@@ -13,6 +13,15 @@ namespace ABI.WindowsUdk.Speech
     [EditorBrowsable(EditorBrowsableState.Never)]
     public static partial class OnSynthesisStartedHandler
     {
+        public static global::System.Guid IID { get; } = new global::System.Guid("82E605AE-7FD8-5808-AB7B-A08BBB61DDF2");
+
+        static unsafe OnSynthesisStartedHandler()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(OnSynthesisStartedHandler), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(global::System.IntPtr));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
+        }
+
         public static readonly IntPtr AbiToProjectionVftablePtr;
 
         public static IObjectReference CreateMarshaler(global::WindowsUdk.Speech.OnSynthesisStartedHandler managedDelegate) => managedDelegate is not null ? MarshalDelegate.CreateMarshaler(managedDelegate, IID, true) : null;

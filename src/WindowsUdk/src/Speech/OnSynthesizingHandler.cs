@@ -13,6 +13,15 @@ namespace ABI.WindowsUdk.Speech
     [EditorBrowsable(EditorBrowsableState.Never)]
     public static partial class OnSynthesizingHandler
     {
+        public static global::System.Guid IID { get; } = new global::System.Guid("4F3BE50F-C7F8-5DFF-A6BC-1C7606F09E55");
+
+        static unsafe OnSynthesizingHandler()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(OnSynthesizingHandler), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(global::System.IntPtr));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
+        }
+
         public static readonly IntPtr AbiToProjectionVftablePtr;
 
         public static IObjectReference CreateMarshaler(global::WindowsUdk.Speech.OnSynthesizingHandler managedDelegate) => managedDelegate is not null ? MarshalDelegate.CreateMarshaler(managedDelegate, IID, true) : null;

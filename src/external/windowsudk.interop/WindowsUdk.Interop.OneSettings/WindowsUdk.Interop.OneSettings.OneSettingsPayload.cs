@@ -23,6 +23,11 @@ namespace WindowsUdk.Services.OneSettings
 #endif
     sealed partial class OneSettingsPayload : global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Services_OneSettings_IOneSettingsPayload2;
+        private global::WinRT.IObjectReference ___objRef_global__Windows_Foundation_IStringable;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Services_OneSettings_IOneSettingsPayload => _inner;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_Services_OneSettings_IOneSettingsPayload2()

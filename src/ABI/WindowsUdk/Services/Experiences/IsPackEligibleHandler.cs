@@ -8,6 +8,15 @@ namespace ABI.WindowsUdk.Services.Experiences
     [Guid("8DEFD878-37C1-5436-AAE3-FCBA99D761AF")]
     public static partial class IsPackEligibleHandler
     {
+        public static global::System.Guid IID { get; } = new global::System.Guid("8DEFD878-37C1-5436-AAE3-FCBA99D761AF");
+
+        static unsafe IsPackEligibleHandler()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IsPackEligibleHandler), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(global::System.IntPtr));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
+        }
+
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_Invoke(IntPtr thisPtr, IntPtr pack, byte* result)
         {

@@ -37,7 +37,7 @@ namespace ABI.WindowsUdk.Services.Experiences
         public static void DisposeMarshaler(IObjectReference value) => MarshalInspectable<global::WindowsUdk.Services.Experiences.NewExperiencePackAvailableEventArgs>.DisposeMarshaler(value);
         public static unsafe void DisposeMarshalerArray(MarshalInterfaceHelper<global::WindowsUdk.Services.Experiences.NewExperiencePackAvailableEventArgs>.MarshalerArray array) => MarshalInterfaceHelper<global::WindowsUdk.Services.Experiences.NewExperiencePackAvailableEventArgs>.DisposeMarshalerArray(array);
         public static void DisposeAbi(IntPtr abi) => MarshalInspectable<global::WindowsUdk.Services.Experiences.NewExperiencePackAvailableEventArgs>.DisposeAbi(abi);
-        public static void DisposeAbiArray(object box) => MarshalInspectable<global::WindowsUdk.Services.Experiences.NewExperiencePackAvailableEventArgs>.DisposeAbiArray(box);        
+        public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);        
     }
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -70,5 +70,107 @@ namespace ABI.WindowsUdk.Speech
             return _WordBoundary.GetValue(_thisObj, (key) => {var ThisPtr = _obj.ThisPtr; return new global::WinRT._EventSource_global__WindowsUdk_Speech_OnWordBoundaryHandler(_obj, ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>)(*(void***)ThisPtr)[16]), ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)(*(void***)ThisPtr)[17]),4);});
         }
         public static IntPtr AbiToProjectionVftablePtr => ISpeechSynthesizerExtension.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("9BCE424E-5D0E-5A50-B770-F246CF3F5640");
+        public static unsafe void SelectVoice(global::WinRT.IObjectReference _obj, string voiceName)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __voiceName = default;
+            try
+            {
+                __voiceName = global::WinRT.MarshalString.FromManaged(voiceName);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, __voiceName));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__voiceName);
+            }
+        }
+        public static unsafe bool SpeakSsml(global::WinRT.IObjectReference _obj, string ssml)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __ssml = default;
+            byte __retval = default;
+            try
+            {
+                __ssml = global::WinRT.MarshalString.FromManaged(ssml);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>**)ThisPtr)[7](ThisPtr, __ssml, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__ssml);
+            }
+        }
+        public static unsafe global::Windows.Foundation.IAsyncOperation<bool> SpeakSsmlAsync(global::WinRT.IObjectReference _obj, string ssml)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __ssml = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __ssml = global::WinRT.MarshalString.FromManaged(ssml);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, __ssml, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__ssml);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe bool SpeakText(global::WinRT.IObjectReference _obj, string text)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __text = default;
+            byte __retval = default;
+            try
+            {
+                __text = global::WinRT.MarshalString.FromManaged(text);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>**)ThisPtr)[9](ThisPtr, __text, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__text);
+            }
+        }
+        public static unsafe global::Windows.Foundation.IAsyncOperation<bool> SpeakTextAsync(global::WinRT.IObjectReference _obj, string text)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __text = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __text = global::WinRT.MarshalString.FromManaged(text);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[10](ThisPtr, __text, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__text);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::Windows.Foundation.IAsyncAction StopSpeakingAsync(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[11](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 }

@@ -8,6 +8,8 @@ namespace ABI.WindowsUdk.AI.Imaging
     public static class IImagingExtensionFactoryMethods
     {
         public static nint AbiToProjectionVftablePtr => IImagingExtensionFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("39005E08-AB16-531C-BA2A-4F918F321029");
     }
 
     [global::System.Runtime.InteropServices.Guid("39005E08-AB16-531C-BA2A-4F918F321029")]
@@ -19,5 +21,15 @@ namespace ABI.WindowsUdk.AI.Imaging
             AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IImagingExtensionFactory), sizeof(global::WinRT.IInspectable.Vftbl) + 0 * sizeof(void*));
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
         }
+    }
+}
+
+namespace WindowsUdk.AI.Imaging
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("39005E08-AB16-531C-BA2A-4F918F321029")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.AI.Imaging.IImagingExtensionFactory))]
+    internal interface IImagingExtensionFactory
+    {
     }
 }

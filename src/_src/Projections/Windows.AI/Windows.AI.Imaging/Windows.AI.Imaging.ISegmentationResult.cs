@@ -10,12 +10,35 @@ namespace ABI.WindowsUdk.AI.Imaging
     public static class ISegmentationResultMethods
     {
         public static nint AbiToProjectionVftablePtr => ISegmentationResult.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("A24AF7ED-C833-5C0E-897C-88932B41A724");
+        public static unsafe global::System.Collections.Generic.IReadOnlyDictionary<string, global::Windows.Graphics.Imaging.SoftwareBitmap> get_ClassBitmaps(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyDictionary<string, global::Windows.Graphics.Imaging.SoftwareBitmap>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("A24AF7ED-C833-5C0E-897C-88932B41A724")]
     interface ISegmentationResult : global::WindowsUdk.AI.Imaging.ISegmentationResult
     {
         public static readonly unsafe nint AbiToProjectionVftablePtr;
+        unsafe static ISegmentationResult()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.AI.Imaging.ISegmentationResult), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_ClassBitmaps_0;
+        }
 
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]

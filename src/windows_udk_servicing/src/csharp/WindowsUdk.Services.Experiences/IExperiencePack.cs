@@ -17,5 +17,6 @@ namespace WindowsUdk.Services.Experiences
         string ConfigJson { get; }
         string ContentPath { get; }
         global::WindowsUdk.Services.Experiences.ExperiencePackIdentifier Id { get; }
+        global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Services.Experiences.ExperiencePackLock> LockPackAsync();
     }
 }

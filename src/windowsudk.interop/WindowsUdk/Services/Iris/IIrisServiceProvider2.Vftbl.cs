@@ -30,10 +30,39 @@ namespace ABI.WindowsUdk.Services.Iris
         }
         global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Services.Iris.IrisCreativeResults> global::WindowsUdk.Services.Iris.IIrisServiceProvider2.GetCreativeResultsAsync(string placementId, uint creativeCount, global::System.Collections.Generic.IReadOnlyDictionary<string, string> customQueryParameters, global::WindowsUdk.Services.Iris.RetrieveCreativesOption option) => IIrisServiceProvider2Methods.GetCreativeResultsAsync(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::WindowsUdk.Services.Iris.IIrisServiceProvider2).TypeHandle), placementId, creativeCount, customQueryParameters, option);
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IIrisServiceProvider2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Services.Iris.IIrisServiceProvider2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, uint, global::System.IntPtr, global::WindowsUdk.Services.Iris.RetrieveCreativesOption, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetCreativeResultsAsync_0;
+        }
     }
     public static partial class IIrisServiceProvider3Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => ABI.WindowsUdk.Services.Iris.IIrisServiceProvider3.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("83C30719-FC28-5E17-85AD-203503F07BBF");
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Web.Http.HttpStatusCode> ReportCustomActionAsync(global::WinRT.IObjectReference _obj, global::WindowsUdk.Services.Iris.IrisCreative creative, string action)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __creative = default;
+            global::System.IntPtr __action = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __creative = global::ABI.WindowsUdk.Services.Iris.IrisCreative.FromManaged(creative);
+                __action = global::WinRT.MarshalString.FromManaged(action);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __creative, __action, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.Web.Http.HttpStatusCode>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__creative);
+                global::WinRT.MarshalString.DisposeAbi(__action);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
@@ -60,9 +89,16 @@ namespace ABI.WindowsUdk.Services.Iris
         }
         global::Windows.Foundation.IAsyncOperation<global::Windows.Web.Http.HttpStatusCode> global::WindowsUdk.Services.Iris.IIrisServiceProvider3.ReportCustomActionAsync(global::WindowsUdk.Services.Iris.IrisCreative creative, string action) => IIrisServiceProvider3Methods.ReportCustomActionAsync(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::WindowsUdk.Services.Iris.IIrisServiceProvider3).TypeHandle), creative, action);
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IIrisServiceProvider3()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Services.Iris.IIrisServiceProvider3), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_ReportCustomActionAsync_0;
+        }
     }
     public static partial class IIrisServiceProvider4Methods
     {
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Services.Iris.IrisService, object>>> _Changed_;
         public static IntPtr AbiToProjectionVftablePtr => ABI.WindowsUdk.Services.Iris.IIrisServiceProvider4.AbiToProjectionVftablePtr;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Services.Iris.IrisService, object>>> MakeChangedTable() => global::System.Threading.Interlocked.CompareExchange(ref _Changed_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Services.Iris.IrisService, object>>>(), null) ?? _Changed_;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Services.Iris.IrisService, object>>> _Changed => _Changed_ ?? MakeChangedTable();
@@ -76,12 +112,15 @@ namespace ABI.WindowsUdk.Services.Iris
             var ThisPtr = _obj.ThisPtr;
             return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_Services_Iris_IrisService__object_(_obj, (*(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>**)ThisPtr)[6], (*(delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>**)ThisPtr)[7], 0);
         });
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("1C66D393-9C1A-5F6E-A190-8825D4E37400");
     }
 
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("1C66D393-9C1A-5F6E-A190-8825D4E37400")]
     internal unsafe partial interface IIrisServiceProvider4 : global::WindowsUdk.Services.Iris.IIrisServiceProvider4
     {
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Services.Iris.IIrisServiceProvider4, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Services.Iris.IrisService, object>>> _Changed_tokenTables;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Services.Iris.IIrisServiceProvider4, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Services.Iris.IrisService, object>>> MakeChangedTable() => global::System.Threading.Interlocked.CompareExchange(ref _Changed_tokenTables, new global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Services.Iris.IIrisServiceProvider4, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Services.Iris.IrisService, object>>>(), null) ?? _Changed_tokenTables;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.Services.Iris.IIrisServiceProvider4, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Services.Iris.IrisService, object>>> _Changed_TokenTables => _Changed_tokenTables ?? MakeChangedTable();
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
@@ -103,10 +142,53 @@ namespace ABI.WindowsUdk.Services.Iris
         }
         event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Services.Iris.IrisService, object> global::WindowsUdk.Services.Iris.IIrisServiceProvider4.Changed { add => global::ABI.WindowsUdk.Services.Iris.IIrisServiceProvider4Methods.Get_Changed2(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::WindowsUdk.Services.Iris.IIrisServiceProvider4).TypeHandle), (global::WinRT.IWinRTObject)this).Subscribe(value); remove => global::ABI.WindowsUdk.Services.Iris.IIrisServiceProvider4Methods.Get_Changed2(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::WindowsUdk.Services.Iris.IIrisServiceProvider4).TypeHandle), (global::WinRT.IWinRTObject)this).Unsubscribe(value); }
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IIrisServiceProvider4()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Services.Iris.IIrisServiceProvider4), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_add_Changed_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_remove_Changed_1;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_Changed_0(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Services.Iris.IIrisServiceProvider4>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.Services.Iris.IrisService, object>.FromAbi(handler);
+                *token = _Changed_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.Changed += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
     }
     public static class IIrisServiceStaticsMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => ABI.WindowsUdk.Services.Iris.IIrisServiceStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Services.Iris.IrisService> GetDefaultAsync(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Services.Iris.IrisService>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("0D030353-0C76-5AE1-A2E9-CD10E13A4A14");
     }
 
     [global::System.Runtime.InteropServices.Guid("0D030353-0C76-5AE1-A2E9-CD10E13A4A14")]
@@ -131,10 +213,26 @@ namespace ABI.WindowsUdk.Services.Iris
             return 0;
         }
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IIrisServiceStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Services.Iris.IIrisServiceStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetDefaultAsync_0;
+        }
     }
     public static class IIrisServiceStatics2Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => ABI.WindowsUdk.Services.Iris.IIrisServiceStatics2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("6A5245BC-7D7D-5342-8450-AC5EF64A4EA6");
+        public static unsafe bool IsEnabledByPolicy(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("6A5245BC-7D7D-5342-8450-AC5EF64A4EA6")]
@@ -158,10 +256,57 @@ namespace ABI.WindowsUdk.Services.Iris
             return 0;
         }
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IIrisServiceStatics2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Services.Iris.IIrisServiceStatics2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_IsEnabledByPolicy_0;
+        }
     }
     public static class IPrimaryAccountTokenResultMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => ABI.WindowsUdk.Services.Iris.IPrimaryAccountTokenResult.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("97322878-1DCC-58DF-9C4F-A9DDA0A8AAB8");
+        public static unsafe global::Windows.Security.Authentication.Web.Core.WebTokenRequestStatus get_Status(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::Windows.Security.Authentication.Web.Core.WebTokenRequestStatus __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Security.Authentication.Web.Core.WebTokenRequestStatus*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe string get_Token(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe global::System.Exception get_ExtendedError(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.System.Exception __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.Exception*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.System.Exception.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.System.Exception.DisposeAbi(__retval);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("97322878-1DCC-58DF-9C4F-A9DDA0A8AAB8")]
@@ -202,10 +347,59 @@ namespace ABI.WindowsUdk.Services.Iris
             return 0;
         }
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IPrimaryAccountTokenResult()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Services.Iris.IPrimaryAccountTokenResult), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Security.Authentication.Web.Core.WebTokenRequestStatus*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Status_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Token_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.Exception*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_ExtendedError_2;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_ExtendedError_2(global::System.IntPtr thisPtr, global::ABI.System.Exception* value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::ABI.System.Exception.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Services.Iris.IPrimaryAccountTokenResult>(thisPtr).ExtendedError);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
     }
     public static class ISecondaryMsaTokenResultMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => ABI.WindowsUdk.Services.Iris.ISecondaryMsaTokenResult.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("12DC9067-DE59-5282-9513-18B955818C46");
+        public static unsafe uint get_AccountsCount(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            uint __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe string get_Token(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("12DC9067-DE59-5282-9513-18B955818C46")]
@@ -246,10 +440,42 @@ namespace ABI.WindowsUdk.Services.Iris
             return 0;
         }
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ISecondaryMsaTokenResult()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Services.Iris.ISecondaryMsaTokenResult), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_AccountsCount_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Token_1;
+        }
     }
     public static class ISecondaryMsaTokenResult2Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => ABI.WindowsUdk.Services.Iris.ISecondaryMsaTokenResult2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("CAEF9308-4E78-5646-A651-F0A1E570B0F1");
+        public static unsafe uint get_AadAccountsCount(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            uint __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe string get_AadToken(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("CAEF9308-4E78-5646-A651-F0A1E570B0F1")]
@@ -290,10 +516,37 @@ namespace ABI.WindowsUdk.Services.Iris
             return 0;
         }
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ISecondaryMsaTokenResult2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Services.Iris.ISecondaryMsaTokenResult2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_AadAccountsCount_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_AadToken_1;
+        }
     }
     public static class ISystemProviderStaticsMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => ABI.WindowsUdk.Services.Iris.ISystemProviderStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyDictionary<string, string>> GetSystemPropertiesAsync(global::WinRT.IObjectReference _obj, global::System.Collections.Generic.IEnumerable<string> attributeNames)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __attributeNames = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __attributeNames = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.FromManaged(attributeNames);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __attributeNames, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyDictionary<string, string>>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__attributeNames);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("DB7AB600-A94A-5896-961B-CBE54C0E14F4");
     }
 
     [global::System.Runtime.InteropServices.Guid("DB7AB600-A94A-5896-961B-CBE54C0E14F4")]
@@ -319,6 +572,12 @@ namespace ABI.WindowsUdk.Services.Iris
             return 0;
         }
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static ISystemProviderStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Services.Iris.ISystemProviderStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetSystemPropertiesAsync_0;
+        }
     }
 }
 namespace ABI.WindowsUdk.Services.Iris
@@ -349,5 +608,49 @@ namespace ABI.WindowsUdk.Services.Iris
     {
         public override object CreateInstance(global::WinRT.IInspectable inspectable) =>
             new global::WindowsUdk.Services.Iris.IdentityProvider(inspectable.ObjRef);
+    }
+}
+
+namespace WindowsUdk.Services.Iris
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("0D030353-0C76-5AE1-A2E9-CD10E13A4A14")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Services.Iris.IIrisServiceStatics))]
+    internal interface IIrisServiceStatics
+    {
+        global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Services.Iris.IrisService> GetDefaultAsync();
+    }
+}
+
+namespace WindowsUdk.Services.Iris
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("1C66D393-9C1A-5F6E-A190-8825D4E37400")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Services.Iris.IIrisServiceProvider4))]
+    public interface IIrisServiceProvider4
+    {
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.Services.Iris.IrisService, object> Changed;
+    }
+}
+
+namespace WindowsUdk.Services.Iris
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("83C30719-FC28-5E17-85AD-203503F07BBF")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Services.Iris.IIrisServiceProvider3))]
+    public interface IIrisServiceProvider3
+    {
+        global::Windows.Foundation.IAsyncOperation<global::Windows.Web.Http.HttpStatusCode> ReportCustomActionAsync(global::WindowsUdk.Services.Iris.IrisCreative creative, string action);
+    }
+}
+
+namespace WindowsUdk.Services.Iris
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("C7E314A6-9223-5CEB-B395-82DADE94B65B")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Services.Iris.IIrisServiceProvider2))]
+    public interface IIrisServiceProvider2
+    {
+        global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.Services.Iris.IrisCreativeResults> GetCreativeResultsAsync(string placementId, uint creativeCount, global::System.Collections.Generic.IReadOnlyDictionary<string, string> customQueryParameters, global::WindowsUdk.Services.Iris.RetrieveCreativesOption option);
     }
 }

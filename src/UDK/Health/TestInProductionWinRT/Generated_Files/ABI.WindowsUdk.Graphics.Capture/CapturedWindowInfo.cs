@@ -6,6 +6,25 @@ namespace ABI.WindowsUdk.Graphics.Capture
     public static class ICapturedWindowInfoMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr { get => global::ABI.WindowsUdk.Graphics.Capture.ICapturedWindowInfo.AbiToProjectionVftablePtr; }
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("906E094F-F5BD-579E-8B61-B1629410D679");
+
+        public static unsafe global::Windows.UI.WindowId get_Id(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::Windows.UI.WindowId __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.WindowId*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe global::Windows.Graphics.RectInt32 get_Rect(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::Windows.Graphics.RectInt32 __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Graphics.RectInt32*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -56,5 +75,22 @@ namespace ABI.WindowsUdk.Graphics.Capture
     public static class IDisplayCaptureStaticsMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr { get => global::ABI.WindowsUdk.Graphics.Capture.IDisplayCaptureStatics.AbiToProjectionVftablePtr; }
+
+        public static unsafe global::Windows.Graphics.Capture.GraphicsCaptureItem GetGraphicsCaptureItemForAllDisplays(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.Graphics.Capture.GraphicsCaptureItem.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("C5846BEE-B546-55E1-9C46-1C0A3E14D349");
     }
 }

@@ -11,15 +11,25 @@ using global::Windows.Foundation;
 
 namespace ABI.WindowsUdk.Speech
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [Guid("F1D093E2-59ED-5FF2-9CAD-3154742A3527")]
     public static partial class OnSynthesisCompletedHandler
     {
         private sealed partial class NativeDelegateWrapper : IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
         {
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
             public NativeDelegateWrapper(ObjectReference<IUnknownVftbl> nativeDelegate)
             {
                 _nativeDelegate = nativeDelegate;
+            }
+
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+
+            public unsafe void Invoke()
+            {
+                global::System.IntPtr ThisPtr = _nativeDelegate.ThisPtr;
+                var abiInvoke = ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int>)(*(void***)ThisPtr)[3]);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(abiInvoke(ThisPtr));
+                global::System.GC.KeepAlive(_nativeDelegate);
             }
 
             IObjectReference IWinRTObject.NativeObject => _nativeDelegate;

@@ -18,6 +18,12 @@ namespace ABI.WindowsUdk.Web.WebView2
     internal interface ISharedWebViewEnvironmentManagerStatics : global::WindowsUdk.Web.WebView2.ISharedWebViewEnvironmentManagerStatics
     {
         public static readonly new global::System.IntPtr AbiToProjectionVftablePtr;
+        unsafe static ISharedWebViewEnvironmentManagerStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Web.WebView2.ISharedWebViewEnvironmentManagerStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_IsSupported_0;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_IsSupported_0(global::System.IntPtr thisPtr, byte* result)
         {
@@ -40,5 +46,15 @@ namespace ABI.WindowsUdk.Web.WebView2
     public static class ISharedWebViewEnvironmentManagerStaticsMethods
     {
         public static nint AbiToProjectionVftablePtr => ABI.WindowsUdk.Web.WebView2.ISharedWebViewEnvironmentManagerStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("74D18F4D-A0A3-561D-A2EF-C31DB8E5C188");
+        public static unsafe bool IsSupported(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
 }

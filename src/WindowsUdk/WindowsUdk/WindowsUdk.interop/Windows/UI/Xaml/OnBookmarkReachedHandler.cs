@@ -11,15 +11,34 @@ using global::Windows.UI.Xaml;
 
 namespace ABI.WindowsUdk.Speech
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [Guid("1DD3B1C4-56C9-5CCE-ACB9-38BABC099273")]
     public static partial class OnBookmarkReachedHandler
     {
         private sealed partial class NativeDelegateWrapper : IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
         {
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
             public NativeDelegateWrapper(ObjectReference<IUnknownVftbl> nativeDelegate)
             {
                 _nativeDelegate = nativeDelegate;
+            }
+
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+
+            public unsafe void Invoke(string bookmark)
+            {
+                global::System.IntPtr ThisPtr = _nativeDelegate.ThisPtr;
+                var abiInvoke = ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>)(*(void***)ThisPtr)[3]);
+                global::System.IntPtr __bookmark = default;
+                try
+                {
+                    __bookmark = global::WinRT.MarshalString.FromManaged(bookmark);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(abiInvoke(ThisPtr, __bookmark));
+                    global::System.GC.KeepAlive(_nativeDelegate);
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__bookmark);
+                }
             }
 
             IObjectReference IWinRTObject.NativeObject => _nativeDelegate;

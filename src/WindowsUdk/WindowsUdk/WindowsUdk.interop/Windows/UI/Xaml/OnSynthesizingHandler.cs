@@ -11,15 +11,25 @@ using global::Windows.UI.Xaml;
 
 namespace ABI.WindowsUdk.Speech
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [Guid("4F3BE50F-C7F8-5DFF-A6BC-1C7606F09E55")]
     public static partial class OnSynthesizingHandler
     {
         private sealed partial class NativeDelegateWrapper : IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
         {
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
             public NativeDelegateWrapper(ObjectReference<IUnknownVftbl> nativeDelegate)
             {
                 _nativeDelegate = nativeDelegate;
+            }
+
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+
+            public unsafe void Invoke()
+            {
+                global::System.IntPtr ThisPtr = _nativeDelegate.ThisPtr;
+                var abiInvoke = ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int>)(*(void***)ThisPtr)[3]);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(abiInvoke(ThisPtr));
+                global::System.GC.KeepAlive(_nativeDelegate);
             }
 
             IObjectReference IWinRTObject.NativeObject => _nativeDelegate;

@@ -10,15 +10,25 @@ using global::WinRT.Interop;
 
 namespace ABI.WindowsUdk.Speech
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [Guid("E60F3B2A-4F39-5BE0-BC5C-A65C6D20D4CF")]
     public static partial class OnWordBoundaryHandler
     {
         private sealed partial class NativeDelegateWrapper : IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
         {
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
             public NativeDelegateWrapper(ObjectReference<IUnknownVftbl> nativeDelegate)
             {
                 _nativeDelegate = nativeDelegate;
+            }
+
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+
+            public unsafe void Invoke(long audioOffset, int textOffset, int wordLength)
+            {
+                global::System.IntPtr ThisPtr = _nativeDelegate.ThisPtr;
+                var abiInvoke = ((delegate* unmanaged[Stdcall]<global::System.IntPtr, long, int, int, int>)(*(void***)ThisPtr)[3]);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(abiInvoke(ThisPtr, audioOffset, textOffset, wordLength));
+                global::System.GC.KeepAlive(_nativeDelegate);
             }
 
             IObjectReference IWinRTObject.NativeObject => _nativeDelegate;
@@ -44,15 +54,36 @@ namespace ABI.WindowsUdk.Speech
 }
 namespace ABI.WindowsUdk.Services.Experiences
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [Guid("8DEFD878-37C1-5436-AAE3-FCBA99D761AF")]
     public static partial class IsPackEligibleHandler
     {
         private sealed partial class NativeDelegateWrapper : IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
         {
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
             public NativeDelegateWrapper(ObjectReference<IUnknownVftbl> nativeDelegate)
             {
                 _nativeDelegate = nativeDelegate;
+            }
+
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+
+            public unsafe bool Invoke(global::WindowsUdk.Services.Experiences.ExperiencePack pack)
+            {
+                global::System.IntPtr ThisPtr = _nativeDelegate.ThisPtr;
+                var abiInvoke = ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>)(*(void***)ThisPtr)[3]);
+                global::WinRT.ObjectReferenceValue __pack = default;
+                byte __retval = default;
+                try
+                {
+                    __pack = global::ABI.WindowsUdk.Services.Experiences.ExperiencePack.CreateMarshaler2(pack);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR(abiInvoke(ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__pack), &__retval));
+                    global::System.GC.KeepAlive(_nativeDelegate);
+                    return __retval != 0;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__pack);
+                }
             }
 
             IObjectReference IWinRTObject.NativeObject => _nativeDelegate;

@@ -1,0 +1,29 @@
+namespace WinRT.GenericTypeInstantiations
+{
+    internal static partial class Windows_Foundation_Collections_IIterable_1_WindowsUdk_AI_MachineLearning_WisePredictionOptions
+    {
+        public static bool EnsureInitialized() => Initialized;
+        private static unsafe bool Init()
+        {
+            global::ABI.System.Collections.Generic.IEnumerableMethods<global::WindowsUdk.AI.MachineLearning.WisePredictionOptions, nint>.
+                InitRcwHelper(&First);
+            return true;
+        }
+        private static unsafe global::System.Collections.Generic.IEnumerator<global::WindowsUdk.AI.MachineLearning.WisePredictionOptions> First(global::WinRT.IObjectReference obj)
+        {
+            var ThisPtr = obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::WindowsUdk.AI.MachineLearning.WisePredictionOptions>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::WindowsUdk.AI.MachineLearning.WisePredictionOptions>>.DisposeAbi(__retval);
+            }
+        }
+        private static bool Initialized { get; } = Init();
+    }
+}
