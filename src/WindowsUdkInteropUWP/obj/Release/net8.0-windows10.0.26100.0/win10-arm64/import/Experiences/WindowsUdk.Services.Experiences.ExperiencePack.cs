@@ -33,5 +33,11 @@ namespace WinRT.GenericTypeInstantiations
 
             return 0;
         }
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::WindowsUdk.Services.Experiences.ExperiencePack, nint>.
+                InitCcw(&Do_Abi_Invoke);
+            return true;
+        }
     }
 }
