@@ -261,6 +261,55 @@ namespace ABI.WindowsUdk.Services.Iris
     internal interface IIrisCreativeResults : global::WindowsUdk.Services.Iris.IIrisCreativeResults
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IIrisCreativeResults()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Services.Iris.IIrisCreativeResults), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 8);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int*, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Creatives_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int, IntPtr, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Creatives_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int*, IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_Errors_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int, IntPtr, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_Errors_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Web.Http.HttpStatusCode*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_StatusCode_4;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Web.Http.HttpStatusCode, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_StatusCode_5;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_IsSuccessStatusCode_6;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_IsSuccessStatusCode_7;
+        }
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Creatives_0(IntPtr thisPtr, int* __valueSize, IntPtr* value)
+        {
+            *__valueSize = default;
+            *value = default;
+            try
+            {
+                (*__valueSize, *value) = IrisCreative.FromManagedArray(global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Services.Iris.IIrisCreativeResults>(thisPtr).Creatives);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Errors_2(IntPtr thisPtr, int* __valueSize, IntPtr* value)
+        {
+            *__valueSize = default;
+            *value = default;
+            try
+            {
+                (*__valueSize, *value) = IrisCreativeError.FromManagedArray(global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Services.Iris.IIrisCreativeResults>(thisPtr).Errors);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_put_Creatives_1(IntPtr thisPtr, int __valueSize, IntPtr value)
         {
