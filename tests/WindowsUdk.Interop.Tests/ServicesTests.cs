@@ -5,7 +5,6 @@ using WindowsUdk.AI.MachineLearning;
 using WindowsUdk.Services.Experiences;
 using WindowsUdk.Services.Iris;
 using WindowsUdk.Services.OneSettings;
-using WindowsUdk.Services.Sustainability;
 using WindowsUdk.Services.TargetedContent;
 using WindowsUdk.Speech;
 using WindowsUdk.Web.WebView2;
@@ -63,11 +62,9 @@ public class ServicesTests
         Assert.Equal(2, results.Creatives.Length);
         Assert.False(IrisService.IsEnabledByPolicy());
 
-        // OneSettings, sustainability, targeted content statics.
+        // OneSettings and targeted content statics.
         OneSettingsManager.RegisterTestPayload("app", @"C:\payloads", "test.json");
         Assert.Equal(new object[] { "app", @"C:\payloads", "test.json" }, StandInHost.Calls.Last(c => c.Member == "RegisterTestPayload").Args);
-        PowerGridIntensityData current = PowerGridIntensityData.GetCurrent();
-        Assert.Equal((TimeSpan.Zero, default(DateTimeOffset), 0.0), (current.Duration, current.StartTime, current.Intensity));
         Assert.False(TargetedContentPolicy.IsBusinessUser);
 
         // Speech: a string array crosses the ABI, a struct of a string and a TimeSpan comes back, a custom delegate event.

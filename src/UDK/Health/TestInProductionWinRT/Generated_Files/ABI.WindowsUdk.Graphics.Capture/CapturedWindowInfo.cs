@@ -71,26 +71,4 @@ namespace ABI.WindowsUdk.Graphics.Capture
         public override object CreateInstance(global::WinRT.IInspectable inspectable)
         => new global::WindowsUdk.Graphics.Capture.CapturedWindowInfo(inspectable.ObjRef);
     }
-
-    public static class IDisplayCaptureStaticsMethods
-    {
-        public static global::System.IntPtr AbiToProjectionVftablePtr { get => global::ABI.WindowsUdk.Graphics.Capture.IDisplayCaptureStatics.AbiToProjectionVftablePtr; }
-
-        public static unsafe global::Windows.Graphics.Capture.GraphicsCaptureItem GetGraphicsCaptureItemForAllDisplays(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-                global::System.GC.KeepAlive(_obj);
-                return global::ABI.Windows.Graphics.Capture.GraphicsCaptureItem.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-        public static global::System.Guid IID { get; } = new global::System.Guid("C5846BEE-B546-55E1-9C46-1C0A3E14D349");
-    }
 }
