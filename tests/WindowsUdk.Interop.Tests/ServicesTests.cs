@@ -1,7 +1,9 @@
 using System;
 using System.Linq;
 using WindowsUdk.AI.Copilot;
+using WindowsUdk.AI.Imaging;
 using WindowsUdk.AI.MachineLearning;
+using WindowsUdk.Graphics.Capture;
 using WindowsUdk.Services.Experiences;
 using WindowsUdk.Services.Iris;
 using WindowsUdk.Services.OneSettings;
@@ -42,6 +44,15 @@ public class ServicesTests
         options.ItemsToRank = new[] { item };
         Assert.Equal(("c-1", (uint?)7u), (options.CorrelationId, options.MaxReturned));
         Assert.Single(options.ItemsToRank);
+        WiseRanker ranker = WiseRanker.TryLoadRankerAsync("collection", "scenario").GetResults();
+        Assert.NotNull(ranker.RankAsync(options));
+        Assert.IsType<WiseRankingOptions>(StandInHost.CallsTo("WindowsUdk.AI.MachineLearning.WiseRanker").Last(c => c.Member == "RankAsync").Args[0]);
+
+        // Imaging and capture statics: a Size struct crosses the ABI.
+        Assert.NotNull(ImagingExtension.ScaleAsync(null, new Windows.Foundation.Size(64, 32)));
+        Assert.Equal(new Windows.Foundation.Size(64, 32), StandInHost.CallsTo("WindowsUdk.AI.Imaging.ImagingExtension").Last(c => c.Member == "ScaleAsync").Args[1]);
+        DisplayCapture.GetGraphicsCaptureItemForAllDisplays();
+        Assert.Contains(StandInHost.CallsTo("WindowsUdk.Graphics.Capture.DisplayCapture"), c => c.Member == "GetGraphicsCaptureItemForAllDisplays");
 
         // Experience packs: a struct of strings and a runtime class as arguments, an event raised by the host.
         ExperiencePackProvider provider = ExperiencePackProvider.GetDefault();
