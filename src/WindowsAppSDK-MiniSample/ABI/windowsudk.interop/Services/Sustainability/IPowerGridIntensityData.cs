@@ -5,12 +5,33 @@ namespace ABI.WindowsUdk.Services.Sustainability
     public static class IPowerGridIntensityDataMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Services.Sustainability.IPowerGridIntensityData.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("3DB3840C-7DD5-54CF-AD06-B38B0342ABBD");
+        public static unsafe double get_Confidence(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            double __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, double*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe double get_Intensity(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            double __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, double*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+
     }
 
     [Guid("3DB3840C-7DD5-54CF-AD06-B38B0342ABBD")]
     interface IPowerGridIntensityData : global::WindowsUdk.Services.Sustainability.IPowerGridIntensityData
     {
         public static readonly nint AbiToProjectionVftablePtr;
+
+
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
         private static unsafe int Do_Abi_get_Confidence_1(global::System.IntPtr thisPtr, double* value)
