@@ -671,6 +671,11 @@ namespace WindowsUdk.UI
     public enum AutomationPeerContract
     {
     }
+
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public enum MenuItemContract
+    {
+    }
 }
 
 namespace WindowsUdk.UI.Accessibility
@@ -788,6 +793,11 @@ namespace WindowsUdk.UI.Input.Text
 
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     public enum TextProfileContract
+    {
+    }
+
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public enum TextServicesWindowContentInfoContract
     {
     }
 }

@@ -59,6 +59,8 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class IMonitorConfigurationStoreFactoryMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => IMonitorConfigurationStoreFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("5446D61A-7730-5990-B0C0-26FB534599D8");
     }
 
     [global::System.Runtime.InteropServices.Guid("5446D61A-7730-5990-B0C0-26FB534599D8")]
