@@ -29,30 +29,6 @@ internal static partial class Windows_Foundation_Collections_IVectorView_1_Windo
 
     private static bool Initialized { get; } = Init();
 }
-internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_TaskbarAppsList__WindowsUdk_UI_Shell_ExtendedUICyclingRequestedEventArgs
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
-    }
-
-    [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-    private static int Do_Abi_Invoke(nint thisPtr,  nint sender, nint args)
-    {
-        try
-        {
-            ABI.Windows.Foundation.TypedEventHandlerMethods <WindowsUdk.UI.Shell.TaskbarAppsList,nint, WindowsUdk.UI.Shell.ExtendedUICyclingRequestedEventArgs ,nint> .Abi_Invoke(thisPtr,  ABI.WindowsUdk.UI.Shell.TaskbarAppsList.FromAbi(sender),  ABI.WindowsUdk.UI.Shell.ExtendedUICyclingRequestedEventArgs.FromAbi(args));
-        }
-        catch (global::System.Exception __exception__)
-        {
-            ExceptionHelpers.SetErrorInfo(__exception__);
-            return ExceptionHelpers.GetHRForException(__exception__);
-        }
-        return 0;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
 internal static partial class Windows_Foundation_IAsyncOperation_1_WindowsUdk_UI_StartScreen_LogoCandidateWithStream
 {
     public static bool EnsureInitialized()
@@ -520,15 +496,6 @@ internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_
             return ExceptionHelpers.GetHRForException(__exception__);
         }
         return 0;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
-internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Shell_NotificationAreaIcon
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
     }
 
     private static bool Initialized { get; } = Init();

@@ -3,10 +3,10 @@ namespace WinRT.GenericTypeInstantiations
     internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Shell_ThumbBarButton
     {
         public static bool EnsureInitialized() => Initialized;
-
-        // No AOT helpers are registered here: IReadOnlyListMethods<global::WindowsUdk.UI.Shell.ThumbBarButton, nint> serves this instantiation through its JIT fallback.
-        private static bool Init() => true;
-
         private static bool Initialized { get; } = Init();
+    }
+    internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Shell_ThumbBarButton
+    {
+        private static bool Init() => true;
     }
 }

@@ -4,11 +4,11 @@ namespace WinRT.GenericTypeInstantiations
     {
         public static bool EnsureInitialized() => Initialized;
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_Invoke(nint thisPtr, nint sender, nint args)
+        private static int Do_Abi_Invoke(global::System.IntPtr thisPtr, global::System.IntPtr sender, global::System.IntPtr args)
         {
             try
             {
-                global::ABI.System.EventHandlerMethods<global::WindowsUdk.UI.Shell.PrimaryIconInfoChangedEventArgs, nint>.Abi_Invoke(thisPtr, global::WinRT.MarshalInspectable<object>.FromAbi(sender), global::ABI.WindowsUdk.UI.Shell.PrimaryIconInfoChangedEventArgs.FromAbi(args));
+                global::ABI.System.EventHandlerMethods<global::WindowsUdk.UI.Shell.PrimaryIconInfoChangedEventArgs, global::System.IntPtr>.Abi_Invoke(thisPtr, global::WinRT.MarshalInspectable<object>.FromAbi(sender), global::ABI.WindowsUdk.UI.Shell.PrimaryIconInfoChangedEventArgs.FromAbi(args));
             }
             catch (global::System.Exception __exception__)
             {
@@ -17,6 +17,10 @@ namespace WinRT.GenericTypeInstantiations
             }
             return 0;
         }
+        private static bool Initialized { get; } = Init();
+    }
+    internal static partial class Windows_Foundation_EventHandler_1_WindowsUdk_UI_Shell_PrimaryIconInfoChangedEventArgs
+    {
         private static unsafe bool Init()
         {
             return global::ABI.System.EventHandlerMethods<global::WindowsUdk.UI.Shell.PrimaryIconInfoChangedEventArgs, nint>.InitCcw(&Do_Abi_Invoke) &&
@@ -40,6 +44,5 @@ namespace WinRT.GenericTypeInstantiations
                 global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__args);
             }
         }
-        private static bool Initialized { get; } = Init();
     }
 }

@@ -1,22 +1,31 @@
 namespace WinRT.GenericTypeInstantiations
 {
+internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_TaskbarAppsList__WindowsUdk_UI_Shell_ExtendedUICyclingRequestedEventArgs
+{
+    public static bool EnsureInitialized()
+    {
+        return Initialized;
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static int Do_Abi_Invoke(nint thisPtr,  nint sender, nint args)
+    {
+        try
+        {
+            ABI.Windows.Foundation.TypedEventHandlerMethods <WindowsUdk.UI.Shell.TaskbarAppsList,nint, WindowsUdk.UI.Shell.ExtendedUICyclingRequestedEventArgs ,nint> .Abi_Invoke(thisPtr,  ABI.WindowsUdk.UI.Shell.TaskbarAppsList.FromAbi(sender),  ABI.WindowsUdk.UI.Shell.ExtendedUICyclingRequestedEventArgs.FromAbi(args));
+        }
+        catch (global::System.Exception __exception__)
+        {
+            ExceptionHelpers.SetErrorInfo(__exception__);
+            return ExceptionHelpers.GetHRForException(__exception__);
+        }
+        return 0;
+    }
+
+    private static bool Initialized { get; } = Init();
+}
     internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_TaskbarAppsList__WindowsUdk_UI_Shell_ExtendedUICyclingRequestedEventArgs
     {
-        public static bool EnsureInitialized() => Initialized;
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_Invoke(nint thisPtr, nint sender, nint args)
-        {
-            try
-            {
-                global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.TaskbarAppsList, nint, global::WindowsUdk.UI.Shell.ExtendedUICyclingRequestedEventArgs, nint>.Abi_Invoke(thisPtr, global::ABI.WindowsUdk.UI.Shell.TaskbarAppsList.FromAbi(sender), global::ABI.WindowsUdk.UI.Shell.ExtendedUICyclingRequestedEventArgs.FromAbi(args));
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
         private static unsafe bool Init()
         {
             return global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.TaskbarAppsList, nint, global::WindowsUdk.UI.Shell.ExtendedUICyclingRequestedEventArgs, nint>.InitCcw(&Do_Abi_Invoke) &&
@@ -40,6 +49,5 @@ namespace WinRT.GenericTypeInstantiations
                 global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__args);
             }
         }
-        private static bool Initialized { get; } = Init();
     }
 }

@@ -3,12 +3,13 @@ namespace WinRT.GenericTypeInstantiations
     internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_TaskbarAppsList__WindowsUdk_UI_Shell_TaskGroupMovedEventArgs
     {
         public static bool EnsureInitialized() => Initialized;
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_Invoke(nint thisPtr, nint sender, nint args)
+        private static bool Initialized { get; } = Init();
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_Invoke(global::System.IntPtr thisPtr, global::System.IntPtr sender, global::System.IntPtr args)
         {
             try
             {
-                global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.TaskbarAppsList, nint, global::WindowsUdk.UI.Shell.TaskGroupMovedEventArgs, nint>.Abi_Invoke(thisPtr, global::ABI.WindowsUdk.UI.Shell.TaskbarAppsList.FromAbi(sender), global::ABI.WindowsUdk.UI.Shell.TaskGroupMovedEventArgs.FromAbi(args));
+                ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.TaskbarAppsList, global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskGroupMovedEventArgs, global::System.IntPtr>.Abi_Invoke(thisPtr, ABI.WindowsUdk.UI.Shell.TaskbarAppsList.FromAbi(sender), ABI.WindowsUdk.UI.Shell.TaskGroupMovedEventArgs.FromAbi(args));
             }
             catch (global::System.Exception __exception__)
             {
@@ -17,6 +18,9 @@ namespace WinRT.GenericTypeInstantiations
             }
             return 0;
         }
+    }
+    internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_TaskbarAppsList__WindowsUdk_UI_Shell_TaskGroupMovedEventArgs
+    {
         private static unsafe bool Init()
         {
             return global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.TaskbarAppsList, nint, global::WindowsUdk.UI.Shell.TaskGroupMovedEventArgs, nint>.InitCcw(&Do_Abi_Invoke) &&
@@ -40,6 +44,5 @@ namespace WinRT.GenericTypeInstantiations
                 global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__args);
             }
         }
-        private static bool Initialized { get; } = Init();
     }
 }

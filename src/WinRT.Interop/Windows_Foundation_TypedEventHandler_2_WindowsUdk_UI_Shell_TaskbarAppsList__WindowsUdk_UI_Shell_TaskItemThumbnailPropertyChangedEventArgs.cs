@@ -8,15 +8,20 @@ namespace WinRT.GenericTypeInstantiations
         {
             try
             {
-                global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.TaskbarAppsList, nint, global::WindowsUdk.UI.Shell.TaskItemThumbnailPropertyChangedEventArgs, nint>.Abi_Invoke(thisPtr, global::ABI.WindowsUdk.UI.Shell.TaskbarAppsList.FromAbi(sender), global::ABI.WindowsUdk.UI.Shell.TaskItemThumbnailPropertyChangedEventArgs.FromAbi(args));
+                ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.TaskbarAppsList, nint, global::WindowsUdk.UI.Shell.TaskItemThumbnailPropertyChangedEventArgs, nint>.
+                    Abi_Invoke(thisPtr, ABI.WindowsUdk.UI.Shell.TaskbarAppsList.FromAbi(sender), ABI.WindowsUdk.UI.Shell.TaskItemThumbnailPropertyChangedEventArgs.FromAbi(args));
             }
-            catch (global::System.Exception __exception__)
+            catch (global::System.Exception e)
             {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+                global::WinRT.ExceptionHelpers.SetErrorInfo(e);
+                return global::WinRT.ExceptionHelpers.GetHRForException(e);
             }
             return 0;
         }
+        private static bool Initialized { get; } = Init();
+    }
+    internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_TaskbarAppsList__WindowsUdk_UI_Shell_TaskItemThumbnailPropertyChangedEventArgs
+    {
         private static unsafe bool Init()
         {
             return global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.TaskbarAppsList, nint, global::WindowsUdk.UI.Shell.TaskItemThumbnailPropertyChangedEventArgs, nint>.InitCcw(&Do_Abi_Invoke) &&
@@ -40,6 +45,5 @@ namespace WinRT.GenericTypeInstantiations
                 global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__args);
             }
         }
-        private static bool Initialized { get; } = Init();
     }
 }

@@ -284,26 +284,6 @@ namespace WinRT.GenericTypeInstantiations
 
 namespace WinRT.GenericTypeInstantiations
 {
-    internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_TaskbarAppsList__WindowsUdk_UI_Shell_TaskItemThumbnailPropertyChangedEventArgs
-    {
-        public static bool EnsureInitialized() => Initialized;
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_Invoke(nint thisPtr, nint sender, nint args)
-        {
-            try
-            {
-                ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.TaskbarAppsList, nint, global::WindowsUdk.UI.Shell.TaskItemThumbnailPropertyChangedEventArgs, nint>.
-                    Abi_Invoke(thisPtr, ABI.WindowsUdk.UI.Shell.TaskbarAppsList.FromAbi(sender), ABI.WindowsUdk.UI.Shell.TaskItemThumbnailPropertyChangedEventArgs.FromAbi(args));
-            }
-            catch (global::System.Exception e)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(e);
-                return global::WinRT.ExceptionHelpers.GetHRForException(e);
-            }
-            return 0;
-        }
-        private static bool Initialized { get; } = Init();
-    }
 }
 
 namespace WinRT.GenericTypeInstantiations

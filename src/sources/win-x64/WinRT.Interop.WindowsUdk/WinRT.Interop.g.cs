@@ -174,47 +174,9 @@ namespace WinRT.GenericTypeInstantiations
         }
         private static bool Initialized { get; } = Init();
     }
-    internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_TaskbarAppsList__WindowsUdk_UI_Shell_TaskGroupCollectionChangedEventArgs
-    {
-        public static bool EnsureInitialized() => Initialized;
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static int Do_Abi_Invoke(global::System.IntPtr thisPtr, global::System.IntPtr sender, global::System.IntPtr args)
-        {
-            try
-            {
-                global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.TaskbarAppsList, global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskGroupCollectionChangedEventArgs, global::System.IntPtr>.Abi_Invoke(thisPtr, global::ABI.WindowsUdk.UI.Shell.TaskbarAppsList.FromAbi(sender), global::ABI.WindowsUdk.UI.Shell.TaskGroupCollectionChangedEventArgs.FromAbi(args));
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
-        private static bool Initialized { get; } = Init();
-    }
     internal static partial class Windows_Foundation_Collections_IVectorView_1_Windows_Foundation_Collections_IMapView_2_String__String_
     {
         public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-    }
-    internal static partial class Windows_Foundation_EventHandler_1_WindowsUdk_UI_Shell_PrimaryIconInfoChangedEventArgs
-    {
-        public static bool EnsureInitialized() => Initialized;
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static int Do_Abi_Invoke(global::System.IntPtr thisPtr, global::System.IntPtr sender, global::System.IntPtr args)
-        {
-            try
-            {
-                global::ABI.System.EventHandlerMethods<global::WindowsUdk.UI.Shell.PrimaryIconInfoChangedEventArgs, global::System.IntPtr>.Abi_Invoke(thisPtr, global::WinRT.MarshalInspectable<object>.FromAbi(sender), global::ABI.WindowsUdk.UI.Shell.PrimaryIconInfoChangedEventArgs.FromAbi(args));
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
         private static bool Initialized { get; } = Init();
     }
     internal static partial class Windows_Foundation_IAsyncOperation_1_Windows_Foundation_IReference_1_Boolean_
@@ -255,25 +217,6 @@ namespace WinRT.GenericTypeInstantiations
             try
             {
                 global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.Storage.CloudStoreDataNotifier, global::System.IntPtr, global::WindowsUdk.Storage.CloudStoreDataChangedEventArgs, global::System.IntPtr>.Abi_Invoke(thisPtr, global::ABI.WindowsUdk.Storage.CloudStoreDataNotifier.FromAbi(sender), global::ABI.WindowsUdk.Storage.CloudStoreDataChangedEventArgs.FromAbi(args));
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
-        private static bool Initialized { get; } = Init();
-    }
-    internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_TaskbarLayout__object
-    {
-        public static bool EnsureInitialized() => Initialized;
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static int Do_Abi_Invoke(global::System.IntPtr thisPtr, global::System.IntPtr sender, global::System.IntPtr args)
-        {
-            try
-            {
-                global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.TaskbarLayout, global::System.IntPtr, object, global::System.IntPtr>.Abi_Invoke(thisPtr, global::ABI.WindowsUdk.UI.Shell.TaskbarLayout.FromAbi(sender), global::WinRT.MarshalInspectable<object>.FromAbi(args));
             }
             catch (global::System.Exception __exception__)
             {
@@ -345,30 +288,6 @@ namespace WinRT.GenericTypeInstantiations
         private static bool Initialized { get; } = Init();
     }
     internal static partial class Windows_Foundation_Collections_IMapView_2_WindowsUdk_UI_Themes_VisualTheme__Windows_Storage_Streams_IRandomAccessStream
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-    }
-    internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_TaskbarAppsList__WindowsUdk_UI_Shell_TaskItemAnimationRequestedEventArgs
-    {
-        public static bool EnsureInitialized() => Initialized;
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static int Do_Abi_Invoke(global::System.IntPtr thisPtr, global::System.IntPtr sender, global::System.IntPtr args)
-        {
-            try
-            {
-                global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.TaskbarAppsList, global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskItemAnimationRequestedEventArgs, global::System.IntPtr>.Abi_Invoke(thisPtr, global::ABI.WindowsUdk.UI.Shell.TaskbarAppsList.FromAbi(sender), global::ABI.WindowsUdk.UI.Shell.TaskItemAnimationRequestedEventArgs.FromAbi(args));
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
-        private static bool Initialized { get; } = Init();
-    }
-    internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Shell_ThumbBarButton
     {
         public static bool EnsureInitialized() => Initialized;
         private static bool Initialized { get; } = Init();

@@ -148,25 +148,6 @@ namespace WinRT.GenericTypeInstantiations
 }
 namespace WinRT.GenericTypeInstantiations
 {
-    internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_TaskbarAppsList__WindowsUdk_UI_Shell_TaskGroupMovedEventArgs
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static int Do_Abi_Invoke(global::System.IntPtr thisPtr, global::System.IntPtr sender, global::System.IntPtr args)
-        {
-            try
-            {
-                ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.TaskbarAppsList, global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskGroupMovedEventArgs, global::System.IntPtr>.Abi_Invoke(thisPtr, ABI.WindowsUdk.UI.Shell.TaskbarAppsList.FromAbi(sender), ABI.WindowsUdk.UI.Shell.TaskGroupMovedEventArgs.FromAbi(args));
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
-    }
 }
 namespace WinRT.GenericTypeInstantiations
 {
@@ -237,25 +218,6 @@ namespace WinRT.GenericTypeInstantiations
 }
 namespace WinRT.GenericTypeInstantiations
 {
-    internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_TaskbarModel__object
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static int Do_Abi_Invoke(global::System.IntPtr thisPtr, global::System.IntPtr sender, global::System.IntPtr args)
-        {
-            try
-            {
-                ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.TaskbarModel, global::System.IntPtr, global::System.Object, global::System.IntPtr>.Abi_Invoke(thisPtr, ABI.WindowsUdk.UI.Shell.TaskbarModel.FromAbi(sender), global::WinRT.MarshalInspectable<global::System.Object>.FromAbi(args));
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
-    }
 }
 namespace WinRT.GenericTypeInstantiations
 {

@@ -2,11 +2,7 @@ namespace WinRT.GenericTypeInstantiations
 {
     internal static partial class Windows_Foundation_Collections_IVectorView_1_Windows_Storage_Streams_IRandomAccessStream
     {
-        public static bool EnsureInitialized() => Initialized;
-
         // No AOT helpers are registered here: IReadOnlyListMethods<global::Windows.Storage.Streams.IRandomAccessStream, nint> serves this instantiation through its JIT fallback.
         private static bool Init() => true;
-
-        private static bool Initialized { get; } = Init();
     }
 }
