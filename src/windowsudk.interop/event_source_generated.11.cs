@@ -1,3 +1,4 @@
 namespace WinRT
 {
+        private static readonly bool initialized;
 }

@@ -2,22 +2,33 @@ namespace WinRT.GenericTypeInstantiations
 {
     internal static partial class Windows_Foundation_IAsyncOperation_1_Windows_Foundation_Uri
     {
+        public static bool EnsureInitialized()
+        {
+            return Initialized;
+        }
+
+        private static unsafe bool Init()
+        {
+            ABI.Windows.Foundation.IAsyncOperationMethods<global::System.Uri, global::System.IntPtr>.InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
+            return true;
+        }
+                
+        private static bool Initialized { get; } = Init();
         private static unsafe void put_Completed(global::WinRT.IObjectReference obj, global::Windows.Foundation.AsyncOperationCompletedHandler<global::System.Uri> handler)
         {
             var ThisPtr = obj.ThisPtr;
-            global::WinRT.ObjectReferenceValue __handler = default;
+            global::System.IntPtr __handler = default;
             try
             {
-                __handler = global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::System.Uri>.CreateMarshaler2(handler);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, __handler.GetAbi()));
+                __handler = global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::System.Uri>.FromManaged(handler);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, __handler));
                 global::System.GC.KeepAlive(obj);
             }
             finally
             {
-                __handler.Dispose();
+                global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::System.Uri>.DisposeAbi(__handler);
             }
         }
-
         private static unsafe global::Windows.Foundation.AsyncOperationCompletedHandler<global::System.Uri> get_Completed(global::WinRT.IObjectReference obj)
         {
             var ThisPtr = obj.ThisPtr;
@@ -33,7 +44,6 @@ namespace WinRT.GenericTypeInstantiations
                 global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::System.Uri>.DisposeAbi(__retval);
             }
         }
-
         private static unsafe global::System.Uri GetResults(global::WinRT.IObjectReference obj)
         {
             var ThisPtr = obj.ThisPtr;
@@ -42,25 +52,12 @@ namespace WinRT.GenericTypeInstantiations
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(obj);
-                return global::ABI.System.Uri.FromAbi(__retval);
+                return global::WinRT.Marshaler<global::System.Uri>.FromAbi(__retval);
             }
             finally
             {
-                global::ABI.System.Uri.DisposeAbi(__retval);
+                global::WinRT.Marshaler<global::System.Uri>.DisposeAbi(__retval);
             }
         }
-
-        public static bool EnsureInitialized()
-        {
-            return Initialized;
-        }
-
-        private static unsafe bool Init()
-        {
-            ABI.Windows.Foundation.IAsyncOperationMethods<global::System.Uri, global::System.IntPtr>.InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
-            return true;
-        }
-                
-        private static bool Initialized { get; } = Init();
     }
 }

@@ -145,46 +145,12 @@ namespace WinRT.GenericTypeInstantiations
         }
         private static bool Initialized { get; } = Init();
     }
-    internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_System_People_PeopleIconManagerExtension__object
-    {
-        public static bool EnsureInitialized() => Initialized;
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static int Do_Abi_Invoke(global::System.IntPtr thisPtr, global::System.IntPtr sender, global::System.IntPtr args)
-        {
-            try
-            {
-                global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.System.People.PeopleIconManagerExtension, global::System.IntPtr, object, global::System.IntPtr>.Abi_Invoke(thisPtr, global::ABI.WindowsUdk.System.People.PeopleIconManagerExtension.FromAbi(sender), global::WinRT.MarshalInspectable<object>.FromAbi(args));
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
-        private static bool Initialized { get; } = Init();
-    }
     internal static partial class Windows_Foundation_IAsyncOperation_1_Windows_Foundation_Collections_IVectorView_1_WindowsUdk_Storage_CloudStoreDataId_
     {
         public static bool EnsureInitialized() => Initialized;
         private static unsafe bool Init()
         {
             global::ABI.Windows.Foundation.IAsyncOperationMethods<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.Storage.CloudStoreDataId>, global::System.IntPtr>.InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
-            return true;
-        }
-        private static bool Initialized { get; } = Init();
-    }
-    internal static partial class Windows_Foundation_Collections_IVectorView_1_Windows_Foundation_Collections_IMapView_2_String__String_
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static bool Initialized { get; } = Init();
-    }
-    internal static partial class Windows_Foundation_IAsyncOperation_1_Windows_Foundation_IReference_1_Boolean_
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static unsafe bool Init()
-        {
-            global::ABI.Windows.Foundation.IAsyncOperationMethods<bool?, global::System.IntPtr>.InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
             return true;
         }
         private static bool Initialized { get; } = Init();
@@ -272,17 +238,6 @@ namespace WinRT.GenericTypeInstantiations
         private static unsafe bool Init()
         {
             global::ABI.Windows.Foundation.IAsyncOperationMethods<global::WindowsUdk.UI.StartScreen.JumpList, global::System.IntPtr>.InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
-            return true;
-        }
-        private static bool Initialized { get; } = Init();
-    }
-    internal static partial class Windows_Foundation_Collections_IMap_2_String__object
-    {
-        public static bool EnsureInitialized() => Initialized;
-        private static unsafe bool Init()
-        {
-            global::ABI.System.Collections.Generic.IDictionaryMethods<string, global::System.IntPtr, object, global::System.IntPtr>.InitRcwHelper(&Lookup, &HasKey, &GetView, &Insert, &Remove);
-            Windows_Foundation_Collections_IIterable_1_Windows_Foundation_Collections_IKeyValuePair_2_String__object_.EnsureInitialized();
             return true;
         }
         private static bool Initialized { get; } = Init();

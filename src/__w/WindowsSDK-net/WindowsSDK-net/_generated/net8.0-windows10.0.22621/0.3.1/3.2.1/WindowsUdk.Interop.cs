@@ -2,6 +2,7 @@
 
 namespace WinRT
 {
+        private static readonly bool initialized;
 }
 namespace WinRT
 {
@@ -11,13 +12,17 @@ namespace WinRT
 }
 namespace WinRT
 {
+        private static readonly bool initialized;
+}
+namespace WinRT
+{
+        private static readonly bool initialized;
+        private static readonly bool initialized;
 }
 namespace WinRT
 {
 }
 namespace WinRT
 {
-}
-namespace WinRT
-{
+        private static readonly bool initialized;
 }
