@@ -45,6 +45,13 @@ namespace ABI.WindowsUdk.UI.Shell
     internal interface INotificationAreaIcon4 : global::WindowsUdk.UI.Shell.INotificationAreaIcon4
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static INotificationAreaIcon4()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.INotificationAreaIcon4), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_add_Changed_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_remove_Changed_1;
+        }
 
         private static volatile ConditionalWeakTable<global::WindowsUdk.UI.Shell.INotificationAreaIcon4, global::WinRT.EventRegistrationTokenTable<global::System.EventHandler<object>>> _Changed_tokenTables;
         private static ConditionalWeakTable<global::WindowsUdk.UI.Shell.INotificationAreaIcon4, global::WinRT.EventRegistrationTokenTable<global::System.EventHandler<object>>> MakeChangedTable()

@@ -28,6 +28,12 @@ namespace ABI.WindowsUdk.UI.Shell
     internal interface INotificationAreaIcon7 : global::WindowsUdk.UI.Shell.INotificationAreaIcon7
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static INotificationAreaIcon7()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.INotificationAreaIcon7), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Point, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_MiddleClicked_0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_MiddleClicked_0(IntPtr thisPtr, global::Windows.Foundation.Point invocationPoint)

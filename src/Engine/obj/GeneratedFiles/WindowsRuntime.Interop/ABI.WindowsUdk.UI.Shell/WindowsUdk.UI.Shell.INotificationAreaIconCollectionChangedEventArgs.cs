@@ -37,6 +37,12 @@ namespace ABI.WindowsUdk.UI.Shell
     internal interface INotificationAreaIconCollectionChangedEventArgs : global::WindowsUdk.UI.Shell.INotificationAreaIconCollectionChangedEventArgs
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static INotificationAreaIconCollectionChangedEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.INotificationAreaIconCollectionChangedEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Icon_0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Icon_0(IntPtr thisPtr, IntPtr* value)
