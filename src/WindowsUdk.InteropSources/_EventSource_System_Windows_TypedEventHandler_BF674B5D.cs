@@ -23,7 +23,6 @@ namespace WinRT
 
         static _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_System_ConnectedDevices_ConnectedDevicesExperienceExtension__object_()
         {
-            initialized = global::WinRT.GenericTypeInstantiations.Windows_Foundation_TypedEventHandler_2_WindowsUdk_System_ConnectedDevices_ConnectedDevicesExperienceExtension__object.EnsureInitialized();
         }
 
         private sealed class EventState : global::ABI.WinRT.Interop.EventSourceState<Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ConnectedDevices.ConnectedDevicesExperienceExtension, object>>
