@@ -4,5 +4,8 @@ namespace WinRT.GenericTypeInstantiations
     {
         public static bool EnsureInitialized() => Initialized;
         private static bool Initialized { get; } = Init();
+
+        // no specialized helpers to register: WinRT.Runtime's generic Methods classes serve this instantiation with their own (non-AOT) helpers
+        private static bool Init() => true;
     }
 }

@@ -19,4 +19,30 @@ namespace WinRT.GenericTypeInstantiations
         }
         private static bool Initialized { get; } = Init();
     }
+    internal static partial class Windows_Foundation_EventHandler_1_WindowsUdk_UI_Shell_PrimaryIconInfoChangedEventArgs
+    {
+        private static unsafe bool Init()
+        {
+            return global::ABI.System.EventHandlerMethods<global::WindowsUdk.UI.Shell.PrimaryIconInfoChangedEventArgs, nint>.InitCcw(&Do_Abi_Invoke) &&
+                global::ABI.System.EventHandlerMethods<global::WindowsUdk.UI.Shell.PrimaryIconInfoChangedEventArgs, nint>.InitRcwHelper(&Invoke);
+        }
+        private static unsafe void Invoke(global::WinRT.IObjectReference objRef, object sender, global::WindowsUdk.UI.Shell.PrimaryIconInfoChangedEventArgs args)
+        {
+            var ThisPtr = objRef.ThisPtr;
+            global::WinRT.ObjectReferenceValue __sender = default;
+            global::WinRT.ObjectReferenceValue __args = default;
+            try
+            {
+                __sender = global::WinRT.MarshalInspectable<object>.CreateMarshaler2(sender);
+                __args = global::ABI.WindowsUdk.UI.Shell.PrimaryIconInfoChangedEventArgs.CreateMarshaler2(args);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[3](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__sender), global::WinRT.MarshalInspectable<object>.GetAbi(__args)));
+                global::System.GC.KeepAlive(objRef);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__sender);
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__args);
+            }
+        }
+    }
 }

@@ -1,27 +1,53 @@
 namespace WinRT.GenericTypeInstantiations
 {
+internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_TaskbarAppsList__WindowsUdk_UI_Shell_ExtendedUICyclingRequestedEventArgs
+{
+    public static bool EnsureInitialized()
+    {
+        return Initialized;
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static int Do_Abi_Invoke(nint thisPtr,  nint sender, nint args)
+    {
+        try
+        {
+            ABI.Windows.Foundation.TypedEventHandlerMethods <WindowsUdk.UI.Shell.TaskbarAppsList,nint, WindowsUdk.UI.Shell.ExtendedUICyclingRequestedEventArgs ,nint> .Abi_Invoke(thisPtr,  ABI.WindowsUdk.UI.Shell.TaskbarAppsList.FromAbi(sender),  ABI.WindowsUdk.UI.Shell.ExtendedUICyclingRequestedEventArgs.FromAbi(args));
+        }
+        catch (global::System.Exception __exception__)
+        {
+            ExceptionHelpers.SetErrorInfo(__exception__);
+            return ExceptionHelpers.GetHRForException(__exception__);
+        }
+        return 0;
+    }
+
+    private static bool Initialized { get; } = Init();
+}
     internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_TaskbarAppsList__WindowsUdk_UI_Shell_ExtendedUICyclingRequestedEventArgs
     {
-        public static bool EnsureInitialized()
+        private static unsafe bool Init()
         {
-            return Initialized;
+            return global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.TaskbarAppsList, nint, global::WindowsUdk.UI.Shell.ExtendedUICyclingRequestedEventArgs, nint>.InitCcw(&Do_Abi_Invoke) &&
+                global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.TaskbarAppsList, nint, global::WindowsUdk.UI.Shell.ExtendedUICyclingRequestedEventArgs, nint>.InitRcwHelper(&Invoke);
         }
-
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static int Do_Abi_Invoke(nint thisPtr,  nint sender, nint args)
+        private static unsafe void Invoke(global::WinRT.IObjectReference objRef, global::WindowsUdk.UI.Shell.TaskbarAppsList sender, global::WindowsUdk.UI.Shell.ExtendedUICyclingRequestedEventArgs args)
         {
+            var ThisPtr = objRef.ThisPtr;
+            global::WinRT.ObjectReferenceValue __sender = default;
+            global::WinRT.ObjectReferenceValue __args = default;
             try
             {
-                ABI.Windows.Foundation.TypedEventHandlerMethods <WindowsUdk.UI.Shell.TaskbarAppsList,nint, WindowsUdk.UI.Shell.ExtendedUICyclingRequestedEventArgs ,nint> .Abi_Invoke(thisPtr,  ABI.WindowsUdk.UI.Shell.TaskbarAppsList.FromAbi(sender),  ABI.WindowsUdk.UI.Shell.ExtendedUICyclingRequestedEventArgs.FromAbi(args));
+                __sender = global::ABI.WindowsUdk.UI.Shell.TaskbarAppsList.CreateMarshaler2(sender);
+                __args = global::ABI.WindowsUdk.UI.Shell.ExtendedUICyclingRequestedEventArgs.CreateMarshaler2(args);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[3](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__sender), global::WinRT.MarshalInspectable<object>.GetAbi(__args)));
+                global::System.GC.KeepAlive(objRef);
             }
-            catch (global::System.Exception __exception__)
+            finally
             {
-                ExceptionHelpers.SetErrorInfo(__exception__);
-                return ExceptionHelpers.GetHRForException(__exception__);
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__sender);
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__args);
             }
-            return 0;
         }
-
-        private static bool Initialized { get; } = Init();
     }
 }
