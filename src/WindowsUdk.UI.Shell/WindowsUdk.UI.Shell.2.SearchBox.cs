@@ -29,6 +29,8 @@ namespace WindowsUdk.UI.Shell
         void Clear();
         // Events
         event global::System.EventHandler<object?>? Changed;
+        global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.UI.Shell.SearchBoxPlaceholder> GetAsync(global::WindowsUdk.UI.Themes.VisualTheme theme);
+        global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.UI.Shell.SearchBoxPlaceholder> GetFallbackAsync(global::WindowsUdk.UI.Themes.VisualTheme theme);
     }
 
     [global::WinRT.WindowsRuntimeType("windowsudk")]

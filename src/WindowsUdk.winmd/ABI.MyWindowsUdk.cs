@@ -92,18 +92,8 @@ namespace ABI.WindowsUdk.UI.Input.Text
 }
 namespace ABI.WindowsUdk.UI.Shell
 {
-    [global::System.Runtime.InteropServices.Guid("45AE9C36-9025-589F-BF6A-9B178B26B208")]
-    internal interface ILiveCaptionsExtensionStatics : global::WindowsUdk.UI.Shell.ILiveCaptionsExtensionStatics
-    {
-        public static readonly nint AbiToProjectionVftablePtr;
-    }
     [global::System.Runtime.InteropServices.Guid("4DDB32E7-FCD7-523F-9A31-A136F99366A9")]
     internal interface ITaskItem3 : global::WindowsUdk.UI.Shell.ITaskItem3
-    {
-        public static readonly nint AbiToProjectionVftablePtr;
-    }
-    [global::System.Runtime.InteropServices.Guid("56CCFD20-B179-506D-8845-BDB7C5775308")]
-    internal interface IVoiceAccessExtensionStatics : global::WindowsUdk.UI.Shell.IVoiceAccessExtensionStatics
     {
         public static readonly nint AbiToProjectionVftablePtr;
     }

@@ -856,6 +856,11 @@ namespace WindowsUdk.UI.Shell
     }
 
     [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public enum NetworkIconContract
+    {
+    }
+
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
     public enum NotificationAreaContract
     {
     }

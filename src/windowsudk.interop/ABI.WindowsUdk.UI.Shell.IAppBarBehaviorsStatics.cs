@@ -11,6 +11,15 @@ namespace ABI.WindowsUdk.UI.Shell
     internal unsafe interface IAppBarBehaviorsStatics : global::WindowsUdk.UI.Shell.IAppBarBehaviorsStatics
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IAppBarBehaviorsStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IAppBarBehaviorsStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.AppBarBehaviorOptions, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_IsSupported_0;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.AppBarBehaviorOptions, uint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetBehaviorFlags_1;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.AppBarMessage, uint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_GetMessageId_2;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.AppBarNotification, uint*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_GetNotificationId_3;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_IsSupported_0(nint thisPtr, global::WindowsUdk.UI.Shell.AppBarBehaviorOptions option, byte* result)

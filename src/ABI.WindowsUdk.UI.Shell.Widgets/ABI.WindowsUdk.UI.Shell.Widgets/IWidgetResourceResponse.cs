@@ -25,6 +25,15 @@ namespace ABI.WindowsUdk.UI.Shell.Widgets
     internal interface IWidgetResourceResponse : global::WindowsUdk.UI.Shell.Widgets.IWidgetResourceResponse
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IWidgetResourceResponse()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.Widgets.IWidgetResourceResponse), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Content_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Headers_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_ReasonPhrase_2;
+            ((delegate* unmanaged[Stdcall]<nint, int*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_StatusCode_3;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new [] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Content_0(nint thisPtr, nint* value)

@@ -9,11 +9,53 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class IVisualAssistExtensionMethods
     {
         public static nint AbiToProjectionVftablePtr => IVisualAssistExtension.AbiToProjectionVftablePtr;
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<string> FetchImageDescriptionAsync(global::WinRT.IObjectReference _obj, global::Windows.Foundation.Rect screenRect, global::Windows.UI.WindowId window, global::Windows.Foundation.Collections.ValueSet ExtraOptions)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __ExtraOptions = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __ExtraOptions = global::ABI.Windows.Foundation.Collections.ValueSet.FromManaged(ExtraOptions);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect, global::Windows.UI.WindowId, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, screenRect, window, __ExtraOptions, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<string>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__ExtraOptions);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("EE804C34-2756-53D4-A8F8-0AEBA57C7A16");
+        public static unsafe void ShowVisualAssistant(global::WinRT.IObjectReference _obj, global::Windows.Foundation.Rect screenRect, global::Windows.UI.WindowId window, global::Windows.Foundation.Collections.ValueSet ExtraOptions)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __ExtraOptions = default;
+            try
+            {
+                __ExtraOptions = global::ABI.Windows.Foundation.Collections.ValueSet.FromManaged(ExtraOptions);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect, global::Windows.UI.WindowId, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, screenRect, window, __ExtraOptions));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__ExtraOptions);
+            }
+        }
     }
     [global::System.Runtime.InteropServices.Guid("EE804C34-2756-53D4-A8F8-0AEBA57C7A16")]
     internal interface IVisualAssistExtension : global::WindowsUdk.UI.Shell.IVisualAssistExtension
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IVisualAssistExtension()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IVisualAssistExtension), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect, global::Windows.UI.WindowId, nint, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_ShowVisualAssistant_0;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect, global::Windows.UI.WindowId, nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_FetchImageDescriptionAsync_1;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_ShowVisualAssistant_0(nint thisPtr, global::Windows.Foundation.Rect screenRect, global::Windows.UI.WindowId window, nint ExtraOptions)
         {
@@ -51,6 +93,8 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class IVisualAssistExtensionFactoryMethods
     {
         public static nint AbiToProjectionVftablePtr => IVisualAssistExtensionFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("D8DDE67A-20CF-5534-B423-9AEFEFEC5770");
     }
 }
 #pragma warning restore CS0169 // The field is never used

@@ -10,6 +10,10 @@ namespace WindowsUdk.UI.Shell
     [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.ISuggestedAction))]
     public sealed partial class SuggestedAction : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ISuggestedAction2;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
 
         private global::System.IntPtr ThisPtr
         {

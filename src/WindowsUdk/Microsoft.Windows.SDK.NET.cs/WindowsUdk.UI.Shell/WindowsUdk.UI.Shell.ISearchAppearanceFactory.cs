@@ -1,5 +1,4 @@
 #pragma warning disable 0105
-using Microsoft.Windows.SDK;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;

@@ -10,6 +10,16 @@ namespace WindowsUdk.UI.Shell
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::WindowsUdk.UI.Shell.SearchContract), 0x10000)]
     public sealed partial class SearchBoxPlaceholder : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ISearchBoxPlaceholder2;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ISearchBoxPlaceholder3;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ISearchBoxPlaceholder4;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ISearchBoxPlaceholderStatics;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ISearchBoxPlaceholderStatics2;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ISearchBoxPlaceholderStatics4;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ISearchBoxPlaceholderStatics5;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => (_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject).ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISearchBoxPlaceholder => _inner!;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_ISearchBoxPlaceholder2() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ISearchBoxPlaceholder2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.ISearchBoxPlaceholder2Methods.IID), null) ?? ___objRef_global__WindowsUdk_UI_Shell_ISearchBoxPlaceholder2!;

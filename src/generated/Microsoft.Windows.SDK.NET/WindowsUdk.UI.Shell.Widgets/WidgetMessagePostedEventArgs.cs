@@ -10,9 +10,12 @@ namespace WindowsUdk.UI.Shell.Widgets
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.Widgets.WidgetMessagePostedEventArgs))]
     [global::ABI.WindowsUdk.UI.Shell.Widgets.WidgetMessagePostedEventArgsRcwFactory]
     [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.Widgets.IWidgetMessagePostedEventArgs))]
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Shell.WidgetsContract), 262144u)]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.Widgets.WidgetsContract), 262144u)]
     public sealed partial class WidgetMessagePostedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner == null ? (((global::WinRT.IWinRTObject)this).NativeObject).ThisPtr : _inner.ThisPtr;
 
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_Widgets_IWidgetMessagePostedEventArgs => _inner;

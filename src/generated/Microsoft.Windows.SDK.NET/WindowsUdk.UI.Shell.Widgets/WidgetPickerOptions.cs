@@ -10,7 +10,7 @@ namespace WindowsUdk.UI.Shell.Widgets
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.Widgets.WidgetPickerOptions))]
     [global::ABI.WindowsUdk.UI.Shell.Widgets.WidgetPickerOptionsRcwFactory]
     [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.Widgets.IWidgetPickerOptions))]
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Shell.WidgetsContract), 393216u)]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.Widgets.WidgetsContract), 393216u)]
     public sealed partial class WidgetPickerOptions : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
         private nint ThisPtr => _inner == null ? (((global::WinRT.IWinRTObject)this).NativeObject).ThisPtr : _inner.ThisPtr;

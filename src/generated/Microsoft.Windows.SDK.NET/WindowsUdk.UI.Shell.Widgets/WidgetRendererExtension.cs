@@ -10,7 +10,7 @@ namespace WindowsUdk.UI.Shell.Widgets
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.Widgets.WidgetRendererExtension))]
     [global::ABI.WindowsUdk.UI.Shell.Widgets.WidgetRendererExtensionRcwFactory]
     [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.Widgets.IWidgetRendererExtension))]
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Shell.WidgetsContract), 262144u)]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.Widgets.WidgetsContract), 262144u)]
     public partial class WidgetRendererExtension : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
         private nint ThisPtr => _inner == null ? (((global::WinRT.IWinRTObject)this).NativeObject).ThisPtr : _inner.ThisPtr;

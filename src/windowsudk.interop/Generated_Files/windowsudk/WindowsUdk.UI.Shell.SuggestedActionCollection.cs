@@ -17,6 +17,27 @@ namespace WindowsUdk.UI.Shell
     [WindowsRuntimeType("windowsudk")]
     public sealed partial class SuggestedActionCollection : global::System.Collections.IEnumerable, global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Shell.SuggestedAction>, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private static class _ISuggestedActionCollectionFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, string json)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::System.IntPtr __json = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __json = global::WinRT.MarshalString.FromManaged(json);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __json, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeAbi(__json);
+                }
+            }
+        }
+
         private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ISuggestedActionCollection;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISuggestedActionCollection => ___objRef_global__WindowsUdk_UI_Shell_ISuggestedActionCollection ?? MakeObjRef_global__WindowsUdk_UI_Shell_ISuggestedActionCollection();
         private global::WinRT.IObjectReference MakeObjRef_global__WindowsUdk_UI_Shell_ISuggestedActionCollection()

@@ -18,6 +18,13 @@ namespace ABI.WindowsUdk.UI.Shell
     internal interface IWindowsCopilotWindow2 : global::WindowsUdk.UI.Shell.IWindowsCopilotWindow2
     {
         static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IWindowsCopilotWindow2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IWindowsCopilotWindow2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, global::WindowsUdk.UI.Shell.WindowsCopilotPromptOrigin, global::WindowsUdk.UI.Shell.ConfirmationBehavior, global::Windows.UI.WindowId, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_SendPromptWithConfirmationBehavior_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, global::WindowsUdk.UI.Shell.WindowsCopilotPromptOrigin, global::WindowsUdk.UI.Shell.ConfirmationBehavior, global::Windows.UI.WindowId, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_SendFileWithConfirmationBehavior_1;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_SendPromptWithConfirmationBehavior_0(IntPtr thisPtr, IntPtr prompt, IntPtr formCode, global::WindowsUdk.UI.Shell.WindowsCopilotPromptOrigin origin, global::WindowsUdk.UI.Shell.ConfirmationBehavior confirmationBehavior, global::Windows.UI.WindowId invokingWindowId)

@@ -6,7 +6,19 @@ namespace ABI.WindowsUdk.UI.Shell
     internal interface ISearchBoxPlaceholderStatics : global::WindowsUdk.UI.Shell.ISearchBoxPlaceholderStatics
     {
         public static readonly nint AbiToProjectionVftablePtr;
-        [global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
+        unsafe static ISearchBoxPlaceholderStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ISearchBoxPlaceholderStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 8);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Themes.VisualTheme, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetAsync_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_Clear_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_add_Changed_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_remove_Changed_3;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, ABI.System.DateTimeOffset, global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.UI.Shell.SearchBoxPlaceholderIconSize, ABI.System.TimeSpan, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_SetAsync_4;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.UI.Shell.SearchBoxPlaceholderIconSize, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_SetFallbackAsync_5;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Themes.VisualTheme, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_GetFallbackAsync_6;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_ClearFallback_7;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_GetAsync_0(global::System.IntPtr thisPtr, global::WindowsUdk.UI.Themes.VisualTheme theme, global::System.IntPtr* operation)
         {
@@ -26,7 +38,6 @@ namespace ABI.WindowsUdk.UI.Shell
             }
             return 0;
         }
-        [global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_Clear_1(global::System.IntPtr thisPtr)
         {
@@ -49,7 +60,25 @@ namespace ABI.WindowsUdk.UI.Shell
         }
         private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Shell.ISearchBoxPlaceholderStatics, global::WinRT.EventRegistrationTokenTable<global::System.EventHandler<object>>> _Changed_tokenTables;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Shell.ISearchBoxPlaceholderStatics, global::WinRT.EventRegistrationTokenTable<global::System.EventHandler<object>>> _Changed_TokenTables => _Changed_tokenTables ?? MakeChangedTable();
-        [global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_Changed_2(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ISearchBoxPlaceholderStatics>(thisPtr);
+                var __handler = global::ABI.System.EventHandler<object>.FromAbi(handler);
+                *token = _Changed_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.Changed += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
+
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_remove_Changed_3(global::System.IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
@@ -69,7 +98,6 @@ namespace ABI.WindowsUdk.UI.Shell
             }
             return 0;
         }
-        [global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_SetAsync_4(global::System.IntPtr thisPtr, global::System.IntPtr text, global::System.IntPtr iconAltText, global::System.IntPtr icons, ABI.System.DateTimeOffset expirationTime, global::System.IntPtr telemetryId, global::System.IntPtr iconContentType, global::WindowsUdk.UI.Shell.SearchBoxPlaceholderIconSize iconSize, ABI.System.TimeSpan showDuration, global::System.IntPtr* operation)
         {
@@ -89,7 +117,6 @@ namespace ABI.WindowsUdk.UI.Shell
             }
             return 0;
         }
-        [global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_SetFallbackAsync_5(global::System.IntPtr thisPtr, global::System.IntPtr text, global::System.IntPtr iconAltText, global::System.IntPtr icons, global::System.IntPtr telemetryId, global::System.IntPtr iconContentType, global::WindowsUdk.UI.Shell.SearchBoxPlaceholderIconSize iconSize, global::System.IntPtr* operation)
         {
@@ -109,7 +136,6 @@ namespace ABI.WindowsUdk.UI.Shell
             }
             return 0;
         }
-        [global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_GetFallbackAsync_6(global::System.IntPtr thisPtr, global::WindowsUdk.UI.Themes.VisualTheme theme, global::System.IntPtr* operation)
         {
@@ -129,7 +155,6 @@ namespace ABI.WindowsUdk.UI.Shell
             }
             return 0;
         }
-        [global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_ClearFallback_7(global::System.IntPtr thisPtr)
         {

@@ -5,12 +5,86 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class ISearchBoxPlaceholderStatics2Methods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => ISearchBoxPlaceholderStatics2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("73DA12A3-6F39-59FD-B6A3-EE73433FB249");
+        public static unsafe global::Windows.Foundation.IAsyncAction SetAsync(global::WinRT.IObjectReference _obj, string text, string iconAltText, global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<global::WindowsUdk.UI.Themes.VisualTheme, global::Windows.Storage.Streams.IRandomAccessStream>> icons, global::System.DateTimeOffset expirationTime, string telemetryId, string iconContentType, global::WindowsUdk.UI.Shell.SearchBoxPlaceholderIconSize iconSize, global::System.TimeSpan showDuration, global::WindowsUdk.UI.Shell.SearchBoxPlaceholderTargetSurface surface)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __text = default;
+            global::System.IntPtr __iconAltText = default;
+            global::System.IntPtr __icons = default;
+            ABI.System.DateTimeOffset __expirationTime = default;
+            global::System.IntPtr __telemetryId = default;
+            global::System.IntPtr __iconContentType = default;
+            ABI.System.TimeSpan __showDuration = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __text = global::WinRT.MarshalString.FromManaged(text);
+                __iconAltText = global::WinRT.MarshalString.FromManaged(iconAltText);
+                __icons = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<global::WindowsUdk.UI.Themes.VisualTheme, global::Windows.Storage.Streams.IRandomAccessStream>>>.FromManaged(icons);
+                __expirationTime = global::ABI.System.DateTimeOffset.FromManaged(expirationTime);
+                __telemetryId = global::WinRT.MarshalString.FromManaged(telemetryId);
+                __iconContentType = global::WinRT.MarshalString.FromManaged(iconContentType);
+                __showDuration = global::ABI.System.TimeSpan.FromManaged(showDuration);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, ABI.System.DateTimeOffset, global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.UI.Shell.SearchBoxPlaceholderIconSize, ABI.System.TimeSpan, global::WindowsUdk.UI.Shell.SearchBoxPlaceholderTargetSurface, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __text, __iconAltText, __icons, __expirationTime, __telemetryId, __iconContentType, iconSize, __showDuration, surface, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__text);
+                global::WinRT.MarshalString.DisposeAbi(__iconAltText);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__icons);
+                global::ABI.System.DateTimeOffset.DisposeAbi(__expirationTime);
+                global::WinRT.MarshalString.DisposeAbi(__telemetryId);
+                global::WinRT.MarshalString.DisposeAbi(__iconContentType);
+                global::ABI.System.TimeSpan.DisposeAbi(__showDuration);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::Windows.Foundation.IAsyncAction SetFallbackAsync(global::WinRT.IObjectReference _obj, string text, string iconAltText, global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<global::WindowsUdk.UI.Themes.VisualTheme, global::Windows.Storage.Streams.IRandomAccessStream>> icons, string telemetryId, string iconContentType, global::WindowsUdk.UI.Shell.SearchBoxPlaceholderIconSize iconSize, global::WindowsUdk.UI.Shell.SearchBoxPlaceholderTargetSurface surface)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __text = default;
+            global::System.IntPtr __iconAltText = default;
+            global::System.IntPtr __icons = default;
+            global::System.IntPtr __telemetryId = default;
+            global::System.IntPtr __iconContentType = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __text = global::WinRT.MarshalString.FromManaged(text);
+                __iconAltText = global::WinRT.MarshalString.FromManaged(iconAltText);
+                __icons = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<global::WindowsUdk.UI.Themes.VisualTheme, global::Windows.Storage.Streams.IRandomAccessStream>>>.FromManaged(icons);
+                __telemetryId = global::WinRT.MarshalString.FromManaged(telemetryId);
+                __iconContentType = global::WinRT.MarshalString.FromManaged(iconContentType);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.UI.Shell.SearchBoxPlaceholderIconSize, global::WindowsUdk.UI.Shell.SearchBoxPlaceholderTargetSurface, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, __text, __iconAltText, __icons, __telemetryId, __iconContentType, iconSize, surface, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__text);
+                global::WinRT.MarshalString.DisposeAbi(__iconAltText);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__icons);
+                global::WinRT.MarshalString.DisposeAbi(__telemetryId);
+                global::WinRT.MarshalString.DisposeAbi(__iconContentType);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
     [global::System.Runtime.InteropServices.Guid("73DA12A3-6F39-59FD-B6A3-EE73433FB249")]
     internal interface ISearchBoxPlaceholderStatics2 : global::WindowsUdk.UI.Shell.ISearchBoxPlaceholderStatics2
     {
         public static readonly nint AbiToProjectionVftablePtr;
-        [global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
+        unsafe static ISearchBoxPlaceholderStatics2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ISearchBoxPlaceholderStatics2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, ABI.System.DateTimeOffset, global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.UI.Shell.SearchBoxPlaceholderIconSize, ABI.System.TimeSpan, global::WindowsUdk.UI.Shell.SearchBoxPlaceholderTargetSurface, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_SetAsync_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.UI.Shell.SearchBoxPlaceholderIconSize, global::WindowsUdk.UI.Shell.SearchBoxPlaceholderTargetSurface, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_SetFallbackAsync_1;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_SetAsync_0(global::System.IntPtr thisPtr, global::System.IntPtr text, global::System.IntPtr iconAltText, global::System.IntPtr icons, ABI.System.DateTimeOffset expirationTime, global::System.IntPtr telemetryId, global::System.IntPtr iconContentType, global::WindowsUdk.UI.Shell.SearchBoxPlaceholderIconSize iconSize, ABI.System.TimeSpan showDuration, global::WindowsUdk.UI.Shell.SearchBoxPlaceholderTargetSurface surface, global::System.IntPtr* operation)
         {
@@ -30,7 +104,6 @@ namespace ABI.WindowsUdk.UI.Shell
             }
             return 0;
         }
-        [global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_SetFallbackAsync_1(global::System.IntPtr thisPtr, global::System.IntPtr text, global::System.IntPtr iconAltText, global::System.IntPtr icons, global::System.IntPtr telemetryId, global::System.IntPtr iconContentType, global::WindowsUdk.UI.Shell.SearchBoxPlaceholderIconSize iconSize, global::WindowsUdk.UI.Shell.SearchBoxPlaceholderTargetSurface surface, global::System.IntPtr* operation)
         {

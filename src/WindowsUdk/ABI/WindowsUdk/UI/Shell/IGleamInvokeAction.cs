@@ -10,6 +10,15 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class IGleamInvokeActionMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.IGleamInvokeAction.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.UI.Shell.SearchGleamInvokeActionKind get_Kind(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.UI.Shell.SearchGleamInvokeActionKind __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.SearchGleamInvokeActionKind*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 
     [DynamicInterfaceCastableImplementation]
@@ -17,6 +26,12 @@ namespace ABI.WindowsUdk.UI.Shell
     internal unsafe interface IGleamInvokeAction : global::WindowsUdk.UI.Shell.IGleamInvokeAction
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IGleamInvokeAction()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IGleamInvokeAction), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, global::WindowsUdk.UI.Shell.SearchGleamInvokeActionKind*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Kind_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_get_Kind_0(void* thisPtr, global::WindowsUdk.UI.Shell.SearchGleamInvokeActionKind* value)

@@ -18,6 +18,12 @@ namespace ABI.WindowsUdk.UI.Shell
     unsafe interface IDashboardWidgetEntryPointPayloadChangedEventArgs : global::WindowsUdk.UI.Shell.IDashboardWidgetEntryPointPayloadChangedEventArgs
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IDashboardWidgetEntryPointPayloadChangedEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IDashboardWidgetEntryPointPayloadChangedEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Payload_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Payload_0(nint thisPtr, nint* value)

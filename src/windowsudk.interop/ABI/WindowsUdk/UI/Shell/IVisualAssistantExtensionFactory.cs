@@ -6,6 +6,8 @@ namespace ABI.WindowsUdk.UI.Shell;
 public static class IVisualAssistantExtensionFactoryMethods
 {
     public static nint AbiToProjectionVftablePtr => IVisualAssistantExtensionFactory.AbiToProjectionVftablePtr;
+
+    public static global::System.Guid IID { get; } = new global::System.Guid("04017B61-6B1C-52EC-A2BA-A8CF9771451D");
 }
 
 [global::System.Runtime.InteropServices.GuidAttribute("04017B61-6B1C-52EC-A2BA-A8CF9771451D")]

@@ -7,6 +7,8 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class IVoiceAccessExtensionMethods
     {
         public static nint AbiToProjectionVftablePtr => IVoiceAccessExtension.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("21EA933E-F0EC-591B-949D-4E19E6353980");
     }
 
     [global::System.Runtime.InteropServices.GuidAttribute("21EA933E-F0EC-591B-949D-4E19E6353980")]

@@ -7,6 +7,8 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class IVoiceAccessExtensionFactoryMethods
     {
         public static nint AbiToProjectionVftablePtr => IVoiceAccessExtensionFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("C6AA5FDB-2882-5D3C-ABCE-5DEDE57E800F");
     }
 
     [global::System.Runtime.InteropServices.GuidAttribute("C6AA5FDB-2882-5D3C-ABCE-5DEDE57E800F")]

@@ -6,7 +6,6 @@ namespace ABI.WindowsUdk.UI.Shell
     using global::System.Runtime.CompilerServices;
     using global::WinRT;
     using global::WindowsUdk.UI.Shell;
-    using static global::WinRT.TypeNameSupport;
 
     public static class IEffectiveSearchAppearanceMethods
     {

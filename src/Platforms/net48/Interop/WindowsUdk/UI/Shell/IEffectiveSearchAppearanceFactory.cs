@@ -4,7 +4,6 @@ namespace ABI.WindowsUdk.UI.Shell
     using global::System.Runtime.InteropServices;
     using global::WinRT;
     using global::WindowsUdk.UI.Shell;
-    using static global::WinRT.TypeNameSupport;
 
     public static class IEffectiveSearchAppearanceFactoryMethods
     {

@@ -14,9 +14,6 @@ using global::Windows.Foundation.Collections;
 using global::WindowsUdk.UI.Shell;
 #pragma warning disable 67
 
-namespace WindowsUdk.UI.Shell
-{
-}
 namespace ABI.WindowsUdk.UI.Shell
 {
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -104,66 +101,6 @@ namespace ABI.WindowsUdk.UI.Shell
         public override object CreateInstance(IInspectable inspectable)
         {
             return new global::WindowsUdk.UI.Shell.SnapLayoutPickerExtension(inspectable.ObjRef);
-        }
-    }
-}
-namespace ABI.WindowsUdk.UI.Shell
-{
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public struct SuggestedAction
-    {
-        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.SuggestedAction obj) => obj is not null ? MarshalInspectable<global::WindowsUdk.UI.Shell.SuggestedAction>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.WindowsUdk.UI.Shell.ISuggestedActionMethods.IID) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.SuggestedAction obj) => MarshalInspectable<object>.CreateMarshaler2(obj, ABI.WindowsUdk.UI.Shell.ISuggestedActionMethods.IID);
-        public static IntPtr GetAbi(global::WinRT.IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
-        public static global::WindowsUdk.UI.Shell.SuggestedAction FromAbi(IntPtr thisPtr) => global::WindowsUdk.UI.Shell.SuggestedAction.FromAbi(thisPtr);
-        public static IntPtr FromManaged(global::WindowsUdk.UI.Shell.SuggestedAction obj) => obj is not null ? CreateMarshaler2(obj).Detach() : IntPtr.Zero;
-        public static MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.SuggestedAction>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Shell.SuggestedAction[] array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.SuggestedAction>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
-        public static (int length, IntPtr data) GetAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.SuggestedAction>.GetAbiArray(box);
-        public static global::WindowsUdk.UI.Shell.SuggestedAction[] FromAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.SuggestedAction>.FromAbiArray(box, FromAbi);
-        public static void CopyAbiArray(global::WindowsUdk.UI.Shell.SuggestedAction[] array, object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.SuggestedAction>.CopyAbiArray(array, box, FromAbi);
-        public static (int length, IntPtr data) FromManagedArray(global::WindowsUdk.UI.Shell.SuggestedAction[] array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.SuggestedAction>.FromManagedArray(array, (o) => FromManaged(o));
-        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
-        public static void DisposeMarshalerArray(MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.SuggestedAction>.MarshalerArray array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.SuggestedAction>.DisposeMarshalerArray(array);
-        public static void DisposeAbi(IntPtr abi) => MarshalInspectable<object>.DisposeAbi(abi);
-        public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
-    }
-
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    internal sealed class SuggestedActionRcwFactoryAttribute : WinRTImplementationTypeRcwFactoryAttribute
-    {
-        public override object CreateInstance(IInspectable inspectable)
-        {
-            return new global::WindowsUdk.UI.Shell.SuggestedAction(inspectable.ObjRef);
-        }
-    }
-}
-namespace ABI.WindowsUdk.UI.Shell
-{
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public struct SuggestedActionCollection
-    {
-        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.SuggestedActionCollection obj) => obj is not null ? MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Shell.SuggestedAction>>.CreateMarshaler(obj) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.SuggestedActionCollection obj) => MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Shell.SuggestedAction>>.CreateMarshaler2(obj, ABI.System.Collections.Generic.IReadOnlyListMethods<global::WindowsUdk.UI.Shell.SuggestedAction>.IID);
-        public static IntPtr GetAbi(global::WinRT.IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
-        public static global::WindowsUdk.UI.Shell.SuggestedActionCollection FromAbi(IntPtr thisPtr) => global::WindowsUdk.UI.Shell.SuggestedActionCollection.FromAbi(thisPtr);
-        public static IntPtr FromManaged(global::WindowsUdk.UI.Shell.SuggestedActionCollection obj) => obj is not null ? CreateMarshaler2(obj).Detach() : IntPtr.Zero;
-        public static MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.SuggestedActionCollection>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Shell.SuggestedActionCollection[] array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.SuggestedActionCollection>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
-        public static (int length, IntPtr data) GetAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.SuggestedActionCollection>.GetAbiArray(box);
-        public static global::WindowsUdk.UI.Shell.SuggestedActionCollection[] FromAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.SuggestedActionCollection>.FromAbiArray(box, FromAbi);
-        public static void CopyAbiArray(global::WindowsUdk.UI.Shell.SuggestedActionCollection[] array, object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.SuggestedActionCollection>.CopyAbiArray(array, box, FromAbi);
-        public static (int length, IntPtr data) FromManagedArray(global::WindowsUdk.UI.Shell.SuggestedActionCollection[] array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.SuggestedActionCollection>.FromManagedArray(array, (o) => FromManaged(o));
-        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
-        public static void DisposeMarshalerArray(MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.SuggestedActionCollection>.MarshalerArray array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.SuggestedActionCollection>.DisposeMarshalerArray(array);
-        public static void DisposeAbi(IntPtr abi) => MarshalInspectable<object>.DisposeAbi(abi);
-        public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
-    }
-
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    internal sealed class SuggestedActionCollectionRcwFactoryAttribute : WinRTImplementationTypeRcwFactoryAttribute
-    {
-        public override object CreateInstance(IInspectable inspectable)
-        {
-            return new global::WindowsUdk.UI.Shell.SuggestedActionCollection(inspectable.ObjRef);
         }
     }
 }

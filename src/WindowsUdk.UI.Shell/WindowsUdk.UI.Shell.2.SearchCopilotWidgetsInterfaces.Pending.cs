@@ -1,0 +1,87 @@
+#pragma warning disable CS0169, CS0649
+#pragma warning disable CS1573
+#pragma warning disable CS8981
+namespace WindowsUdk.UI.Shell
+{
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.CopilotNudgesContract), 65536u)]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ICopilotNudgesAnchorFactory))]
+    [global::System.Runtime.InteropServices.Guid("9A331113-11F3-5F71-8A4E-4C3EFA894C2E")]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    internal interface ICopilotNudgesAnchorFactory
+    {
+    }
+
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ICopilotNudgesControllerExtensionFactory))]
+    [global::System.Runtime.InteropServices.Guid("9C8E5FCE-38BE-5CE3-85CB-8648A7AF5B0B")]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    internal interface ICopilotNudgesControllerExtensionFactory
+    {
+        global::WindowsUdk.UI.Shell.CopilotNudgesControllerExtension CreateInstance(global::WindowsUdk.UI.Shell.CopilotNudgesAnchor anchor, object baseInterface, out object innerInterface);
+    }
+
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ICopilotNudgesEntryPointExtensionFactory))]
+    [global::System.Runtime.InteropServices.Guid("349A91B0-8444-5A54-A2FB-61A49F6EC3E2")]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    internal interface ICopilotNudgesEntryPointExtensionFactory
+    {
+    }
+
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ICopilotNudgesEntryPointExtensionStatics))]
+    [global::System.Runtime.InteropServices.Guid("312FDEDC-92A2-512C-B91E-13DED8AFF454")]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    internal interface ICopilotNudgesEntryPointExtensionStatics
+    {
+        global::WindowsUdk.UI.Shell.CopilotNudgesEntryPointExtension GetDefault();
+    }
+
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.CopilotNudgesContract), 196608u)]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ICopilotNudgesShowInfoFactory))]
+    [global::System.Runtime.InteropServices.Guid("E5F87628-C394-56E7-A5F3-79D1FAEDFDF6")]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    internal interface ICopilotNudgesShowInfoFactory
+    {
+    }
+
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.InputExperienceContract), 65536u)]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.IInputExperienceControlFactory))]
+    [global::System.Runtime.InteropServices.Guid("396FB1E3-662E-5E11-AEA2-0650773C4E95")]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    internal interface IInputExperienceControlFactory
+    {
+    }
+
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.InputExperienceContract), 65536u)]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.IInputSwitcherExtensionFactory))]
+    [global::System.Runtime.InteropServices.Guid("27E1AE5E-4462-5BD9-8363-D6A4DAFD92E7")]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    internal interface IInputSwitcherExtensionFactory
+    {
+    }
+
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.CopilotNudgesContract), 196608u)]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ICopilotNudgesShowInfo2))]
+    [global::System.Runtime.InteropServices.Guid("DF51E0EA-57C1-5C0C-986F-D4B966DF5E9A")]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public interface ICopilotNudgesShowInfo2
+    {
+        global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.AI.Copilot.CopilotAction> CopilotActions { get; set; }
+    }
+
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.SearchContract), 655360u)]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ISearchAppearance))]
+    [global::System.Runtime.InteropServices.Guid("F98650AB-FC9B-5D7E-887D-E4CDE3106F54")]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public interface ISearchAppearance
+    {
+        global::WindowsUdk.UI.Shell.TaskbarSearchBoxAppearance TaskbarSearchBox { get; }
+    }
+
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.InputExperienceContract), 65536u)]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.IInputSwitcherExtensionStatics))]
+    [global::System.Runtime.InteropServices.Guid("52E5BA68-9491-5599-A629-ADFCCD02529C")]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    internal interface IInputSwitcherExtensionStatics
+    {
+        global::WindowsUdk.UI.Shell.InputSwitcherExtension GetDefault(global::WindowsUdk.UI.Shell.InputExperienceHostModel model);
+    }
+}

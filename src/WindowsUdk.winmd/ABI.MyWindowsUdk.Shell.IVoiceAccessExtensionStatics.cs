@@ -1,0 +1,55 @@
+#pragma warning disable
+
+namespace ABI.WindowsUdk.UI.Shell
+{
+    [global::System.Runtime.InteropServices.Guid("56CCFD20-B179-506D-8845-BDB7C5775308")]
+    internal interface IVoiceAccessExtensionStatics : global::WindowsUdk.UI.Shell.IVoiceAccessExtensionStatics
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IVoiceAccessExtensionStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IVoiceAccessExtensionStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::ABI.System.Exception*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_RunVoiceAccess_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.Exception*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_CloseVoiceAccess_1;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_RunVoiceAccess_0(global::System.IntPtr thisPtr, int showCommand, global::ABI.System.Exception* result)
+        {
+            global::System.Exception __result = default;
+            *result = default;
+
+            try
+            {
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IVoiceAccessExtensionStatics>(thisPtr).RunVoiceAccess(showCommand);
+                *result = global::ABI.System.Exception.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_CloseVoiceAccess_1(global::System.IntPtr thisPtr, global::ABI.System.Exception* result)
+        {
+            global::System.Exception __result = default;
+            *result = default;
+
+            try
+            {
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IVoiceAccessExtensionStatics>(thisPtr).CloseVoiceAccess();
+                *result = global::ABI.System.Exception.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}

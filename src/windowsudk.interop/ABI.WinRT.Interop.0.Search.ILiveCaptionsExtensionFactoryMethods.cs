@@ -1,0 +1,13 @@
+namespace ABI.WindowsUdk.UI.Shell
+{
+    using global::System;
+
+    using global::System.Runtime.InteropServices;
+
+    using global::WinRT;
+
+    public static class ILiveCaptionsExtensionFactoryMethods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ILiveCaptionsExtensionFactory.AbiToProjectionVftablePtr;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ABI.WindowsUdk.UI.Shell
+{
+    public static class ILiveCaptionsExtensionMethods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ILiveCaptionsExtension.AbiToProjectionVftablePtr;
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+namespace ABI.WindowsUdk.UI.Shell
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class OpenSearchHomeGleamHoverActionRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
+        {
+            return new global::WindowsUdk.UI.Shell.OpenSearchHomeGleamHoverAction(inspectable.ObjRef);
+        }
+    }
+}
