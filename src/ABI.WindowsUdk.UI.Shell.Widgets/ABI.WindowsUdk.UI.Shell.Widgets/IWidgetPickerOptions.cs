@@ -18,6 +18,52 @@ namespace ABI.WindowsUdk.UI.Shell.Widgets
     public static class IWidgetPickerOptionsMethods
     {
         public static unsafe nint AbiToProjectionVftablePtr => IWidgetPickerOptions.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("3B60F5F8-E30B-5720-BD8F-4D58268CD8C3");
+        public static unsafe string get_DefinitionId(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.UI.Shell.Widgets.WidgetSizes get_HostSupportedSizes(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.UI.Shell.Widgets.WidgetSizes __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.Widgets.WidgetSizes*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe void set_DefinitionId(global::WinRT.IObjectReference _obj, string value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __value = default;
+            try
+            {
+                __value = global::WinRT.MarshalString.FromManaged(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __value));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__value);
+            }
+        }
+        public static unsafe void set_HostSupportedSizes(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.Widgets.WidgetSizes value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.Widgets.WidgetSizes, int>**)ThisPtr)[9](ThisPtr, value));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 
     [Guid("3B60F5F8-E30B-5720-BD8F-4D58268CD8C3")]

@@ -7,6 +7,15 @@ namespace ABI.WindowsUdk.UI.Shell
     {
 
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ISearchAppActivatedEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ISearchAppActivatedEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_LaunchSourceTelemetryId_0;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.SearchAppActivationMode*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_ActivationMode_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_SearchBoxPlacement_2;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_GetDeferral_3;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_GetDeferral_3(nint thisPtr, nint* result)
@@ -68,93 +77,6 @@ namespace ABI.WindowsUdk.UI.Shell
             {
                 __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ISearchAppActivatedEventArgs>((IntPtr)thisPtr).SearchBoxPlacement;
                 *value = global::WinRT.MarshalInterface<global::System.Nullable<global::Windows.Foundation.Rect>>.FromManaged(__value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
-
-    }
-    public static class ISearchAppActivatedEventArgs2Methods
-    {
-        public static nint AbiToProjectionVftablePtr => ISearchAppActivatedEventArgs2.AbiToProjectionVftablePtr;
-    }
-    [global::System.Runtime.InteropServices.Guid("EC0E7797-FEEE-5FF2-B6C4-694C0180FC4C")]
-    internal interface ISearchAppActivatedEventArgs2 : global::WindowsUdk.UI.Shell.ISearchAppActivatedEventArgs2
-    {
-
-        public static readonly nint AbiToProjectionVftablePtr;
-
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Host_0(nint thisPtr, nint* value)
-        {
-            global::WindowsUdk.UI.Shell.SearchAppHost __value = default;
-            *value = default;
-            try
-            {
-                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ISearchAppActivatedEventArgs2>((IntPtr)thisPtr).Host;
-                *value = global::ABI.WindowsUdk.UI.Shell.SearchAppHost.FromManaged(__value);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
-
-    }
-    public static class ISearchAppActivatedEventArgsStaticsMethods
-    {
-        public static nint AbiToProjectionVftablePtr => ISearchAppActivatedEventArgsStatics.AbiToProjectionVftablePtr;
-    }
-    [global::System.Runtime.InteropServices.Guid("08160D01-6FAA-5113-BECD-1C24B8E2450D")]
-    internal interface ISearchAppActivatedEventArgsStatics : global::WindowsUdk.UI.Shell.ISearchAppActivatedEventArgsStatics
-    {
-
-        public static readonly nint AbiToProjectionVftablePtr;
-
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_FromActivatedEventArgs_0(nint thisPtr, nint activatedEventArgs, nint* result)
-        {
-            global::WindowsUdk.UI.Shell.SearchAppActivatedEventArgs __result = default;
-            *result = default;
-            try
-            {
-                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ISearchAppActivatedEventArgsStatics>((IntPtr)thisPtr).FromActivatedEventArgs(global::WinRT.MarshalInterface<global::Windows.ApplicationModel.Activation.IActivatedEventArgs>.FromAbi(activatedEventArgs));
-                *result = global::ABI.WindowsUdk.UI.Shell.SearchAppActivatedEventArgs.FromManaged(__result);
-            }
-            catch (global::System.Exception __exception__)
-            {
-                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
-            }
-            return 0;
-        }
-
-    }
-    public static class ISearchAppActivatedEventArgsStatics2Methods
-    {
-        public static nint AbiToProjectionVftablePtr => ISearchAppActivatedEventArgsStatics2.AbiToProjectionVftablePtr;
-    }
-    [global::System.Runtime.InteropServices.Guid("528C35B6-FA25-5F0B-9DD0-791454030A21")]
-    internal interface ISearchAppActivatedEventArgsStatics2 : global::WindowsUdk.UI.Shell.ISearchAppActivatedEventArgsStatics2
-    {
-
-        public static readonly nint AbiToProjectionVftablePtr;
-
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_IsSupported_0(nint thisPtr, byte* value)
-        {
-            bool __value = default;
-            *value = default;
-            try
-            {
-                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ISearchAppActivatedEventArgsStatics2>((IntPtr)thisPtr).IsSupported;
-                *value = __value ? (byte)1 : (byte)0;
             }
             catch (global::System.Exception __exception__)
             {

@@ -64,5 +64,49 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class IWindowsCopilotWindow2Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => IWindowsCopilotWindow2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("DDE79547-3014-59BE-9988-DEC9347D7A4A");
+        public static unsafe void SendFileWithConfirmationBehavior(global::WinRT.IObjectReference _obj, string prompt, string mimeType, string filePath, string formCode, global::WindowsUdk.UI.Shell.WindowsCopilotPromptOrigin origin, global::WindowsUdk.UI.Shell.ConfirmationBehavior confirmationBehavior, global::Windows.UI.WindowId invokingWindowId)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __prompt = default;
+            global::System.IntPtr __mimeType = default;
+            global::System.IntPtr __filePath = default;
+            global::System.IntPtr __formCode = default;
+            try
+            {
+                __prompt = global::WinRT.MarshalString.FromManaged(prompt);
+                __mimeType = global::WinRT.MarshalString.FromManaged(mimeType);
+                __filePath = global::WinRT.MarshalString.FromManaged(filePath);
+                __formCode = global::WinRT.MarshalString.FromManaged(formCode);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.UI.Shell.WindowsCopilotPromptOrigin, global::WindowsUdk.UI.Shell.ConfirmationBehavior, global::Windows.UI.WindowId, int>**)ThisPtr)[7](ThisPtr, __prompt, __mimeType, __filePath, __formCode, origin, confirmationBehavior, invokingWindowId));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__prompt);
+                global::WinRT.MarshalString.DisposeAbi(__mimeType);
+                global::WinRT.MarshalString.DisposeAbi(__filePath);
+                global::WinRT.MarshalString.DisposeAbi(__formCode);
+            }
+        }
+        public static unsafe void SendPromptWithConfirmationBehavior(global::WinRT.IObjectReference _obj, string prompt, string formCode, global::WindowsUdk.UI.Shell.WindowsCopilotPromptOrigin origin, global::WindowsUdk.UI.Shell.ConfirmationBehavior confirmationBehavior, global::Windows.UI.WindowId invokingWindowId)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __prompt = default;
+            global::System.IntPtr __formCode = default;
+            try
+            {
+                __prompt = global::WinRT.MarshalString.FromManaged(prompt);
+                __formCode = global::WinRT.MarshalString.FromManaged(formCode);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.UI.Shell.WindowsCopilotPromptOrigin, global::WindowsUdk.UI.Shell.ConfirmationBehavior, global::Windows.UI.WindowId, int>**)ThisPtr)[6](ThisPtr, __prompt, __formCode, origin, confirmationBehavior, invokingWindowId));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__prompt);
+                global::WinRT.MarshalString.DisposeAbi(__formCode);
+            }
+        }
     }
 }

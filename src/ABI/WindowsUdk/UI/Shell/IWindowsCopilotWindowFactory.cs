@@ -12,6 +12,8 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class IWindowsCopilotWindowFactoryMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => IWindowsCopilotWindowFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("43082384-2CE0-575C-8D37-AD870977C1D8");
     }
 }
 namespace ABI.WindowsUdk.UI.Shell

@@ -12,6 +12,8 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class IWindowsCopilotWindowVersionInfoFactoryMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => IWindowsCopilotWindowVersionInfoFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("2A4C7035-30B8-583A-B07F-0178E0281A9D");
     }
 }
 namespace ABI.WindowsUdk.UI.Shell

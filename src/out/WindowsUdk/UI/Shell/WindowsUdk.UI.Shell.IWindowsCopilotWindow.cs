@@ -9,6 +9,7 @@ namespace WindowsUdk.UI.Shell
     public interface IWindowsCopilotWindow
     {
         bool IsThirdPartyChatProviderSupported { get; }
+        global::WindowsUdk.UI.Shell.WindowsCopilotWindowVersionInfo Version { get; }
     }
 }
 #pragma warning restore 0108

@@ -14,6 +14,7 @@ namespace ABI.WindowsUdk.UI.Shell
 {
     public static class IOpenSearchHomeGleamHoverActionMethods
     {
+        public static global::System.Guid IID { get; } = new global::System.Guid("B63728A0-81CB-5E8C-A212-5DBBCFB605D5");
         public static IntPtr AbiToProjectionVftablePtr => IOpenSearchHomeGleamHoverAction.AbiToProjectionVftablePtr;
     }
 

@@ -14,6 +14,7 @@ namespace ABI.WindowsUdk.UI.Shell
 {
     public static class IOpenSearchHomeGleamHoverActionFactoryMethods
     {
+        public static global::System.Guid IID { get; } = new global::System.Guid("F410B7E6-42F0-51FF-A55B-217679F51EAC");
         public static IntPtr AbiToProjectionVftablePtr => IOpenSearchHomeGleamHoverActionFactory.AbiToProjectionVftablePtr;
     }
 

@@ -14,6 +14,7 @@ namespace ABI.WindowsUdk.UI.Shell
 {
     public static class IOpenSearchHomeGleamInvokeActionMethods
     {
+        public static global::System.Guid IID { get; } = new global::System.Guid("CE159950-8354-51CA-ADF5-70C429AC6D68");
         public static IntPtr AbiToProjectionVftablePtr => IOpenSearchHomeGleamInvokeAction.AbiToProjectionVftablePtr;
     }
 

@@ -14,6 +14,7 @@ namespace ABI.WindowsUdk.UI.Shell
 {
     public static class IOpenSearchHomeGleamInvokeActionFactoryMethods
     {
+        public static global::System.Guid IID { get; } = new global::System.Guid("4949F22E-579C-507F-95EA-A7C102E0DA27");
         public static IntPtr AbiToProjectionVftablePtr => IOpenSearchHomeGleamInvokeActionFactory.AbiToProjectionVftablePtr;
     }
 

@@ -14,6 +14,7 @@ namespace ABI.WindowsUdk.UI.Shell
 {
     public static class IPrimaryIconInfoChangedEventArgsMethods
     {
+        public static global::System.Guid IID { get; } = new global::System.Guid("59F86F8A-CDB0-5F19-A922-5E19B8A2B99F");
         public static IntPtr AbiToProjectionVftablePtr => IPrimaryIconInfoChangedEventArgs.AbiToProjectionVftablePtr;
     }
 

@@ -19,6 +19,8 @@ namespace ABI.WindowsUdk.UI.Shell
             global::System.GC.KeepAlive(_obj);
             return __retval;
         }
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("D7549FDE-A255-59D7-BF79-97F1DCEFB189");
     }
 
     [DynamicInterfaceCastableImplementation]

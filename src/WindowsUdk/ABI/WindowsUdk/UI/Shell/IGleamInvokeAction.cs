@@ -19,6 +19,8 @@ namespace ABI.WindowsUdk.UI.Shell
             global::System.GC.KeepAlive(_obj);
             return __retval;
         }
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("5D94F431-BBE8-5BF0-A153-724072A6A39B");
     }
 
     [DynamicInterfaceCastableImplementation]

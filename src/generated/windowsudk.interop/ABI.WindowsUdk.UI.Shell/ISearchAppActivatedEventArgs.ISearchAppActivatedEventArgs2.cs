@@ -1,0 +1,30 @@
+using System;
+
+namespace ABI.WindowsUdk.UI.Shell
+{
+    [global::System.Runtime.InteropServices.Guid("EC0E7797-FEEE-5FF2-B6C4-694C0180FC4C")]
+    internal interface ISearchAppActivatedEventArgs2 : global::WindowsUdk.UI.Shell.ISearchAppActivatedEventArgs2
+    {
+
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Host_0(nint thisPtr, nint* value)
+        {
+            global::WindowsUdk.UI.Shell.SearchAppHost __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ISearchAppActivatedEventArgs2>((IntPtr)thisPtr).Host;
+                *value = global::ABI.WindowsUdk.UI.Shell.SearchAppHost.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+    }
+}

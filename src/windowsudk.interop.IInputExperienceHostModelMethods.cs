@@ -1,0 +1,70 @@
+
+
+namespace ABI.WindowsUdk.UI.Shell
+{
+    using global::System;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Threading;
+    using global::WinRT;
+    using global::WinRT.Interop;
+    using global::WindowsUdk.UI.Shell;
+    using global::Windows.Foundation;
+
+    public static partial class IInputExperienceHostModelMethods
+    {
+        public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.IInputExperienceHostModel.AbiToProjectionVftablePtr;
+
+        private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.InputExperienceHostModel, object>>> MakeActiveTextInputProfileChangedTable() =>
+            Interlocked.CompareExchange(ref _ActiveTextInputProfileChanged_, new(), null) ?? _ActiveTextInputProfileChanged_;
+        private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.InputExperienceHostModel, object>>> _ActiveTextInputProfileChanged =>
+            _ActiveTextInputProfileChanged_ ?? MakeActiveTextInputProfileChangedTable();
+
+        internal static unsafe global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.InputExperienceHostModel, object>> Get_ActiveTextInputProfileChanged2(IObjectReference _obj, object _thisObj)
+        {
+            return _ActiveTextInputProfileChanged.GetValue(_thisObj, (key) =>
+            {
+                nint thisPtr = _obj.ThisPtr;
+                return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_InputExperienceHostModel__object_(_obj,
+                    ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)(*(nint*)thisPtr))[13],
+                    ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)(*(nint*)thisPtr))[14],
+                    0);
+            });
+        }
+
+        private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.InputExperienceHostModel, object>>> MakeEnabledTextInputProfilesChangedTable() =>
+            Interlocked.CompareExchange(ref _EnabledTextInputProfilesChanged_, new(), null) ?? _EnabledTextInputProfilesChanged_;
+        private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.InputExperienceHostModel, object>>> _EnabledTextInputProfilesChanged =>
+            _EnabledTextInputProfilesChanged_ ?? MakeEnabledTextInputProfilesChangedTable();
+
+        internal static unsafe global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.InputExperienceHostModel, object>> Get_EnabledTextInputProfilesChanged2(IObjectReference _obj, object _thisObj)
+        {
+            return _EnabledTextInputProfilesChanged.GetValue(_thisObj, (key) =>
+            {
+                nint thisPtr = _obj.ThisPtr;
+                return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_InputExperienceHostModel__object_(_obj,
+                    ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)(*(nint*)thisPtr))[17],
+                    ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)(*(nint*)thisPtr))[18],
+                    1);
+            });
+        }
+
+        private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.InputExperienceHostModel, object>>> MakeSelectedTextInputProfileChangedTable() =>
+            Interlocked.CompareExchange(ref _SelectedTextInputProfileChanged_, new(), null) ?? _SelectedTextInputProfileChanged_;
+        private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.InputExperienceHostModel, object>>> _SelectedTextInputProfileChanged =>
+            _SelectedTextInputProfileChanged_ ?? MakeSelectedTextInputProfileChangedTable();
+
+        internal static unsafe global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.InputExperienceHostModel, object>> Get_SelectedTextInputProfileChanged2(IObjectReference _obj, object _thisObj)
+        {
+            return _SelectedTextInputProfileChanged.GetValue(_thisObj, (key) =>
+            {
+                nint thisPtr = _obj.ThisPtr;
+                return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_InputExperienceHostModel__object_(_obj,
+                    ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)(*(nint*)thisPtr))[15],
+                    ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)(*(nint*)thisPtr))[16],
+                    2);
+            });
+        }
+    }
+}
