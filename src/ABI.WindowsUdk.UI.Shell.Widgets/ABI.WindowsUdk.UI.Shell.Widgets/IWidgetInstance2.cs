@@ -24,6 +24,12 @@ namespace ABI.WindowsUdk.UI.Shell.Widgets
     internal interface IWidgetInstance2 : global::WindowsUdk.UI.Shell.Widgets.IWidgetInstance2
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IWidgetInstance2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.Widgets.IWidgetInstance2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_AllowedUriFiltersForNavigation_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new [] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_AllowedUriFiltersForNavigation_0(nint thisPtr, nint* value)

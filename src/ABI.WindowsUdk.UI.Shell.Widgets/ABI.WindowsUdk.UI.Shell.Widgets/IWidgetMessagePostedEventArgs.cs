@@ -56,6 +56,13 @@ namespace ABI.WindowsUdk.UI.Shell.Widgets
     internal interface IWidgetMessagePostedEventArgs : global::WindowsUdk.UI.Shell.Widgets.IWidgetMessagePostedEventArgs
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IWidgetMessagePostedEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.Widgets.IWidgetMessagePostedEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_WidgetDefinitionId_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Message_1;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new [] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Message_1(nint thisPtr, nint* value)

@@ -70,6 +70,15 @@ namespace ABI.WindowsUdk.UI.Shell.Widgets
     internal interface IWidgetPickerOptions : global::WindowsUdk.UI.Shell.Widgets.IWidgetPickerOptions
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IWidgetPickerOptions()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.Widgets.IWidgetPickerOptions), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_DefinitionId_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_DefinitionId_1;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.Widgets.WidgetSizes*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_HostSupportedSizes_2;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.Widgets.WidgetSizes, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_HostSupportedSizes_3;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new [] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_put_DefinitionId_1(nint thisPtr, nint value)

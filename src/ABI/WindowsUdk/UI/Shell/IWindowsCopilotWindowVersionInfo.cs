@@ -13,6 +13,14 @@ namespace ABI.WindowsUdk.UI.Shell
     internal interface IWindowsCopilotWindowVersionInfo : global::WindowsUdk.UI.Shell.IWindowsCopilotWindowVersionInfo
     {
         static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IWindowsCopilotWindowVersionInfo()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IWindowsCopilotWindowVersionInfo), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, ushort*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_MAJOR_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, ushort*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_MINOR_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, ushort, ushort, byte*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_IsEligible_2;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_MAJOR_0(IntPtr thisPtr, ushort* value)

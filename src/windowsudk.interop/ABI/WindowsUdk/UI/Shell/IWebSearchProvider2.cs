@@ -13,6 +13,12 @@ namespace ABI.WindowsUdk.UI.Shell
     internal interface IWebSearchProvider2 : global::WindowsUdk.UI.Shell.IWebSearchProvider2
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IWebSearchProvider2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IWebSearchProvider2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_DynamicContentEndpointUri_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_DynamicContentEndpointUri_0(IntPtr thisPtr, IntPtr* value)

@@ -1,0 +1,67 @@
+using System;
+using System.Linq;
+using Windows.Foundation;
+using Windows.UI;
+using WindowsUdk.UI.Shell;
+using WindowsUdk.UI.Shell.Widgets;
+using WindowsUdk.UI.Themes;
+using WindowsUdkStandIn;
+using Xunit;
+
+namespace InteropTests;
+
+// J4: search, Copilot, widgets and assistive shell extensions, through the projection with the stand-in host.
+public class ShellExtensionsTests
+{
+    [Fact]
+    public void Search_copilot_widget_and_assistive_extensions()
+    {
+        // search box placeholder statics: an async operation with an argument, a method, an event raised by the host
+        Assert.NotNull(SearchBoxPlaceholder.GetAsync(VisualTheme.Dark).GetAwaiter().GetResult());
+        Assert.Contains(StandInHost.CallsTo("WindowsUdk.UI.Shell.SearchBoxPlaceholder"), c => c.Member == "GetAsync" && Equals(c.Args[0], VisualTheme.Dark));
+        SearchBoxPlaceholder.Clear();
+        int changed = 0;
+        EventHandler<object> handler = (sender, args) => changed++;
+        SearchBoxPlaceholder.Changed += handler;
+        StandInHost.Raise("WindowsUdk.UI.Shell.SearchBoxPlaceholder", "Changed", null, null);
+        SearchBoxPlaceholder.Changed -= handler;
+        StandInHost.Raise("WindowsUdk.UI.Shell.SearchBoxPlaceholder", "Changed", null, null);
+        Assert.Equal(1, changed);
+
+        // an activated widget picker options object: properties put and read back
+        var picker = new WidgetPickerOptions();
+        picker.DefinitionId = "weather";
+        picker.HostSupportedSizes = WidgetSizes.Small | WidgetSizes.Large;
+        Assert.Equal("weather", picker.DefinitionId);
+        Assert.Equal(WidgetSizes.Small | WidgetSizes.Large, picker.HostSupportedSizes);
+
+        // an instance method with value arguments crossing the ABI
+        var assist = StandInHost.Create<VisualAssistExtension>();
+        assist.ShowVisualAssistant(new Rect(1, 2, 3, 4), new WindowId(7), null);
+        var shown = StandInHost.Calls.Last(c => c.Member == "ShowVisualAssistant");
+        Assert.Equal(new Rect(1, 2, 3, 4), shown.Args[0]);
+        Assert.Equal(new WindowId(7), shown.Args[1]);
+        Assert.Null(shown.Args[2]);
+
+        // statics answering a new stand-in, and an HRESULT (S_OK) returned as no exception
+        Assert.NotNull(ValueBannerExtension.GetDefault(null));
+        Assert.Null(VoiceAccessExtension.RunVoiceAccess(1));
+    }
+
+    [Fact]
+    public void Shell_extension_errors_and_null_values_cross_the_ABI()
+    {
+        const string placeholder = "WindowsUdk.UI.Shell.SearchBoxPlaceholder";
+        using (StandInHost.Fail(placeholder, "Clear", unchecked((int)0x80070005))) // E_ACCESSDENIED
+            Assert.Throws<UnauthorizedAccessException>(() => SearchBoxPlaceholder.Clear());
+        using (StandInHost.Fail("WindowsUdk.UI.Shell.VoiceAccessExtension", "RunVoiceAccess", unchecked((int)0x8000000E)))
+            Assert.Throws<InvalidOperationException>(() => VoiceAccessExtension.RunVoiceAccess(1));
+
+        // a null string put arrives as empty; a null object crosses as null
+        var picker = new WidgetPickerOptions();
+        picker.DefinitionId = null;
+        Assert.Equal("", picker.DefinitionId);
+        ValueBannerExtension.GetDefault(null);
+        Assert.Null(StandInHost.Calls.Last(c => c.Member == "GetDefault" && c.ClassName == "WindowsUdk.UI.Shell.ValueBannerExtension").Args[0]);
+    }
+}
