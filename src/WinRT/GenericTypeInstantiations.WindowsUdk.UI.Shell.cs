@@ -13,15 +13,6 @@ namespace WinRT.GenericTypeInstantiations
         private static bool Init() => true;
     }
 
-    internal static partial class Windows_Foundation_Collections_IVectorView_1_Windows_Storage_Search_SortEntry
-    {
-        public static bool EnsureInitialized() => Initialized;
-
-        private static bool Initialized { get; } = Init();
-
-        // no specialized helpers to register: WinRT.Runtime's generic Methods classes serve this instantiation with their own (non-AOT) helpers
-        private static bool Init() => true;
-    }
 
     internal static partial class Windows_Foundation_Collections_IVector_1_WindowsUdk_UI_MenuItem
     {
@@ -53,15 +44,6 @@ namespace WinRT.GenericTypeInstantiations
         private static bool Init() => true;
     }
 
-    internal static partial class Windows_Foundation_EventHandler_1_object
-    {
-        public static bool EnsureInitialized() => Initialized;
-
-        private static bool Initialized { get; } = Init();
-
-        // no specialized helpers to register: WinRT.Runtime's generic Methods classes serve this instantiation with their own (non-AOT) helpers
-        private static bool Init() => true;
-    }
 
     internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_FileExplorerCommandBarController__object
     {
@@ -183,25 +165,7 @@ namespace WinRT.GenericTypeInstantiations
         private static bool Init() => true;
     }
 
-    internal static partial class Windows_Foundation_Collections_IMapView_2_String__String
-    {
-        public static bool EnsureInitialized() => Initialized;
 
-        private static bool Initialized { get; } = Init();
-
-        // no specialized helpers to register: WinRT.Runtime's generic Methods classes serve this instantiation with their own (non-AOT) helpers
-        private static bool Init() => true;
-    }
-
-    internal static partial class Windows_Foundation_Collections_IMapView_2_String__object
-    {
-        public static bool EnsureInitialized() => Initialized;
-
-        private static bool Initialized { get; } = Init();
-
-        // no specialized helpers to register: WinRT.Runtime's generic Methods classes serve this instantiation with their own (non-AOT) helpers
-        private static bool Init() => true;
-    }
 
     internal static partial class Windows_Foundation_Collections_IMapView_2_WindowsUdk_UI_Shell_DesktopSpotlight_WallpaperAttribute__String
     {
@@ -223,15 +187,6 @@ namespace WinRT.GenericTypeInstantiations
         private static bool Init() => true;
     }
 
-    internal static partial class Windows_Foundation_Collections_IMap_2_String__String
-    {
-        public static bool EnsureInitialized() => Initialized;
-
-        private static bool Initialized { get; } = Init();
-
-        // no specialized helpers to register: WinRT.Runtime's generic Methods classes serve this instantiation with their own (non-AOT) helpers
-        private static bool Init() => true;
-    }
 
     internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_AI_Copilot_CopilotAction
     {
@@ -243,15 +198,6 @@ namespace WinRT.GenericTypeInstantiations
         private static bool Init() => true;
     }
 
-    internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Input_Text_TextInputProfile
-    {
-        public static bool EnsureInitialized() => Initialized;
-
-        private static bool Initialized { get; } = Init();
-
-        // no specialized helpers to register: WinRT.Runtime's generic Methods classes serve this instantiation with their own (non-AOT) helpers
-        private static bool Init() => true;
-    }
 
     internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Shell_SuggestedAction
     {
@@ -263,25 +209,7 @@ namespace WinRT.GenericTypeInstantiations
         private static bool Init() => true;
     }
 
-    internal static partial class Windows_Foundation_IAsyncOperation_1_Boolean
-    {
-        public static bool EnsureInitialized() => Initialized;
 
-        private static bool Initialized { get; } = Init();
-
-        // no specialized helpers to register: WinRT.Runtime's generic Methods classes serve this instantiation with their own (non-AOT) helpers
-        private static bool Init() => true;
-    }
-
-    internal static partial class Windows_Foundation_IAsyncOperation_1_String
-    {
-        public static bool EnsureInitialized() => Initialized;
-
-        private static bool Initialized { get; } = Init();
-
-        // no specialized helpers to register: WinRT.Runtime's generic Methods classes serve this instantiation with their own (non-AOT) helpers
-        private static bool Init() => true;
-    }
 
     internal static partial class Windows_Foundation_IAsyncOperation_1_WindowsUdk_UI_Shell_EffectiveSearchAppearance
     {
@@ -343,13 +271,4 @@ namespace WinRT.GenericTypeInstantiations
         private static bool Init() => true;
     }
 
-    internal static partial class Windows_Foundation_IAsyncOperation_1_Windows_Storage_Streams_IRandomAccessStream
-    {
-        public static bool EnsureInitialized() => Initialized;
-
-        private static bool Initialized { get; } = Init();
-
-        // no specialized helpers to register: WinRT.Runtime's generic Methods classes serve this instantiation with their own (non-AOT) helpers
-        private static bool Init() => true;
-    }
 }

@@ -16,27 +16,6 @@ namespace ABI.WindowsUdk.Graphics.Capture
         public static readonly nint AbiToProjectionVftablePtr;
     }
 }
-namespace ABI.WindowsUdk.Management.Deployment
-{
-    [global::System.Runtime.InteropServices.Guid("903D2740-E173-5C9C-9488-18D1D901DDFD")]
-    internal interface IPackageManagerStatics2 : global::WindowsUdk.Management.Deployment.IPackageManagerStatics2
-    {
-        public static readonly nint AbiToProjectionVftablePtr;
-    }
-}
-namespace ABI.WindowsUdk.Security.Isolation
-{
-    [global::System.Runtime.InteropServices.Guid("053CC3E0-CDC1-5F99-830E-0253015A6443")]
-    internal interface IHyperVSocketServiceConfiguration : global::WindowsUdk.Security.Isolation.IHyperVSocketServiceConfiguration
-    {
-        public static readonly nint AbiToProjectionVftablePtr;
-    }
-    [global::System.Runtime.InteropServices.Guid("B2B3819C-8636-53C4-B24F-ABDDA6FEFB24")]
-    internal interface IVMStorage : global::WindowsUdk.Security.Isolation.IVMStorage
-    {
-        public static readonly nint AbiToProjectionVftablePtr;
-    }
-}
 namespace ABI.WindowsUdk.Services.Experiences
 {
     [global::System.Runtime.InteropServices.Guid("C856D31D-1EE1-57ED-9419-D8CB835ECAC6")]
@@ -50,61 +29,64 @@ namespace ABI.WindowsUdk.Services.Experiences
         public static readonly nint AbiToProjectionVftablePtr;
     }
 }
-namespace ABI.WindowsUdk.Storage
-{
-    [global::System.Runtime.InteropServices.Guid("6C1A374B-B040-5CFA-97C8-359756DE2F3B")]
-    internal interface ICloudStoreDataEventArgs : global::WindowsUdk.Storage.ICloudStoreDataEventArgs
-    {
-        public static readonly nint AbiToProjectionVftablePtr;
-    }
-}
-namespace ABI.WindowsUdk.System
-{
-    [global::System.Runtime.InteropServices.Guid("D3113C15-A330-54A5-BACC-89069F787C53")]
-    internal interface ILauncherStatics2 : global::WindowsUdk.System.ILauncherStatics2
-    {
-        public static readonly nint AbiToProjectionVftablePtr;
-    }
-}
-namespace ABI.WindowsUdk.System.A9Settings
-{
-    [global::System.Runtime.InteropServices.Guid("E8E05BBA-AB19-58E3-947A-5DFC896E0E3C")]
-    internal interface IAutomatedCaptureControllerExtension6 : global::WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension6
-    {
-        public static readonly nint AbiToProjectionVftablePtr;
-    }
-}
-namespace ABI.WindowsUdk.System.UserProfile
-{
-    [global::System.Runtime.InteropServices.Guid("F7FEDECF-5DC4-5BF8-AB5E-D285F35214FA")]
-    internal interface IUserStateMigrationRoots : global::WindowsUdk.System.UserProfile.IUserStateMigrationRoots
-    {
-        public static readonly nint AbiToProjectionVftablePtr;
-    }
-}
-namespace ABI.WindowsUdk.UI.Input.Text
-{
-    [global::System.Runtime.InteropServices.Guid("EABC1FC1-243B-500B-A73B-8DD476CF57C4")]
-    internal interface ITextInputSessionTargetInfo4 : global::WindowsUdk.UI.Input.Text.ITextInputSessionTargetInfo4
-    {
-        public static readonly nint AbiToProjectionVftablePtr;
-    }
-}
 namespace ABI.WindowsUdk.UI.Shell
 {
     [global::System.Runtime.InteropServices.Guid("4DDB32E7-FCD7-523F-9A31-A136F99366A9")]
     internal interface ITaskItem3 : global::WindowsUdk.UI.Shell.ITaskItem3
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ITaskItem3()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskItem3), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.TimeSpan*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_SystemRelativeLastActivatedTime_0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_SystemRelativeLastActivatedTime_0(nint thisPtr, global::ABI.System.TimeSpan* value)
+        {
+            global::System.TimeSpan __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskItem3>(thisPtr).SystemRelativeLastActivatedTime;
+                *value = global::ABI.System.TimeSpan.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
     }
+    public static class IWindowGroupSuggestion2Methods
+    {
+        public static global::System.Guid IID { get; } = new global::System.Guid("7CC3A87C-BDCD-5F7E-8080-AE21530591CE");
+    }
+
     [global::System.Runtime.InteropServices.Guid("7CC3A87C-BDCD-5F7E-8080-AE21530591CE")]
     internal interface IWindowGroupSuggestion2 : global::WindowsUdk.UI.Shell.IWindowGroupSuggestion2
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IWindowGroupSuggestion2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IWindowGroupSuggestion2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 0);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        }
     }
+    public static class IWindowGroupSuggestionStaticsMethods
+    {
+        public static global::System.Guid IID { get; } = new global::System.Guid("02151F59-AE69-50A3-B827-A160B8E36A09");
+    }
+
     [global::System.Runtime.InteropServices.Guid("02151F59-AE69-50A3-B827-A160B8E36A09")]
     internal interface IWindowGroupSuggestionStatics : global::WindowsUdk.UI.Shell.IWindowGroupSuggestionStatics
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IWindowGroupSuggestionStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IWindowGroupSuggestionStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 0);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        }
     }
 }

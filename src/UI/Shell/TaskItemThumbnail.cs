@@ -10,6 +10,10 @@ namespace WindowsUdk.UI.Shell
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.TaskbarContract), 0x10000)]
     public sealed partial class TaskItemThumbnail : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ITaskItemThumbnail2;
         private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
         private IObjectReference _objRef_global__WindowsUdk_UI_Shell_ITaskItemThumbnail
@@ -84,7 +88,7 @@ namespace WindowsUdk.UI.Shell
         {
             get => global::ABI.WindowsUdk.UI.Shell.ITaskItemThumbnailMethods.get_Icons(_objRef_global__WindowsUdk_UI_Shell_ITaskItemThumbnail);
         }
-        public global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Shell.MenuItem> MenuItems
+        public global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.MenuItem> MenuItems
         {
             get => global::ABI.WindowsUdk.UI.Shell.ITaskItemThumbnailMethods.get_MenuItems(_objRef_global__WindowsUdk_UI_Shell_ITaskItemThumbnail);
         }

@@ -20,3 +20,13 @@ namespace ABI.WindowsUdk.System.A9Settings
         }
     }
 }
+
+namespace WindowsUdk.System.A9Settings
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("FD363DC8-596E-5E7D-AFA6-329419909451")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.A9Settings.IContextEngineExtensionFactory))]
+    internal interface IContextEngineExtensionFactory
+    {
+    }
+}

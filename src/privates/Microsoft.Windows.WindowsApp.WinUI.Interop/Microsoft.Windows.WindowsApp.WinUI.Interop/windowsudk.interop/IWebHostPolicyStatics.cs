@@ -16,11 +16,54 @@ namespace ABI.WindowsUdk.Security.Authentication.Web
     public static class IWebHostPolicyStaticsMethods
     {
         public static unsafe IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Security.Authentication.Web.IWebHostPolicyStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("FB5A72B7-3D03-5D77-9CEF-1DF0304A8E97");
+        public static unsafe bool IsNavigationAllowed(global::WinRT.IObjectReference _obj, string uri)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __uri = default;
+            byte __retval = default;
+            try
+            {
+                __uri = global::WinRT.MarshalString.FromManaged(uri);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, __uri, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__uri);
+            }
+        }
+        public static unsafe bool IsWebcamAccessAllowed(global::WinRT.IObjectReference _obj, string uri)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __uri = default;
+            byte __retval = default;
+            try
+            {
+                __uri = global::WinRT.MarshalString.FromManaged(uri);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>**)ThisPtr)[7](ThisPtr, __uri, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__uri);
+            }
+        }
     }
     [Guid("FB5A72B7-3D03-5D77-9CEF-1DF0304A8E97")]
     internal interface IWebHostPolicyStatics : global::WindowsUdk.Security.Authentication.Web.IWebHostPolicyStatics
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IWebHostPolicyStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Security.Authentication.Web.IWebHostPolicyStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_IsNavigationAllowed_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_IsWebcamAccessAllowed_1;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_IsNavigationAllowed_0(IntPtr thisPtr, IntPtr uri, byte* result)

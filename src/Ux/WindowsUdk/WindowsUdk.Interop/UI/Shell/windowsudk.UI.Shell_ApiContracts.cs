@@ -76,6 +76,7 @@ namespace WindowsUdk.UI.Shell
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     public interface IDesktopVisualExtension
     {
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.DesktopVisualExtension, object> StateChanged;
         void Start(global::WindowsUdk.UI.Shell.DesktopVisualStartHint hint);
         void Stop();
         bool IsContinuous { get; }
@@ -95,6 +96,7 @@ namespace WindowsUdk.UI.Shell
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     public interface IDesktopVisualExtension2
     {
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.DesktopVisualExtension, object> EnabledChanged;
         bool Enabled { get; set; }
         string ReadyStatus { get; }
         string SettingDisplayName { get; }
@@ -120,6 +122,21 @@ namespace WindowsUdk.UI.Shell
 #pragma warning disable CS0169, CS0649
 #pragma warning disable CS1573
 #pragma warning disable CS8981
+namespace WindowsUdk.UI.Shell
+{
+
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.ShellContract), 131072u)]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.IDismissShellViewRequestedEventArgs))]
+    [Guid("4B0A63B5-4A4E-5A48-8924-3B4B05413410")]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public interface IDismissShellViewRequestedEventArgs
+    {
+        global::WindowsUdk.UI.Shell.DismissShellViewOptions Options { get; }
+        global::Windows.Foundation.Deferral GetDeferral();
+        bool Result { get; set; }
+        global::WindowsUdk.UI.Shell.ShellView View { get; }
+    }
+}
 #pragma warning disable CS0169, CS0649
 #pragma warning disable CS1573
 #pragma warning disable CS8981

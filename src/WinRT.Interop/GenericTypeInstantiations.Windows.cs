@@ -1,0 +1,6 @@
+namespace WinRT.GenericTypeInstantiations
+{
+
+
+
+}
