@@ -1035,6 +1035,22 @@ namespace WindowsUdk.UI.Themes
     }
 }
 
+namespace WindowsUdk.UI.Xaml.Controls
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public enum ControlsContract
+    {
+    }
+}
+
+namespace WindowsUdk.UI.Xaml.Input
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public enum InputContract
+    {
+    }
+}
+
 namespace WindowsUdk.Web.WebView2
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]

@@ -92,6 +92,7 @@ namespace WindowsUdk.UI.Core
     public interface ICoreWindow
     {
         void SetInputDelegation(uint processId, bool delegateInput);
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Core.CoreWindow, global::WindowsUdk.UI.Core.InputDelegationChangedEventArgs> InputDelegationChanged;
     }
 }
 namespace WindowsUdk.UI.Core

@@ -11,6 +11,6 @@ namespace WindowsUdk.UI.Xaml.Controls;
 [global::System.Runtime.InteropServices.Guid("AC146A82-C39B-5289-94B4-F9457F725A0D")]
 public interface IWebViewStatics
 {
-    WebView Create(WebViewExecutionMode executionMode, WebViewCreationSettings settings);
-    void SetVisibleAndShouldRender(WebView webView, bool value);
+    global::Windows.UI.Xaml.Controls.WebView Create(WebViewExecutionMode executionMode, WebViewCreationSettings settings);
+    void SetVisibleAndShouldRender(global::Windows.UI.Xaml.Controls.WebView webView, bool value);
 }

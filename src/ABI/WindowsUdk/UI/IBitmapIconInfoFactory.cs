@@ -9,6 +9,12 @@ namespace ABI.WindowsUdk.UI{
     internal  interface IBitmapIconInfoFactory : global::WindowsUdk.UI.IBitmapIconInfoFactory
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IBitmapIconInfoFactory()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.IBitmapIconInfoFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_CreateInstance_0(IntPtr thisPtr, IntPtr iconPath, int iconIndex, IntPtr* value)
@@ -30,5 +36,17 @@ namespace ABI.WindowsUdk.UI{
             return 0;
         }
 
+    }
+}
+
+namespace WindowsUdk.UI
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("B6718967-DCC5-517F-951D-6AD9E1F379D0")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.IBitmapIconInfoFactory))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UIContract), 65536u)]
+    internal interface IBitmapIconInfoFactory
+    {
+        global::WindowsUdk.UI.BitmapIconInfo CreateInstance(string iconPath, int iconIndex);
     }
 }

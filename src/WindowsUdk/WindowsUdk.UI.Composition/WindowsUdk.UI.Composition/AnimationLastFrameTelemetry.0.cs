@@ -9,6 +9,9 @@ namespace WindowsUdk.UI.Composition
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(AnimationsContract), 131072u)]
     public sealed partial class AnimationLastFrameTelemetry : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => (_inner is not null) ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Composition_IAnimationLastFrameTelemetry => _inner;
         public static global::WindowsUdk.UI.Composition.AnimationLastFrameTelemetry FromAbi(nint thisPtr) =>

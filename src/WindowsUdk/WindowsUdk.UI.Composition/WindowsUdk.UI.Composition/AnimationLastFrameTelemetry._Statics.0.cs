@@ -2,6 +2,7 @@ namespace WindowsUdk.UI.Composition
 {
     public sealed partial class AnimationLastFrameTelemetry : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Composition_IAnimationLastFrameTelemetryStatics;
         public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Composition.AnimationLastFrameTelemetry").AsInterface<I>();
 
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Composition_IAnimationLastFrameTelemetryStatics

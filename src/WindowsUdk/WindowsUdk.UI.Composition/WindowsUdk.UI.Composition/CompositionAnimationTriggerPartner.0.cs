@@ -9,6 +9,10 @@ namespace WindowsUdk.UI.Composition
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(AnimationsContract), 196608u)]
     public sealed partial class CompositionAnimationTriggerPartner : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Composition_ICompositionAnimationTriggerPartner2;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => (_inner is not null) ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Composition_ICompositionAnimationTriggerPartner => _inner;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Composition_ICompositionAnimationTriggerPartner2() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Composition_ICompositionAnimationTriggerPartner2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.WindowsUdk.UI.Composition.ICompositionAnimationTriggerPartner2Methods.IID), null) ?? ___objRef_global__WindowsUdk_UI_Composition_ICompositionAnimationTriggerPartner2;

@@ -2,6 +2,7 @@ namespace WindowsUdk.UI.Composition
 {
     public sealed partial class CompositionAnimationTriggerPartner : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Composition_ICompositionAnimationTriggerPartnerStatics;
         public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Composition.CompositionAnimationTriggerPartner").AsInterface<I>();
 
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Composition_ICompositionAnimationTriggerPartnerStatics

@@ -9,6 +9,9 @@ namespace WindowsUdk.UI.Composition
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(AnimationsContract), 196608u)]
     public sealed partial class CompositionAnimationTriggerPartnerFiredEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => (_inner is not null) ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Composition_ICompositionAnimationTriggerPartnerFiredEventArgs => _inner;
         public static global::WindowsUdk.UI.Composition.CompositionAnimationTriggerPartnerFiredEventArgs FromAbi(nint thisPtr) =>

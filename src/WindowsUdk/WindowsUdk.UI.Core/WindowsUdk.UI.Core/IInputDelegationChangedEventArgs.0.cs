@@ -9,6 +9,9 @@ namespace WindowsUdk.UI.Core
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(CoreWindowContract), 65536u)]
     public sealed partial class InputDelegationChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => (_inner is not null) ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Core_IInputDelegationChangedEventArgs => _inner;
         public static InputDelegationChangedEventArgs FromAbi(nint thisPtr) =>

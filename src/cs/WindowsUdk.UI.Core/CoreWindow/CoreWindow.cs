@@ -9,6 +9,31 @@ namespace WindowsUdk.UI.Core
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Core.CoreWindowContract), 65536u)]
     public sealed partial class CoreWindow : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Core_ICoreWindow2;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Core_ICoreWindowFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private static class _ICoreWindowFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::Windows.UI.Core.CoreWindow coreWindow)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::System.IntPtr __coreWindow = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __coreWindow = global::ABI.Windows.UI.Core.CoreWindow.FromManaged(coreWindow);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __coreWindow, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::ABI.Windows.UI.Core.CoreWindow.DisposeAbi(__coreWindow);
+                }
+            }
+        }
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Core_ICoreWindow => _inner;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Core_ICoreWindow2() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Core_ICoreWindow2, (global::WinRT.IObjectReference)((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Core.ICoreWindow2Methods.IID), null) ?? ___objRef_global__WindowsUdk_UI_Core_ICoreWindow2;

@@ -138,6 +138,7 @@ namespace ABI.WindowsUdk.UI.Core
     using global::WinRT.Interop;
     public static partial class ICoreWindowMethods
     {
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Core.CoreWindow, global::WindowsUdk.UI.Core.InputDelegationChangedEventArgs>>> _InputDelegationChanged_;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Core.CoreWindow, global::WindowsUdk.UI.Core.InputDelegationChangedEventArgs>>> MakeInputDelegationChangedTable()
         {
             _ = global::System.Threading.Interlocked.CompareExchange(ref _InputDelegationChanged_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Core.CoreWindow, global::WindowsUdk.UI.Core.InputDelegationChangedEventArgs>>>(), null);
@@ -153,18 +154,35 @@ namespace ABI.WindowsUdk.UI.Core
                     var thisPtr = _obj.ThisPtr;
                     var __addHandler = (delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>)(*(void***)thisPtr)[7];
                     var __removeHandler = (delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>)(*(void***)thisPtr)[8];
-                    return new _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Core_CoreWindow__global__WindowsUdk_UI_Core_InputDelegationChangedEventArgs_(_obj, __addHandler, __removeHandler);
+                    return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Core_CoreWindow__global__WindowsUdk_UI_Core_InputDelegationChangedEventArgs_(_obj, __addHandler, __removeHandler, 0);
                 }
             });
         }
 
         public static nint AbiToProjectionVftablePtr => ICoreWindow.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("3AB93ACB-80B9-5F90-A2E7-914026498A76");
+        public static unsafe void SetInputDelegation(global::WinRT.IObjectReference _obj, uint processId, bool delegateInput)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, byte, int>**)ThisPtr)[6](ThisPtr, processId, (byte)(delegateInput ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("3AB93ACB-80B9-5F90-A2E7-914026498A76")]
     internal partial interface ICoreWindow : global::WindowsUdk.UI.Core.ICoreWindow
     {
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Core.ICoreWindow, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Core.CoreWindow, global::WindowsUdk.UI.Core.InputDelegationChangedEventArgs>>> _InputDelegationChanged_tokenTables;
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ICoreWindow()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Core.ICoreWindow), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, byte, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_SetInputDelegation_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_add_InputDelegationChanged_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_remove_InputDelegationChanged_2;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_SetInputDelegation_0(global::System.IntPtr thisPtr, uint processId, byte delegateInput)
@@ -209,17 +227,59 @@ namespace ABI.WindowsUdk.UI.Core
             }
             return 0;
         }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_InputDelegationChanged_1(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Core.ICoreWindow>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Core.CoreWindow, global::WindowsUdk.UI.Core.InputDelegationChangedEventArgs>.FromAbi(handler);
+                *token = _InputDelegationChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.InputDelegationChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
     }
     public static class ICoreWindow2Methods
     {
 
         public static nint AbiToProjectionVftablePtr => ICoreWindow2.AbiToProjectionVftablePtr;
+
+        public static unsafe string GetTextForCurrentKey(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("02E9EFF4-7919-5F1F-AD5E-540559B09311");
     }
 
     [global::System.Runtime.InteropServices.Guid("02E9EFF4-7919-5F1F-AD5E-540559B09311")]
     internal interface ICoreWindow2 : global::WindowsUdk.UI.Core.ICoreWindow2
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ICoreWindow2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Core.ICoreWindow2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetTextForCurrentKey_0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_GetTextForCurrentKey_0(global::System.IntPtr thisPtr, IntPtr* result)
@@ -243,5 +303,7 @@ namespace ABI.WindowsUdk.UI.Core
     {
 
         public static nint AbiToProjectionVftablePtr => ICoreWindowFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("0F712B26-4C4E-5C4E-AE68-4B4E846072A9");
     }
 }

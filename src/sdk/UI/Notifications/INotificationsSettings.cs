@@ -12,12 +12,44 @@ namespace ABI.WindowsUdk.UI.Notifications
     public static class INotificationsSettingsMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Notifications.INotificationsSettings.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.UI.Notifications.DoNotDisturbSetting GetEffectiveDoNotDisturbSetting(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.UI.Notifications.DoNotDisturbSetting __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Notifications.DoNotDisturbSetting*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("38AAD93F-A811-5043-821B-DDEB2AEF4002");
+        public static unsafe bool get_DoNotDisturbEnabled(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+        public static unsafe void set_DoNotDisturbEnabled(global::WinRT.IObjectReference _obj, bool value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[7](ThisPtr, (byte)(value ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("38AAD93F-A811-5043-821B-DDEB2AEF4002")]
     internal interface INotificationsSettings : global::WindowsUdk.UI.Notifications.INotificationsSettings
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static INotificationsSettings()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Notifications.INotificationsSettings), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_DoNotDisturbEnabled_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_DoNotDisturbEnabled_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.UI.Notifications.DoNotDisturbSetting*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_GetEffectiveDoNotDisturbSetting_2;
+        }
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
         private static unsafe int Do_Abi_GetEffectiveDoNotDisturbSetting_2(IntPtr thisPtr, global::WindowsUdk.UI.Notifications.DoNotDisturbSetting* result)
         {
@@ -73,12 +105,35 @@ namespace ABI.WindowsUdk.UI.Notifications
     public static class INotificationsSettingsStaticsMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Notifications.INotificationsSettingsStatics.AbiToProjectionVftablePtr;
+
+        public static unsafe global::WindowsUdk.UI.Notifications.NotificationsSettings GetDefault(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Notifications.NotificationsSettings.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("26C4BB4D-2F73-52EA-8490-C057C507DB1D");
     }
 
     [global::System.Runtime.InteropServices.Guid("26C4BB4D-2F73-52EA-8490-C057C507DB1D")]
     internal interface INotificationsSettingsStatics : global::WindowsUdk.UI.Notifications.INotificationsSettingsStatics
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static INotificationsSettingsStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Notifications.INotificationsSettingsStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetDefault_0;
+        }
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
         private static unsafe int Do_Abi_GetDefault_0(IntPtr thisPtr, IntPtr* result)
         {
@@ -123,5 +178,17 @@ namespace ABI.WindowsUdk.UI.Notifications
         {
             return new global::WindowsUdk.UI.Notifications.NotificationsSettings(inspectable.ObjRef);
         }
+    }
+}
+
+namespace WindowsUdk.UI.Notifications
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("26C4BB4D-2F73-52EA-8490-C057C507DB1D")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Notifications.INotificationsSettingsStatics))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Notifications.NotificationsSettingsContract), 65536u)]
+    internal interface INotificationsSettingsStatics
+    {
+        global::WindowsUdk.UI.Notifications.NotificationsSettings GetDefault();
     }
 }

@@ -10,6 +10,16 @@ namespace ABI.WindowsUdk.UI.Core
     public static class IInputDelegationChangedEventArgsMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => ABI.WindowsUdk.UI.Core.IInputDelegationChangedEventArgs.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("67CAB4C1-2411-5CD6-8BDC-0432C6A021C5");
+        public static unsafe bool get_Delegated(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
 }
 
@@ -19,6 +29,12 @@ namespace ABI.WindowsUdk.UI.Core
     internal interface IInputDelegationChangedEventArgs : global::WindowsUdk.UI.Core.IInputDelegationChangedEventArgs
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IInputDelegationChangedEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Core.IInputDelegationChangedEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Delegated_0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_get_Delegated_0(nint thisPtr, byte* value)

@@ -41,6 +41,12 @@ namespace ABI.WindowsUdk.UI.AutomationPeer
     internal interface IAutomationPeerHelper : global::WindowsUdk.UI.AutomationPeer.IAutomationPeerHelper
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IAutomationPeerHelper()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.AutomationPeer.IAutomationPeerHelper), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_RaiseResetFocusEvent_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_RaiseResetFocusEvent_0(IntPtr thisPtr)
@@ -74,6 +80,14 @@ namespace ABI.WindowsUdk.UI.AutomationPeer
     public static class IAutomationPeerHelperMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => IAutomationPeerHelper.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("6CAA8E0C-37CA-55D3-B8C2-627DBF9EA852");
+        public static unsafe void RaiseResetFocusEvent(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 }
 
@@ -83,6 +97,12 @@ namespace ABI.WindowsUdk.UI.AutomationPeer
     internal interface IAutomationPeerHelperStatics : global::WindowsUdk.UI.AutomationPeer.IAutomationPeerHelperStatics
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IAutomationPeerHelperStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.AutomationPeer.IAutomationPeerHelperStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Current_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_get_Current_0(IntPtr thisPtr, IntPtr* value)
@@ -111,5 +131,34 @@ namespace ABI.WindowsUdk.UI.AutomationPeer
     public static class IAutomationPeerHelperStaticsMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => IAutomationPeerHelperStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("35D880AB-D2E0-51EA-8BDD-75C04E0CACC6");
+        public static unsafe global::WindowsUdk.UI.AutomationPeer.AutomationPeerHelper get_Current(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return AutomationPeerHelper.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+    }
+}
+
+namespace WindowsUdk.UI.AutomationPeer
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("35D880AB-D2E0-51EA-8BDD-75C04E0CACC6")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.AutomationPeer.IAutomationPeerHelperStatics))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.AutomationPeerContract), 65536u)]
+    internal interface IAutomationPeerHelperStatics
+    {
+        global::WindowsUdk.UI.AutomationPeer.AutomationPeerHelper Current { get; }
     }
 }
