@@ -16,6 +16,16 @@ namespace ABI.WindowsUdk.System.Profile
     static unsafe class IIntegratedServicesGeographicRegionPoliciesStatics8Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => IIntegratedServicesGeographicRegionPoliciesStatics8.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("89324309-6E25-545D-B276-3B76E6F593FA");
+        public static unsafe bool get_IsOneDriveKnownFolderMoveOfferRateLimited(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
     }
 
     [Guid("89324309-6E25-545D-B276-3B76E6F593FA")]
@@ -23,6 +33,12 @@ namespace ABI.WindowsUdk.System.Profile
     interface IIntegratedServicesGeographicRegionPoliciesStatics8 : global::WindowsUdk.System.Profile.IIntegratedServicesGeographicRegionPoliciesStatics8
     {
         public static readonly new IntPtr AbiToProjectionVftablePtr;
+        unsafe static IIntegratedServicesGeographicRegionPoliciesStatics8()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.Profile.IIntegratedServicesGeographicRegionPoliciesStatics8), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_IsOneDriveKnownFolderMoveOfferRateLimited_0;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_IsOneDriveKnownFolderMoveOfferRateLimited_0(IntPtr thisPtr, byte* value)
         {
