@@ -21,6 +21,7 @@ namespace WinRT
 
         sealed class EventState : ABI.WinRT.Interop.EventSourceState<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.OnScreenInput.KeyboardModifiersState, object>>
         {
+            private static readonly bool initialized;
             public EventState(IntPtr obj, int index) : base(obj, index)
             {
             }
