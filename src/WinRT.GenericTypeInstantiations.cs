@@ -324,22 +324,6 @@ internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_
 
     private static bool Initialized { get; } = Init();
 }
-internal static partial class Windows_Foundation_Collections_IIterable_1_WindowsUdk_ApplicationModel_OnScreenInput_KeyboardKeyDefinition
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
-    }
-
-    private static unsafe bool Init()
-    {
-        ABI.System.Collections.Generic.IEnumerableMethods<WindowsUdk.ApplicationModel.OnScreenInput.KeyboardKeyDefinition,nint>.InitRcwHelper(
-            &First);
-        return true;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
 internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_Storage_CloudStoreDataNotifier__WindowsUdk_Storage_CloudStoreDataEventArgs
 {
     public static bool EnsureInitialized()
@@ -424,15 +408,6 @@ internal static partial class Windows_Foundation_IAsyncOperation_1_Windows_Found
 
     private static bool Initialized { get; } = Init();
 }
-internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_MenuItem
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
 internal static partial class Windows_Foundation_Collections_IVector_1_WindowsUdk_System_UserProfile_IntendedSystemUse
 {
     public static bool EnsureInitialized()
@@ -509,15 +484,6 @@ internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_
     private static bool Initialized { get; } = Init();
 }
 internal static partial class Windows_Foundation_Collections_IVectorView_1_String
-{
-    public static bool EnsureInitialized()
-    {
-        return Initialized;
-    }
-
-    private static bool Initialized { get; } = Init();
-}
-internal static partial class Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Networking_WiFiAdapterProperties
 {
     public static bool EnsureInitialized()
     {

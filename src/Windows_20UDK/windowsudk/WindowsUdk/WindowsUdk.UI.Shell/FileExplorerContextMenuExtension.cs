@@ -16,6 +16,13 @@ namespace WindowsUdk.UI.Shell
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.FileExplorerContextMenuContract), 65536)]
     public partial class FileExplorerContextMenuExtension : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtension;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionFactory;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics2;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics3;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private global::WinRT.IObjectReference _inner;
 
         private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((IWinRTObject)this).NativeObject.ThisPtr;
@@ -67,9 +74,9 @@ namespace WindowsUdk.UI.Shell
                 return ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.FileExplorerContextMenuExtension", global::ABI.WindowsUdk.UI.Shell.IFileExplorerContextMenuExtensionStaticsMethods.IID);
             }
         }
-        public static global::System.Collections.Generic.IList<global::WindowsUdk.UI.Shell.MenuItem> GetMenuItems(global::WindowsUdk.UI.Shell.FileExplorerContextMenuSource menuSource, string fileExtension) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerContextMenuExtensionStaticsMethods.GetMenuItems(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics, menuSource, fileExtension);
-        public static global::Windows.UI.Xaml.Controls.Primitives.FlyoutBase CreateMenu(global::System.Collections.Generic.IEnumerable<global::WindowsUdk.UI.Shell.MenuItem> menuItems) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerContextMenuExtensionStaticsMethods.CreateMenu(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics, menuItems);
-        public static void UpdateMenuItem(global::Windows.UI.Xaml.Controls.Primitives.FlyoutBase flyout, global::WindowsUdk.UI.Shell.MenuItem menuItem) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerContextMenuExtensionStaticsMethods.UpdateMenuItem(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics, flyout, menuItem);
+        public static global::System.Collections.Generic.IList<global::WindowsUdk.UI.MenuItem> GetMenuItems(global::WindowsUdk.UI.Shell.FileExplorerContextMenuSource menuSource, string fileExtension) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerContextMenuExtensionStaticsMethods.GetMenuItems(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics, menuSource, fileExtension);
+        public static global::Windows.UI.Xaml.Controls.Primitives.FlyoutBase CreateMenu(global::System.Collections.Generic.IEnumerable<global::WindowsUdk.UI.MenuItem> menuItems) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerContextMenuExtensionStaticsMethods.CreateMenu(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics, menuItems);
+        public static void UpdateMenuItem(global::Windows.UI.Xaml.Controls.Primitives.FlyoutBase flyout, global::WindowsUdk.UI.MenuItem menuItem) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerContextMenuExtensionStaticsMethods.UpdateMenuItem(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics, flyout, menuItem);
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics2
         {
             get
@@ -83,8 +90,8 @@ namespace WindowsUdk.UI.Shell
                 return ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics2 = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.FileExplorerContextMenuExtension", global::ABI.WindowsUdk.UI.Shell.IFileExplorerContextMenuExtensionStatics2Methods.IID);
             }
         }
-        public static object CreateMicrosoftUIXamlControlsPrimitivesMenu(global::System.Collections.Generic.IEnumerable<global::WindowsUdk.UI.Shell.MenuItem> menuItems) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerContextMenuExtensionStatics2Methods.CreateMicrosoftUIXamlControlsPrimitivesMenu(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics2, menuItems);
-        public static void UpdateMicrosoftUIXamlControlsPrimitivesMenuItem(object microsoftUIXamlControlsPrimitivesFlyout, global::WindowsUdk.UI.Shell.MenuItem menuItem) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerContextMenuExtensionStatics2Methods.UpdateMicrosoftUIXamlControlsPrimitivesMenuItem(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics2, microsoftUIXamlControlsPrimitivesFlyout, menuItem);
+        public static object CreateMicrosoftUIXamlControlsPrimitivesMenu(global::System.Collections.Generic.IEnumerable<global::WindowsUdk.UI.MenuItem> menuItems) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerContextMenuExtensionStatics2Methods.CreateMicrosoftUIXamlControlsPrimitivesMenu(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics2, menuItems);
+        public static void UpdateMicrosoftUIXamlControlsPrimitivesMenuItem(object microsoftUIXamlControlsPrimitivesFlyout, global::WindowsUdk.UI.MenuItem menuItem) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerContextMenuExtensionStatics2Methods.UpdateMicrosoftUIXamlControlsPrimitivesMenuItem(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics2, microsoftUIXamlControlsPrimitivesFlyout, menuItem);
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics3
         {
             get
@@ -98,7 +105,7 @@ namespace WindowsUdk.UI.Shell
                 return ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics3 = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.FileExplorerContextMenuExtension", global::ABI.WindowsUdk.UI.Shell.IFileExplorerContextMenuExtensionStatics3Methods.IID);
             }
         }
-        public static object CreateMenuWithFileExplorerView(global::System.Collections.Generic.IEnumerable<global::WindowsUdk.UI.Shell.MenuItem> menuItems, global::WindowsUdk.UI.Shell.FileExplorerView fileExplorerView) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerContextMenuExtensionStatics3Methods.CreateMenuWithFileExplorerView(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics3, menuItems, fileExplorerView);
+        public static object CreateMenuWithFileExplorerView(global::System.Collections.Generic.IEnumerable<global::WindowsUdk.UI.MenuItem> menuItems, global::WindowsUdk.UI.Shell.FileExplorerView fileExplorerView) => global::ABI.WindowsUdk.UI.Shell.IFileExplorerContextMenuExtensionStatics3Methods.CreateMenuWithFileExplorerView(_objRef_global__WindowsUdk_UI_Shell_IFileExplorerContextMenuExtensionStatics3, menuItems, fileExplorerView);
         public static FileExplorerContextMenuExtension FromAbi(global::System.IntPtr thisPtr)
         {
             if (thisPtr == default)
