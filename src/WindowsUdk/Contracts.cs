@@ -386,6 +386,14 @@ namespace WindowsUdk.Services.UnifiedConsent
     }
 }
 
+namespace WindowsUdk.Shell
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public enum WidgetsContract
+    {
+    }
+}
+
 namespace WindowsUdk.Speech
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
@@ -537,6 +545,11 @@ namespace WindowsUdk.System.Profile
 
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     public enum SystemSettingsProfileContract
+    {
+    }
+
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public enum SystemSetupContract
     {
     }
 }
@@ -795,6 +808,11 @@ namespace WindowsUdk.UI.Input.Text
     public enum TextProfileContract
     {
     }
+
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public enum TextServicesWindowContentInfoContract
+    {
+    }
 }
 
 namespace WindowsUdk.UI.Networking
@@ -852,6 +870,11 @@ namespace WindowsUdk.UI.Shell
 
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     public enum MonitorConfigurationContract
+    {
+    }
+
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public enum NetworkIconContract
     {
     }
 
@@ -948,6 +971,14 @@ namespace WindowsUdk.UI.Shell.DesktopSpotlight
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     public enum DesktopSpotlightContract
+    {
+    }
+}
+
+namespace WindowsUdk.UI.Shell.Taskbar
+{
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public enum TaskbarSecondaryTilesForWebSitesContract
     {
     }
 }

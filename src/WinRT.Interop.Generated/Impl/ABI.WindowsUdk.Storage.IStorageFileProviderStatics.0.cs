@@ -59,11 +59,6 @@ namespace ABI.WindowsUdk.Storage
         }
     }
 
-    public static class IStorageItemStaticsMethods
-    {
-        public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Storage.IStorageItemStatics.AbiToProjectionVftablePtr;
-    }
-
     #region Interface IID constants
     #endregion
     #region Interface implementation types

@@ -9,6 +9,10 @@ namespace WindowsUdk.UI.Input.Text
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Input.Text.SettingsTextContract), 0x10000u)]
     public sealed unsafe partial class InputFontInfo : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Input_Text_InputFontInfo;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Text_IInputFontInfo
         {
             get
@@ -34,7 +38,7 @@ namespace WindowsUdk.UI.Input.Text
         {
             _inner = ABI.WinRT.Interop.IActivationFactoryMethods.ActivateInstanceUnsafe(_objRef_global__WindowsUdk_UI_Input_Text_InputFontInfo, ABI.WindowsUdk.UI.Input.Text.IInputFontInfoMethods.IID);
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
-            global::WinRT.ComWrappersHelper.Init(_inner, isAggregation: false);
+            global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
 
         public static WindowsUdk.UI.Input.Text.InputFontInfo FromAbi(nint thisPtr) => thisPtr == default ? default : (global::WindowsUdk.UI.Input.Text.InputFontInfo)global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Input.Text.InputFontInfo>.FromAbi(thisPtr);

@@ -13,7 +13,16 @@ using global::WinRT;
 [Guid("9857491C-A7F3-5E4C-8DAD-CF9A6CF5858E")]
 internal partial interface IInputProfileIndicator : global::WindowsUdk.UI.Input.Text.IInputProfileIndicator
 {
+    private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.IInputProfileIndicator, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.InputProfileIndicator, object>>> _Changed_tokenTables;
     public static readonly IntPtr AbiToProjectionVftablePtr;
+    unsafe static IInputProfileIndicator()
+    {
+        AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Text.IInputProfileIndicator), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+        *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_IsVisible_0;
+        ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_add_Changed_1;
+        ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_remove_Changed_2;
+    }
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
     private static unsafe int Do_Abi_get_IsVisible_0(IntPtr thisPtr, byte* value)
@@ -40,6 +49,25 @@ internal partial interface IInputProfileIndicator : global::WindowsUdk.UI.Input.
         return _Changed_tokenTables;
     }
     private static ConditionalWeakTable<global::WindowsUdk.UI.Input.Text.IInputProfileIndicator, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.InputProfileIndicator, object>>> _Changed_TokenTables => _Changed_tokenTables ?? MakeChangedTable();
+
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_add_Changed_1(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+    {
+        *token = default;
+        try
+        {
+            var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Input.Text.IInputProfileIndicator>(thisPtr);
+            var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.InputProfileIndicator, object>.FromAbi(handler);
+            *token = _Changed_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+            __this.Changed += __handler;
+            return 0;
+        }
+        catch (global::System.Exception __ex)
+        {
+            return __ex.HResult;
+        }
+    }
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
     private static int Do_Abi_remove_Changed_2(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
@@ -74,6 +102,7 @@ file sealed class IInputProfileIndicator_Changed
 
 public static partial class IInputProfileIndicatorMethods
 {
+    private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.InputProfileIndicator, object>>> _Changed_;
     private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.InputProfileIndicator, object>>> MakeChangedTable()
     {
         global::System.Threading.Interlocked.CompareExchange(ref _Changed_, new (), null);
@@ -86,4 +115,14 @@ public static partial class IInputProfileIndicatorMethods
         return _Changed.GetValue(_thisObj, factory.CreateEventSource);
     }
     public static IntPtr AbiToProjectionVftablePtr => IInputProfileIndicator.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("9857491C-A7F3-5E4C-8DAD-CF9A6CF5858E");
+        public static unsafe bool get_IsVisible(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __value = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__value));
+            global::System.GC.KeepAlive(_obj);
+            return __value != 0;
+        }
 }
