@@ -108,16 +108,6 @@ namespace WindowsUdk.UI.Shell
 namespace WindowsUdk.UI.Shell
 {
 
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.ShellContract), 131072u)]
-    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.IDismissShellViewOptions))]
-    [Guid("8C6C499B-9932-5F96-AF9C-9E1920C2BD7D")]
-    [global::WinRT.WindowsRuntimeType("windowsudk")]
-    public interface IDismissShellViewOptions
-    {
-        string Context { get; set; }
-        global::WindowsUdk.UI.Shell.InputDeviceKind InputDeviceKind { get; set; }
-        string TelemetryId { get; set; }
-    }
 }
 #pragma warning disable CS0169, CS0649
 #pragma warning disable CS1573
@@ -125,17 +115,6 @@ namespace WindowsUdk.UI.Shell
 namespace WindowsUdk.UI.Shell
 {
 
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.ShellContract), 131072u)]
-    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.IDismissShellViewRequestedEventArgs))]
-    [Guid("4B0A63B5-4A4E-5A48-8924-3B4B05413410")]
-    [global::WinRT.WindowsRuntimeType("windowsudk")]
-    public interface IDismissShellViewRequestedEventArgs
-    {
-        global::WindowsUdk.UI.Shell.DismissShellViewOptions Options { get; }
-        global::Windows.Foundation.Deferral GetDeferral();
-        bool Result { get; set; }
-        global::WindowsUdk.UI.Shell.ShellView View { get; }
-    }
 }
 #pragma warning disable CS0169, CS0649
 #pragma warning disable CS1573
@@ -233,3 +212,35 @@ namespace WindowsUdk.UI.Shell
 #pragma warning disable CS0169, CS0649
 #pragma warning disable CS1573
 #pragma warning disable CS8981
+namespace WindowsUdk.UI.Shell
+{
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.DesktopVisualContract), 65536u)]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.UI.Shell.DesktopVisualStartHint>))]
+    public enum DesktopVisualStartHint
+    {
+        Default = 0,
+        Logon = 1,
+        Unlock = 2,
+        Lock = 3,
+        Settings = 4,
+        DesktopVisible = 5,
+        DesktopCovered = 6,
+    }
+}
+
+namespace WindowsUdk.UI.Shell
+{
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.DesktopVisualContract), 65536u)]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::WindowsUdk.UI.Shell.DesktopVisualState>))]
+    public enum DesktopVisualState
+    {
+        Ready = 0,
+        Animating = 1,
+        Done = 2,
+        Failed = 3,
+        Disabled = 4,
+        Enabled = 5,
+    }
+}
