@@ -18,6 +18,10 @@ namespace WinRT.GenericTypeInstantiations
             }
             return 0;
         }
+        private static unsafe bool Init()
+        {
+            return global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.ShellContentHost, nint, global::WindowsUdk.UI.Shell.MessageReceivedEventArgs, nint>.InitCcw(&Do_Abi_Invoke);
+        }
         private static bool Initialized { get; } = Init();
     }
 }

@@ -17,6 +17,10 @@ namespace WinRT.GenericTypeInstantiations
             }
             return 0;
         }
+        private static unsafe bool Init()
+        {
+            return global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.ViewCoordinator, global::System.IntPtr, global::WindowsUdk.UI.Shell.TakeFocusRequestedEventArgs, global::System.IntPtr>.InitCcw(&Do_Abi_Invoke);
+        }
         private static bool Initialized { get; } = Init();
     }
 }

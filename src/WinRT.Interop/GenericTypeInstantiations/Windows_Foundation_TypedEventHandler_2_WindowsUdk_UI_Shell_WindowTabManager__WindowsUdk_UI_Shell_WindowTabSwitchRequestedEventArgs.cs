@@ -3,6 +3,10 @@ namespace WinRT.GenericTypeInstantiations
     internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_WindowTabManager__WindowsUdk_UI_Shell_WindowTabSwitchRequestedEventArgs
     {
         public static bool EnsureInitialized() => Initialized;
+        private static unsafe bool Init()
+        {
+            return global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.WindowTabManager, global::System.IntPtr, global::WindowsUdk.UI.Shell.WindowTabSwitchRequestedEventArgs, global::System.IntPtr>.InitCcw(&Do_Abi_Invoke);
+        }
         private static bool Initialized { get; } = Init();
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_Invoke(global::System.IntPtr thisPtr, global::System.IntPtr sender, global::System.IntPtr args)

@@ -38,6 +38,10 @@ namespace WinRT.GenericTypeInstantiations // assembly type name is 'WindowsUdk.I
         }
 
         // (This triggers the static constructor, and thus initialized the type)
+        private static unsafe bool Init()
+        {
+            return global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.WindowTabManager, nint, global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs, nint>.InitCcw(&Do_Abi_Invoke);
+        }
         private static bool Initialized { get; } = Init();
     }
 }

@@ -7,6 +7,14 @@ namespace WinRT.GenericTypeInstantiations
             return Initialized;
         }
                 
+        private static unsafe bool Init()
+                
+        {
+                
+            return global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.ShellViewCoordinator, global::System.IntPtr, global::WindowsUdk.UI.Shell.DismissShellViewRequestedEventArgs, global::System.IntPtr>.InitCcw(&Do_Abi_Invoke);
+                
+        }
+                
         private static bool Initialized { get; } = Init();
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]

@@ -1,0 +1,47 @@
+
+namespace ABI.WindowsUdk.UI.Shell
+{
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel;
+    using global::System.Linq;
+    using global::System.Runtime.InteropServices;
+    using global::WinRT;
+    using global::WinRT.Interop;
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    internal sealed class WindowGroupSuggestionRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable) { return new global::WindowsUdk.UI.Shell.WindowGroupSuggestion(inspectable.ObjRef); }
+    }
+}
+
+namespace ABI.WindowsUdk.UI.Shell
+{
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel;
+    using global::System.Linq;
+    using global::System.Runtime.InteropServices;
+    using global::WinRT;
+    using global::WinRT.Interop;
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public struct WindowGroupSuggestion
+    {
+        public static IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.WindowGroupSuggestion obj) => obj is not null ? MarshalInspectable<global::WindowsUdk.UI.Shell.WindowGroupSuggestion>.CreateMarshaler<IUnknownVftbl>(obj, global::ABI.WindowsUdk.UI.Shell.IWindowGroupSuggestionMethods.IID, true) : null;
+        public static ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.WindowGroupSuggestion obj) => MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.UI.Shell.IWindowGroupSuggestionMethods.IID, true);
+        public static IntPtr GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
+        public static global::WindowsUdk.UI.Shell.WindowGroupSuggestion FromAbi(IntPtr thisPtr) => global::WindowsUdk.UI.Shell.WindowGroupSuggestion.FromAbi(thisPtr);
+        public static unsafe IntPtr FromManaged(global::WindowsUdk.UI.Shell.WindowGroupSuggestion obj) => obj is not null ? CreateMarshaler2(obj).Detach() : default;
+        public static MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowGroupSuggestion>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Shell.WindowGroupSuggestion[] array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowGroupSuggestion>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, IntPtr data) GetAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowGroupSuggestion>.GetAbiArray(box);
+        public static unsafe global::WindowsUdk.UI.Shell.WindowGroupSuggestion[] FromAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowGroupSuggestion>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::WindowsUdk.UI.Shell.WindowGroupSuggestion[] array, object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowGroupSuggestion>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, IntPtr data) FromManagedArray(global::WindowsUdk.UI.Shell.WindowGroupSuggestion[] array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowGroupSuggestion>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowGroupSuggestion>.MarshalerArray array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.WindowGroupSuggestion>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(IntPtr abi) => MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

@@ -1,0 +1,48 @@
+using global::System;
+using global::System.Collections;
+using global::System.Collections.Generic;
+using global::System.Collections.Specialized;
+using global::System.ComponentModel;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
+using global::System.Runtime.InteropServices.ComTypes;
+using global::System.Threading;
+using global::System.Threading.Tasks;
+using global::WinRT;
+using global::Windows.Foundation;
+using global::Windows.Foundation.Collections;
+using global::WindowsUdk.UI.Shell;
+
+namespace ABI.WindowsUdk.UI.Shell
+{
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct SnapLayoutManager
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.SnapLayoutManager obj) => obj is not null ? MarshalInspectable<global::WindowsUdk.UI.Shell.SnapLayoutManager>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.WindowsUdk.UI.Shell.ISnapLayoutManagerMethods.IID) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.SnapLayoutManager obj) => MarshalInspectable<object>.CreateMarshaler2(obj, ABI.WindowsUdk.UI.Shell.ISnapLayoutManagerMethods.IID);
+        public static IntPtr GetAbi(global::WinRT.IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
+        public static global::WindowsUdk.UI.Shell.SnapLayoutManager FromAbi(IntPtr thisPtr) => global::WindowsUdk.UI.Shell.SnapLayoutManager.FromAbi(thisPtr);
+        public static IntPtr FromManaged(global::WindowsUdk.UI.Shell.SnapLayoutManager obj) => obj is not null ? CreateMarshaler2(obj).Detach() : IntPtr.Zero;
+        public static MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.SnapLayoutManager>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Shell.SnapLayoutManager[] array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.SnapLayoutManager>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, IntPtr data) GetAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.SnapLayoutManager>.GetAbiArray(box);
+        public static global::WindowsUdk.UI.Shell.SnapLayoutManager[] FromAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.SnapLayoutManager>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::WindowsUdk.UI.Shell.SnapLayoutManager[] array, object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.SnapLayoutManager>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, IntPtr data) FromManagedArray(global::WindowsUdk.UI.Shell.SnapLayoutManager[] array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.SnapLayoutManager>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.SnapLayoutManager>.MarshalerArray array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.SnapLayoutManager>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(IntPtr abi) => MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}
+
+namespace ABI.WindowsUdk.UI.Shell
+{
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class SnapLayoutManagerRcwFactoryAttribute : WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(IInspectable inspectable)
+        {
+            return new global::WindowsUdk.UI.Shell.SnapLayoutManager(inspectable.ObjRef);
+        }
+    }
+}
