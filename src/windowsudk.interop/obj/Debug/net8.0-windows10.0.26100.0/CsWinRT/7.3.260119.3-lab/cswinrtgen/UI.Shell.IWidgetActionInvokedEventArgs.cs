@@ -1,0 +1,91 @@
+namespace ABI.WindowsUdk.UI.Shell.Widgets
+{
+    [global::System.Runtime.InteropServices.Guid("DDF03216-B9F9-5527-9ED6-9029B17F982E")]
+    internal interface IWidgetActionInvokedEventArgs : global::WindowsUdk.UI.Shell.Widgets.IWidgetActionInvokedEventArgs
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Verb_0(nint thisPtr, global::System.IntPtr* value)
+        {
+            *value = default;
+            try
+            {
+                var __result_value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.Widgets.IWidgetActionInvokedEventArgs>(thisPtr).Verb;
+                *value = global::WinRT.MarshalString.FromManaged(__result_value);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Data_1(nint thisPtr, global::System.IntPtr* value)
+        {
+            *value = default;
+            try
+            {
+                var __result_value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.Widgets.IWidgetActionInvokedEventArgs>(thisPtr).Data;
+                *value = global::WinRT.MarshalString.FromManaged(__result_value);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Cancel_2(nint thisPtr, byte* value)
+        {
+            *value = default;
+            try
+            {
+                var __result_value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.Widgets.IWidgetActionInvokedEventArgs>(thisPtr).Cancel;
+                *value = (byte)(__result_value ? 1 : 0);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_put_Cancel_3(nint thisPtr, byte value)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.Widgets.IWidgetActionInvokedEventArgs>(thisPtr).Cancel = value != 0;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetDeferral_4(nint thisPtr, global::System.IntPtr* result)
+        {
+            *result = default;
+            try
+            {
+                var __result_result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.Widgets.IWidgetActionInvokedEventArgs>(thisPtr).GetDeferral();
+                *result = global::ABI.Windows.Foundation.Deferral.FromManaged(__result_result);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
+    }
+}
