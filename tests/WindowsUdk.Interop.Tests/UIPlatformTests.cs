@@ -77,6 +77,15 @@ public class UIPlatformTests
         item.Invoked += (s, e) => invoked = s;
         Assert.Equal(1, StandInHost.Raise(item, "Invoked", item, null));
         Assert.Equal(item, invoked);
+        // Bitmap icons: factory with a path and an index, a method taking the Start screen's load options.
+        var bitmap = new BitmapIconInfo(@"C:\Windows\explorer.exe", -101);
+        Assert.Equal(new object[] { @"C:\Windows\explorer.exe", -101 }, Last("WindowsUdk.UI.BitmapIconInfo", "CreateInstance").Args);
+        var load = new WindowsUdk.UI.StartScreen.LogoLoadOptions { RawPixelsPerViewPixel = 1.5 };
+        Assert.Null(await bitmap.GetBitmapAsync(load));
+        Assert.Equal(load, Last("WindowsUdk.UI.BitmapIconInfo", "GetBitmapAsync").Args[0]);
+        var source = StandInHost.Create<IconSource>();
+        Assert.NotNull(source.Glyph);
+        Assert.NotNull(source.Bitmap);
         var options = new MenuItemGetOptions { CommandsOnly = true };
         Assert.True(options.CommandsOnly);
         Assert.False(options.IncludeExtraVerbs);
