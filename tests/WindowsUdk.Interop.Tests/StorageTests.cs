@@ -66,6 +66,13 @@ public class StorageTests
         var when = new DateTimeOffset(2026, 12, 10, 8, 0, 0, TimeSpan.Zero);
         item.LastUsed = when;
         Assert.Equal(when, item.LastUsed);
+
+        // StorageItem statics: a MenuItemGetOptions object and a bool cross the ABI.
+        var menuOptions = new WindowsUdk.UI.MenuItemGetOptions { DefaultVerbOnly = true };
+        Assert.NotNull(StorageItem.GetMenuItemsAsync(null, menuOptions));
+        Assert.Same(menuOptions, StandInHost.CallsTo("WindowsUdk.Storage.StorageItem").Last(c => c.Member == "GetMenuItemsAsync").Args[1]);
+        StorageItem.SuspendChangeNotifications(null, true);
+        Assert.Equal(new object[] { null, true }, StandInHost.CallsTo("WindowsUdk.Storage.StorageItem").Last(c => c.Member == "SuspendChangeNotifications").Args);
     }
 
     [Fact]
