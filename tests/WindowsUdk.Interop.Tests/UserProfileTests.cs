@@ -51,6 +51,15 @@ public class UserProfileTests
         // An async operation whose result is a struct, from an instance got from a static.
         var info = WindowsUpdateEngagementManager.GetDefault().GetInfoAsync().GetResults();
         Assert.Equal(default(EngagementStatus), info.Status);
+
+        // AppListBackupExtension statics: a TileId and a TileCollection cross the ABI.
+        var tileId = WindowsUdk.UI.StartScreen.TileId.FromAppUserModelId("Contoso.App!Main", "tile2");
+        Assert.NotNull(AppListBackupExtension.BackupTileAsync(tileId, "pin"));
+        var tiles = WindowsUdk.UI.StartScreen.TileCollection.CreateAsync(new WindowsUdk.UI.StartScreen.TileCollectionCreateOptions()).GetResults();
+        Assert.NotNull(AppListBackupExtension.BackupTileAsync(tiles, tileId, "unpin"));
+        var backup = StandInHost.CallsTo("WindowsUdk.System.UserProfile.AppListBackupExtension").Last(c => c.Member == "BackupTileAsync");
+        Assert.Equal(new object[] { tiles, tileId, "unpin" }, backup.Args);
+        Assert.NotNull(AppListBackupExtension.BackupAllTilesAsync());
     }
 
     [Fact]

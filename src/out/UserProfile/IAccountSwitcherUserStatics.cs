@@ -42,6 +42,8 @@ namespace ABI.WindowsUdk.System.UserProfile
     public static class IAppListBackupExtensionMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => IAppListBackupExtension.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("8E171C54-36C9-5701-B4BA-84B356055F29");
     }
 }
 #pragma warning restore CSWINRT3001 // Type or member is obsolete

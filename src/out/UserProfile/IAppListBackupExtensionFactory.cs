@@ -19,6 +19,8 @@ namespace ABI.WindowsUdk.System.UserProfile
     public static class IAppListBackupExtensionFactoryMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => IAppListBackupExtensionFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("23A27860-8F24-5749-AA52-0C9B34ACE607");
     }
 }
 #pragma warning restore CSWINRT3001 // Type or member is obsolete

@@ -42,6 +42,24 @@ namespace ABI.WindowsUdk.System.UserProfile
     public static class IAppListBackupExtensionStaticsMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => IAppListBackupExtensionStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("2C92B5E4-06D2-5EA5-B3E8-874B955CFEAF");
+
+        public static unsafe global::Windows.Foundation.IAsyncAction BackupAsync(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 }
 #pragma warning restore CSWINRT3001 // Type or member is obsolete

@@ -42,6 +42,33 @@ namespace ABI.WindowsUdk.System.UserProfile
     public static class IAppListBackupExtensionStatics2Methods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => IAppListBackupExtensionStatics2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("131925F1-0BF3-597C-9935-53C42355A7EA");
+
+        public static unsafe global::Windows.Foundation.IAsyncAction BackupAppAsync(global::WinRT.IObjectReference _obj, string appId, string deploymentOperation, string appType)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __appId = default;
+            global::System.IntPtr __deploymentOperation = default;
+            global::System.IntPtr __appType = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __appId = global::WinRT.MarshalString.FromManaged(appId);
+                __deploymentOperation = global::WinRT.MarshalString.FromManaged(deploymentOperation);
+                __appType = global::WinRT.MarshalString.FromManaged(appType);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __appId, __deploymentOperation, __appType, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__appId);
+                global::WinRT.MarshalString.DisposeAbi(__deploymentOperation);
+                global::WinRT.MarshalString.DisposeAbi(__appType);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 }
 #pragma warning restore CSWINRT3001 // Type or member is obsolete

@@ -42,6 +42,27 @@ namespace ABI.WindowsUdk.System.UserProfile
     public static class IAppListBackupExtensionStatics4Methods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => IAppListBackupExtensionStatics4.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("37EEF34D-5E13-53E1-969D-36FD7EFA85B3");
+
+        public static unsafe global::Windows.Foundation.IAsyncAction BackupAppCompatInfoAsync(global::WinRT.IObjectReference _obj, string compatFilePath)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __compatFilePath = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __compatFilePath = global::WinRT.MarshalString.FromManaged(compatFilePath);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __compatFilePath, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__compatFilePath);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 }
 #pragma warning restore CSWINRT3001 // Type or member is obsolete

@@ -42,6 +42,24 @@ namespace ABI.WindowsUdk.System.UserProfile
     public static class IAppListBackupExtensionStatics5Methods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => IAppListBackupExtensionStatics5.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("A5DBF9FA-846A-542B-BF51-AF11092A1A67");
+
+        public static unsafe global::Windows.Foundation.IAsyncAction BackupAllTilesAsync(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 }
 #pragma warning restore CSWINRT3001 // Type or member is obsolete

@@ -29,6 +29,12 @@ namespace ABI.WindowsUdk.System.UserProfile
             return 0;
         }
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IAppListBackupExtensionStatics6()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.UserProfile.IAppListBackupExtensionStatics6), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_BackupTileAsync_0;
+        }
     }
 }
 namespace ABI.WindowsUdk.System.UserProfile
@@ -36,6 +42,33 @@ namespace ABI.WindowsUdk.System.UserProfile
     public static class IAppListBackupExtensionStatics6Methods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => IAppListBackupExtensionStatics6.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("D0CD2431-B892-51F8-8F4B-B702C98297E5");
+
+        public static unsafe global::Windows.Foundation.IAsyncAction BackupTileAsync(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.StartScreen.TileCollection collection, global::WindowsUdk.UI.StartScreen.TileId tileId, string tileOperation)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __collection = default;
+            global::System.IntPtr __tileId = default;
+            global::System.IntPtr __tileOperation = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __collection = global::ABI.WindowsUdk.UI.StartScreen.TileCollection.FromManaged(collection);
+                __tileId = global::ABI.WindowsUdk.UI.StartScreen.TileId.FromManaged(tileId);
+                __tileOperation = global::WinRT.MarshalString.FromManaged(tileOperation);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __collection, __tileId, __tileOperation, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__collection);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__tileId);
+                global::WinRT.MarshalString.DisposeAbi(__tileOperation);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 }
 #pragma warning restore CSWINRT3001 // Type or member is obsolete

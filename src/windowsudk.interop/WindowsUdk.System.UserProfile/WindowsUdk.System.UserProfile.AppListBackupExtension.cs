@@ -11,6 +11,18 @@ namespace  WindowsUdk.System.UserProfile
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.System.UserProfile.AppListBackupContract), 65536)]
     public   partial class AppListBackupExtension : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IAppListBackupExtension;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IAppListBackupExtensionFactory;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IAppListBackupExtensionStatics;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IAppListBackupExtensionStatics2;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IAppListBackupExtensionStatics3;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IAppListBackupExtensionStatics4;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IAppListBackupExtensionStatics5;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IAppListBackupExtensionStatics6;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_IAppListBackupExtensionStatics7;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : (((IWinRTObject)this).NativeObject).ThisPtr;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_System_UserProfile_IAppListBackupExtension() 
             => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_System_UserProfile_IAppListBackupExtension, ((IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.System.UserProfile.IAppListBackupExtensionMethods.IID), null)

@@ -107,6 +107,15 @@ public interface IAppListBackupExtensionStatics2
 };
 
 [global::WinRT.WindowsRuntimeType("windowsudk")]
+[global::System.Runtime.InteropServices.Guid("F5491B8B-1CCC-5E7A-92F8-C8FE70CD68C3")]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IAppListBackupExtensionStatics3))]
+[Windows.Foundation.Metadata.ContractVersion(typeof(AppListBackupContract), 196608u)]
+public interface IAppListBackupExtensionStatics3
+{
+    global::Windows.Foundation.IAsyncAction BackupTileAsync(global::WindowsUdk.UI.StartScreen.TileId tileId, string tileOperation);
+};
+
+[global::WinRT.WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("37EEF34D-5E13-53E1-969D-36FD7EFA85B3")]
 [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IAppListBackupExtensionStatics4))]
 [Windows.Foundation.Metadata.ContractVersion(typeof(AppListBackupContract), 262144u)]
@@ -122,6 +131,15 @@ public interface IAppListBackupExtensionStatics4
 public interface IAppListBackupExtensionStatics5
 {
     global::Windows.Foundation.IAsyncAction BackupAllTilesAsync();
+};
+
+[global::WinRT.WindowsRuntimeType("windowsudk")]
+[global::System.Runtime.InteropServices.Guid("D0CD2431-B892-51F8-8F4B-B702C98297E5")]
+[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.UserProfile.IAppListBackupExtensionStatics6))]
+[Windows.Foundation.Metadata.ContractVersion(typeof(AppListBackupContract), 393216u)]
+public interface IAppListBackupExtensionStatics6
+{
+    global::Windows.Foundation.IAsyncAction BackupTileAsync(global::WindowsUdk.UI.StartScreen.TileCollection collection, global::WindowsUdk.UI.StartScreen.TileId tileId, string tileOperation);
 };
 
 [global::WinRT.WindowsRuntimeType("windowsudk")]
