@@ -10,6 +10,8 @@ namespace ABI.WindowsUdk.UI.Shell
 {
     public static partial class IFileExplorerTabsControllerMethods
     {
+        private static ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerTabsController, object>>> _SettingsChanged_;
+        private static ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerTabsController, global::WindowsUdk.UI.Shell.FileExplorerTabUpdatedEventArgs>>> _TabUpdated_;
         private static ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerTabsController, object>>> MakeSettingsChangedTable()
         {
             Interlocked.CompareExchange(ref _SettingsChanged_, new ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerTabsController, object>>>(), null);
@@ -64,17 +66,35 @@ namespace ABI.WindowsUdk.UI.Shell
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr));
             global::System.GC.KeepAlive(_obj);
         }
-        public static unsafe void RequestRemoveTab(global::WinRT.IObjectReference _obj, global::System.IntPtr tab)
+        public static unsafe void RequestRemoveTab(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.FileExplorerTab tab)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, tab));
-            global::System.GC.KeepAlive(_obj);
+            global::System.IntPtr __tab = default;
+            try
+            {
+                __tab = global::ABI.WindowsUdk.UI.Shell.FileExplorerTab.FromManaged(tab);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __tab));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__tab);
+            }
         }
-        public static unsafe void RequestSelectTab(global::WinRT.IObjectReference _obj, global::System.IntPtr tab)
+        public static unsafe void RequestSelectTab(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.FileExplorerTab tab)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[8](ThisPtr, tab));
-            global::System.GC.KeepAlive(_obj);
+            global::System.IntPtr __tab = default;
+            try
+            {
+                __tab = global::ABI.WindowsUdk.UI.Shell.FileExplorerTab.FromManaged(tab);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[8](ThisPtr, __tab));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__tab);
+            }
         }
     }
 }

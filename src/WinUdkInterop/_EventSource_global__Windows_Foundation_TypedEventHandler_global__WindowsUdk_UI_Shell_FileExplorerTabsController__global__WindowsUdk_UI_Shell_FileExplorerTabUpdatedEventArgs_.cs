@@ -8,6 +8,8 @@ namespace WinRT
         _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_FileExplorerTabsController__global__WindowsUdk_UI_Shell_FileExplorerTabUpdatedEventArgs_
         : ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerTabsController, global::WindowsUdk.UI.Shell.FileExplorerTabUpdatedEventArgs>>
     {
+        private static readonly bool initialized;
+
         internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_FileExplorerTabsController__global__WindowsUdk_UI_Shell_FileExplorerTabUpdatedEventArgs_(
             WinRT.IObjectReference obj,
             delegate* unmanaged[Stdcall]<System.IntPtr, System.IntPtr, global::WinRT.EventRegistrationToken*, int> addHandler,

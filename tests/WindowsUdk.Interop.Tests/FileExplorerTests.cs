@@ -46,6 +46,21 @@ public class FileExplorerTests
         var view = StandInHost.Create<FileExplorerView>();
         FileExplorerDetailsPaneExtension.GetView(view);
         Assert.Contains(StandInHost.CallsTo("WindowsUdk.UI.Shell.FileExplorerDetailsPaneExtension"), c => c.Member == "GetView");
+
+        // the tabs controller: a tab object crossing the ABI as an argument, its settings, and its TabUpdated event
+        var tabs = StandInHost.Create<FileExplorerTabsController>();
+        var tab = StandInHost.Create<FileExplorerTab>();
+        tabs.RequestSelectTab(tab);
+        Assert.Same(tab, StandInHost.Calls.Last(c => c.Member == "RequestSelectTab").Args[0]);
+        tabs.RequestAddNewTab(null, 2);
+        Assert.Equal(new object[] { null, 2 }, StandInHost.Calls.Last(c => c.Member == "RequestAddNewTab").Args);
+        Assert.False(tabs.GetSettings().ShowFullPath);
+        FileExplorerTabUpdatedEventArgs updated = null;
+        tabs.TabUpdated += (sender, args) => updated = args;
+        var updatedArgs = StandInHost.Create<FileExplorerTabUpdatedEventArgs>();
+        Assert.Equal(1, StandInHost.Raise(tabs, "TabUpdated", tabs, updatedArgs));
+        Assert.Same(updatedArgs, updated);
+        Assert.NotNull(tab.BitmapIcon);
     }
 
     [Fact]

@@ -23,5 +23,31 @@ namespace WinRT.GenericTypeInstantiations
             }
             return 0;
         }
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.FileExplorerTabsController, nint, global::WindowsUdk.UI.Shell.FileExplorerTabUpdatedEventArgs, nint>.
+                InitCcw(&Do_Abi_Invoke);
+            global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.FileExplorerTabsController, nint, global::WindowsUdk.UI.Shell.FileExplorerTabUpdatedEventArgs, nint>.
+                InitRcwHelper(&Invoke);
+            return true;
+        }
+        private static unsafe void Invoke(global::WinRT.IObjectReference obj, global::WindowsUdk.UI.Shell.FileExplorerTabsController sender, global::WindowsUdk.UI.Shell.FileExplorerTabUpdatedEventArgs args)
+        {
+            var ThisPtr = obj.ThisPtr;
+            global::System.IntPtr __sender = default;
+            global::System.IntPtr __args = default;
+            try
+            {
+                __sender = global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.FileExplorerTabsController>.FromManaged(sender);
+                __args = global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.FileExplorerTabUpdatedEventArgs>.FromManaged(args);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[3](ThisPtr, __sender, __args));
+                global::System.GC.KeepAlive(obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.FileExplorerTabsController>.DisposeAbi(__sender);
+                global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.FileExplorerTabUpdatedEventArgs>.DisposeAbi(__args);
+            }
+        }
     }
 }

@@ -16,6 +16,8 @@ namespace ABI.WindowsUdk.UI.Shell
     [Guid("C111530F-30A2-5AD9-9670-0FB2AF117FB9")]
     internal partial interface IFileExplorerTabsController : global::WindowsUdk.UI.Shell.IFileExplorerTabsController
     {
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Shell.IFileExplorerTabsController, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerTabsController, Object>>> _SettingsChanged_tokenTables;
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Shell.IFileExplorerTabsController, EventRegistrationTokenTable<TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerTabsController, global::WindowsUdk.UI.Shell.FileExplorerTabUpdatedEventArgs>>> _TabUpdated_tokenTables;
         public static new readonly nint AbiToProjectionVftablePtr;
         unsafe static IFileExplorerTabsController()
         {

@@ -24,23 +24,50 @@ namespace ABI.WindowsUdk.UI.Shell
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr));
             global::System.GC.KeepAlive(_obj);
         }
-        public static unsafe void ReportTabDragStarted(global::WinRT.IObjectReference _obj, global::System.IntPtr tab)
+        public static unsafe void ReportTabDragStarted(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.FileExplorerTab tab)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[8](ThisPtr, tab));
-            global::System.GC.KeepAlive(_obj);
+            global::System.IntPtr __tab = default;
+            try
+            {
+                __tab = global::ABI.WindowsUdk.UI.Shell.FileExplorerTab.FromManaged(tab);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[8](ThisPtr, __tab));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__tab);
+            }
         }
-        public static unsafe void RequestAddNewTab(global::WinRT.IObjectReference _obj, global::System.IntPtr location, int index)
+        public static unsafe void RequestAddNewTab(global::WinRT.IObjectReference _obj, global::Windows.Storage.IStorageItem location, int index)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int, int>**)ThisPtr)[6](ThisPtr, location, index));
-            global::System.GC.KeepAlive(_obj);
+            global::System.IntPtr __location = default;
+            try
+            {
+                __location = global::WinRT.MarshalInterface<global::Windows.Storage.IStorageItem>.FromManaged(location);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int, int>**)ThisPtr)[6](ThisPtr, __location, index));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__location);
+            }
         }
-        public static unsafe void RequestMoveTabToNewWindow(global::WinRT.IObjectReference _obj, global::System.IntPtr tab)
+        public static unsafe void RequestMoveTabToNewWindow(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.FileExplorerTab tab)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, tab));
-            global::System.GC.KeepAlive(_obj);
+            global::System.IntPtr __tab = default;
+            try
+            {
+                __tab = global::ABI.WindowsUdk.UI.Shell.FileExplorerTab.FromManaged(tab);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __tab));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__tab);
+            }
         }
     }
 }

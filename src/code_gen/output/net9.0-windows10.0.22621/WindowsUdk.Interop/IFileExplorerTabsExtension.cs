@@ -21,18 +21,21 @@ namespace ABI.WindowsUdk.UI.Shell
     {
         public static nint AbiToProjectionVftablePtr => IFileExplorerTabsExtension.AbiToProjectionVftablePtr;
 
-        public static unsafe uint? GetPositionForTab(global::WinRT.IObjectReference _obj, global::System.IntPtr tab)
+        public static unsafe uint? GetPositionForTab(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.FileExplorerTab tab)
         {
             var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __tab = default;
             global::System.IntPtr __retval = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, tab, &__retval));
+                __tab = global::ABI.WindowsUdk.UI.Shell.FileExplorerTab.FromManaged(tab);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, __tab, &__retval));
                 global::System.GC.KeepAlive(_obj);
                 return global::WinRT.MarshalInterface<uint?>.FromAbi(__retval);
             }
             finally
             {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__tab);
                 global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
             }
         }
@@ -51,18 +54,21 @@ namespace ABI.WindowsUdk.UI.Shell
                 global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
             }
         }
-        public static unsafe global::Windows.UI.Xaml.FrameworkElement GetView(global::WinRT.IObjectReference _obj, global::System.IntPtr controller)
+        public static unsafe global::Windows.UI.Xaml.FrameworkElement GetView(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.FileExplorerTabsController controller)
         {
             var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __controller = default;
             global::System.IntPtr __retval = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, controller, &__retval));
+                __controller = global::ABI.WindowsUdk.UI.Shell.FileExplorerTabsController.FromManaged(controller);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __controller, &__retval));
                 global::System.GC.KeepAlive(_obj);
                 return global::ABI.Windows.UI.Xaml.FrameworkElement.FromAbi(__retval);
             }
             finally
             {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__controller);
                 global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
             }
         }

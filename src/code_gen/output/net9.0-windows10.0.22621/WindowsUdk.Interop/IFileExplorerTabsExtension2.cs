@@ -20,27 +20,39 @@ namespace ABI.WindowsUdk.UI.Shell
     {
         public static nint AbiToProjectionVftablePtr => IFileExplorerTabsExtension2.AbiToProjectionVftablePtr;
 
-        public static unsafe object GetMicrosoftUIXamlView(global::WinRT.IObjectReference _obj, global::System.IntPtr controller)
+        public static unsafe object GetMicrosoftUIXamlView(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.FileExplorerTabsController controller)
         {
             var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __controller = default;
             global::System.IntPtr __retval = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, controller, &__retval));
+                __controller = global::ABI.WindowsUdk.UI.Shell.FileExplorerTabsController.FromManaged(controller);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __controller, &__retval));
                 global::System.GC.KeepAlive(_obj);
                 return global::WinRT.MarshalInspectable<object>.FromAbi(__retval);
             }
             finally
             {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__controller);
                 global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
             }
         }
         public static global::System.Guid IID { get; } = new global::System.Guid("2A70B57B-A5A2-59DB-B89F-B9605E0DAA4B");
-        public static unsafe void MoveTabToPosition(global::WinRT.IObjectReference _obj, global::System.IntPtr tab, uint tabIndex)
+        public static unsafe void MoveTabToPosition(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.FileExplorerTab tab, uint tabIndex)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, uint, int>**)ThisPtr)[7](ThisPtr, tab, tabIndex));
-            global::System.GC.KeepAlive(_obj);
+            global::System.IntPtr __tab = default;
+            try
+            {
+                __tab = global::ABI.WindowsUdk.UI.Shell.FileExplorerTab.FromManaged(tab);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, uint, int>**)ThisPtr)[7](ThisPtr, __tab, tabIndex));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__tab);
+            }
         }
     }
 }

@@ -16,6 +16,7 @@ namespace WindowsUdk.UI.Shell
     {
         string Title { get; }
         event EventHandler<object> Changed;
+        global::WindowsUdk.UI.BitmapIconInfo BitmapIcon { get; }
     }
 
     [WindowsRuntimeType("windowsudk")]
@@ -26,6 +27,7 @@ namespace WindowsUdk.UI.Shell
     {
         int Index { get; }
         Windows.Storage.IStorageItem Location { get; }
+        global::WindowsUdk.UI.Shell.FileExplorerProgressIndicatorSource ProgressIndicatorSource { get; }
     }
 
     [WindowsRuntimeType("windowsudk")]
@@ -35,6 +37,7 @@ namespace WindowsUdk.UI.Shell
     public interface IFileExplorerTabUpdatedEventArgs
     {
         FileExplorerTabAction Action { get; }
+        global::WindowsUdk.UI.Shell.FileExplorerTab Tab { get; }
     }
 
     [WindowsRuntimeType("windowsudk")]
@@ -44,6 +47,11 @@ namespace WindowsUdk.UI.Shell
     public interface IFileExplorerTabsController
     {
         void RequestAddNewTab();
+        void RequestRemoveTab(global::WindowsUdk.UI.Shell.FileExplorerTab tab);
+        void RequestSelectTab(global::WindowsUdk.UI.Shell.FileExplorerTab tab);
+        global::WindowsUdk.UI.Shell.FileExplorerTabsSettings GetSettings();
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerTabsController, object> SettingsChanged;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerTabsController, global::WindowsUdk.UI.Shell.FileExplorerTabUpdatedEventArgs> TabUpdated;
     }
 
     [WindowsRuntimeType("windowsudk")]
@@ -55,6 +63,8 @@ namespace WindowsUdk.UI.Shell
         void RequestAddNewTab(Windows.Storage.IStorageItem location, int index);
 
         void ReportTabDragCompleted();
+        void RequestMoveTabToNewWindow(global::WindowsUdk.UI.Shell.FileExplorerTab tab);
+        void ReportTabDragStarted(global::WindowsUdk.UI.Shell.FileExplorerTab tab);
     }
 
     [WindowsRuntimeType("windowsudk")]
