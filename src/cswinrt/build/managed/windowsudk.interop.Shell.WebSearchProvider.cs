@@ -7,6 +7,10 @@ namespace WindowsUdk.UI.Shell
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.SearchContract), 196608u)]
     public sealed partial class WebSearchProvider: global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_IWebSearchProvider2;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr
         {
             get
@@ -27,38 +31,6 @@ namespace WindowsUdk.UI.Shell
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IWebSearchProvider2 => ___objRef_global__WindowsUdk_UI_Shell_IWebSearchProvider2 ?? Make___objRef_global__WindowsUdk_UI_Shell_IWebSearchProvider2();
 
         public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.WebSearchProvider").AsInterface<I>();
-        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IWebSearchProviderStatics
-        {
-            get
-            {
-                var objRef = ___objRef_global__WindowsUdk_UI_Shell_IWebSearchProviderStatics;
-                if (objRef is not null && objRef.IsInCurrentContext)
-                {
-                    return objRef;
-                }
-                return ___objRef_global__WindowsUdk_UI_Shell_IWebSearchProviderStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.WebSearchProvider", global::ABI.WindowsUdk.UI.Shell.IWebSearchProviderStaticsMethods.IID);
-            }
-        }
-        public static global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Shell.WebSearchProvider>> FindAllAsync()
-        {
-            return global::ABI.WindowsUdk.UI.Shell.IWebSearchProviderStaticsMethods.FindAllAsync(_objRef_global__WindowsUdk_UI_Shell_IWebSearchProviderStatics);
-        }
-        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IWebSearchProviderStatics2
-        {
-            get
-            {
-                var objRef = ___objRef_global__WindowsUdk_UI_Shell_IWebSearchProviderStatics2;
-                if (objRef is not null && objRef.IsInCurrentContext)
-                {
-                    return objRef;
-                }
-                return ___objRef_global__WindowsUdk_UI_Shell_IWebSearchProviderStatics2 = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.WebSearchProvider", global::ABI.WindowsUdk.UI.Shell.IWebSearchProviderStatics2Methods.IID);
-            }
-        }
-        public static global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Shell.WebSearchProvider> FindAll()
-        {
-            return global::ABI.WindowsUdk.UI.Shell.IWebSearchProviderStatics2Methods.FindAll(_objRef_global__WindowsUdk_UI_Shell_IWebSearchProviderStatics2);
-        }
         public static global::WindowsUdk.UI.Shell.WebSearchProvider FromAbi(global::System.IntPtr thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.WebSearchProvider>.FromAbi(thisPtr);
         internal WebSearchProvider(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.WindowsUdk.UI.Shell.IWebSearchProviderMethods.IID);
         public static bool operator ==(global::WindowsUdk.UI.Shell.WebSearchProvider x, global::WindowsUdk.UI.Shell.WebSearchProvider y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);

@@ -7,6 +7,23 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class IWebSearchProvider2Methods
     {
         public static nint AbiToProjectionVftablePtr => IWebSearchProvider2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("C4E3115B-0C71-55BE-B86D-6A9ADC609E56");
+        public static unsafe string get_DynamicContentEndpointUri(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.GuidAttribute("C4E3115B-0C71-55BE-B86D-6A9ADC609E56")]
