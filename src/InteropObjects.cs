@@ -11,17 +11,6 @@ using global::Windows.Foundation;
 
 #pragma warning disable CS0169
 
-namespace ABI.WindowsUdk.UI.Shell
-{
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = global::WinRT.Interop.InteropGeneratedStaticDispatchRemarks.Justification)]
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0300:Simplify collection initialization", Justification = global::WinRT.Interop.InteropGeneratedStaticDispatchRemarks.Justification)]
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0305:Simplify collection initialization", Justification = global::WinRT.Interop.InteropGeneratedStaticDispatchRemarks.Justification)]
-    public static class ISearchGleamAppearanceFactoryMethods
-    {
-        public static global::System.IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ISearchGleamAppearanceFactory.AbiToProjectionVftablePtr;
-    }
-}
-
 
 namespace ABI.WindowsUdk.UI.Shell
 {

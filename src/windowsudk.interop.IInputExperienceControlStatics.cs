@@ -1,3 +1,6 @@
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
 
 namespace ABI.WindowsUdk.UI.Shell
 {
@@ -5,6 +8,13 @@ namespace ABI.WindowsUdk.UI.Shell
     internal interface IInputExperienceControlStatics : global::WindowsUdk.UI.Shell.IInputExperienceControlStatics
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IInputExperienceControlStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IInputExperienceControlStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetDefault_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_XamlMetadataProvider_1;
+        }
 
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]

@@ -38,6 +38,8 @@ namespace WinRT
             initialized = GenericTypeInstantiations.Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_InputSwitcherExtension__object.EnsureInitialized();
         }
 
+        private static readonly bool initialized;
+
         private sealed class EventState : ABI.WinRT.Interop.EventSourceState<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.InputSwitcherExtension, object>>
         {
             public EventState(System.IntPtr obj, int index) : base(obj, index)

@@ -9,6 +9,8 @@ namespace ABI.WindowsUdk.UI.Shell
 {
     public static partial class IInputExperienceControlMethods
     {
+        private static ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.InputExperienceControl, object>>> _Activated_;
+        private static ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.InputExperienceControl, object>>> _Deactivated_;
         static ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.InputExperienceControl, object>>> MakeActivatedTable()
         {
             Interlocked.CompareExchange(ref _Activated_, new ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.InputExperienceControl, object>>>(), null);
@@ -44,5 +46,90 @@ namespace ABI.WindowsUdk.UI.Shell
             });
         }
         public static global::System.IntPtr AbiToProjectionVftablePtr => ABI.WindowsUdk.UI.Shell.IInputExperienceControl.AbiToProjectionVftablePtr;
+
+        public static unsafe void Activate(global::WinRT.IObjectReference _obj, string activatorName)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __activatorName = default;
+            try
+            {
+                __activatorName = global::WinRT.MarshalString.FromManaged(activatorName);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr, __activatorName));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__activatorName);
+            }
+        }
+        public static unsafe void Deactivate(global::WinRT.IObjectReference _obj, string activatorName)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __activatorName = default;
+            try
+            {
+                __activatorName = global::WinRT.MarshalString.FromManaged(activatorName);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[10](ThisPtr, __activatorName));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__activatorName);
+            }
+        }
+        public static global::System.Guid IID { get; } = new global::System.Guid("A450AAC4-F7C1-5F3D-A3B6-AF17B2072B77");
+        public static unsafe global::Windows.UI.Xaml.UIElement get_AnchorPoint(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.UI.Xaml.UIElement.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::Windows.UI.Xaml.UIElement get_Control(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.UI.Xaml.UIElement.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe bool get_IsActive(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[11](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+        public static unsafe void set_AnchorPoint(global::WinRT.IObjectReference _obj, global::Windows.UI.Xaml.UIElement value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __value = default;
+            try
+            {
+                __value = global::ABI.Windows.UI.Xaml.UIElement.FromManaged(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[8](ThisPtr, __value));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__value);
+            }
+        }
     }
 }

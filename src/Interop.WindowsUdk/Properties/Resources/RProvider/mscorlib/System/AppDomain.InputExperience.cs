@@ -19,6 +19,8 @@ namespace WindowsUdk.UI.Shell
         Windows.UI.Xaml.UIElement AnchorPoint { get; set; }
         Windows.UI.Xaml.UIElement Control { get; }
         bool IsActive { get; }
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.InputExperienceControl, object> Activated;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.InputExperienceControl, object> Deactivated;
     }
 
     [WindowsRuntimeType("windowsudk")]
@@ -28,6 +30,7 @@ namespace WindowsUdk.UI.Shell
     public interface IInputExperienceControlStatics
     {
         Windows.UI.Xaml.Markup.IXamlMetadataProvider XamlMetadataProvider { get; }
+        global::WindowsUdk.UI.Shell.InputExperienceControl GetDefault(global::WindowsUdk.UI.Shell.InputExperienceHostModel model, string inputViewUri);
     }
 
     [WindowsRuntimeType("windowsudk")]
@@ -37,6 +40,12 @@ namespace WindowsUdk.UI.Shell
     public interface IInputExperienceHostModel
     {
         IReadOnlyDictionary<string, string> SettingsOverrides { get; }
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.InputExperienceHostModel, object> ActiveTextInputProfileChanged;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.InputExperienceHostModel, object> SelectedTextInputProfileChanged;
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.InputExperienceHostModel, object> EnabledTextInputProfilesChanged;
+        global::WindowsUdk.UI.Input.Text.TextInputProfile ActiveTextInputProfile { get; set; }
+        global::WindowsUdk.UI.Input.Text.TextInputProfile SelectedTextInputProfile { get; set; }
+        global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Input.Text.TextInputProfile> EnabledTextInputProfiles { get; set; }
     }
 
     [WindowsRuntimeType("windowsudk")]
@@ -53,5 +62,6 @@ namespace WindowsUdk.UI.Shell
         bool ShowFooter { get; set; }
         bool ShowHeader { get; set; }
         Windows.UI.Xaml.FrameworkElement View { get; }
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.InputSwitcherExtension, object> IsShownChanged;
     }
 }

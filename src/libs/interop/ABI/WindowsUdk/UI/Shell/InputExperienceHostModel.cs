@@ -12,7 +12,28 @@ namespace ABI.WindowsUdk.UI.Shell
     [Guid("DC065712-521A-5C97-B4F7-A5B0DF5FA48C")]
     internal partial interface IInputExperienceHostModel : global::WindowsUdk.UI.Shell.IInputExperienceHostModel
     {
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Shell.IInputExperienceHostModel, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.InputExperienceHostModel, object>>> _ActiveTextInputProfileChanged_tokenTables;
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Shell.IInputExperienceHostModel, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.InputExperienceHostModel, object>>> _EnabledTextInputProfilesChanged_tokenTables;
+        private static ConditionalWeakTable<global::WindowsUdk.UI.Shell.IInputExperienceHostModel, EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.InputExperienceHostModel, object>>> _SelectedTextInputProfileChanged_tokenTables;
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IInputExperienceHostModel()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IInputExperienceHostModel), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 13);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_SettingsOverrides_0;
+            ((delegate* unmanaged[Stdcall]<void*, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_ActiveTextInputProfile_1;
+            ((delegate* unmanaged[Stdcall]<void*, void*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_put_ActiveTextInputProfile_2;
+            ((delegate* unmanaged[Stdcall]<void*, nint*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_SelectedTextInputProfile_3;
+            ((delegate* unmanaged[Stdcall]<void*, void*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_put_SelectedTextInputProfile_4;
+            ((delegate* unmanaged[Stdcall]<void*, nint*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_get_EnabledTextInputProfiles_5;
+            ((delegate* unmanaged[Stdcall]<void*, void*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_put_EnabledTextInputProfiles_6;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_add_ActiveTextInputProfileChanged_7;
+            ((delegate* unmanaged[Stdcall]<void*, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_remove_ActiveTextInputProfileChanged_8;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_add_SelectedTextInputProfileChanged_9;
+            ((delegate* unmanaged[Stdcall]<void*, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_remove_SelectedTextInputProfileChanged_10;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_add_EnabledTextInputProfilesChanged_11;
+            ((delegate* unmanaged[Stdcall]<void*, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_remove_EnabledTextInputProfilesChanged_12;
+        }
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_put_ActiveTextInputProfile_2(void* thisPtr, void* value)
         {
@@ -210,6 +231,63 @@ namespace ABI.WindowsUdk.UI.Shell
             catch (Exception __exception__)
             {
                 return __exception__.HResult;
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_ActiveTextInputProfileChanged_7(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IInputExperienceHostModel>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.InputExperienceHostModel, object>.FromAbi(handler);
+                *token = _ActiveTextInputProfileChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.ActiveTextInputProfileChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_EnabledTextInputProfilesChanged_11(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IInputExperienceHostModel>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.InputExperienceHostModel, object>.FromAbi(handler);
+                *token = _EnabledTextInputProfilesChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.EnabledTextInputProfilesChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_SelectedTextInputProfileChanged_9(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IInputExperienceHostModel>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.InputExperienceHostModel, object>.FromAbi(handler);
+                *token = _SelectedTextInputProfileChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.SelectedTextInputProfileChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
             }
         }
     }

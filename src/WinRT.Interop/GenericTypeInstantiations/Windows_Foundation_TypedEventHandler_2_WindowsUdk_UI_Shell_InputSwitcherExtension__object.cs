@@ -1,0 +1,48 @@
+namespace WinRT.GenericTypeInstantiations
+{
+    internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_InputSwitcherExtension__object
+    {
+        public static bool EnsureInitialized() => Initialized;
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.InputSwitcherExtension, nint, object, nint>.
+                InitCcw(&Do_Abi_Invoke);
+            global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.InputSwitcherExtension, nint, object, nint>.
+                InitRcwHelper(&Invoke);
+            return true;
+        }
+        private static unsafe void Invoke(global::WinRT.IObjectReference obj, global::WindowsUdk.UI.Shell.InputSwitcherExtension sender, object args)
+        {
+            var ThisPtr = obj.ThisPtr;
+            global::System.IntPtr __sender = default;
+            global::System.IntPtr __args = default;
+            try
+            {
+                __sender = global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.InputSwitcherExtension>.FromManaged(sender);
+                __args = global::WinRT.MarshalInspectable<object>.FromManaged(args);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[3](ThisPtr, __sender, __args));
+                global::System.GC.KeepAlive(obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.InputSwitcherExtension>.DisposeAbi(__sender);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__args);
+            }
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_Invoke(nint thisPtr, nint sender, nint args)
+        {
+            try
+            {
+                global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.InputSwitcherExtension, nint, object, nint>.Abi_Invoke(thisPtr, global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.InputSwitcherExtension>.FromAbi(sender), global::WinRT.MarshalInspectable<object>.FromAbi(args));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        private static bool Initialized { get; } = Init();
+    }
+}
