@@ -46,6 +46,36 @@ public class ShellExtensionsTests
         // statics answering a new stand-in, and an HRESULT (S_OK) returned as no exception
         Assert.NotNull(ValueBannerExtension.GetDefault(null));
         Assert.Null(VoiceAccessExtension.RunVoiceAccess(1));
+
+        // input switcher from a host model: statics with an object argument, a property put and read back, a method,
+        // an event raised by the host on the instance
+        var model = StandInHost.Create<InputExperienceHostModel>();
+        var switcher = InputSwitcherExtension.GetDefault(model);
+        switcher.ShowHeader = true;
+        Assert.True(switcher.ShowHeader);
+        switcher.Show();
+        Assert.Contains(StandInHost.Calls, c => c.Member == "Show");
+        int shownChanged = 0;
+        TypedEventHandler<InputSwitcherExtension, object> onShown = (sender, args) => shownChanged++;
+        switcher.IsShownChanged += onShown;
+        StandInHost.Raise(switcher, "IsShownChanged", switcher, null);
+        switcher.IsShownChanged -= onShown;
+        Assert.Equal(1, shownChanged);
+
+        // input experience control: statics with a string argument, an instance method with a string
+        var control = InputExperienceControl.GetDefault(model, "ms-input:view");
+        Assert.Contains(StandInHost.CallsTo("WindowsUdk.UI.Shell.InputExperienceControl"), c => c.Member == "GetDefault" && Equals(c.Args[1], "ms-input:view"));
+        control.Activate("pen");
+        Assert.Equal("pen", StandInHost.Calls.Last(c => c.Member == "Activate").Args[0]);
+
+        // web search provider and search gleam appearance: properties read through their default interfaces
+        var provider = StandInHost.Create<WebSearchProvider>();
+        Assert.NotNull(provider.DisplayName);
+        Assert.False(provider.IsSystemProvided);
+        Assert.NotNull(provider.DynamicContentEndpointUri);
+        _ = provider.InstalledDate;
+        var gleam = StandInHost.Create<SearchGleamAppearance>();
+        Assert.NotNull(gleam.ToolTip);
     }
 
     [Fact]
@@ -63,5 +93,16 @@ public class ShellExtensionsTests
         Assert.Equal("", picker.DefinitionId);
         ValueBannerExtension.GetDefault(null);
         Assert.Null(StandInHost.Calls.Last(c => c.Member == "GetDefault" && c.ClassName == "WindowsUdk.UI.Shell.ValueBannerExtension").Args[0]);
+
+        // a failing property getter of an object the host handed out, and a failing statics call with an object argument
+        var provider = StandInHost.Create<WebSearchProvider>();
+        using (StandInHost.Fail("WindowsUdk.UI.Shell.WebSearchProvider", "get_EndpointUri", unchecked((int)0x80070005)))
+            Assert.Throws<UnauthorizedAccessException>(() => provider.EndpointUri);
+        using (StandInHost.Fail("WindowsUdk.UI.Shell.InputSwitcherExtension", "GetDefault", unchecked((int)0x80070057))) // E_INVALIDARG
+            Assert.Throws<ArgumentException>(() => InputSwitcherExtension.GetDefault(null));
+
+        // a null string argument arrives as empty
+        InputExperienceControl.GetDefault(null, null);
+        Assert.Equal("", StandInHost.CallsTo("WindowsUdk.UI.Shell.InputExperienceControl").Last(c => c.Member == "GetDefault").Args[1]);
     }
 }
