@@ -15,5 +15,6 @@ namespace WindowsUdk.UI.Shell
     public interface IPenMenuSettings
     {
         PenMenuVisibility Visibility { get; }
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.PenMenuSettings, object> Changed;
     }
 }
