@@ -76,6 +76,16 @@ public class ShellExtensionsTests
         _ = provider.InstalledDate;
         var gleam = StandInHost.Create<SearchGleamAppearance>();
         Assert.NotNull(gleam.ToolTip);
+
+        // pen menu settings: statics handing out the current settings, an enum property, an event raised by the host
+        var pen = PenMenuSettings.Current;
+        _ = pen.Visibility;
+        int penChanged = 0;
+        TypedEventHandler<PenMenuSettings, object> onPen = (sender, args) => penChanged++;
+        pen.Changed += onPen;
+        StandInHost.Raise(pen, "Changed", pen, null);
+        pen.Changed -= onPen;
+        Assert.Equal(1, penChanged);
     }
 
     [Fact]
