@@ -75,35 +75,6 @@ public interface ITaskbarAppsList
     void SetIconConfiguration(global::WindowsUdk.UI.Shell.TaskbarIconConfiguration configuration);
 }
 
-[ContractVersion(typeof(TaskbarContract), 65536u)]
-[WindowsRuntimeType("windowsudk")]
-[global::System.Runtime.InteropServices.Guid("794E2C6A-0A78-5FA5-AE7D-E603CF8FFDA6")]
-[WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarCommandInvokedEventArgs))]
-public interface ITaskbarCommandInvokedEventArgs
-{
-    TaskbarCommand Command { get; }
-
-    bool Handled { get; set; }
-}
-
-[ContractVersion(typeof(TaskbarContract), 65536u)]
-[WindowsRuntimeType("windowsudk")]
-[global::System.Runtime.InteropServices.Guid("8137D92D-7276-5929-9114-A032B0CA1A03")]
-[WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarControllerExtension))]
-public interface ITaskbarControllerExtension
-{
-    global::Windows.UI.Xaml.FrameworkElement View { get; }
-}
-
-[ContractVersion(typeof(TaskbarContract), 262144u)]
-[WindowsRuntimeType("windowsudk")]
-[global::System.Runtime.InteropServices.Guid("E32B850D-02E7-59C3-BE25-5CAB5E534208")]
-[WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarControllerExtension2))]
-public interface ITaskbarControllerExtension2
-{
-    global::Windows.UI.Xaml.FrameworkElement CreateBackgroundVisual();
-}
-
 [ContractVersion(typeof(TaskbarContract), 262144u)]
 [WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("25E803A1-4A61-5F7C-9C25-AAEE7CAD794F")]
@@ -163,15 +134,6 @@ public interface ITaskbarPinnableObject
     void PinToTaskGroup(global::WindowsUdk.UI.Shell.TaskGroup group);
 }
 
-[ContractVersion(typeof(SearchContract), 655360u)]
-[WindowsRuntimeType("windowsudk")]
-[global::System.Runtime.InteropServices.Guid("A3909FDF-1D01-5086-8187-CFE852075A93")]
-[WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarSearchBoxInputAppearance))]
-public interface ITaskbarSearchBoxInputAppearance
-{
-    string PlaceholderText { get; }
-}
-
 [ContractVersion(typeof(TaskbarContract), 65536u)]
 [WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("A04A3077-4C4B-5B13-8AB5-FCEC2773C65C")]
@@ -180,6 +142,16 @@ public interface ITaskItemThumbnailPropertyChangedEventArgs
 {
     TaskItemThumbnailProperty Property { get; }
     global::WindowsUdk.UI.Shell.TaskItemThumbnail Thumbnail { get; }
+}
+
+[ContractVersion(typeof(TaskbarContract), 1114112u)]
+[WindowsRuntimeType("windowsudk")]
+[global::System.Runtime.InteropServices.Guid("5F318469-4FE5-5DDA-B1CF-3D144A565944")]
+[WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskItemThumbnail2))]
+public interface ITaskItemThumbnail2
+{
+    void ReportClicked(global::Windows.System.LauncherOptions options);
+    global::WindowsUdk.UI.Shell.TaskItemThumbnailVisual CreateThumbnailVisual(global::Windows.UI.Composition.Compositor compositor, global::Windows.Foundation.Size rawTargetSize);
 }
 
 [ContractVersion(typeof(TaskbarContract), 65536u)]
@@ -199,14 +171,4 @@ public interface ITaskbarNotificationAreaLayout
 {
     double DesiredSize { get; }
     event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarNotificationAreaLayout, object> Changed;
-}
-
-[ContractVersion(typeof(TaskbarContract), 1114112u)]
-[WindowsRuntimeType("windowsudk")]
-[global::System.Runtime.InteropServices.Guid("5F318469-4FE5-5DDA-B1CF-3D144A565944")]
-[WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskItemThumbnail2))]
-public interface ITaskItemThumbnail2
-{
-    void ReportClicked(global::Windows.System.LauncherOptions options);
-    global::WindowsUdk.UI.Shell.TaskItemThumbnailVisual CreateThumbnailVisual(global::Windows.UI.Composition.Compositor compositor, global::Windows.Foundation.Size rawTargetSize);
 }

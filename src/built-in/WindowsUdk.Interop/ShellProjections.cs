@@ -31,6 +31,35 @@ public interface ITaskItemThumbnailVisual
     global::Windows.UI.Composition.Visual Visual { get; }
 }
 
+[ContractVersion(typeof(TaskbarContract), 65536u)]
+[WindowsRuntimeType("windowsudk")]
+[global::System.Runtime.InteropServices.Guid("794E2C6A-0A78-5FA5-AE7D-E603CF8FFDA6")]
+[WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarCommandInvokedEventArgs))]
+public interface ITaskbarCommandInvokedEventArgs
+{
+    TaskbarCommand Command { get; }
+
+    bool Handled { get; set; }
+}
+
+[ContractVersion(typeof(TaskbarContract), 65536u)]
+[WindowsRuntimeType("windowsudk")]
+[global::System.Runtime.InteropServices.Guid("8137D92D-7276-5929-9114-A032B0CA1A03")]
+[WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarControllerExtension))]
+public interface ITaskbarControllerExtension
+{
+    global::Windows.UI.Xaml.FrameworkElement View { get; }
+}
+
+[ContractVersion(typeof(TaskbarContract), 262144u)]
+[WindowsRuntimeType("windowsudk")]
+[global::System.Runtime.InteropServices.Guid("E32B850D-02E7-59C3-BE25-5CAB5E534208")]
+[WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarControllerExtension2))]
+public interface ITaskbarControllerExtension2
+{
+    global::Windows.UI.Xaml.FrameworkElement CreateBackgroundVisual();
+}
+
 [ContractVersion(typeof(TaskbarContract), 1114112u)]
 [WindowsRuntimeType("windowsudk")]
 [global::System.Runtime.InteropServices.Guid("D7496831-DD9E-5946-A7AC-39ACA1373BE0")]
@@ -109,6 +138,15 @@ public interface ITaskbarManager
 public interface ITaskbarManagerStatics2
 {
     global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<bool>> TryPinAllowedAuxiliaryTaskbarItemsAsync(global::System.Collections.Generic.IReadOnlyList<string> aumIds);
+}
+
+[ContractVersion(typeof(SearchContract), 655360u)]
+[WindowsRuntimeType("windowsudk")]
+[global::System.Runtime.InteropServices.Guid("A3909FDF-1D01-5086-8187-CFE852075A93")]
+[WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarSearchBoxInputAppearance))]
+public interface ITaskbarSearchBoxInputAppearance
+{
+    string PlaceholderText { get; }
 }
 
 [ContractVersion(typeof(TaskbarContract), 1441792u)]

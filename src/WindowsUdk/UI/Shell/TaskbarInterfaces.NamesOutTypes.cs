@@ -11,16 +11,6 @@ namespace WindowsUdk.UI.Shell
 
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.TaskbarContract), 65536u)]
     [global::WinRT.WindowsRuntimeType("windowsudk")]
-    [global::System.Runtime.InteropServices.Guid("D506254B-5CFB-5720-9E1E-797D3655E021")]
-    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarAppsList3))]
-    public interface ITaskbarAppsList3
-    {
-        global::WindowsUdk.UI.Shell.TaskbarPinnableObject TryCreatePinnableObjectFromDataPackage(global::Windows.ApplicationModel.DataTransfer.DataPackage dataPackage);
-        global::WindowsUdk.UI.Shell.TaskbarPinnableObject TryCreatePinnableObjectFromDataPackageView(global::Windows.ApplicationModel.DataTransfer.DataPackageView dataPackageView);
-    }
-
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.TaskbarContract), 65536u)]
-    [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("3BDC848C-6E01-5174-B9DA-D74DBF63860F")]
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarAppsList4))]
     public interface ITaskbarAppsList4
@@ -46,31 +36,6 @@ namespace WindowsUdk.UI.Shell
     {
         global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Shell.NotificationAreaIcon> NotificationAreaOverflowIcons { get; }
         event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.TaskbarModel, global::WindowsUdk.UI.Shell.NotificationAreaIconCollectionChangedEventArgs> NotificationAreaOverflowIconsChanged;
-    }
-
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.SearchContract), 655360u)]
-    [global::WinRT.WindowsRuntimeType("windowsudk")]
-    [global::System.Runtime.InteropServices.Guid("C23B6A90-7172-59B3-8CF0-DB86615A2964")]
-    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarSearchBoxAppearanceFactory))]
-    public interface ITaskbarSearchBoxAppearanceFactory
-    {
-    }
-
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.SearchContract), 655360u)]
-    [global::WinRT.WindowsRuntimeType("windowsudk")]
-    [global::System.Runtime.InteropServices.Guid("DF7783EA-AFB0-56A1-818E-94733B211594")]
-    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarSearchBoxInputAppearanceFactory))]
-    public interface ITaskbarSearchBoxInputAppearanceFactory
-    {
-    }
-
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.TaskbarContract), 65536u)]
-    [global::WinRT.WindowsRuntimeType("windowsudk")]
-    [global::System.Runtime.InteropServices.Guid("9709EF26-ADCA-5D7E-AF4B-7897FACF6181")]
-    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskGroup5))]
-    public interface ITaskGroup5
-    {
-        global::Windows.Foundation.Collections.IObservableVector<global::WindowsUdk.UI.Shell.TaskItemThumbnail> Thumbnails { get; }
     }
 
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.TaskbarContract), 65536u)]
@@ -102,11 +67,12 @@ namespace WindowsUdk.UI.Shell
 
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.TaskbarContract), 65536u)]
     [global::WinRT.WindowsRuntimeType("windowsudk")]
-    [global::System.Runtime.InteropServices.Guid("22FE2D45-26C1-569C-B17E-42626AC39375")]
-    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarModel5))]
-    public interface ITaskbarModel5
+    [global::System.Runtime.InteropServices.Guid("D506254B-5CFB-5720-9E1E-797D3655E021")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarAppsList3))]
+    public interface ITaskbarAppsList3
     {
-        void MoveNotificationAreaIcon(global::WindowsUdk.UI.Shell.NotificationAreaIcon sourceIcon, global::WindowsUdk.UI.Shell.NotificationAreaIconLocation targetLocation, uint targetIndex);
+        global::WindowsUdk.UI.Shell.TaskbarPinnableObject TryCreatePinnableObjectFromDataPackage(global::Windows.ApplicationModel.DataTransfer.DataPackage dataPackage);
+        global::WindowsUdk.UI.Shell.TaskbarPinnableObject TryCreatePinnableObjectFromDataPackageView(global::Windows.ApplicationModel.DataTransfer.DataPackageView dataPackageView);
     }
 
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.TaskbarContract), 65536u)]
@@ -119,6 +85,15 @@ namespace WindowsUdk.UI.Shell
         void ShowTaskItemThumbnailPreview(global::WindowsUdk.UI.Shell.TaskItemThumbnail item);
     }
 
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.TaskbarContract), 65536u)]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("9709EF26-ADCA-5D7E-AF4B-7897FACF6181")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskGroup5))]
+    public interface ITaskGroup5
+    {
+        global::Windows.Foundation.Collections.IObservableVector<global::WindowsUdk.UI.Shell.TaskItemThumbnail> Thumbnails { get; }
+    }
+
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.TaskbarContract), 262144u)]
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("D2BC3A2E-F861-51CC-A9AC-870296335D6E")]
@@ -126,6 +101,15 @@ namespace WindowsUdk.UI.Shell
     public interface IMultiTaskbarControllerExtensionFactory
     {
         global::WindowsUdk.UI.Shell.MultiTaskbarControllerExtension CreateInstance(object baseInterface, out object innerInterface);
+    }
+
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.TaskbarContract), 65536u)]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("22FE2D45-26C1-569C-B17E-42626AC39375")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarModel5))]
+    public interface ITaskbarModel5
+    {
+        void MoveNotificationAreaIcon(global::WindowsUdk.UI.Shell.NotificationAreaIcon sourceIcon, global::WindowsUdk.UI.Shell.NotificationAreaIconLocation targetLocation, uint targetIndex);
     }
 
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.NetworkIconContract), 65536u)]
@@ -146,4 +130,7 @@ namespace WindowsUdk.UI.Shell
     {
         global::WindowsUdk.UI.Shell.NotificationAreaIcon Icon { get; }
     }
+}
+namespace WindowsUdk.UI.Shell.Dashboard
+{
 }

@@ -27,6 +27,22 @@ namespace WindowsUdk.UI.Shell
     {
         global::WindowsUdk.UI.Shell.TaskbarManager GetDefault();
     }
+
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.SearchContract), 655360u)]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("C23B6A90-7172-59B3-8CF0-DB86615A2964")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarSearchBoxAppearanceFactory))]
+    public interface ITaskbarSearchBoxAppearanceFactory
+    {
+    }
+
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.SearchContract), 655360u)]
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::System.Runtime.InteropServices.Guid("DF7783EA-AFB0-56A1-818E-94733B211594")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarSearchBoxInputAppearanceFactory))]
+    public interface ITaskbarSearchBoxInputAppearanceFactory
+    {
+    }
 }
 namespace WindowsUdk.UI.Shell.Dashboard
 {
