@@ -13,6 +13,7 @@ using WinRT.Interop;
 
 namespace ABI.WindowsUdk.UI.Shell
 {
+    using global::Windows.Foundation;
     public static class ITaskbarSearchBoxAppearanceFactoryMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => ITaskbarSearchBoxAppearanceFactory.AbiToProjectionVftablePtr;

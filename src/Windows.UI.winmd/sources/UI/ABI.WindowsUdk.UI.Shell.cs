@@ -1,5 +1,18 @@
 namespace ABI.WindowsUdk.UI.Shell
 {
+    using global::System;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
+    using global::System.Collections.Specialized;
+    using global::System.ComponentModel;
+    using global::System.Runtime.InteropServices;
+    using global::Windows.Foundation;
+    using global::Windows.Foundation.Collections;
+    using global::WindowsUdk.UI.Shell;
+    using global::Windows.UI.Xaml.Interop;
+    using global::WinRT;
+    using global::WinRT.Interop;
+    using global::System.Runtime.CompilerServices;
     public static class ITaskbarModel5Methods
     {
         public static nint AbiToProjectionVftablePtr => ITaskbarModel5.AbiToProjectionVftablePtr;
