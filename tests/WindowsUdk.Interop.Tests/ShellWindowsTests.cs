@@ -42,6 +42,23 @@ public class ShellWindowsTests
     }
 
     [Fact]
+    public void WindowTab_is_activated_and_keeps_its_properties()
+    {
+        // Activation through the host's factory, properties of value, string and class type, and a method.
+        var tab = new WindowTab();
+        tab.Title = "Report.docx";
+        tab.IsRequestingAttention = true;
+        var group = new WindowTabGroup();
+        tab.Group = group;
+        Assert.Equal("Report.docx", tab.Title);
+        Assert.True(tab.IsRequestingAttention);
+        Assert.Equal(group, tab.Group);
+
+        tab.ReportThumbnailAvailable();
+        Assert.Contains(StandInHost.CallsTo("WindowsUdk.UI.Shell.WindowTab"), c => c.Member == "ReportThumbnailAvailable");
+    }
+
+    [Fact]
     public void Host_errors_and_empty_values_cross_the_ABI()
     {
         var setting = StandInHost.Create<VisualEffectSetting>();

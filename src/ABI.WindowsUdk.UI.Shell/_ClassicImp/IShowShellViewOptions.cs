@@ -6,8 +6,20 @@ namespace ABI.WindowsUdk.UI.Shell
         public static readonly nint AbiToProjectionVftablePtr;
         unsafe static IShowShellViewOptions()
         {
-            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IShowShellViewOptions), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 0);
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IShowShellViewOptions), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 12);
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Context_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Context_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.InputDeviceKind*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_InputDeviceKind_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.InputDeviceKind, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_InputDeviceKind_3;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Point*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_InvocationPoint_4;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Point, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_InvocationPoint_5;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_InvokerWindowId_6;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_InvokerWindowId_7;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Popups.Placement*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_get_PreferredPlacement_8;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Popups.Placement, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_put_PreferredPlacement_9;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_get_TelemetryId_10;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_put_TelemetryId_11;
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]

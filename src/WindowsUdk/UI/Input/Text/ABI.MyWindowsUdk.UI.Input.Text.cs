@@ -8,8 +8,9 @@ namespace ABI.WindowsUdk.UI.Input.Text
         public static readonly nint AbiToProjectionVftablePtr;
         unsafe static ITextInputSessionTargetInfo4()
         {
-            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Text.ITextInputSessionTargetInfo4), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 0);
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Text.ITextInputSessionTargetInfo4), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Input.Text.EmojiVersion*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_MaxSupportedEmojiVersion_0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_MaxSupportedEmojiVersion_0(global::System.IntPtr thisPtr, global::WindowsUdk.UI.Input.Text.EmojiVersion* value)
