@@ -4,6 +4,16 @@ namespace ABI.WindowsUdk.System.UserProfile.SearchSettings
     internal interface ISearchPolicySettings4 : global::WindowsUdk.System.UserProfile.SearchSettings.ISearchPolicySettings4
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ISearchPolicySettings4()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.UserProfile.SearchSettings.ISearchPolicySettings4), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 5);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_IsWebSearchProviderEnabled_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, byte, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_EnableWebSearchProvider_1;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_IsGlobalWebSearchProviderToggleEnabled_2;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_IsGlobalWebSearchProviderToggleEnabled_3;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_IsGlobalWebSearchProviderToggleReadOnly_4;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_IsWebSearchProviderEnabled_0(nint thisPtr, nint provider, byte* result)
@@ -98,12 +108,68 @@ namespace ABI.WindowsUdk.System.UserProfile.SearchSettings
     public static class ISearchPolicySettings5Methods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.System.UserProfile.SearchSettings.ISearchPolicySettings5.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("8BC021D0-D224-5D66-AFAC-F3659C5541B0");
+        public static unsafe global::System.DateTimeOffset get_SearchHistoryCutoffDate(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.System.DateTimeOffset __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.DateTimeOffset*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.System.DateTimeOffset.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.System.DateTimeOffset.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe void set_SearchHistoryCutoffDate(global::WinRT.IObjectReference _obj, global::System.DateTimeOffset value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.System.DateTimeOffset __value = default;
+            try
+            {
+                __value = global::ABI.System.DateTimeOffset.FromManaged(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.DateTimeOffset, int>**)ThisPtr)[7](ThisPtr, __value));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::ABI.System.DateTimeOffset.DisposeAbi(__value);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("8BC021D0-D224-5D66-AFAC-F3659C5541B0")]
     internal interface ISearchPolicySettings5 : global::WindowsUdk.System.UserProfile.SearchSettings.ISearchPolicySettings5
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ISearchPolicySettings5()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.UserProfile.SearchSettings.ISearchPolicySettings5), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::ABI.System.DateTimeOffset*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_SearchHistoryCutoffDate_0;
+            ((delegate* unmanaged[Stdcall]<nint, global::ABI.System.DateTimeOffset, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_SearchHistoryCutoffDate_1;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_SearchHistoryCutoffDate_0(nint thisPtr, global::ABI.System.DateTimeOffset* value)
+        {
+            *value = default;
+            try
+            {
+                
+                *value = global::ABI.System.DateTimeOffset.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.SearchSettings.ISearchPolicySettings5>(thisPtr).SearchHistoryCutoffDate);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_put_SearchHistoryCutoffDate_1(nint thisPtr, global::ABI.System.DateTimeOffset value)
@@ -125,12 +191,54 @@ namespace ABI.WindowsUdk.System.UserProfile.SearchSettings
     public static class ISearchPolicySettingsStaticsMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.System.UserProfile.SearchSettings.ISearchPolicySettingsStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("75883317-3549-533A-9121-0779AB781A42");
+        public static unsafe global::WindowsUdk.System.UserProfile.SearchSettings.SearchPolicySettings GetDefault(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.System.UserProfile.SearchSettings.SearchPolicySettings.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.System.UserProfile.SearchSettings.SearchPolicySettings GetForUser(global::WinRT.IObjectReference _obj, global::Windows.System.User user)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __user = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __user = global::ABI.Windows.System.User.FromManaged(user);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, __user, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.System.UserProfile.SearchSettings.SearchPolicySettings.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__user);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("75883317-3549-533A-9121-0779AB781A42")]
     internal interface ISearchPolicySettingsStatics : global::WindowsUdk.System.UserProfile.SearchSettings.ISearchPolicySettingsStatics
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ISearchPolicySettingsStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.UserProfile.SearchSettings.ISearchPolicySettingsStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetDefault_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetForUser_1;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_GetDefault_0(nint thisPtr, nint* result)

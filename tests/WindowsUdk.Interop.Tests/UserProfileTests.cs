@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using WindowsUdk.Services.Accounts;
 using WindowsUdk.System.UserProfile;
+using WindowsUdk.System.UserProfile.SearchSettings;
 using WindowsUdkStandIn;
 using Xunit;
 
@@ -60,6 +61,26 @@ public class UserProfileTests
         var backup = StandInHost.CallsTo("WindowsUdk.System.UserProfile.AppListBackupExtension").Last(c => c.Member == "BackupTileAsync");
         Assert.Equal(new object[] { tiles, tileId, "unpin" }, backup.Args);
         Assert.NotNull(AppListBackupExtension.BackupAllTilesAsync());
+    }
+
+    [Fact]
+    public void Search_policy_settings_run_through_the_host()
+    {
+        // A static, an enum and a date put and read back, a method with a WebSearchProvider, a host-raised event.
+        var settings = SearchPolicySettings.GetDefault();
+        settings.SafeSearchMode = SafeSearchMode.Strict;
+        Assert.Equal(SafeSearchMode.Strict, settings.SafeSearchMode);
+        var cutoff = new DateTimeOffset(2026, 12, 1, 8, 30, 0, TimeSpan.Zero);
+        settings.SearchHistoryCutoffDate = cutoff;
+        Assert.Equal(cutoff, settings.SearchHistoryCutoffDate);
+        var provider = StandInHost.Create<WindowsUdk.UI.Shell.WebSearchProvider>();
+        settings.EnableWebSearchProvider(provider, true);
+        var enable = StandInHost.CallsTo("WindowsUdk.System.UserProfile.SearchSettings.SearchPolicySettings").Last(c => c.Member == "EnableWebSearchProvider");
+        Assert.Equal(new object[] { provider, true }, enable.Args);
+        var senders = new List<object>();
+        settings.Changed += (sender, _) => senders.Add(sender);
+        Assert.Equal(1, StandInHost.Raise(settings, "Changed", settings, null));
+        Assert.Same(settings, senders.Single());
     }
 
     [Fact]

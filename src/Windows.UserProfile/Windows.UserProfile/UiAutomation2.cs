@@ -19,6 +19,14 @@ namespace WindowsUdk.System.UserProfile.SearchSettings
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.System.UserProfile.SearchSettings.SearchSettingsContract), 65536u)]
     public sealed partial class SearchPolicySettings : ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_SearchSettings_ISearchPolicySettings2;
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_SearchSettings_ISearchPolicySettings3;
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_SearchSettings_ISearchPolicySettings4;
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_SearchSettings_ISearchPolicySettings5;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_UserProfile_SearchSettings_ISearchPolicySettingsStatics;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Gets the pointer to the current WinRT object represented by this instance.
         /// </summary>
