@@ -59,6 +59,44 @@ public class ShellWindowsTests
     }
 
     [Fact]
+    public void WindowTabManager_statics_tabs_and_host_raised_events()
+    {
+        // Statics on two interfaces (Statics, Statics2), an instance from the host, a method with a tab argument.
+        Assert.False(WindowTabManager.IsSupported());
+        var manager = WindowTabManager.GetForCurrentView();
+        Assert.NotNull(manager);
+        var tab = new WindowTab();
+        tab.Title = "Inbox";
+        manager.SetActiveTab(tab);
+        var set = StandInHost.CallsTo("WindowsUdk.UI.Shell.WindowTabManager").Last(c => c.Member == "SetActiveTab");
+        Assert.Equal("Inbox", ((WindowTab)set.Args[0]).Title);
+
+        // Events of IWindowTabManager and IWindowTabManager2, raised by the host with event args it made;
+        // the handler reads the args through their own interfaces.
+        var switchArgs = StandInHost.Create<WindowTabSwitchRequestedEventArgs>();
+        WindowTab switchedTo = null;
+        TypedEventHandler<WindowTabManager, WindowTabSwitchRequestedEventArgs> onSwitch = (s, e) => switchedTo = e.Tab;
+        manager.TabSwitchRequested += onSwitch;
+        Assert.Equal(1, StandInHost.Raise(manager, "TabSwitchRequested", manager, switchArgs));
+        Assert.NotNull(switchedTo);
+        manager.TabSwitchRequested -= onSwitch;
+        Assert.Equal(0, StandInHost.Raise(manager, "TabSwitchRequested", manager, switchArgs));
+
+        var tearOut = StandInHost.Create<WindowTabTearOutRequestedEventArgs>();
+        WindowTabManager sender = null;
+        manager.TabTearOutRequested += (s, e) => { sender = s; e.WindowId = 99; };
+        Assert.Equal(1, StandInHost.Raise(manager, "TabTearOutRequested", manager, tearOut));
+        Assert.Equal(manager, sender);
+        Assert.Equal(99ul, tearOut.WindowId);
+
+        var thumbnail = StandInHost.Create<WindowTabThumbnailRequestedEventArgs>();
+        int thumbnails = 0;
+        manager.TabThumbnailRequested += (s, e) => thumbnails++;
+        Assert.Equal(1, StandInHost.Raise(manager, "TabThumbnailRequested", manager, thumbnail));
+        Assert.Equal(1, thumbnails);
+    }
+
+    [Fact]
     public void Host_errors_and_empty_values_cross_the_ABI()
     {
         var setting = StandInHost.Create<VisualEffectSetting>();

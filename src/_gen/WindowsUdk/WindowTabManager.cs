@@ -123,15 +123,6 @@ namespace WindowsUdk.UI.Shell
             global::ABI.WindowsUdk.UI.Shell.IWindowTabManagerMethods.SetActiveTab(_objRef_global__WindowsUdk_UI_Shell_IWindowTabManager, tab);
 
         /// <summary>
-        /// Raised when a close is requested on a tab.
-        /// </summary>
-        public event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.WindowTabManager, global::WindowsUdk.UI.Shell.WindowTabCloseRequestedEventArgs> TabCloseRequested
-        {
-            add => global::ABI.WindowsUdk.UI.Shell.IWindowTabManagerMethods.Get_TabCloseRequested2(_objRef_global__WindowsUdk_UI_Shell_IWindowTabManager, this).Subscribe(value);
-            remove => global::ABI.WindowsUdk.UI.Shell.IWindowTabManagerMethods.Get_TabCloseRequested2(_objRef_global__WindowsUdk_UI_Shell_IWindowTabManager, this).Unsubscribe(value);
-        }
-
-        /// <summary>
         /// Raised when a switch to a different tab is requested.
         /// </summary>
         public event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.WindowTabManager, global::WindowsUdk.UI.Shell.WindowTabSwitchRequestedEventArgs> TabSwitchRequested
@@ -157,14 +148,6 @@ namespace WindowsUdk.UI.Shell
         {
             add => global::ABI.WindowsUdk.UI.Shell.IWindowTabManager2Methods.Get_TabTearOutRequested2(_objRef_global__WindowsUdk_UI_Shell_IWindowTabManager2, this).Subscribe(value);
             remove => global::ABI.WindowsUdk.UI.Shell.IWindowTabManager2Methods.Get_TabTearOutRequested2(_objRef_global__WindowsUdk_UI_Shell_IWindowTabManager2, this).Unsubscribe(value);
-        }
-
-        /// <summary>
-        /// Returns the collection of tabs in this window.
-        /// </summary>
-        public global::WindowsUdk.UI.Shell.WindowTabCollection Tabs
-        {
-            get => global::ABI.WindowsUdk.UI.Shell.IWindowTabManagerMethods.get_Tabs(_objRef_global__WindowsUdk_UI_Shell_IWindowTabManager);
         }
 
         // Explicit interface implementation for overridable interfaces. This is used

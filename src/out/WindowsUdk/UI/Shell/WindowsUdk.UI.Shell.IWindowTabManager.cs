@@ -6,12 +6,10 @@ namespace WindowsUdk.UI.Shell
     [global::System.Runtime.InteropServices.Guid("EF93F1CF-849D-5243-ADBF-15FCC9F8E0A7")]
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.IWindowTabManager))]
     [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::WindowsUdk.UI.Shell.ShellWindowTabContract), 131072u)]
-    public interface IWindowTabManager
+    public partial interface IWindowTabManager
     {
-        global::WindowsUdk.UI.Shell.WindowTabCollection Tabs { get; }
         void SetActiveTab(global::WindowsUdk.UI.Shell.WindowTab tab);
         event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.WindowTabManager, global::WindowsUdk.UI.Shell.WindowTabSwitchRequestedEventArgs> TabSwitchRequested;
-        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.WindowTabManager, global::WindowsUdk.UI.Shell.WindowTabCloseRequestedEventArgs> TabCloseRequested;
         event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.WindowTabManager, global::WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs> TabThumbnailRequested;
     }
 }
