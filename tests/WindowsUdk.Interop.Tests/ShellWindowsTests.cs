@@ -97,6 +97,24 @@ public class ShellWindowsTests
     }
 
     [Fact]
+    public void WindowGroupSuggestion_arrays_cross_the_ABI()
+    {
+        // A static with a struct argument answering an array of classes; array properties of two interfaces.
+        Assert.Empty(WindowGroupSuggestion.GetSuggestions(new WindowId(5)));
+        var call = StandInHost.CallsTo("WindowsUdk.UI.Shell.WindowGroupSuggestion").Last(c => c.Member == "GetSuggestions");
+        Assert.Equal(new WindowId(5), call.Args[0]);
+
+        var suggestion = StandInHost.Create<WindowGroupSuggestion>();
+        Assert.Equal(0.0, suggestion.Confidence);
+        Assert.Empty(suggestion.Windows);
+        Assert.Empty(suggestion.AppIds);
+
+        // A failing array-returning call frees the (empty) array it never got and surfaces the HRESULT.
+        using (StandInHost.Fail("WindowsUdk.UI.Shell.WindowGroupSuggestion", "GetSuggestions", unchecked((int)0x80070005))) // E_ACCESSDENIED
+            Assert.Throws<UnauthorizedAccessException>(() => WindowGroupSuggestion.GetSuggestions(new WindowId(5)));
+    }
+
+    [Fact]
     public void Host_errors_and_empty_values_cross_the_ABI()
     {
         var setting = StandInHost.Create<VisualEffectSetting>();
