@@ -11,7 +11,6 @@ namespace WindowsUdk.UI.Shell
         private readonly global::WinRT.IObjectReference _inner;
         private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
-        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_IWindowDragHitTestResult2;
         private nint ThisPtr
         {
             get
@@ -24,12 +23,6 @@ namespace WindowsUdk.UI.Shell
             }
         }
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IWindowDragHitTestResult => _inner;
-        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IWindowDragHitTestResult2()
-        {
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_IWindowDragHitTestResult2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IWindowDragHitTestResult2Methods.IID), null);
-            return ___objRef_global__WindowsUdk_UI_Shell_IWindowDragHitTestResult2;
-        }
-        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IWindowDragHitTestResult2 => ___objRef_global__WindowsUdk_UI_Shell_IWindowDragHitTestResult2 ?? Make___objRef_global__WindowsUdk_UI_Shell_IWindowDragHitTestResult2();
 
         public static global::WindowsUdk.UI.Shell.WindowDragHitTestResult FromAbi(global::System.IntPtr thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.WindowDragHitTestResult>.FromAbi(thisPtr);
         internal WindowDragHitTestResult(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.WindowsUdk.UI.Shell.IWindowDragHitTestResultMethods.IID);
@@ -75,28 +68,6 @@ namespace WindowsUdk.UI.Shell
             set
             {
                 global::ABI.WindowsUdk.UI.Shell.IWindowDragHitTestResultMethods.set_ShouldShowThumbnail(_objRef_global__WindowsUdk_UI_Shell_IWindowDragHitTestResult, value);
-            }
-        }
-        public global::Windows.Foundation.Rect[] SnapAssistPositions
-        {
-            get
-            {
-                return global::ABI.WindowsUdk.UI.Shell.IWindowDragHitTestResultMethods.get_SnapAssistPositions(_objRef_global__WindowsUdk_UI_Shell_IWindowDragHitTestResult);
-            }
-            set
-            {
-                global::ABI.WindowsUdk.UI.Shell.IWindowDragHitTestResultMethods.set_SnapAssistPositions(_objRef_global__WindowsUdk_UI_Shell_IWindowDragHitTestResult, value);
-            }
-        }
-        public global::WindowsUdk.UI.Shell.SuggestedWindowPosition[] SuggestedWindowPositions
-        {
-            get
-            {
-                return global::ABI.WindowsUdk.UI.Shell.IWindowDragHitTestResult2Methods.get_SuggestedWindowPositions(_objRef_global__WindowsUdk_UI_Shell_IWindowDragHitTestResult2);
-            }
-            set
-            {
-                global::ABI.WindowsUdk.UI.Shell.IWindowDragHitTestResult2Methods.set_SuggestedWindowPositions(_objRef_global__WindowsUdk_UI_Shell_IWindowDragHitTestResult2, value);
             }
         }
         public global::WindowsUdk.UI.Shell.WindowDragCompletionAction WindowAction

@@ -12,7 +12,6 @@ namespace WindowsUdk.UI.Shell
         global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
         private readonly global::WinRT.IObjectReference _inner;
-        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ISnapLaunchTargetStatics;
         private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
@@ -20,11 +19,6 @@ namespace WindowsUdk.UI.Shell
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISnapLaunchTarget => _inner;
 
         public static unsafe I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.SnapLaunchTarget").AsInterface<I>();
-
-        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ISnapLaunchTargetStatics => ___objRef_global__WindowsUdk_UI_Shell_ISnapLaunchTargetStatics is not { IsInCurrentContext: true } ? ___objRef_global__WindowsUdk_UI_Shell_ISnapLaunchTargetStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.SnapLaunchTarget", ABI.WindowsUdk.UI.Shell.ISnapLaunchTargetStaticsMethods.IID) : ___objRef_global__WindowsUdk_UI_Shell_ISnapLaunchTargetStatics;
-        public static unsafe global::WindowsUdk.UI.Shell.SnapLaunchTarget CreateForAppId(global::System.String appId, global::Windows.Foundation.Rect placement) => ABI.WindowsUdk.UI.Shell.ISnapLaunchTargetStaticsMethods.CreateForAppId(_objRef_global__WindowsUdk_UI_Shell_ISnapLaunchTargetStatics, appId, placement);
-
-        public static unsafe global::WindowsUdk.UI.Shell.SnapLaunchTarget CreateForAppId(global::System.String appId, global::System.String args, global::Windows.Foundation.Rect placement) => ABI.WindowsUdk.UI.Shell.ISnapLaunchTargetStaticsMethods.CreateForAppId(_objRef_global__WindowsUdk_UI_Shell_ISnapLaunchTargetStatics, appId, args, placement);
 
         public static unsafe global::WindowsUdk.UI.Shell.SnapLaunchTarget FromAbi(global::System.IntPtr thisPtr) => thisPtr == default ? null : (global::WindowsUdk.UI.Shell.SnapLaunchTarget)global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.SnapLaunchTarget>.FromAbi(thisPtr);
         internal SnapLaunchTarget(global::WinRT.IObjectReference objRef)

@@ -79,11 +79,6 @@ namespace WindowsUdk.UI.Shell
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() => global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null) ?? _additionalTypeData;
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
-        public unsafe void SnapWindow(ulong windowId, global::Windows.Foundation.Rect windowPosition, global::Windows.Foundation.Rect[] snapAssistPositions)
-        {
-            ABI.WindowsUdk.UI.Shell.ISnapLayoutManagerMethods.SnapWindow(_objRef_global__WindowsUdk_UI_Shell_ISnapLayoutManager, windowId, windowPosition, snapAssistPositions);
-        }
-
         public unsafe void ResetNotificationBoundary()
         {
             ABI.WindowsUdk.UI.Shell.ISnapLayoutManager2Methods.ResetNotificationBoundary(_objRef_global__WindowsUdk_UI_Shell_ISnapLayoutManager2);

@@ -138,5 +138,25 @@ namespace ABI.WindowsUdk.UI.Shell
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ISnapLayoutManager3.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("2DE3F20F-38AE-50D4-B853-B440353091DC");
+        public static unsafe void SnapWindows(global::WinRT.IObjectReference _obj, global::Windows.UI.WindowId[] windows, global::Windows.Foundation.Rect[] windowPositions)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalBlittable<global::Windows.UI.WindowId>.MarshalerArray __windows = default;
+            global::WinRT.MarshalBlittable<global::Windows.Foundation.Rect>.MarshalerArray __windowPositions = default;
+            try
+            {
+                __windows = global::WinRT.MarshalBlittable<global::Windows.UI.WindowId>.CreateMarshalerArray(windows);
+                (int __windows_length, global::System.IntPtr __windows_data) = global::WinRT.MarshalBlittable<global::Windows.UI.WindowId>.GetAbiArray(__windows);
+                __windowPositions = global::WinRT.MarshalBlittable<global::Windows.Foundation.Rect>.CreateMarshalerArray(windowPositions);
+                (int __windowPositions_length, global::System.IntPtr __windowPositions_data) = global::WinRT.MarshalBlittable<global::Windows.Foundation.Rect>.GetAbiArray(__windowPositions);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, __windows_length, __windows_data, __windowPositions_length, __windowPositions_data));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalBlittable<global::Windows.UI.WindowId>.DisposeMarshalerArray(__windows);
+                global::WinRT.MarshalBlittable<global::Windows.Foundation.Rect>.DisposeMarshalerArray(__windowPositions);
+            }
+        }
     }
 }

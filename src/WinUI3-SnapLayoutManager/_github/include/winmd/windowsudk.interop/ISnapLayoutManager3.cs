@@ -39,5 +39,21 @@ namespace ABI.WindowsUdk.UI.Shell
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ISnapLayoutManager4.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("AA1A92D5-47C3-5FB2-A5EE-F5A7C195527B");
+        public static unsafe void LaunchAsGroup(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.SnapLaunchTarget[] launchArgs)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.SnapLaunchTarget>.MarshalerArray __launchArgs = default;
+            try
+            {
+                __launchArgs = global::ABI.WindowsUdk.UI.Shell.SnapLaunchTarget.CreateMarshalerArray(launchArgs);
+                (int __launchArgs_length, global::System.IntPtr __launchArgs_data) = global::ABI.WindowsUdk.UI.Shell.SnapLaunchTarget.GetAbiArray(__launchArgs);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, __launchArgs_length, __launchArgs_data));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::ABI.WindowsUdk.UI.Shell.SnapLaunchTarget.DisposeMarshalerArray(__launchArgs);
+            }
+        }
     }
 }
