@@ -12,6 +12,8 @@ namespace WindowsUdk.UI.Shell.DesktopSpotlight
         {
             get;
         }
+
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.DesktopSpotlight.DesktopSpotlightControlExtension, object> Closed;
     }
 }
 

@@ -10,11 +10,11 @@ namespace WindowsUdk.UI.Shell.DesktopSpotlight
     {
         void SetActiveWallpaperIndex(uint index);
         string GetSpotlightCreativesJson();
-        IReadOnlyDictionary<WallpaperAttribute, string> GetWallpaperAttributes(uint index);
+        global::System.Collections.Generic.IReadOnlyDictionary<WallpaperAttribute, string> GetWallpaperAttributes(uint index);
         DesktopWallpaperVote GetWallpaperVote(uint index);
         void SetWallpaperVote(uint index, DesktopWallpaperVote vote);
-        IAsyncAction RefreshAsync();
-        IAsyncAction ReportActionAsync(uint index, string action);
+        global::Windows.Foundation.IAsyncAction RefreshAsync();
+        global::Windows.Foundation.IAsyncAction ReportActionAsync(uint index, string action);
 
         uint ActiveWallpaperIndex
         {
@@ -25,6 +25,8 @@ namespace WindowsUdk.UI.Shell.DesktopSpotlight
         {
             get;
         }
+
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.DesktopSpotlight.DesktopSpotlightExtension, object> Changed;
     }
 }
 

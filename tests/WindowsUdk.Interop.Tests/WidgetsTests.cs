@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
+using Windows.Foundation;
 using WindowsUdk.UI.Shell;
+using WindowsUdk.UI.Shell.DesktopSpotlight;
 using WindowsUdkStandIn;
 using Xunit;
 
@@ -23,5 +25,37 @@ public class WidgetsTests
         service.Stop();
         var members = StandInHost.CallsTo("WindowsUdk.UI.Shell.LiveCaptionsBackgroundServiceExtension").Select(c => c.Member).ToArray();
         Assert.Equal(new[] { "Start", "Stop" }, members.TakeLast(2));
+    }
+
+    [Fact]
+    public void Desktop_spotlight_extension_and_control()
+    {
+        // statics handing out the extension; properties, methods with arguments, an async action, a map
+        var spotlight = DesktopSpotlightExtension.GetDefault();
+        Assert.Equal(0u, spotlight.WallpaperCount);
+        spotlight.SetActiveWallpaperIndex(3);
+        spotlight.SetWallpaperVote(2, DesktopWallpaperVote.Dislike);
+        var vote = StandInHost.Calls.Last(c => c.Member == "SetWallpaperVote");
+        Assert.Equal(new object[] { 2u, DesktopWallpaperVote.Dislike }, vote.Args);
+        Assert.Equal(DesktopWallpaperVote.None, spotlight.GetWallpaperVote(2));
+        Assert.Empty(spotlight.GetWallpaperAttributes(1));
+        spotlight.ReportActionAsync(1, "click").GetAwaiter().GetResult();
+        Assert.Equal("click", StandInHost.Calls.Last(c => c.Member == "ReportActionAsync").Args[1]);
+        int changed = 0;
+        TypedEventHandler<DesktopSpotlightExtension, object> onChanged = (sender, args) => changed++;
+        spotlight.Changed += onChanged;
+        StandInHost.Raise(spotlight, "Changed", spotlight, null);
+        spotlight.Changed -= onChanged;
+        StandInHost.Raise(spotlight, "Changed", spotlight, null);
+        Assert.Equal(1, changed);
+
+        // the control extension: statics with a string argument, its view, a Closed event raised by the host
+        var control = DesktopSpotlightControlExtension.GetDefault("lock");
+        Assert.Equal("lock", StandInHost.CallsTo("WindowsUdk.UI.Shell.DesktopSpotlight.DesktopSpotlightControlExtension").Last(c => c.Member == "GetDefault").Args[0]);
+        _ = control.View;
+        DesktopSpotlightControlExtension closedBy = null;
+        control.Closed += (sender, args) => closedBy = sender;
+        StandInHost.Raise(control, "Closed", control, null);
+        Assert.Equal(control, closedBy);
     }
 }

@@ -660,30 +660,3 @@ namespace WinRT.GenericTypeInstantiations
         }
     }
 }
-
-namespace WinRT.GenericTypeInstantiations
-{
-    using global::System;
-
-    internal static partial class @Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_DesktopSpotlight_DesktopSpotlightControlExtension__object
-    {
-        public static unsafe bool EnsureInitialized() { return Initialized; }
-        private static bool Initialized { get; } = Init();
-
-        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_Invoke(IntPtr thisPtr, IntPtr sender, IntPtr args)
-        {
-            try
-            {
-                TypedEventHandlerMethods<WindowsUdk.UI.Shell.DesktopSpotlight.DesktopSpotlightControlExtension, nint, object, nint>.Abi_Invoke(thisPtr, ABI.WindowsUdk.UI.Shell.DesktopSpotlight.DesktopSpotlightControlExtension.FromAbi(sender), MarshalInspectable<object>.FromAbi(args));
-            }
-            catch (Exception __exception__)
-            {
-                ExceptionHelpers.SetErrorInfo(__exception__);
-                return ExceptionHelpers.GetHRForException(__exception__);
-            }
-
-            return 0;
-        }
-    }
-}

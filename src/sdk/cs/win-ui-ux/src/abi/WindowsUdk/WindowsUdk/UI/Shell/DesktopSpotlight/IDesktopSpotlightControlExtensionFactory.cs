@@ -18,5 +18,7 @@ namespace ABI.WindowsUdk.UI.Shell.DesktopSpotlight
     public static class IDesktopSpotlightControlExtensionFactoryMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.DesktopSpotlight.IDesktopSpotlightControlExtensionFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("3570C88E-AE40-5BD9-8C26-15EFDC2A168B");
     }
 }
