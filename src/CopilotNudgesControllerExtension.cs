@@ -9,6 +9,38 @@ namespace WindowsUdk.UI.Shell
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.CopilotNudgesContract), 65536u)]
     unsafe public partial class CopilotNudgesControllerExtension : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ICopilotNudgesControllerExtension;
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ICopilotNudgesControllerExtension2;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ICopilotNudgesControllerExtensionFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private static class _ICopilotNudgesControllerExtensionFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.CopilotNudgesAnchor anchor, object baseInterface, out global::System.IntPtr innerInterface)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __anchor = default;
+                global::WinRT.ObjectReferenceValue __baseInterface = default;
+                global::System.IntPtr __innerInterface = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __anchor = global::ABI.WindowsUdk.UI.Shell.CopilotNudgesAnchor.CreateMarshaler2(anchor);
+                    __baseInterface = global::WinRT.MarshalInspectable<object>.CreateMarshaler2(baseInterface);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__anchor), global::WinRT.MarshalInspectable<object>.GetAbi(__baseInterface), &__innerInterface, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    innerInterface = __innerInterface;
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__anchor);
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__baseInterface);
+                }
+            }
+        }
+
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_ICopilotNudgesControllerExtension()
         {
@@ -49,7 +81,7 @@ namespace WindowsUdk.UI.Shell
             }
             finally
             {
-                global::System.Runtime.InteropServices.Marshal.Release(innerInspectable);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(innerInspectable);
             }
         }
 

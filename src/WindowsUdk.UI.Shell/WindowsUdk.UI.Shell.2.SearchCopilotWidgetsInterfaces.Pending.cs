@@ -50,13 +50,4 @@ namespace WindowsUdk.UI.Shell
     {
         global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.AI.Copilot.CopilotAction> CopilotActions { get; set; }
     }
-
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.SearchContract), 655360u)]
-    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ISearchAppearance))]
-    [global::System.Runtime.InteropServices.Guid("F98650AB-FC9B-5D7E-887D-E4CDE3106F54")]
-    [global::WinRT.WindowsRuntimeType("windowsudk")]
-    public interface ISearchAppearance
-    {
-        global::WindowsUdk.UI.Shell.TaskbarSearchBoxAppearance TaskbarSearchBox { get; }
-    }
 }

@@ -21,5 +21,7 @@ namespace ABI.WindowsUdk.UI.Shell
     public static unsafe class ICopilotNudgesAnchorFactoryMethods
     {
         public static nint AbiToProjectionVftablePtr => ICopilotNudgesAnchorFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("9A331113-11F3-5F71-8A4E-4C3EFA894C2E");
     }
 }

@@ -89,6 +89,46 @@ public class ShellExtensionsTests
     }
 
     [Fact]
+    public void Copilot_nudges()
+    {
+        // entry point statics, a show info made by the host, its properties put and read back, ShowAsync with it
+        var entry = CopilotNudgesEntryPointExtension.GetDefault();
+        var info = entry.CreateShowInfo();
+        var testId = Guid.NewGuid();
+        info.SourceBounds = new Rect(10, 20, 300, 40);
+        info.InputDeviceKind = InputDeviceKind.Pen;
+        info.Placement = CopilotNudgesPlacement.BottomEdgeAlignedRight;
+        info.TelemetryId = "nudge-1";
+        info.TestId = testId;
+        Assert.Equal(new Rect(10, 20, 300, 40), info.SourceBounds);
+        Assert.Equal(InputDeviceKind.Pen, info.InputDeviceKind);
+        Assert.Equal(CopilotNudgesPlacement.BottomEdgeAlignedRight, info.Placement);
+        Assert.Equal(testId, info.TestId);
+        entry.ShowAsync(info).GetAwaiter().GetResult();
+        var seen = (CopilotNudgesShowInfo)StandInHost.CallsTo("WindowsUdk.UI.Shell.CopilotNudgesEntryPointExtension").Last(c => c.Member == "ShowAsync").Args[0];
+        Assert.Equal("nudge-1", seen.TelemetryId);
+        Assert.Equal(InputDeviceKind.Pen, seen.InputDeviceKind);
+        entry.HideAsync().GetAwaiter().GetResult();
+
+        // controller made from an anchor: a method with an enum argument, an enum getter, an event raised by the host
+        var anchor = StandInHost.Create<CopilotNudgesAnchor>();
+        Assert.False(anchor.IsAnchorAvailable);
+        var controller = new CopilotNudgesControllerExtension(anchor);
+        Assert.Contains(StandInHost.CallsTo("WindowsUdk.UI.Shell.CopilotNudgesControllerExtension"), c => c.Member == "CreateInstance" && c.Args[0] != null);
+        controller.TryShowSuggestions(InputDeviceKind.Touch);
+        Assert.Equal(InputDeviceKind.Touch, StandInHost.Calls.Last(c => c.Member == "TryShowSuggestions").Args[0]);
+        Assert.Equal(CopilotNudgeKind.None, controller.NudgeKind);
+        controller.InvokeDefaultSuggestion();
+        int kindChanged = 0;
+        TypedEventHandler<CopilotNudgesControllerExtension, object> onKind = (sender, args) => kindChanged += sender == controller ? 1 : 100;
+        controller.NudgeKindChanged += onKind;
+        StandInHost.Raise(controller, "NudgeKindChanged", controller, null);
+        controller.NudgeKindChanged -= onKind;
+        StandInHost.Raise(controller, "NudgeKindChanged", controller, null);
+        Assert.Equal(1, kindChanged);
+    }
+
+    [Fact]
     public void Shell_extension_errors_and_null_values_cross_the_ABI()
     {
         const string placeholder = "WindowsUdk.UI.Shell.SearchBoxPlaceholder";

@@ -69,6 +69,7 @@ namespace WindowsUdk.UI.Shell
         void TryShowSuggestions(global::WindowsUdk.UI.Shell.InputDeviceKind inputKind);
         void TryHideSuggestions();
         global::WindowsUdk.UI.Shell.CopilotNudgeKind NudgeKind { get; }
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.CopilotNudgesControllerExtension, object> NudgeKindChanged;
     }
 }
 #pragma warning disable CS0169, CS0649
@@ -96,7 +97,9 @@ namespace WindowsUdk.UI.Shell
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     public interface ICopilotNudgesEntryPointExtension
     {
+        global::Windows.Foundation.IAsyncAction ShowAsync(global::WindowsUdk.UI.Shell.CopilotNudgesShowInfo info);
         global::Windows.Foundation.IAsyncAction HideAsync();
+        global::WindowsUdk.UI.Shell.CopilotNudgesShowInfo CreateShowInfo();
     }
 }
 #pragma warning disable CS0169, CS0649

@@ -18,6 +18,12 @@ namespace ABI.WindowsUdk.UI.Shell
     unsafe interface ICopilotNudgesControllerExtension2 : global::WindowsUdk.UI.Shell.ICopilotNudgesControllerExtension2
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICopilotNudgesControllerExtension2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICopilotNudgesControllerExtension2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_InvokeDefaultSuggestion_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_InvokeDefaultSuggestion_0(IntPtr thisPtr)
@@ -39,5 +45,7 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class ICopilotNudgesControllerExtensionFactoryMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => ICopilotNudgesControllerExtensionFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("9C8E5FCE-38BE-5CE3-85CB-8648A7AF5B0B");
     }
 }

@@ -18,6 +18,14 @@ namespace ABI.WindowsUdk.UI.Shell
     unsafe interface ICopilotNudgesEntryPointExtension : global::WindowsUdk.UI.Shell.ICopilotNudgesEntryPointExtension
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICopilotNudgesEntryPointExtension()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICopilotNudgesEntryPointExtension), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_ShowAsync_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_HideAsync_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, nint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_CreateShowInfo_2;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_ShowAsync_0(IntPtr thisPtr, nint info, nint* operation)
@@ -81,5 +89,7 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class ICopilotNudgesEntryPointExtensionFactoryMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => ICopilotNudgesEntryPointExtensionFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("349A91B0-8444-5A54-A2FB-61A49F6EC3E2");
     }
 }

@@ -29,5 +29,22 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class ICopilotNudgesEntryPointExtensionStaticsMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => ICopilotNudgesEntryPointExtensionStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("312FDEDC-92A2-512C-B91E-13DED8AFF454");
+        public static unsafe global::WindowsUdk.UI.Shell.CopilotNudgesEntryPointExtension GetDefault(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Shell.CopilotNudgesEntryPointExtension.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 }

@@ -21,6 +21,13 @@ namespace ABI.WindowsUdk.UI.Shell
     unsafe interface ICopilotNudgesShowInfo2 : global::WindowsUdk.UI.Shell.ICopilotNudgesShowInfo2
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICopilotNudgesShowInfo2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICopilotNudgesShowInfo2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_CopilotActions_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_CopilotActions_1;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_put_CopilotActions_1(nint thisPtr, nint value)
@@ -63,5 +70,21 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class ICopilotNudgesShowInfo3Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => ICopilotNudgesShowInfo3.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("44F4AB30-5D59-503C-91BA-DDF718E75188");
+        public static unsafe global::WindowsUdk.UI.Shell.CopilotNudgesPlacement get_Placement(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.UI.Shell.CopilotNudgesPlacement __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.CopilotNudgesPlacement*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe void set_Placement(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.CopilotNudgesPlacement value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.CopilotNudgesPlacement, int>**)ThisPtr)[7](ThisPtr, value));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 }
