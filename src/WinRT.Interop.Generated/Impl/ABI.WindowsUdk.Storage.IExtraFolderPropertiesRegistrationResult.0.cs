@@ -50,10 +50,11 @@ namespace ABI.WindowsUdk.Storage
 
         static unsafe IExtraFolderPropertiesRegistrationResult()
         {
-            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IExtraFolderPropertiesRegistrationResult), sizeof(global::WinRT.IInspectable.Vftbl) + 2 * sizeof(void*));
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IExtraFolderPropertiesRegistrationResult), sizeof(global::WinRT.IInspectable.Vftbl) + 3 * sizeof(void*));
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
             ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Succeeded_0;
-            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_PreviousRegistration_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::ABI.System.Exception*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_ExtendedError_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_PreviousRegistration_2;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_ExtendedError_1(nint thisPtr, global::ABI.System.Exception* value)
