@@ -51,4 +51,57 @@ public class SnapLayoutAndViewTests
         Assert.Equal(0, StandInHost.Raise(manager, "WindowDragging", manager, args));
         Assert.Equal(new[] { (new Point(5, 6), WindowDragCompletionAction.Snap, true) }, seen);
     }
+
+    [Fact]
+    public void Shell_views_are_reported_and_their_options_keep_their_values()
+    {
+        // ViewCoordinator statics and enum arguments seen by the host.
+        var coordinator = ViewCoordinator.Current;
+        coordinator.ReportVisibility(ShellView.Start, ViewVisibility.Visible);
+        coordinator.RequestHideView(ShellView.Search, HideViewBehaviorOptions.SkipAnimation);
+        var calls = StandInHost.CallsTo("WindowsUdk.UI.Shell.ViewCoordinator");
+        Assert.Equal(new object[] { ShellView.Start, ViewVisibility.Visible }, calls.Last(c => c.Member == "ReportVisibility").Args);
+        Assert.Equal(new object[] { ShellView.Search, HideViewBehaviorOptions.SkipAnimation }, calls.Last(c => c.Member == "RequestHideView").Args);
+
+        // Events raised by the host reach the handlers with their args.
+        var visibility = new List<ViewVisibilityChangedEventArgs>();
+        var focus = new List<TakeFocusRequestedEventArgs>();
+        TypedEventHandler<ViewCoordinator, ViewVisibilityChangedEventArgs> onVisibility = (s, e) => visibility.Add(e);
+        TypedEventHandler<ViewCoordinator, TakeFocusRequestedEventArgs> onFocus = (s, e) => focus.Add(e);
+        coordinator.ViewVisibilityChanged += onVisibility;
+        coordinator.TakeFocusRequested += onFocus;
+        var visibilityArgs = StandInHost.Create<ViewVisibilityChangedEventArgs>();
+        Assert.Equal(1, StandInHost.Raise(coordinator, "ViewVisibilityChanged", coordinator, visibilityArgs));
+        Assert.Equal(1, StandInHost.Raise(coordinator, "TakeFocusRequested", coordinator, StandInHost.Create<TakeFocusRequestedEventArgs>()));
+        coordinator.ViewVisibilityChanged -= onVisibility;
+        coordinator.TakeFocusRequested -= onFocus;
+        Assert.Equal(visibilityArgs, Assert.Single(visibility));
+        Assert.Equal(ShellView.ActionCenter, Assert.Single(focus).View);
+
+        // Activated options: properties of string, enum, struct and bool type put and read back.
+        var show = new ShowShellViewOptions();
+        show.Context = "taskbar";
+        show.InputDeviceKind = InputDeviceKind.Pen;
+        show.InvocationPoint = new Point(12, 34);
+        show.InvokerWindowId = 77;
+        show.TransferForegroundRights = true;
+        Assert.Equal("taskbar", show.Context);
+        Assert.Equal(InputDeviceKind.Pen, show.InputDeviceKind);
+        Assert.Equal(new Point(12, 34), show.InvocationPoint);
+        Assert.Equal(77ul, show.InvokerWindowId);
+        Assert.True(show.TransferForegroundRights);
+
+        // A factory with arguments, and a class-typed property put on another activated object.
+        var animation = new ShellViewAnimationProperties(40, default);
+        Assert.Equal(40ul, StandInHost.Calls.Last(c => c.Member == "CreateInstance" && c.ClassName == "WindowsUdk.UI.Shell.ShellViewAnimationProperties").Args[0]);
+        var dismiss = new DismissShellViewOptions();
+        dismiss.AnimationProperties = animation;
+        dismiss.TelemetryId = "swipe";
+        Assert.Equal(animation, dismiss.AnimationProperties);
+        Assert.Equal("swipe", dismiss.TelemetryId);
+
+        var gesture = new ShellViewGestureReportedArgs(animation);
+        gesture.InvocationPoint = new Point(1, 2);
+        Assert.Equal(new Point(1, 2), gesture.InvocationPoint);
+    }
 }

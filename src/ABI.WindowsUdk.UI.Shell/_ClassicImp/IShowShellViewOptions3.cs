@@ -3,6 +3,20 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class IShowShellViewOptions3Methods
     {
         public static global::System.Guid IID { get; } = new global::System.Guid("8F7ADDF0-77E6-5A32-A9CE-E8D9905AAFD0");
+        public static unsafe bool get_TransferForegroundRights(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+        public static unsafe void set_TransferForegroundRights(global::WinRT.IObjectReference _obj, bool value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[7](ThisPtr, (byte)(value ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("8F7ADDF0-77E6-5A32-A9CE-E8D9905AAFD0")]

@@ -16,16 +16,9 @@ namespace WindowsUdk.UI.Shell
         private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ShowShellViewOptions;
         private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
-        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_IShowShellViewOptions2;
         private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_IShowShellViewOptions3;
         private nint ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShowShellViewOptions => _inner;
-        private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IShowShellViewOptions2()
-        {
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_IShowShellViewOptions2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IShowShellViewOptions2Methods.IID), null);
-            return ___objRef_global__WindowsUdk_UI_Shell_IShowShellViewOptions2;
-        }
-        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IShowShellViewOptions2 => ___objRef_global__WindowsUdk_UI_Shell_IShowShellViewOptions2 ?? Make___objRef_global__WindowsUdk_UI_Shell_IShowShellViewOptions2();
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IShowShellViewOptions3()
         {
             global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_IShowShellViewOptions3, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.IShowShellViewOptions3Methods.IID), null);
@@ -66,7 +59,6 @@ namespace WindowsUdk.UI.Shell
             return _additionalTypeData;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
-        public global::WindowsUdk.UI.Shell.ShellViewAnimationProperties AnimationProperties { get => global::ABI.WindowsUdk.UI.Shell.IShowShellViewOptions2Methods.get_AnimationProperties(_objRef_global__WindowsUdk_UI_Shell_IShowShellViewOptions2); set => global::ABI.WindowsUdk.UI.Shell.IShowShellViewOptions2Methods.set_AnimationProperties(_objRef_global__WindowsUdk_UI_Shell_IShowShellViewOptions2, value); }
         public string Context { get => global::ABI.WindowsUdk.UI.Shell.IShowShellViewOptionsMethods.get_Context(_objRef_global__WindowsUdk_UI_Shell_IShowShellViewOptions); set => global::ABI.WindowsUdk.UI.Shell.IShowShellViewOptionsMethods.set_Context(_objRef_global__WindowsUdk_UI_Shell_IShowShellViewOptions, value); }
         public global::WindowsUdk.UI.Shell.InputDeviceKind InputDeviceKind { get => global::ABI.WindowsUdk.UI.Shell.IShowShellViewOptionsMethods.get_InputDeviceKind(_objRef_global__WindowsUdk_UI_Shell_IShowShellViewOptions); set => global::ABI.WindowsUdk.UI.Shell.IShowShellViewOptionsMethods.set_InputDeviceKind(_objRef_global__WindowsUdk_UI_Shell_IShowShellViewOptions, value); }
         public global::Windows.Foundation.Point InvocationPoint { get => global::ABI.WindowsUdk.UI.Shell.IShowShellViewOptionsMethods.get_InvocationPoint(_objRef_global__WindowsUdk_UI_Shell_IShowShellViewOptions); set => global::ABI.WindowsUdk.UI.Shell.IShowShellViewOptionsMethods.set_InvocationPoint(_objRef_global__WindowsUdk_UI_Shell_IShowShellViewOptions, value); }
