@@ -104,4 +104,22 @@ public class SnapLayoutAndViewTests
         gesture.InvocationPoint = new Point(1, 2);
         Assert.Equal(new Point(1, 2), gesture.InvocationPoint);
     }
+
+    [Fact]
+    public void Host_errors_and_null_arrays_cross_the_snap_and_view_marshalers()
+    {
+        var manager = SnapLayoutManager.CreateForWorkAreaRect(new Rect(0, 0, 800, 600));
+
+        // An error HRESULT from the host surfaces as the matching exception, through an array argument and a string put.
+        using (StandInHost.Fail("WindowsUdk.UI.Shell.SnapLayoutManager", "LaunchAsGroup", unchecked((int)0x80070057))) // E_INVALIDARG
+            Assert.Throws<ArgumentException>(() => manager.LaunchAsGroup(new[] { StandInHost.Create<SnapLaunchTarget>() }));
+        var show = new ShowShellViewOptions();
+        using (StandInHost.Fail("WindowsUdk.UI.Shell.ShowShellViewOptions", "set_Context", unchecked((int)0x80070005))) // E_ACCESSDENIED
+            Assert.Throws<UnauthorizedAccessException>(() => show.Context = "start");
+
+        // Null arrays go across as null, not as a fault or an empty array.
+        manager.SnapWindows(null, null);
+        var snapped = StandInHost.CallsTo("WindowsUdk.UI.Shell.SnapLayoutManager").Last(c => c.Member == "SnapWindows");
+        Assert.Equal(new object[] { null, null }, snapped.Args);
+    }
 }
