@@ -50,6 +50,18 @@ public class SnapLayoutAndViewTests
         manager.WindowDragging -= handler;
         Assert.Equal(0, StandInHost.Raise(manager, "WindowDragging", manager, args));
         Assert.Equal(new[] { (new Point(5, 6), WindowDragCompletionAction.Snap, true) }, seen);
+
+        // The layout picker for that manager: statics with the manager as argument, a method, a host-raised event.
+        var picker = SnapLayoutPickerExtension.CreateSnapFlyout(manager, 9, InputDeviceKind.Touch);
+        var flyout = StandInHost.CallsTo("WindowsUdk.UI.Shell.SnapLayoutPickerExtension").Last(c => c.Member == "CreateSnapFlyout");
+        Assert.Equal(new object[] { manager, 9ul, InputDeviceKind.Touch }, flyout.Args);
+        picker.Show();
+        Assert.Contains(StandInHost.CallsTo("WindowsUdk.UI.Shell.SnapLayoutPickerExtension"), c => c.Member == "Show");
+        int hidden = 0;
+        TypedEventHandler<SnapLayoutPickerExtension, object> onHidden = (s, e) => hidden++;
+        picker.HideCompleted += onHidden;
+        Assert.Equal(1, StandInHost.Raise(picker, "HideCompleted", picker, null));
+        Assert.Equal(1, hidden);
     }
 
     [Fact]
@@ -103,6 +115,12 @@ public class SnapLayoutAndViewTests
         var gesture = new ShellViewGestureReportedArgs(animation);
         gesture.InvocationPoint = new Point(1, 2);
         Assert.Equal(new Point(1, 2), gesture.InvocationPoint);
+
+        // The gesture property set for an input animation target answers animation properties of its own.
+        var target = StandInHost.Create<WindowsUdk.UI.Input.InputAnimationTarget>();
+        var set = ShellViewGestureAnimationPropertySet.GetForInputAnimationTarget(default, target, null);
+        Assert.Equal(target, StandInHost.Calls.Last(c => c.Member == "GetForInputAnimationTarget").Args[1]);
+        Assert.NotNull(set.AnimationProperties);
     }
 
     [Fact]
