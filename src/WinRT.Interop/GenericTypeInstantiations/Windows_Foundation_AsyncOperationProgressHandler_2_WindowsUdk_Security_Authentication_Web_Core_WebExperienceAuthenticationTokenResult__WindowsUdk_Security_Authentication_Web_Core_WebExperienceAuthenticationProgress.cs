@@ -26,5 +26,11 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static readonly bool Initialized = Init();
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.AsyncOperationProgressHandlerMethods<global::WindowsUdk.Security.Authentication.Web.Core.WebExperienceAuthenticationTokenResult, nint, global::WindowsUdk.Security.Authentication.Web.Core.WebExperienceAuthenticationProgress, nint>.
+                InitCcw(&Do_Abi_Invoke);
+            return true;
+        }
     }
 }

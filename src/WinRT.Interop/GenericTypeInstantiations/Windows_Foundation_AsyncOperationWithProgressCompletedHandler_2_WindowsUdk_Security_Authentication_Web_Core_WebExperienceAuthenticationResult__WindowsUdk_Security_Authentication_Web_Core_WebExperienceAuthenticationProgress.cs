@@ -34,5 +34,11 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.AsyncOperationWithProgressCompletedHandlerMethods<global::WindowsUdk.Security.Authentication.Web.Core.WebExperienceAuthenticationResult, nint, global::WindowsUdk.Security.Authentication.Web.Core.WebExperienceAuthenticationProgress, nint>.
+                InitCcw(&Do_Abi_Invoke);
+            return true;
+        }
     }
 }

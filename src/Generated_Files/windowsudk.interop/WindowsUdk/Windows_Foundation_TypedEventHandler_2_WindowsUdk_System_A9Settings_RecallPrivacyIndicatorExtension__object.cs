@@ -39,5 +39,11 @@ namespace WinRT.GenericTypeInstantiations // assembly type name is 'WindowsUdk.I
 
         // (This triggers the static constructor, and thus initialized the type)
         private static bool Initialized { get; } = Init();
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.System.A9Settings.RecallPrivacyIndicatorExtension, nint, global::System.Object, nint>.
+                InitCcw(&Do_Abi_Invoke);
+            return true;
+        }
     }
 }

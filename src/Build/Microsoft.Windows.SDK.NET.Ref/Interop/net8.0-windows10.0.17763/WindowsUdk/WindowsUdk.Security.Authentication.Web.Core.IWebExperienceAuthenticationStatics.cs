@@ -19,5 +19,11 @@ namespace WinRT.GenericTypeInstantiations
             return 0;
         }
         private static bool Initialized { get; } = Init();
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.AsyncOperationWithProgressCompletedHandlerMethods<global::WindowsUdk.Security.Authentication.Web.Core.WebExperienceAuthenticationTokenResult, global::System.IntPtr, global::WindowsUdk.Security.Authentication.Web.Core.WebExperienceAuthenticationProgress, global::System.IntPtr>.
+                InitCcw(&Do_Abi_Invoke);
+            return true;
+        }
     }
 }

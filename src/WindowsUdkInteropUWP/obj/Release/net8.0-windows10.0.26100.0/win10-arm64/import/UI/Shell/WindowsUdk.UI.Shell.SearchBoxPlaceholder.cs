@@ -12,6 +12,12 @@ namespace WinRT.GenericTypeInstantiations
         public static bool EnsureInitialized() => Initialized;
 
         private static bool Initialized { get; } = Init();
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::WindowsUdk.UI.Shell.SearchBoxPlaceholder, global::System.IntPtr>.
+                InitCcw(&Do_Abi_Invoke);
+            return true;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_Invoke(IntPtr thisPtr, IntPtr asyncInfo, global::Windows.Foundation.AsyncStatus asyncStatus)
@@ -19,7 +25,7 @@ namespace WinRT.GenericTypeInstantiations
             Windows_Foundation_IAsyncOperation_1_WindowsUdk_UI_Shell_SearchBoxPlaceholder.EnsureInitialized();
             try
             {
-                ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::WindowsUdk.UI.Shell.SearchBoxPlaceholder, IntPtr>.
+                ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::WindowsUdk.UI.Shell.SearchBoxPlaceholder, global::System.IntPtr>.
                     Abi_Invoke(
                     thisPtr,
                     MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.UI.Shell.SearchBoxPlaceholder>>.FromAbi(asyncInfo),
