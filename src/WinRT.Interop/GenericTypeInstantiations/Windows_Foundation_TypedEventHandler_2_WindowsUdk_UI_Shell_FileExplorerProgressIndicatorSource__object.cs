@@ -23,5 +23,11 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.FileExplorerProgressIndicatorSource, nint, object, nint>.
+                InitCcw(&Do_Abi_Invoke);
+            return true;
+        }
     }
 }

@@ -18,5 +18,11 @@ namespace WinRT.GenericTypeInstantiations
             return 0;
         }
         private static bool Initialized { get; } = Init();
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.FileExplorerSelectionSource, global::System.IntPtr, object, global::System.IntPtr>.
+                InitCcw(&Do_Abi_Invoke);
+            return true;
+        }
     }
 }
