@@ -5,6 +5,7 @@ namespace WinRT
     internal sealed partial class
         _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_Widgets_WidgetInstance__global__WindowsUdk_UI_Shell_Widgets_WidgetMessagePostedEventArgs_ : global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.Widgets.WidgetInstance, global::WindowsUdk.UI.Shell.Widgets.WidgetMessagePostedEventArgs>>
     {
+        private static readonly bool initialized;
         internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_Widgets_WidgetInstance__global__WindowsUdk_UI_Shell_Widgets_WidgetMessagePostedEventArgs_(
             WinRT.IObjectReference obj,
             delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int> addHandler,

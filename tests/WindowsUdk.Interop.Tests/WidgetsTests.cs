@@ -3,6 +3,7 @@ using System.Linq;
 using Windows.Foundation;
 using WindowsUdk.UI.Shell;
 using WindowsUdk.UI.Shell.DesktopSpotlight;
+using WindowsUdk.UI.Shell.Widgets;
 using WindowsUdkStandIn;
 using Xunit;
 
@@ -57,5 +58,40 @@ public class WidgetsTests
         control.Closed += (sender, args) => closedBy = sender;
         StandInHost.Raise(control, "Closed", control, null);
         Assert.Equal(control, closedBy);
+    }
+
+    [Fact]
+    public void Lock_widget_manager_and_widget_instances()
+    {
+        // statics handing out the lock widget manager, an async list of widget instances
+        var manager = LockWidgetManagerExtension.GetDefault();
+        Assert.Empty(manager.GetOrderedWidgetInstancesAsync().GetAwaiter().GetResult());
+
+        // a widget instance: a property put and read back, strings through both of its interfaces, methods with
+        // arguments seen by the host, events raised by the host
+        var widget = StandInHost.Create<WidgetInstance>();
+        widget.Size = WidgetSizes.Medium;
+        Assert.Equal(WidgetSizes.Medium, widget.Size);
+        Assert.NotNull(widget.DisplayTitle);
+        Assert.NotNull(widget.AllowedUriFiltersForNavigation);
+        Assert.False(widget.IsCustomizable);
+        widget.NotifyActionInvokedAsync("open", "{\"id\":1}").GetAwaiter().GetResult();
+        var invoked = StandInHost.CallsTo("WindowsUdk.UI.Shell.Widgets.WidgetInstance").Last(c => c.Member == "NotifyActionInvokedAsync");
+        Assert.Equal(new object[] { "open", "{\"id\":1}" }, invoked.Args);
+        widget.Activate();
+        Assert.Equal("Activate", StandInHost.Calls.Last().Member);
+
+        string message = null;
+        widget.MessagePosted += (sender, args) => message = args.Message;
+        var posted = StandInHost.Create<WidgetMessagePostedEventArgs>();
+        StandInHost.Raise(widget, "MessagePosted", widget, posted);
+        Assert.Equal(posted.Message, message);
+        int updated = 0;
+        TypedEventHandler<WidgetInstance, object> onUpdated = (sender, args) => updated++;
+        widget.ContentUpdated += onUpdated;
+        StandInHost.Raise(widget, "ContentUpdated", widget, null);
+        widget.ContentUpdated -= onUpdated;
+        StandInHost.Raise(widget, "ContentUpdated", widget, null);
+        Assert.Equal(1, updated);
     }
 }

@@ -18,6 +18,23 @@ namespace ABI.WindowsUdk.UI.Shell.Widgets
     public static class IWidgetInstance2Methods
     {
         public static unsafe nint AbiToProjectionVftablePtr => IWidgetInstance2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("3362AC63-08BB-5928-8925-55FD1A12A408");
+        public static unsafe string get_AllowedUriFiltersForNavigation(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
     }
 
     [Guid("3362AC63-08BB-5928-8925-55FD1A12A408")]

@@ -28,6 +28,11 @@ namespace WindowsUdk.UI.Shell.Widgets
         [Overload("NotifyAnalyticsInfoAsync2")]
         [DefaultOverload]
         IAsyncAction NotifyAnalyticsInfoAsync(IAnalyticsInformation analyticsInfo);
+        IAsyncOperation<WidgetResourceResponse> GetResourceAsync(string uri, string method, IRandomAccessStreamReference content, global::Windows.Foundation.Collections.StringMap headers);
+        event TypedEventHandler<WidgetInstance, object> DefinitionUpdated;
+        event TypedEventHandler<WidgetInstance, object> SizeChanged;
+        event TypedEventHandler<WidgetInstance, object> ContentUpdated;
+        event TypedEventHandler<WidgetInstance, WidgetMessagePostedEventArgs> MessagePosted;
 
 
         string AdditionalInfoUri

@@ -1,3 +1,4 @@
+using System;
 #pragma warning disable 0169
 #pragma warning disable IDE0008
 namespace WinRT
