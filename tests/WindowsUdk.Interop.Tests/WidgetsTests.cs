@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using Windows.Foundation;
+using Windows.UI;
 using WindowsUdk.UI.Shell;
 using WindowsUdk.UI.Shell.DesktopSpotlight;
 using WindowsUdk.UI.Shell.Widgets;
@@ -93,5 +94,29 @@ public class WidgetsTests
         widget.ContentUpdated -= onUpdated;
         StandInHost.Raise(widget, "ContentUpdated", widget, null);
         Assert.Equal(1, updated);
+    }
+
+    [Fact]
+    public void Widget_canvas_creates_and_picks_widgets()
+    {
+        // statics with a string argument, the canvas's id, a map, async operations answering widget instances
+        var canvas = WidgetCanvasExtension.Create("board");
+        Assert.Equal("board", StandInHost.CallsTo("WindowsUdk.UI.Shell.Widgets.WidgetCanvasExtension").Last(c => c.Member == "Create").Args[0]);
+        Assert.NotNull(canvas.Id);
+        Assert.Empty(canvas.GetProperties("w1"));
+        Assert.NotNull(canvas.CreateWidgetAsync("weather").GetAwaiter().GetResult());
+        Assert.Empty(canvas.GetWidgetInstancesAsync().GetAwaiter().GetResult());
+
+        // a struct and an object through the second interface, seen by the host
+        var options = new WidgetPickerOptions { DefinitionId = "news" };
+        Assert.NotNull(canvas.PickSingleWidgetWithOptionsAsync(new WindowId(9), options).GetAwaiter().GetResult());
+        var pick = StandInHost.Calls.Last(c => c.Member == "PickSingleWidgetWithOptionsAsync");
+        Assert.Equal(new WindowId(9), pick.Args[0]);
+        Assert.Equal("news", ((WidgetPickerOptions)pick.Args[1]).DefinitionId);
+
+        int changed = 0;
+        canvas.WidgetInstancesChanged += (sender, args) => changed++;
+        StandInHost.Raise(canvas, "WidgetInstancesChanged", canvas, null);
+        Assert.Equal(1, changed);
     }
 }

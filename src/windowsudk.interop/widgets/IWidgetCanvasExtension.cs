@@ -13,6 +13,11 @@ namespace WindowsUdk.UI.Shell.Widgets
     public interface IWidgetCanvasExtension
     {
         IDictionary<string,string> GetProperties(string widgetId);
+        global::Windows.Foundation.IAsyncOperation<IReadOnlyList<WidgetInstance>> GetWidgetInstancesAsync();
+        event global::Windows.Foundation.TypedEventHandler<WidgetCanvasExtension, object> WidgetInstancesChanged;
+        global::Windows.Foundation.IAsyncOperation<WidgetInstance> PickSingleWidgetAsync(global::Windows.UI.WindowId window);
+        global::Windows.Foundation.IAsyncOperation<WidgetInstance> PickSingleWidgetAsync(global::Windows.UI.WindowId window, string selectedWidgetDefinitionId);
+        global::Windows.Foundation.IAsyncOperation<WidgetInstance> CreateWidgetAsync(string widgetDefinitionId);
         string Id
         {
             get;

@@ -19,7 +19,21 @@ namespace ABI.WindowsUdk.UI.Shell.Widgets
     [EditorBrowsable(EditorBrowsableState.Never)]
     internal unsafe partial interface IWidgetCanvasExtension : global::WindowsUdk.UI.Shell.Widgets.IWidgetCanvasExtension
     {
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Shell.Widgets.IWidgetCanvasExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.Widgets.WidgetCanvasExtension, object>>> _WidgetInstancesChanged_tokenTables;
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IWidgetCanvasExtension()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.Widgets.IWidgetCanvasExtension), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 8);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetProperties_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Id_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_GetWidgetInstancesAsync_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_add_WidgetInstancesChanged_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_remove_WidgetInstancesChanged_4;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.UI.WindowId, IntPtr*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_PickSingleWidgetAsync_5;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.UI.WindowId, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_PickSingleWidgetAsync_6;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_CreateWidgetAsync_7;
+        }
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_GetProperties_0(IntPtr thisPtr, IntPtr widgetId, IntPtr* result)
         {
@@ -133,6 +147,24 @@ namespace ABI.WindowsUdk.UI.Shell.Widgets
             return _WidgetInstancesChanged_tokenTables;
         }
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.UI.Shell.Widgets.IWidgetCanvasExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.Widgets.WidgetCanvasExtension, object>>> _WidgetInstancesChanged_TokenTables => _WidgetInstancesChanged_tokenTables ?? MakeWidgetInstancesChangedTable();
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_WidgetInstancesChanged_3(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.Widgets.IWidgetCanvasExtension>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.Widgets.WidgetCanvasExtension, object>.FromAbi(handler);
+                *token = _WidgetInstancesChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.WidgetInstancesChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_remove_WidgetInstancesChanged_4(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {

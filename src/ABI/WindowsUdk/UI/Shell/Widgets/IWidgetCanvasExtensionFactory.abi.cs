@@ -14,6 +14,8 @@ namespace ABI.WindowsUdk.UI.Shell.Widgets
     public static class IWidgetCanvasExtensionFactoryMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => IWidgetCanvasExtensionFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("048EAA94-E107-56C8-A7F3-00FE20573FC3");
     }
     
     [Guid("048EAA94-E107-56C8-A7F3-00FE20573FC3")]

@@ -16,6 +16,26 @@ namespace ABI.WindowsUdk.UI.Shell.Widgets
     public static class IWidgetCanvasExtensionStaticsMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => IWidgetCanvasExtensionStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("A93BFB19-A929-5827-BC8A-3A83BE645469");
+        public static unsafe global::WindowsUdk.UI.Shell.Widgets.WidgetCanvasExtension Create(global::WinRT.IObjectReference _obj, string id)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __id = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __id = global::WinRT.MarshalString.FromManaged(id);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __id, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Shell.Widgets.WidgetCanvasExtension.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__id);
+                global::ABI.WindowsUdk.UI.Shell.Widgets.WidgetCanvasExtension.DisposeAbi(__retval);
+            }
+        }
     }
     
     [Guid("A93BFB19-A929-5827-BC8A-3A83BE645469")]
@@ -23,6 +43,12 @@ namespace ABI.WindowsUdk.UI.Shell.Widgets
     internal unsafe interface IWidgetCanvasExtensionStatics : global::WindowsUdk.UI.Shell.Widgets.IWidgetCanvasExtensionStatics
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IWidgetCanvasExtensionStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.Widgets.IWidgetCanvasExtensionStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_Create_0;
+        }
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_Create_0(IntPtr thisPtr, IntPtr id, IntPtr* result)
         {
