@@ -119,4 +119,28 @@ public class WidgetsTests
         StandInHost.Raise(canvas, "WidgetInstancesChanged", canvas, null);
         Assert.Equal(1, changed);
     }
+
+    [Fact]
+    public void Widget_renderer_views_and_actions()
+    {
+        // statics, a property put and read back, methods with an object and a struct seen by the host
+        var renderer = WidgetRendererExtension.GetDefault();
+        renderer.IsInteractive = true;
+        Assert.True(renderer.IsInteractive);
+        renderer.SetHostConfigFromJsonString("{}");
+        var widget = StandInHost.Create<WidgetInstance>();
+        _ = renderer.CreateViewWithDimensions(widget, new Size(300, 200));
+        var view = StandInHost.Calls.Last(c => c.Member == "CreateViewWithDimensions");
+        Assert.Equal(widget, view.Args[0]);
+        Assert.Equal(new Size(300, 200), view.Args[1]);
+        _ = renderer.CreateHeader(widget);
+        Assert.Equal(widget, StandInHost.Calls.Last().Args[0]);
+
+        // an action invoked on a rendered widget, raised by the host with its event args
+        WidgetActionInvokedEventArgs invoked = null;
+        renderer.WidgetActionInvoked += (sender, args) => invoked = args;
+        StandInHost.Raise(renderer, "WidgetActionInvoked", renderer, StandInHost.Create<WidgetActionInvokedEventArgs>());
+        Assert.NotNull(invoked);
+        Assert.NotNull(invoked.Verb);
+    }
 }

@@ -18,6 +18,8 @@ namespace ABI.WindowsUdk.UI.Shell.Widgets
     public static class IWidgetRendererExtensionFactoryMethods
     {
         public static unsafe nint AbiToProjectionVftablePtr => IWidgetRendererExtensionFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("11974FBA-5E60-5D10-98E4-63F39EDABA1C");
     }
 
     [Guid("11974FBA-5E60-5D10-98E4-63F39EDABA1C")]

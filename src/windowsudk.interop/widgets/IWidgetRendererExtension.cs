@@ -11,6 +11,9 @@ namespace WindowsUdk.UI.Shell.Widgets
     public interface IWidgetRendererExtension
     {
         void SetHostConfigFromJsonString(string hostConfigJson);
+        object CreateView(WidgetInstance instance);
+        object CreateViewWithDimensions(WidgetInstance instance, global::Windows.Foundation.Size desiredSize);
+        event global::Windows.Foundation.TypedEventHandler<WidgetRendererExtension, WidgetActionInvokedEventArgs> WidgetActionInvoked;
         bool IsInteractive
         {
             get;

@@ -4,6 +4,12 @@ namespace ABI.WindowsUdk.UI.Shell.Widgets
     internal interface IWidgetActionInvokedEventArgs2 : global::WindowsUdk.UI.Shell.Widgets.IWidgetActionInvokedEventArgs2
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IWidgetActionInvokedEventArgs2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.Widgets.IWidgetActionInvokedEventArgs2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_InstanceId_0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_InstanceId_0(nint thisPtr, global::System.IntPtr* value)
