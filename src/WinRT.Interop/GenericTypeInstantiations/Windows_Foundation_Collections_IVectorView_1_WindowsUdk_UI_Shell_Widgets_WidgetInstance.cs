@@ -7,5 +7,6 @@ namespace WinRT.GenericTypeInstantiations
             return Initialized;
         }
         private static readonly bool Initialized = Init();
+        private static bool Init() => true;
     }
 }
