@@ -143,4 +143,20 @@ public class WidgetsTests
         Assert.NotNull(invoked);
         Assert.NotNull(invoked.Verb);
     }
+
+    [Fact]
+    public void Failures_cross_back_as_exceptions()
+    {
+        // a failing call is thrown, not handed back as the HRESULT that RunLiveCaptions returns
+        using (StandInHost.Fail("WindowsUdk.UI.Shell.LiveCaptionsExtension", "RunLiveCaptions", unchecked((int)0x80070005)))
+            Assert.Throws<UnauthorizedAccessException>(() => LiveCaptionsExtension.RunLiveCaptions(1));
+
+        // a failing call with a marshaled string argument, and a failing event subscription through the add_ slots
+        var spotlight = DesktopSpotlightExtension.GetDefault();
+        using (StandInHost.Fail("WindowsUdk.UI.Shell.DesktopSpotlight.DesktopSpotlightExtension", "ReportActionAsync", unchecked((int)0x80070057)))
+            Assert.Throws<ArgumentException>(() => spotlight.ReportActionAsync(1, "click"));
+        var widget = StandInHost.Create<WidgetInstance>();
+        using (StandInHost.Fail("WindowsUdk.UI.Shell.Widgets.WidgetInstance", "add_ContentUpdated", unchecked((int)0x80070005)))
+            Assert.Throws<UnauthorizedAccessException>(() => widget.ContentUpdated += (sender, args) => { });
+    }
 }
