@@ -81,6 +81,8 @@ public class WidgetsTests
         Assert.Equal(new object[] { "open", "{\"id\":1}" }, invoked.Args);
         widget.Activate();
         Assert.Equal("Activate", StandInHost.Calls.Last().Member);
+        Assert.NotNull(widget.GetResourceAsync("https://contoso/a", "GET", null, null).GetAwaiter().GetResult());
+        Assert.Equal(new object[] { "https://contoso/a", "GET", null, null }, StandInHost.Calls.Last(c => c.Member == "GetResourceAsync").Args);
 
         string message = null;
         widget.MessagePosted += (sender, args) => message = args.Message;
