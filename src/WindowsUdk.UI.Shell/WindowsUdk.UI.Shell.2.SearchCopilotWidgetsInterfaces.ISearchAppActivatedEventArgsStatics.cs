@@ -5,7 +5,7 @@ namespace WindowsUdk.UI.Shell
 {
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.ShellContract), 65536u)]
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.ISearchAppActivatedEventArgsStatics))]
-    [global::System.Runtime.InteropServices.Guid("528C35B6-FA25-5F0B-9DD0-791454030A21")]
+    [global::System.Runtime.InteropServices.Guid("08160D01-6FAA-5113-BECD-1C24B8E2450D")]
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     internal interface ISearchAppActivatedEventArgsStatics
     {

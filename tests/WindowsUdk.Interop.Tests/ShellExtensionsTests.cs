@@ -129,6 +129,29 @@ public class ShellExtensionsTests
     }
 
     [Fact]
+    public void Search_app_host()
+    {
+        // activated event args from the statics, its properties (an IReference<Rect>, a host object), the host's
+        // Reactivated event raised by the host with the args, a method with a string argument
+        Assert.False(SearchAppActivatedEventArgs.IsSupported);
+        var activated = SearchAppActivatedEventArgs.FromActivatedEventArgs(null);
+        Assert.Equal(SearchAppActivationMode.Default, activated.ActivationMode);
+        Assert.Null(activated.SearchBoxPlacement);
+        Assert.NotNull(activated.LaunchSourceTelemetryId);
+        var host = activated.Host;
+        int reactivated = 0;
+        TypedEventHandler<SearchAppHost, SearchAppActivatedEventArgs> onReactivated = (sender, args) => reactivated += sender == host && args == activated ? 1 : 100;
+        host.Reactivated += onReactivated;
+        StandInHost.Raise(host, "Reactivated", host, activated);
+        host.Reactivated -= onReactivated;
+        StandInHost.Raise(host, "Reactivated", host, activated);
+        Assert.Equal(1, reactivated);
+        host.ReportReactivationCompleteWithSessionId("session-7");
+        Assert.Equal("session-7", StandInHost.CallsTo("WindowsUdk.UI.Shell.SearchAppHost").Last(c => c.Member == "ReportReactivationCompleteWithSessionId").Args[0]);
+        Assert.Equal(0.0, host.SearchBoxPlacementMargin);
+    }
+
+    [Fact]
     public void Shell_extension_errors_and_null_values_cross_the_ABI()
     {
         const string placeholder = "WindowsUdk.UI.Shell.SearchBoxPlaceholder";

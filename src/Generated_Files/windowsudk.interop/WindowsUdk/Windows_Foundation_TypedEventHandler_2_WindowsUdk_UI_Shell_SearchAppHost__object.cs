@@ -39,5 +39,31 @@ namespace WinRT.GenericTypeInstantiations // assembly type name is 'WindowsUdk.I
 
         // (This triggers the static constructor, and thus initialized the type)
         private static bool Initialized { get; } = Init();
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.SearchAppHost, nint, object, nint>.
+                InitCcw(&Do_Abi_Invoke);
+            global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.SearchAppHost, nint, object, nint>.
+                InitRcwHelper(&Invoke);
+            return true;
+        }
+        private static unsafe void Invoke(global::WinRT.IObjectReference obj, global::WindowsUdk.UI.Shell.SearchAppHost sender, object args)
+        {
+            var ThisPtr = obj.ThisPtr;
+            global::System.IntPtr __sender = default;
+            global::System.IntPtr __args = default;
+            try
+            {
+                __sender = global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.SearchAppHost>.FromManaged(sender);
+                __args = global::WinRT.MarshalInspectable<object>.FromManaged(args);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[3](ThisPtr, __sender, __args));
+                global::System.GC.KeepAlive(obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.SearchAppHost>.DisposeAbi(__sender);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__args);
+            }
+        }
     }
 }

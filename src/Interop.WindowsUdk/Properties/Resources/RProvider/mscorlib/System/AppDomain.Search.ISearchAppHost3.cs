@@ -15,5 +15,6 @@ namespace WindowsUdk.UI.Shell
     public interface ISearchAppHost3
     {
         double SearchBoxPlacementMargin { get; }
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.SearchAppHost, object> SearchBoxPlacementMarginChanged;
     }
 }
