@@ -149,6 +149,12 @@ public class ShellExtensionsTests
         host.ReportReactivationCompleteWithSessionId("session-7");
         Assert.Equal("session-7", StandInHost.CallsTo("WindowsUdk.UI.Shell.SearchAppHost").Last(c => c.Member == "ReportReactivationCompleteWithSessionId").Args[0]);
         Assert.Equal(0.0, host.SearchBoxPlacementMargin);
+
+        // launch-URI gleam action: its method and the kind from its IGleamInvokeAction interface
+        var launch = StandInHost.Create<LaunchUriGleamInvokeAction>();
+        launch.LaunchUriAsync().GetAwaiter().GetResult();
+        Assert.Contains(StandInHost.CallsTo("WindowsUdk.UI.Shell.LaunchUriGleamInvokeAction"), c => c.Member == "LaunchUriAsync");
+        Assert.Equal(SearchGleamInvokeActionKind.OpenSearchHome, launch.Kind);
     }
 
     [Fact]
@@ -177,5 +183,16 @@ public class ShellExtensionsTests
         // a null string argument arrives as empty
         InputExperienceControl.GetDefault(null, null);
         Assert.Equal("", StandInHost.CallsTo("WindowsUdk.UI.Shell.InputExperienceControl").Last(c => c.Member == "GetDefault").Args[1]);
+
+        // a failing composable factory, a null show info crossing ShowAsync, a failing event subscription
+        const string controller = "WindowsUdk.UI.Shell.CopilotNudgesControllerExtension";
+        using (StandInHost.Fail(controller, "CreateInstance", unchecked((int)0x80070005)))
+            Assert.Throws<UnauthorizedAccessException>(() => new CopilotNudgesControllerExtension(null));
+        var entry = CopilotNudgesEntryPointExtension.GetDefault();
+        entry.ShowAsync(null).GetAwaiter().GetResult();
+        Assert.Null(StandInHost.CallsTo("WindowsUdk.UI.Shell.CopilotNudgesEntryPointExtension").Last(c => c.Member == "ShowAsync").Args[0]);
+        var host = SearchAppActivatedEventArgs.FromActivatedEventArgs(null).Host;
+        using (StandInHost.Fail("WindowsUdk.UI.Shell.SearchAppHost", "add_Reactivated", unchecked((int)0x80070057)))
+            Assert.Throws<ArgumentException>(() => host.Reactivated += (sender, args) => { });
     }
 }

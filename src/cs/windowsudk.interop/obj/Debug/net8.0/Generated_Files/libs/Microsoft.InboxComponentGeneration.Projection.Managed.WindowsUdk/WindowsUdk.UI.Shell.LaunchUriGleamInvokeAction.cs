@@ -7,6 +7,12 @@ namespace WindowsUdk.UI.Shell
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.SearchContract), 655360u)]
     public partial class LaunchUriGleamInvokeAction : global::WindowsUdk.UI.Shell.IGleamInvokeAction, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ILaunchUriGleamInvokeAction;
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_IGleamInvokeAction;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_ILaunchUriGleamInvokeActionFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_ILaunchUriGleamInvokeAction() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_UI_Shell_ILaunchUriGleamInvokeAction, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Shell.ILaunchUriGleamInvokeActionMethods.IID), null) ?? ___objRef_global__WindowsUdk_UI_Shell_ILaunchUriGleamInvokeAction;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ILaunchUriGleamInvokeAction => ___objRef_global__WindowsUdk_UI_Shell_ILaunchUriGleamInvokeAction ?? Make___objRef_global__WindowsUdk_UI_Shell_ILaunchUriGleamInvokeAction();
