@@ -129,6 +129,35 @@ public class ShellExtensionsTests
     }
 
     [Fact]
+    public void Search_app_host()
+    {
+        // activated event args from the statics, its properties (an IReference<Rect>, a host object), the host's
+        // Reactivated event raised by the host with the args, a method with a string argument
+        Assert.False(SearchAppActivatedEventArgs.IsSupported);
+        var activated = SearchAppActivatedEventArgs.FromActivatedEventArgs(null);
+        Assert.Equal(SearchAppActivationMode.Default, activated.ActivationMode);
+        Assert.Null(activated.SearchBoxPlacement);
+        Assert.NotNull(activated.LaunchSourceTelemetryId);
+        var host = activated.Host;
+        int reactivated = 0;
+        TypedEventHandler<SearchAppHost, SearchAppActivatedEventArgs> onReactivated = (sender, args) => reactivated += sender == host && args == activated ? 1 : 100;
+        host.Reactivated += onReactivated;
+        StandInHost.Raise(host, "Reactivated", host, activated);
+        host.Reactivated -= onReactivated;
+        StandInHost.Raise(host, "Reactivated", host, activated);
+        Assert.Equal(1, reactivated);
+        host.ReportReactivationCompleteWithSessionId("session-7");
+        Assert.Equal("session-7", StandInHost.CallsTo("WindowsUdk.UI.Shell.SearchAppHost").Last(c => c.Member == "ReportReactivationCompleteWithSessionId").Args[0]);
+        Assert.Equal(0.0, host.SearchBoxPlacementMargin);
+
+        // launch-URI gleam action: its method and the kind from its IGleamInvokeAction interface
+        var launch = StandInHost.Create<LaunchUriGleamInvokeAction>();
+        launch.LaunchUriAsync().GetAwaiter().GetResult();
+        Assert.Contains(StandInHost.CallsTo("WindowsUdk.UI.Shell.LaunchUriGleamInvokeAction"), c => c.Member == "LaunchUriAsync");
+        Assert.Equal(SearchGleamInvokeActionKind.OpenSearchHome, launch.Kind);
+    }
+
+    [Fact]
     public void Shell_extension_errors_and_null_values_cross_the_ABI()
     {
         const string placeholder = "WindowsUdk.UI.Shell.SearchBoxPlaceholder";
@@ -154,5 +183,16 @@ public class ShellExtensionsTests
         // a null string argument arrives as empty
         InputExperienceControl.GetDefault(null, null);
         Assert.Equal("", StandInHost.CallsTo("WindowsUdk.UI.Shell.InputExperienceControl").Last(c => c.Member == "GetDefault").Args[1]);
+
+        // a failing composable factory, a null show info crossing ShowAsync, a failing event subscription
+        const string controller = "WindowsUdk.UI.Shell.CopilotNudgesControllerExtension";
+        using (StandInHost.Fail(controller, "CreateInstance", unchecked((int)0x80070005)))
+            Assert.Throws<UnauthorizedAccessException>(() => new CopilotNudgesControllerExtension(null));
+        var entry = CopilotNudgesEntryPointExtension.GetDefault();
+        entry.ShowAsync(null).GetAwaiter().GetResult();
+        Assert.Null(StandInHost.CallsTo("WindowsUdk.UI.Shell.CopilotNudgesEntryPointExtension").Last(c => c.Member == "ShowAsync").Args[0]);
+        var host = SearchAppActivatedEventArgs.FromActivatedEventArgs(null).Host;
+        using (StandInHost.Fail("WindowsUdk.UI.Shell.SearchAppHost", "add_Reactivated", unchecked((int)0x80070057)))
+            Assert.Throws<ArgumentException>(() => host.Reactivated += (sender, args) => { });
     }
 }
