@@ -115,6 +115,31 @@ public class ShellWindowsTests
     }
 
     [Fact]
+    public void DisplayMonitorInfoCollection_async_statics_lookups_and_events()
+    {
+        // An async static whose result is a class, methods with a value and a string argument, a vector view.
+        var monitors = DisplayMonitorInfoCollection.GetCurrentAsync().GetAwaiter().GetResult();
+        Assert.NotNull(monitors);
+        Assert.NotNull(monitors.GetDisplayMonitorInfoForMonitor(0x1234_5678_9ABCUL));
+        Assert.NotNull(monitors.GetDisplayMonitorInfoForDevice(@"\\?\DISPLAY#1"));
+        var calls = StandInHost.CallsTo("WindowsUdk.UI.Shell.DisplayMonitorInfoCollection");
+        Assert.Equal(0x1234_5678_9ABCUL, calls.Last(c => c.Member == "GetDisplayMonitorInfoForMonitor").Args[0]);
+        Assert.Equal(@"\\?\DISPLAY#1", calls.Last(c => c.Member == "GetDisplayMonitorInfoForDevice").Args[0]);
+        Assert.Empty(monitors.ConnectedMonitors);
+
+        // Events raised by the host, on the first slots (Added) and the last (Changed) of IDisplayMonitorInfoCollection.
+        var added = StandInHost.Create<DisplayMonitorInfoAddedEventArgs>();
+        DisplayMonitorInfo seen = null;
+        monitors.DisplayMonitorInfoAdded += (s, e) => seen = e.DisplayMonitorInfo;
+        Assert.Equal(1, StandInHost.Raise(monitors, "DisplayMonitorInfoAdded", monitors, added));
+        Assert.NotNull(seen);
+        int changed = 0;
+        monitors.DisplayMonitorInfoChanged += (s, e) => changed++;
+        Assert.Equal(1, StandInHost.Raise(monitors, "DisplayMonitorInfoChanged", monitors, StandInHost.Create<DisplayMonitorInfoChangedEventArgs>()));
+        Assert.Equal(1, changed);
+    }
+
+    [Fact]
     public void Host_errors_and_empty_values_cross_the_ABI()
     {
         var setting = StandInHost.Create<VisualEffectSetting>();
