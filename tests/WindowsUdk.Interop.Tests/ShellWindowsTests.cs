@@ -140,6 +140,27 @@ public class ShellWindowsTests
     }
 
     [Fact]
+    public void ModalDialog_is_created_shown_and_messaged()
+    {
+        // A static with a struct and a string argument, an async method whose result is a class, a method, an event.
+        var dialog = ModalDialog.CreateForShellHostComponent(new WindowId(3), "Contoso.Settings", null);
+        var create = StandInHost.CallsTo("WindowsUdk.UI.Shell.ModalDialog").Last(c => c.Member == "CreateForShellHostComponent");
+        Assert.Equal(new object[] { new WindowId(3), "Contoso.Settings", null }, create.Args);
+
+        var result = dialog.Show().GetAwaiter().GetResult();
+        Assert.Equal(default(CloseReason), result.Reason);
+        Assert.Empty(result.Results);
+        dialog.RequestDismiss();
+        Assert.Contains(StandInHost.CallsTo("WindowsUdk.UI.Shell.ModalDialog"), c => c.Member == "RequestDismiss");
+
+        var message = StandInHost.Create<MessageReceivedEventArgs>();
+        IReadOnlyDictionary<string, object> received = null;
+        dialog.MessageReceived += (s, e) => received = e.Message;
+        Assert.Equal(1, StandInHost.Raise(dialog, "MessageReceived", dialog, message));
+        Assert.Empty(received);
+    }
+
+    [Fact]
     public void Host_errors_and_empty_values_cross_the_ABI()
     {
         var setting = StandInHost.Create<VisualEffectSetting>();

@@ -1,40 +1,6 @@
 namespace ABI.WindowsUdk.UI.Shell
 {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public struct ShowResult
-    {
-        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.ShowResult obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.ShowResult>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IShowResultMethods.IID) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Shell.ShowResult obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, IShowResultMethods.IID);
-
-
-
-
-        public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
-        public static global::WindowsUdk.UI.Shell.ShowResult FromAbi(nint thisPtr) => global::WindowsUdk.UI.Shell.ShowResult.FromAbi(thisPtr);
-        public static nint FromManaged(global::WindowsUdk.UI.Shell.ShowResult obj) => obj is not null ? CreateMarshaler2(obj).Detach() : global::System.IntPtr.Zero;
-
-        public static global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.ShowResult>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Shell.ShowResult[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.ShowResult>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
-
-
-
-        public static (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.ShowResult>.GetAbiArray(box);
-        public static global::WindowsUdk.UI.Shell.ShowResult[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.ShowResult>.FromAbiArray(box, FromAbi);
-        public static void CopyAbiArray(global::WindowsUdk.UI.Shell.ShowResult[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.ShowResult>.CopyAbiArray(array, box, FromAbi);
-        public static (int length, nint data) FromManagedArray(global::WindowsUdk.UI.Shell.ShowResult[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.ShowResult>.FromManagedArray(array, (o) => FromManaged(o));
-
-        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
-
-        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.ShowResult>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.UI.Shell.ShowResult>.DisposeMarshalerArray(array);
-
-        public static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
-        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
-    }
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    internal sealed class ShowResultRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
-    {
-        public override object CreateInstance(global::WinRT.IInspectable inspectable) => new global::WindowsUdk.UI.Shell.ShowResult(inspectable.ObjRef);
-    }
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct ShowShellViewRequestedEventArgs
     {
         public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Shell.ShowShellViewRequestedEventArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.UI.Shell.ShowShellViewRequestedEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IShowShellViewRequestedEventArgsMethods.IID) : null;
