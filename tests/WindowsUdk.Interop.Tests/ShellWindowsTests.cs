@@ -161,6 +161,33 @@ public class ShellWindowsTests
     }
 
     [Fact]
+    public void ShellHost_component_manager_and_UI_thread_services()
+    {
+        // Component statics with strings, a launch; the manager's statics, methods of two interfaces with a string,
+        // an enum, a struct holding a string and a list of host-made controllers.
+        var component = ShellHostComponent.CreateForXamlExtension("com.contoso.panels", "Weather", "Forecast");
+        Assert.Equal(new object[] { "com.contoso.panels", "Weather", "Forecast" },
+            StandInHost.CallsTo("WindowsUdk.UI.Shell.ShellHostComponent").Last(c => c.Member == "CreateForXamlExtension").Args);
+        component.Launch(null);
+        Assert.Contains(StandInHost.CallsTo("WindowsUdk.UI.Shell.ShellHostComponent"), c => c.Member == "Launch");
+
+        var manager = ShellHostManagerExtension.GetDefault();
+        var controller = StandInHost.Create<IShellHostViewController>();
+        manager.AddControllers(new List<IShellHostViewController> { controller });
+        manager.Start();
+        manager.ReportVisibilityChange("view-1", ShellHostViewVisibilityState.PreparingToShow);
+        var services = manager.GetUIThreadServicesForView(new ViewThreadingProperties("view-1"));
+        Assert.Null(services.Dispatcher);
+
+        var calls = StandInHost.CallsTo("WindowsUdk.UI.Shell.ShellHostManagerExtension");
+        var added = (IReadOnlyList<IShellHostViewController>)calls.Last(c => c.Member == "AddControllers").Args[0];
+        Assert.Single(added);
+        Assert.Contains(calls, c => c.Member == "Start");
+        Assert.Equal(new object[] { "view-1", ShellHostViewVisibilityState.PreparingToShow }, calls.Last(c => c.Member == "ReportVisibilityChange").Args);
+        Assert.Equal(new ViewThreadingProperties("view-1"), calls.Last(c => c.Member == "GetUIThreadServicesForView").Args[0]);
+    }
+
+    [Fact]
     public void Host_errors_and_empty_values_cross_the_ABI()
     {
         var setting = StandInHost.Create<VisualEffectSetting>();
