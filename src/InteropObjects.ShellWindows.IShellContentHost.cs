@@ -35,6 +35,15 @@ namespace ABI.WindowsUdk.UI.Shell
 
         public static global::System.Guid IID { get; } = new global::System.Guid("AAA6B5E0-2ED6-54AB-9CBD-AA635646BD76");
 
+        public static unsafe global::Windows.UI.WindowId get_TopLevelWindow(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::Windows.UI.WindowId __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.WindowId*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+
         public static unsafe void PostMessageToHost(global::WinRT.IObjectReference _obj, global::Windows.Foundation.Collections.ValueSet message)
         {
             var ThisPtr = _obj.ThisPtr;

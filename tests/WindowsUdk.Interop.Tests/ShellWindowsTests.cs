@@ -188,6 +188,30 @@ public class ShellWindowsTests
     }
 
     [Fact]
+    public void ShellContentHost_is_handed_to_content_and_raises_messages()
+    {
+        // A host-made content host: properties, methods with and without an argument, an event from the host;
+        // handed to a content object through IShellContent.SetHost.
+        var host = StandInHost.Create<ShellContentHost>();
+        Assert.Equal(default(WindowId), host.TopLevelWindow);
+        Assert.False(host.IsVisible);
+        Assert.Empty(host.Context);
+        Assert.False(host.TryShow());
+        Assert.False(host.TryDismiss(null));
+        host.PostMessageToHost(null);
+        Assert.Contains(StandInHost.CallsTo("WindowsUdk.UI.Shell.ShellContentHost"), c => c.Member == "PostMessageToHost");
+
+        int messages = 0;
+        host.MessageReceived += (s, e) => messages++;
+        Assert.Equal(1, StandInHost.Raise(host, "MessageReceived", host, StandInHost.Create<MessageReceivedEventArgs>()));
+        Assert.Equal(1, messages);
+
+        var content = StandInHost.Create<IShellContent>();
+        content.SetHost(host);
+        Assert.Equal(host, StandInHost.Calls.Last(c => c.Member == "SetHost").Args[0]);
+    }
+
+    [Fact]
     public void Host_errors_and_empty_values_cross_the_ABI()
     {
         var setting = StandInHost.Create<VisualEffectSetting>();
