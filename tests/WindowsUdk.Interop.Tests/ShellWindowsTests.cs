@@ -115,6 +115,103 @@ public class ShellWindowsTests
     }
 
     [Fact]
+    public void DisplayMonitorInfoCollection_async_statics_lookups_and_events()
+    {
+        // An async static whose result is a class, methods with a value and a string argument, a vector view.
+        var monitors = DisplayMonitorInfoCollection.GetCurrentAsync().GetAwaiter().GetResult();
+        Assert.NotNull(monitors);
+        Assert.NotNull(monitors.GetDisplayMonitorInfoForMonitor(0x1234_5678_9ABCUL));
+        Assert.NotNull(monitors.GetDisplayMonitorInfoForDevice(@"\\?\DISPLAY#1"));
+        var calls = StandInHost.CallsTo("WindowsUdk.UI.Shell.DisplayMonitorInfoCollection");
+        Assert.Equal(0x1234_5678_9ABCUL, calls.Last(c => c.Member == "GetDisplayMonitorInfoForMonitor").Args[0]);
+        Assert.Equal(@"\\?\DISPLAY#1", calls.Last(c => c.Member == "GetDisplayMonitorInfoForDevice").Args[0]);
+        Assert.Empty(monitors.ConnectedMonitors);
+
+        // Events raised by the host, on the first slots (Added) and the last (Changed) of IDisplayMonitorInfoCollection.
+        var added = StandInHost.Create<DisplayMonitorInfoAddedEventArgs>();
+        DisplayMonitorInfo seen = null;
+        monitors.DisplayMonitorInfoAdded += (s, e) => seen = e.DisplayMonitorInfo;
+        Assert.Equal(1, StandInHost.Raise(monitors, "DisplayMonitorInfoAdded", monitors, added));
+        Assert.NotNull(seen);
+        int changed = 0;
+        monitors.DisplayMonitorInfoChanged += (s, e) => changed++;
+        Assert.Equal(1, StandInHost.Raise(monitors, "DisplayMonitorInfoChanged", monitors, StandInHost.Create<DisplayMonitorInfoChangedEventArgs>()));
+        Assert.Equal(1, changed);
+    }
+
+    [Fact]
+    public void ModalDialog_is_created_shown_and_messaged()
+    {
+        // A static with a struct and a string argument, an async method whose result is a class, a method, an event.
+        var dialog = ModalDialog.CreateForShellHostComponent(new WindowId(3), "Contoso.Settings", null);
+        var create = StandInHost.CallsTo("WindowsUdk.UI.Shell.ModalDialog").Last(c => c.Member == "CreateForShellHostComponent");
+        Assert.Equal(new object[] { new WindowId(3), "Contoso.Settings", null }, create.Args);
+
+        var result = dialog.Show().GetAwaiter().GetResult();
+        Assert.Equal(default(CloseReason), result.Reason);
+        Assert.Empty(result.Results);
+        dialog.RequestDismiss();
+        Assert.Contains(StandInHost.CallsTo("WindowsUdk.UI.Shell.ModalDialog"), c => c.Member == "RequestDismiss");
+
+        var message = StandInHost.Create<MessageReceivedEventArgs>();
+        IReadOnlyDictionary<string, object> received = null;
+        dialog.MessageReceived += (s, e) => received = e.Message;
+        Assert.Equal(1, StandInHost.Raise(dialog, "MessageReceived", dialog, message));
+        Assert.Empty(received);
+    }
+
+    [Fact]
+    public void ShellHost_component_manager_and_UI_thread_services()
+    {
+        // Component statics with strings, a launch; the manager's statics, methods of two interfaces with a string,
+        // an enum, a struct holding a string and a list of host-made controllers.
+        var component = ShellHostComponent.CreateForXamlExtension("com.contoso.panels", "Weather", "Forecast");
+        Assert.Equal(new object[] { "com.contoso.panels", "Weather", "Forecast" },
+            StandInHost.CallsTo("WindowsUdk.UI.Shell.ShellHostComponent").Last(c => c.Member == "CreateForXamlExtension").Args);
+        component.Launch(null);
+        Assert.Contains(StandInHost.CallsTo("WindowsUdk.UI.Shell.ShellHostComponent"), c => c.Member == "Launch");
+
+        var manager = ShellHostManagerExtension.GetDefault();
+        var controller = StandInHost.Create<IShellHostViewController>();
+        manager.AddControllers(new List<IShellHostViewController> { controller });
+        manager.Start();
+        manager.ReportVisibilityChange("view-1", ShellHostViewVisibilityState.PreparingToShow);
+        var services = manager.GetUIThreadServicesForView(new ViewThreadingProperties("view-1"));
+        Assert.Null(services.Dispatcher);
+
+        var calls = StandInHost.CallsTo("WindowsUdk.UI.Shell.ShellHostManagerExtension");
+        var added = (IReadOnlyList<IShellHostViewController>)calls.Last(c => c.Member == "AddControllers").Args[0];
+        Assert.Single(added);
+        Assert.Contains(calls, c => c.Member == "Start");
+        Assert.Equal(new object[] { "view-1", ShellHostViewVisibilityState.PreparingToShow }, calls.Last(c => c.Member == "ReportVisibilityChange").Args);
+        Assert.Equal(new ViewThreadingProperties("view-1"), calls.Last(c => c.Member == "GetUIThreadServicesForView").Args[0]);
+    }
+
+    [Fact]
+    public void ShellContentHost_is_handed_to_content_and_raises_messages()
+    {
+        // A host-made content host: properties, methods with and without an argument, an event from the host;
+        // handed to a content object through IShellContent.SetHost.
+        var host = StandInHost.Create<ShellContentHost>();
+        Assert.Equal(default(WindowId), host.TopLevelWindow);
+        Assert.False(host.IsVisible);
+        Assert.Empty(host.Context);
+        Assert.False(host.TryShow());
+        Assert.False(host.TryDismiss(null));
+        host.PostMessageToHost(null);
+        Assert.Contains(StandInHost.CallsTo("WindowsUdk.UI.Shell.ShellContentHost"), c => c.Member == "PostMessageToHost");
+
+        int messages = 0;
+        host.MessageReceived += (s, e) => messages++;
+        Assert.Equal(1, StandInHost.Raise(host, "MessageReceived", host, StandInHost.Create<MessageReceivedEventArgs>()));
+        Assert.Equal(1, messages);
+
+        var content = StandInHost.Create<IShellContent>();
+        content.SetHost(host);
+        Assert.Equal(host, StandInHost.Calls.Last(c => c.Member == "SetHost").Args[0]);
+    }
+
+    [Fact]
     public void Host_errors_and_empty_values_cross_the_ABI()
     {
         var setting = StandInHost.Create<VisualEffectSetting>();
