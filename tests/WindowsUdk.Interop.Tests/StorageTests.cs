@@ -102,6 +102,7 @@ public class StorageTests
         ExtraFolderPropertiesRegistrationResult result = ExtraFolderPropertiesManager.Register(new ExtraFolderPropertiesInfo(@"C:\Root"));
         Assert.NotNull(result);
         Assert.Null(result.ExtendedError);
+        Assert.NotNull(result.PreviousRegistration);
         Assert.False(result.Succeeded);
     }
 }
