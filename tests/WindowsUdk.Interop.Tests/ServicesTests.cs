@@ -7,6 +7,7 @@ using WindowsUdk.Graphics.Capture;
 using WindowsUdk.Services.Experiences;
 using WindowsUdk.Services.Iris;
 using WindowsUdk.Services.OneSettings;
+using WindowsUdk.Services.Sustainability;
 using WindowsUdk.Services.TargetedContent;
 using WindowsUdk.Speech;
 using WindowsUdk.Web.WebView2;
@@ -20,6 +21,7 @@ public class ServicesTests
 {
     private const string Provider = "WindowsUdk.Services.Experiences.ExperiencePackProvider";
     private const string Speech = "WindowsUdk.Speech.SpeechSynthesizerExtension";
+    private const string PowerGrid = "WindowsUdk.Services.Sustainability.PowerGridIntensityData";
     private const int E_FAIL = unchecked((int)0x80004005);
 
     [Fact]
@@ -110,6 +112,20 @@ public class ServicesTests
         var speech = SpeechSynthesizerExtension.GetForVoicePathsAndDeviceId(new[] { "v" }, "d");
         using (StandInHost.Fail(Speech, "add_SynthesisCompleted", E_FAIL))
             Assert.Equal(E_FAIL, Assert.ThrowsAny<Exception>(() => speech.SynthesisCompleted += () => { }).HResult);
+    }
+
+    [Fact]
+    public void Power_grid_intensity_data_read_with_its_duration_and_start_time()
+    {
+        // Intensity and Confidence are slots 6 and 7; Duration and StartTime follow them (stand-in order).
+        PowerGridIntensityData data = PowerGridIntensityData.GetCurrent();
+        Assert.Equal((0d, 0d, TimeSpan.Zero, default(DateTimeOffset)), (data.Intensity, data.Confidence, data.Duration, data.StartTime));
+        Assert.Equal(new[] { "get_Intensity", "get_Confidence", "get_Duration", "get_StartTime" },
+            StandInHost.CallsTo(PowerGrid).Select(c => c.Member).Where(m => m.StartsWith("get_")).TakeLast(4));
+        Assert.Empty(PowerGridIntensityData.GetForecast(TimeSpan.FromHours(6)));
+        Assert.Equal(TimeSpan.FromHours(6), StandInHost.CallsTo(PowerGrid).Last(c => c.Member == "GetForecast").Args[0]);
+        using (StandInHost.Fail(PowerGrid, "get_StartTime", E_FAIL))
+            Assert.Equal(E_FAIL, Assert.ThrowsAny<Exception>(() => data.StartTime).HResult);
     }
 
     [Fact]
