@@ -36,6 +36,45 @@ namespace ABI.WindowsUdk.Graphics.Capture
     internal interface ICapturedWindowInfo : global::WindowsUdk.Graphics.Capture.ICapturedWindowInfo
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ICapturedWindowInfo()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Graphics.Capture.ICapturedWindowInfo), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.WindowId*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Id_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Graphics.RectInt32*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Rect_1;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Id_0(global::System.IntPtr thisPtr, global::Windows.UI.WindowId* value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Graphics.Capture.ICapturedWindowInfo>(thisPtr).Id;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Rect_1(global::System.IntPtr thisPtr, global::Windows.Graphics.RectInt32* value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Graphics.Capture.ICapturedWindowInfo>(thisPtr).Rect;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
     }
 }
 namespace ABI.WindowsUdk.Services.Experiences

@@ -22,6 +22,7 @@ public class ServicesTests
     private const string Provider = "WindowsUdk.Services.Experiences.ExperiencePackProvider";
     private const string Speech = "WindowsUdk.Speech.SpeechSynthesizerExtension";
     private const string PowerGrid = "WindowsUdk.Services.Sustainability.PowerGridIntensityData";
+    private const string Filter = "WindowsUdk.Graphics.Capture.DisplayCaptureWindowFilter";
     private const int E_FAIL = unchecked((int)0x80004005);
 
     [Fact]
@@ -126,6 +127,22 @@ public class ServicesTests
         Assert.Equal(TimeSpan.FromHours(6), StandInHost.CallsTo(PowerGrid).Last(c => c.Member == "GetForecast").Args[0]);
         using (StandInHost.Fail(PowerGrid, "get_StartTime", E_FAIL))
             Assert.Equal(E_FAIL, Assert.ThrowsAny<Exception>(() => data.StartTime).HResult);
+    }
+
+    [Fact]
+    public void Capture_window_filter_built_from_captured_window_infos()
+    {
+        // A null session crosses; the infos' Id and Rect are slots 6 and 7; the filter sees the windows' ids.
+        DisplayCaptureWindowFilter filter = DisplayCaptureWindowFilter.GetForCaptureSession(null);
+        Assert.Null(StandInHost.CallsTo(Filter).Last(c => c.Member == "GetForCaptureSession").Args[0]);
+        Assert.Empty(DisplayCaptureWindowFilter.GetWindowInfosForFrame(null));
+        CapturedWindowInfo info = StandInHost.Create<CapturedWindowInfo>();
+        Assert.Equal(default(Windows.Graphics.RectInt32), info.Rect);
+        filter.AddWindow(info.Id);
+        filter.RemoveWindow(new Windows.UI.WindowId(0x10042));
+        Assert.Equal(new[] { "get_Rect", "get_Id" }, StandInHost.CallsTo("WindowsUdk.Graphics.Capture.CapturedWindowInfo").Select(c => c.Member).TakeLast(2));
+        Assert.Equal(new object[] { new Windows.UI.WindowId(0), new Windows.UI.WindowId(0x10042) },
+            StandInHost.CallsTo(Filter).Where(c => c.Member.EndsWith("Window")).TakeLast(2).Select(c => c.Args[0]));
     }
 
     [Fact]
