@@ -76,6 +76,32 @@ public class StorageTests
     }
 
     [Fact]
+    public void Automatic_destination_list_storage_opened_and_an_item_info_put_and_read_back()
+    {
+        // LoadAsync (statics with a stand-in IID) takes an enum and a load options object.
+        const string Storage = "WindowsUdk.Storage.DestinationList.AutomaticDestinationListStorage";
+        var options = new AutomaticDestinationListLoadOptions { AppId = "App.Id" };
+        AutomaticDestinationListStorage storage = AutomaticDestinationListStorage.LoadAsync(DestinationListAccess.ReadWrite, options).GetResults();
+        var load = StandInHost.CallsTo(Storage).Last(c => c.Member == "LoadAsync");
+        Assert.Equal((DestinationListAccess.ReadWrite, "App.Id"), ((DestinationListAccess)load.Args[0], ((AutomaticDestinationListLoadOptions)load.Args[1]).AppId));
+
+        // An item info put, handed through both interfaces' stand-in slots and read back on the host's side; a null item.
+        var info = new AutomaticDestinationListItemInfo { PinPosition = 2 };
+        storage.AddItem(null, info);
+        storage.UpdateInfoAtIndex(7, info);
+        var add = StandInHost.CallsTo(Storage).Last(c => c.Member == "AddItem");
+        var update = StandInHost.CallsTo(Storage).Last(c => c.Member == "UpdateInfoAtIndex");
+        Assert.Null(add.Args[0]);
+        Assert.Equal((2, 7u, 2), (((AutomaticDestinationListItemInfo)add.Args[1]).PinPosition, (uint)update.Args[0], ((AutomaticDestinationListItemInfo)update.Args[1]).PinPosition));
+        storage.PinItem(null, 4);
+        Assert.Equal(new object[] { null, 4 }, StandInHost.CallsTo(Storage).Last(c => c.Member == "PinItem").Args);
+        Assert.Equal((0u, 0u), (storage.ItemCount, storage.PinnedItemCount));
+        Assert.NotNull(storage.GetInfoAtIndex(0));
+        using (StandInHost.Fail(Storage, "GetInfoForItem", unchecked((int)0x80070057))) // E_INVALIDARG
+            Assert.Throws<ArgumentException>(() => storage.GetInfoForItem(null));
+    }
+
+    [Fact]
     public void Error_HRESULT_from_a_static_a_method_and_an_event_subscription_surface_as_exceptions()
     {
         using (StandInHost.Fail(CloudStoreClass, "GetDefault", unchecked((int)0x80070005))) // E_ACCESSDENIED

@@ -7,5 +7,201 @@ namespace ABI.WindowsUdk.Storage.DestinationList
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.Storage.DestinationList.IAutomaticDestinationListStorage.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("7B251A22-0D39-5B7F-88D8-2BC278072E1C");
+        public static unsafe void AddItem(global::WinRT.IObjectReference _obj, global::Windows.Storage.IStorageItem item)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __item = default;
+            try
+            {
+                __item = global::WinRT.MarshalInterface<global::Windows.Storage.IStorageItem>.FromManaged(item);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, __item)); // not from any file of src/: the stand-in host's slot order
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__item);
+            }
+        }
+        public static unsafe void AddItem(global::WinRT.IObjectReference _obj, global::Windows.Storage.IStorageItem item, global::WindowsUdk.Storage.DestinationList.AutomaticDestinationListItemInfo itemData)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __item = default;
+            global::System.IntPtr __itemData = default;
+            try
+            {
+                __item = global::WinRT.MarshalInterface<global::Windows.Storage.IStorageItem>.FromManaged(item);
+                __itemData = global::ABI.WindowsUdk.Storage.DestinationList.AutomaticDestinationListItemInfo.FromManaged(itemData);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __item, __itemData)); // not from any file of src/: the stand-in host's slot order
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__item);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__itemData);
+            }
+        }
+        public static unsafe void RemoveItem(global::WinRT.IObjectReference _obj, global::Windows.Storage.IStorageItem item)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __item = default;
+            try
+            {
+                __item = global::WinRT.MarshalInterface<global::Windows.Storage.IStorageItem>.FromManaged(item);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[8](ThisPtr, __item)); // not from any file of src/: the stand-in host's slot order
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__item);
+            }
+        }
+        public static unsafe void PinItem(global::WinRT.IObjectReference _obj, global::Windows.Storage.IStorageItem item, int pinPosition)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __item = default;
+            try
+            {
+                __item = global::WinRT.MarshalInterface<global::Windows.Storage.IStorageItem>.FromManaged(item);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int, int>**)ThisPtr)[9](ThisPtr, __item, pinPosition)); // not from any file of src/: the stand-in host's slot order
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__item);
+            }
+        }
+        public static unsafe void UnpinItem(global::WinRT.IObjectReference _obj, global::Windows.Storage.IStorageItem item)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __item = default;
+            try
+            {
+                __item = global::WinRT.MarshalInterface<global::Windows.Storage.IStorageItem>.FromManaged(item);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[10](ThisPtr, __item)); // not from any file of src/: the stand-in host's slot order
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__item);
+            }
+        }
+        public static unsafe void ClearItems(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[11](ThisPtr)); // not from any file of src/: the stand-in host's slot order
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe global::Windows.Storage.IStorageItem GetItemAtIndex(global::WinRT.IObjectReference _obj, uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr*, int>**)ThisPtr)[12](ThisPtr, index, &__retval)); // not from any file of src/: the stand-in host's slot order
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Storage.IStorageItem>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe void AddUsagePointsForItem(global::WinRT.IObjectReference _obj, global::Windows.Storage.IStorageItem item, double points)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __item = default;
+            try
+            {
+                __item = global::WinRT.MarshalInterface<global::Windows.Storage.IStorageItem>.FromManaged(item);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, double, int>**)ThisPtr)[13](ThisPtr, __item, points)); // not from any file of src/: the stand-in host's slot order
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__item);
+            }
+        }
+        public static unsafe global::WindowsUdk.Storage.DestinationList.AutomaticDestinationListItemInfo GetInfoForItem(global::WinRT.IObjectReference _obj, global::Windows.Storage.IStorageItem item)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __item = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __item = global::WinRT.MarshalInterface<global::Windows.Storage.IStorageItem>.FromManaged(item);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[14](ThisPtr, __item, &__retval)); // not from any file of src/: the stand-in host's slot order
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.Storage.DestinationList.AutomaticDestinationListItemInfo.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__item);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe void UpdateInfoForItem(global::WinRT.IObjectReference _obj, global::Windows.Storage.IStorageItem item, global::WindowsUdk.Storage.DestinationList.AutomaticDestinationListItemInfo itemData)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __item = default;
+            global::System.IntPtr __itemData = default;
+            try
+            {
+                __item = global::WinRT.MarshalInterface<global::Windows.Storage.IStorageItem>.FromManaged(item);
+                __itemData = global::ABI.WindowsUdk.Storage.DestinationList.AutomaticDestinationListItemInfo.FromManaged(itemData);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[15](ThisPtr, __item, __itemData)); // not from any file of src/: the stand-in host's slot order
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__item);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__itemData);
+            }
+        }
+        public static unsafe global::Windows.Foundation.IAsyncOperation<bool> SaveAsync(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[16](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::Windows.Foundation.Collections.ValueSet get_ExtendedProperties(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[17](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.Foundation.Collections.ValueSet.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe uint get_ItemCount(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            uint __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>**)ThisPtr)[18](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe uint get_PinnedItemCount(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            uint __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>**)ThisPtr)[19](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 }

@@ -20,12 +20,15 @@ namespace WindowsUdk.Storage
         {
             [global::Windows.Foundation.Metadata.Overload("AddItem")]
             void AddItem(Windows.Storage.IStorageItem item);
+            void AddItem(Windows.Storage.IStorageItem item, AutomaticDestinationListItemInfo itemData);
             void RemoveItem(Windows.Storage.IStorageItem item);
             void PinItem(Windows.Storage.IStorageItem item, int pinPosition);
             void UnpinItem(Windows.Storage.IStorageItem item);
             void ClearItems();
             Windows.Storage.IStorageItem GetItemAtIndex(uint index);
             void AddUsagePointsForItem(Windows.Storage.IStorageItem item, double points);
+            AutomaticDestinationListItemInfo GetInfoForItem(Windows.Storage.IStorageItem item);
+            void UpdateInfoForItem(Windows.Storage.IStorageItem item, AutomaticDestinationListItemInfo itemData);
             Windows.Foundation.IAsyncOperation<bool> SaveAsync();
             Windows.Foundation.Collections.ValueSet ExtendedProperties { get; }
             uint ItemCount { get; }

@@ -16,7 +16,9 @@ namespace WindowsUdk.Storage
         [Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Storage.DestinationListContract), 131072)]
         public interface IAutomaticDestinationListStorage2
         {
+            AutomaticDestinationListItemInfo GetInfoAtIndex(uint index);
             void RemoveItemAtIndex(uint index);
+            void UpdateInfoAtIndex(uint index, AutomaticDestinationListItemInfo itemData);
         }
     }
 }
