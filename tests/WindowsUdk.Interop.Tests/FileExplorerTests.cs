@@ -64,6 +64,32 @@ public class FileExplorerTests
     }
 
     [Fact]
+    public void FileExplorer_global_settings_and_navigation_content()
+    {
+        // the current global settings from the statics: properties through both interfaces, Changed raised by the host
+        var settings = FileExplorerGlobalSettings.Current;
+        Assert.False(settings.ShowCheckboxes);
+        Assert.Equal(default(FileExplorerViewSpacing), settings.ViewSpacing);
+        Assert.False(settings.ShowRecentFiles);
+        int changed = 0;
+        TypedEventHandler<FileExplorerGlobalSettings, object> onChanged = (sender, args) => changed += sender == settings ? 1 : 100;
+        settings.Changed += onChanged;
+        StandInHost.Raise(settings, "Changed", settings, null);
+        settings.Changed -= onChanged;
+        StandInHost.Raise(settings, "Changed", settings, null);
+        Assert.Equal(1, changed);
+
+        // a navigation content extension made by the host, and the statics' GetView with three controllers
+        Assert.NotNull(StandInHost.Create<FileExplorerNavigationContentExtension>());
+        var navigation = StandInHost.Create<FileExplorerNavigationController>();
+        var commandBar = StandInHost.Create<FileExplorerCommandBarController>();
+        var search = StandInHost.Create<FileExplorerSearchController>();
+        FileExplorerNavigationContentExtension.GetView(navigation, commandBar, search);
+        var call = StandInHost.CallsTo("WindowsUdk.UI.Shell.FileExplorerNavigationContentExtension").Last(c => c.Member == "GetView");
+        Assert.Equal(new object[] { navigation, commandBar, search }, call.Args);
+    }
+
+    [Fact]
     public void FileExplorer_errors_and_null_values_cross_the_ABI()
     {
         const string commandBar = "WindowsUdk.UI.Shell.FileExplorerCommandBarExtension";
@@ -77,5 +103,11 @@ public class FileExplorerTests
         Assert.Null(folderView.IndexOf(new object()));
         FileExplorerContextMenuExtension.GetMenuItems(FileExplorerContextMenuSource.Other, null);
         Assert.Equal("", StandInHost.Calls.Last(c => c.Member == "GetMenuItems").Args[1]);
+
+        // a failing statics getter of the global settings, null controllers into GetView
+        using (StandInHost.Fail("WindowsUdk.UI.Shell.FileExplorerGlobalSettings", "get_Current", unchecked((int)0x80070005)))
+            Assert.Throws<UnauthorizedAccessException>(() => FileExplorerGlobalSettings.Current);
+        FileExplorerNavigationContentExtension.GetView(null, null, null);
+        Assert.Equal(new object[] { null, null, null }, StandInHost.Calls.Last(c => c.Member == "GetView").Args);
     }
 }

@@ -158,6 +158,20 @@ public class ShellExtensionsTests
     }
 
     [Fact]
+    public void Tooltip_gleam_action_and_web_search_providers()
+    {
+        // a tooltip hover action made by the host: the kind from its IGleamHoverAction interface
+        var tooltip = StandInHost.Create<ShowTooltipGleamHoverAction>();
+        Assert.Equal(default(SearchGleamHoverActionKind), tooltip.Kind);
+        Assert.Contains(StandInHost.CallsTo("WindowsUdk.UI.Shell.ShowTooltipGleamHoverAction"), c => c.Member == "get_Kind");
+
+        // the installed providers, awaited and listed (the host answers empty lists)
+        Assert.Empty(WebSearchProvider.FindAllAsync().GetAwaiter().GetResult());
+        Assert.Empty(WebSearchProvider.FindAll());
+        Assert.Contains(StandInHost.CallsTo("WindowsUdk.UI.Shell.WebSearchProvider"), c => c.Member == "FindAllAsync");
+    }
+
+    [Fact]
     public void Shell_extension_errors_and_null_values_cross_the_ABI()
     {
         const string placeholder = "WindowsUdk.UI.Shell.SearchBoxPlaceholder";
@@ -177,6 +191,8 @@ public class ShellExtensionsTests
         var provider = StandInHost.Create<WebSearchProvider>();
         using (StandInHost.Fail("WindowsUdk.UI.Shell.WebSearchProvider", "get_EndpointUri", unchecked((int)0x80070005)))
             Assert.Throws<UnauthorizedAccessException>(() => provider.EndpointUri);
+        using (StandInHost.Fail("WindowsUdk.UI.Shell.WebSearchProvider", "FindAll", unchecked((int)0x80070005)))
+            Assert.Throws<UnauthorizedAccessException>(() => WebSearchProvider.FindAll());
         using (StandInHost.Fail("WindowsUdk.UI.Shell.InputSwitcherExtension", "GetDefault", unchecked((int)0x80070057))) // E_INVALIDARG
             Assert.Throws<ArgumentException>(() => InputSwitcherExtension.GetDefault(null));
 

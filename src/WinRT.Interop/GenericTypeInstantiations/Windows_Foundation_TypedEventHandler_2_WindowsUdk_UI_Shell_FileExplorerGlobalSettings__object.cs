@@ -4,6 +4,12 @@ namespace WinRT.GenericTypeInstantiations
     {
         public static bool EnsureInitialized() => Initialized;
         private static bool Initialized { get; } = Init();
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.FileExplorerGlobalSettings, nint, object, nint>.
+                InitCcw(&Do_Abi_Invoke);
+            return true;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_Invoke(global::System.IntPtr thisPtr, global::System.IntPtr sender, global::System.IntPtr args)
         {

@@ -14,6 +14,7 @@ namespace ABI.WindowsUdk.UI.Shell
 
     public static partial class IFileExplorerGlobalSettingsMethods
     {
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerGlobalSettings, object>>> _Changed_;
         private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerGlobalSettings, object>>> MakeChangedTable()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _Changed_, new ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerGlobalSettings, object>>>(), null);
@@ -416,5 +417,60 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
 
+    }
+}
+namespace ABI.WindowsUdk.UI.Shell
+{
+    public static class IFileExplorerGlobalSettingsStaticsMethods
+    {
+        public static global::System.IntPtr AbiToProjectionVftablePtr => IFileExplorerGlobalSettingsStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("70B1C2EA-6008-5F10-8024-5357BE5F6F78"); // not from any file of src/: a name-based (UUID v5) stand-in IID
+        public static unsafe global::WindowsUdk.UI.Shell.FileExplorerGlobalSettings get_Current(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.WindowsUdk.UI.Shell.FileExplorerGlobalSettings.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+    }
+
+    [global::System.Runtime.InteropServices.Guid("70B1C2EA-6008-5F10-8024-5357BE5F6F78")] // not from any file of src/: a name-based (UUID v5) stand-in IID
+    internal unsafe interface IFileExplorerGlobalSettingsStatics : global::WindowsUdk.UI.Shell.IFileExplorerGlobalSettingsStatics
+    {
+        public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        unsafe static IFileExplorerGlobalSettingsStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IFileExplorerGlobalSettingsStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Current_0; // not from any file of src/: the stand-in host's slot order
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Current_0(global::System.IntPtr thisPtr, global::System.IntPtr* value)
+        {
+            global::WindowsUdk.UI.Shell.FileExplorerGlobalSettings __value = default;
+            *value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IFileExplorerGlobalSettingsStatics>(thisPtr).Current;
+                *value = global::ABI.WindowsUdk.UI.Shell.FileExplorerGlobalSettings.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
     }
 }

@@ -89,3 +89,28 @@ namespace ABI.WindowsUdk.UI.Shell
 
     }
 }
+namespace ABI.WindowsUdk.UI.Shell
+{
+    public static class IFileExplorerNavigationContentExtensionMethods
+    {
+        public static global::System.IntPtr AbiToProjectionVftablePtr => IFileExplorerNavigationContentExtension.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("30CACB4D-736A-50C4-ABF0-0BF20403C7BE"); // not from any file of src/: a name-based (UUID v5) stand-in IID
+    }
+
+    [global::System.Runtime.InteropServices.Guid("30CACB4D-736A-50C4-ABF0-0BF20403C7BE")] // not from any file of src/: a name-based (UUID v5) stand-in IID
+    internal unsafe interface IFileExplorerNavigationContentExtension : global::WindowsUdk.UI.Shell.IFileExplorerNavigationContentExtension
+    {
+        public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        unsafe static IFileExplorerNavigationContentExtension()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IFileExplorerNavigationContentExtension), sizeof(global::WinRT.IInspectable.Vftbl));
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        }
+    }
+
+    public static class IFileExplorerNavigationContentExtensionFactoryMethods
+    {
+        public static global::System.Guid IID { get; } = new global::System.Guid("B4A149DC-FD5D-5B97-8E67-E9897CE97803"); // not from any file of src/: a name-based (UUID v5) stand-in IID
+    }
+}

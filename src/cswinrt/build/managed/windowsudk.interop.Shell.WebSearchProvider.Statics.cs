@@ -2,6 +2,8 @@ namespace WindowsUdk.UI.Shell
 {
     public sealed partial class WebSearchProvider
     {
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_IWebSearchProviderStatics;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_IWebSearchProviderStatics2;
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IWebSearchProviderStatics
         {
             get

@@ -186,3 +186,21 @@ namespace WindowsUdk.UI.Shell
 #pragma warning disable CS0169, CS0649
 #pragma warning disable CS1573
 #pragma warning disable CS8981
+namespace WindowsUdk.UI.Shell
+{
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.FileExplorerContract), 327680u)]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.IFileExplorerGlobalSettingsStatics))]
+    [global::System.Runtime.InteropServices.Guid("70B1C2EA-6008-5F10-8024-5357BE5F6F78")] // not from any file of src/: a name-based (UUID v5) stand-in IID
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public interface IFileExplorerGlobalSettingsStatics
+    {
+        global::WindowsUdk.UI.Shell.FileExplorerGlobalSettings Current { get; }
+    }
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.Shell.FileExplorerContract), 327680u)]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Shell.IFileExplorerNavigationContentExtension))]
+    [global::System.Runtime.InteropServices.Guid("30CACB4D-736A-50C4-ABF0-0BF20403C7BE")] // not from any file of src/: a name-based (UUID v5) stand-in IID
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    public interface IFileExplorerNavigationContentExtension
+    {
+    }
+}
