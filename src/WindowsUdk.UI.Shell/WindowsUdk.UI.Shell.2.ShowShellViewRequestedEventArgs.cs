@@ -10,6 +10,7 @@ namespace WindowsUdk.UI.Shell
         // Methods
         global::Windows.Foundation.Deferral GetDeferral();
         // Properties
+        global::WindowsUdk.UI.Shell.ShowShellViewOptions Options { get; }
         bool Result { get; set; }
         global::WindowsUdk.UI.Shell.ShellView View { get; }
     }

@@ -12,6 +12,37 @@ namespace ABI.WindowsUdk.UI.Shell
     {
         private static volatile ConditionalWeakTable<global::WindowsUdk.UI.Shell.IShellViewCoordinator3, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.ShellViewCoordinator, global::WindowsUdk.UI.Shell.ShellViewGestureReportedArgs>>> _InputGestureStarted_tokenTables;
         public static new readonly unsafe nint AbiToProjectionVftablePtr;
+        unsafe static IShellViewCoordinator3()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IShellViewCoordinator3), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 9);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, ulong*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_EdgeGestureOffset_0;
+            ((delegate* unmanaged[Stdcall]<nint, ulong, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_ReportEdgeGestureOffset_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_add_InputGestureStarted_2;
+            ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_remove_InputGestureStarted_3;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_RaiseInputGestureStarted_4;
+            ((delegate* unmanaged[Stdcall]<nint, ulong, global::WindowsUdk.UI.Shell.ViewVisibility*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_GetVisibilityForMonitor_5;
+            ((delegate* unmanaged[Stdcall]<nint, ulong, nint*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_GetVisibilitySourceForMonitor_6;
+            ((delegate* unmanaged[Stdcall]<nint, ulong, global::WindowsUdk.UI.Shell.ViewVisibility, nint, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_ReportVisibilityForMonitor_7;
+            ((delegate* unmanaged[Stdcall]<nint, ulong, global::WindowsUdk.UI.Shell.ViewVisibility, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_ReportVisibilityForMonitor_8;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_InputGestureStarted_2(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IShellViewCoordinator3>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.ShellViewCoordinator, global::WindowsUdk.UI.Shell.ShellViewGestureReportedArgs>.FromAbi(handler);
+                *token = _InputGestureStarted_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.InputGestureStarted += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __ex)
+            {
+                return __ex.HResult;
+            }
+        }
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_ReportEdgeGestureOffset_1(nint thisPtr, ulong edgeGestureOffset)
         {

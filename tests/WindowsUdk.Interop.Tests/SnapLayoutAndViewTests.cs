@@ -124,6 +124,29 @@ public class SnapLayoutAndViewTests
     }
 
     [Fact]
+    public void ShellViewCoordinator_is_created_and_answers_the_hosts_ShowRequested()
+    {
+        // A factory with an enum argument; the host raises ShowRequested, the handler reads the args' view and
+        // options and answers through Result.
+        var coordinator = new ShellViewCoordinator(ShellView.Search);
+        Assert.Equal(ShellView.Search, StandInHost.CallsTo("WindowsUdk.UI.Shell.ShellViewCoordinator").Last(c => c.Member == "CreateInstance").Args[0]);
+        var args = StandInHost.Create<ShowShellViewRequestedEventArgs>();
+        args.Options.Context = "edge-swipe";
+        var seen = new List<(ShellViewCoordinator, ShellView, string)>();
+        TypedEventHandler<ShellViewCoordinator, ShowShellViewRequestedEventArgs> handler = (s, e) =>
+        {
+            seen.Add((s, e.View, e.Options.Context));
+            e.Result = true;
+        };
+        coordinator.ShowRequested += handler;
+        Assert.Equal(1, StandInHost.Raise(coordinator, "ShowRequested", coordinator, args));
+        coordinator.ShowRequested -= handler;
+        Assert.Equal(0, StandInHost.Raise(coordinator, "ShowRequested", coordinator, args));
+        Assert.Equal(new[] { (coordinator, ShellView.ActionCenter, "edge-swipe") }, seen);
+        Assert.True(args.Result);
+    }
+
+    [Fact]
     public void Host_errors_and_null_arrays_cross_the_snap_and_view_marshalers()
     {
         var manager = SnapLayoutManager.CreateForWorkAreaRect(new Rect(0, 0, 800, 600));
