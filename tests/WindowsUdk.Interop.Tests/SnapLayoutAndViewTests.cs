@@ -147,6 +147,42 @@ public class SnapLayoutAndViewTests
     }
 
     [Fact]
+    public void SnapWindow_CreateForAppId_and_hit_test_positions_reach_the_host()
+    {
+        // A method with a value, a struct and a struct array; two static overloads with strings and a struct.
+        var manager = SnapLayoutManager.CreateForWorkAreaRect(new Rect(0, 0, 1920, 1040));
+        manager.SnapWindow(42, new Rect(0, 0, 960, 1040), new[] { new Rect(960, 0, 960, 520), new Rect(960, 520, 960, 520) });
+        var snapped = StandInHost.CallsTo("WindowsUdk.UI.Shell.SnapLayoutManager").Last(c => c.Member == "SnapWindow");
+        Assert.Equal(42ul, snapped.Args[0]);
+        Assert.Equal(new Rect(0, 0, 960, 1040), snapped.Args[1]);
+        Assert.Equal(new[] { new Rect(960, 0, 960, 520), new Rect(960, 520, 960, 520) }, (Rect[])snapped.Args[2]);
+
+        Assert.NotNull(SnapLaunchTarget.CreateForAppId("Contoso.Mail", new Rect(0, 0, 960, 1040)));
+        Assert.NotNull(SnapLaunchTarget.CreateForAppId("Contoso.Mail", "--compose", new Rect(960, 0, 960, 1040)));
+        var created = StandInHost.CallsTo("WindowsUdk.UI.Shell.SnapLaunchTarget").Where(c => c.Member == "CreateForAppId").TakeLast(2).ToArray();
+        Assert.Equal(new object[] { "Contoso.Mail", new Rect(0, 0, 960, 1040) }, created[0].Args);
+        Assert.Equal(new object[] { "Contoso.Mail", "--compose", new Rect(960, 0, 960, 1040) }, created[1].Args);
+
+        // Hit-test arrays of structs (IWindowDragHitTestResult) and of classes (IWindowDragHitTestResult2) put and read back.
+        var hit = StandInHost.Create<WindowDragHitTestResult>();
+        var suggestion = SuggestedWindowPosition.GetForWindowAndPosition(new WindowId(8), new Rect(5, 6, 7, 8));
+        hit.SnapAssistPositions = new[] { new Rect(1, 2, 3, 4) };
+        hit.SuggestedWindowPositions = new[] { suggestion };
+        Assert.Equal(new[] { new Rect(1, 2, 3, 4) }, hit.SnapAssistPositions);
+        Assert.Equal(suggestion, Assert.Single(hit.SuggestedWindowPositions));
+    }
+
+    [Fact]
+    public void ShowShellViewOptions_AnimationProperties_put_and_read_back()
+    {
+        var options = new ShowShellViewOptions();
+        var animation = new ShellViewAnimationProperties(25, default);
+        options.AnimationProperties = animation;
+        Assert.Equal(animation, options.AnimationProperties);
+        Assert.Equal(animation, StandInHost.CallsTo("WindowsUdk.UI.Shell.ShowShellViewOptions").Last(c => c.Member == "set_AnimationProperties").Args[0]);
+    }
+
+    [Fact]
     public void Host_errors_and_null_arrays_cross_the_snap_and_view_marshalers()
     {
         var manager = SnapLayoutManager.CreateForWorkAreaRect(new Rect(0, 0, 800, 600));
@@ -158,9 +194,16 @@ public class SnapLayoutAndViewTests
         using (StandInHost.Fail("WindowsUdk.UI.Shell.ShowShellViewOptions", "set_Context", unchecked((int)0x80070005))) // E_ACCESSDENIED
             Assert.Throws<UnauthorizedAccessException>(() => show.Context = "start");
 
-        // Null arrays go across as null, not as a fault or an empty array.
+        using (StandInHost.Fail("WindowsUdk.UI.Shell.SnapLaunchTarget", "CreateForAppId", unchecked((int)0x80070057))) // E_INVALIDARG
+            Assert.Throws<ArgumentException>(() => SnapLaunchTarget.CreateForAppId("Contoso.Mail", default));
+
+        // Null arrays go across as null, not as a fault or an empty array; so does a null class.
         manager.SnapWindows(null, null);
         var snapped = StandInHost.CallsTo("WindowsUdk.UI.Shell.SnapLayoutManager").Last(c => c.Member == "SnapWindows");
         Assert.Equal(new object[] { null, null }, snapped.Args);
+        manager.SnapWindow(1, default, null);
+        Assert.Null(StandInHost.CallsTo("WindowsUdk.UI.Shell.SnapLayoutManager").Last(c => c.Member == "SnapWindow").Args[2]);
+        show.AnimationProperties = null;
+        Assert.Null(show.AnimationProperties);
     }
 }

@@ -59,6 +59,38 @@ namespace ABI.WindowsUdk.UI.Shell
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect, int>**)ThisPtr)[13](ThisPtr, value));
             global::System.GC.KeepAlive(_obj);
         }
+        public static unsafe global::Windows.Foundation.Rect[] get_SnapAssistPositions(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[14](ThisPtr, &__retval_length, &__retval_data)); // not from any file of src/: the stand-in host's slot order
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalBlittable<global::Windows.Foundation.Rect>.FromAbiArray((__retval_length, __retval_data));
+            }
+            finally
+            {
+                global::WinRT.MarshalBlittable<global::Windows.Foundation.Rect>.DisposeAbiArray((__retval_length, __retval_data));
+            }
+        }
+        public static unsafe void set_SnapAssistPositions(global::WinRT.IObjectReference _obj, global::Windows.Foundation.Rect[] value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalBlittable<global::Windows.Foundation.Rect>.MarshalerArray __value = default;
+            try
+            {
+                __value = global::WinRT.MarshalBlittable<global::Windows.Foundation.Rect>.CreateMarshalerArray(value);
+                (int __value_length, global::System.IntPtr __value_data) = global::WinRT.MarshalBlittable<global::Windows.Foundation.Rect>.GetAbiArray(__value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[15](ThisPtr, __value_length, __value_data)); // not from any file of src/: the stand-in host's slot order
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalBlittable<global::Windows.Foundation.Rect>.DisposeMarshalerArray(__value);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("CCA769D8-CC05-54A6-B5F5-8B2CF99A3538")]
@@ -67,7 +99,7 @@ namespace ABI.WindowsUdk.UI.Shell
         public static readonly nint AbiToProjectionVftablePtr;
         unsafe static IWindowDragHitTestResult()
         {
-            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IWindowDragHitTestResult), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 8);
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IWindowDragHitTestResult), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 10);
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_NotificationBoundary_0;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_NotificationBoundary_1;
@@ -77,6 +109,8 @@ namespace ABI.WindowsUdk.UI.Shell
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.WindowDragCompletionAction, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_WindowAction_5;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_WindowPosition_6;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_WindowPosition_7;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_get_SnapAssistPositions_8; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_put_SnapAssistPositions_9; // not from any file of src/: the stand-in host's slot order
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
@@ -202,6 +236,38 @@ namespace ABI.WindowsUdk.UI.Shell
             try
             {
                 global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IWindowDragHitTestResult>(thisPtr).WindowPosition = value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_SnapAssistPositions_8(global::System.IntPtr thisPtr, int* __valueSize, global::System.IntPtr* value)
+        {
+            *__valueSize = default;
+            *value = default;
+            try
+            {
+                (*__valueSize, *value) = global::WinRT.MarshalBlittable<global::Windows.Foundation.Rect>.FromManagedArray(global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IWindowDragHitTestResult>(thisPtr).SnapAssistPositions);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_put_SnapAssistPositions_9(global::System.IntPtr thisPtr, int __valueSize, global::System.IntPtr value)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IWindowDragHitTestResult>(thisPtr).SnapAssistPositions = global::WinRT.MarshalBlittable<global::Windows.Foundation.Rect>.FromAbiArray((__valueSize, value));
             }
             catch (global::System.Exception __exception__)
             {
