@@ -116,6 +116,122 @@ namespace ABI.WindowsUdk.ApplicationModel.Store.Preview.InstallControl
         }
     }
 
+    [global::System.Runtime.InteropServices.Guid("68EBCC79-AE33-5C85-831B-AE6E3E5F3278")]
+    internal interface IAppInstallManager3 : global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager3
+    {
+        public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        unsafe static IAppInstallManager3()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager3), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_SearchForUpdatesAsync_0; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.InstallAppFlags, global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.InstallAppFlags, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_ResumeUpdates_1; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_AvailableOperationsCount_2; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_IsResumeUpdatesAllowed_3; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_IsSearchForUpdatesAllowed_4; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_get_MaxConcurrentOperations_5; // not from any file of src/: the stand-in host's slot order
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_SearchForUpdatesAsync_0(global::System.IntPtr thisPtr, byte userInteractive, global::System.IntPtr correlationVector, global::System.IntPtr options, global::System.IntPtr* operation)
+        {
+            global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallItem>> __operation = default;
+            *operation = default;
+            try
+            {
+                __operation = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager3>(thisPtr).SearchForUpdatesAsync(userInteractive != 0, global::WinRT.MarshalString.FromAbi(correlationVector), global::ABI.Windows.ApplicationModel.Store.Preview.InstallControl.AppUpdateOptions.FromAbi(options));
+                *operation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallItem>>>.FromManaged(__operation);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_ResumeUpdates_1(global::System.IntPtr thisPtr, global::System.IntPtr productId, global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.InstallAppFlags setFlags, global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.InstallAppFlags resetFlags, global::System.IntPtr correlationVector)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager3>(thisPtr).ResumeUpdates(global::WinRT.MarshalString.FromAbi(productId), setFlags, resetFlags, global::WinRT.MarshalString.FromAbi(correlationVector));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_AvailableOperationsCount_2(global::System.IntPtr thisPtr, uint* value)
+        {
+            uint __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager3>(thisPtr).AvailableOperationsCount;
+                *value = __value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_IsResumeUpdatesAllowed_3(global::System.IntPtr thisPtr, byte* value)
+        {
+            bool __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager3>(thisPtr).IsResumeUpdatesAllowed;
+                *value = (byte)(__value ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_IsSearchForUpdatesAllowed_4(global::System.IntPtr thisPtr, byte* value)
+        {
+            bool __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager3>(thisPtr).IsSearchForUpdatesAllowed;
+                *value = (byte)(__value ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_MaxConcurrentOperations_5(global::System.IntPtr thisPtr, uint* value)
+        {
+            uint __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager3>(thisPtr).MaxConcurrentOperations;
+                *value = __value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+
     public static partial class IAppInstallManagerMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => IAppInstallManager.AbiToProjectionVftablePtr;
@@ -189,5 +305,78 @@ namespace ABI.WindowsUdk.ApplicationModel.Store.Preview.InstallControl
     public static class IAppInstallManager3Methods
     {
         public static IntPtr AbiToProjectionVftablePtr => IAppInstallManager3.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("68EBCC79-AE33-5C85-831B-AE6E3E5F3278");
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallItem>> SearchForUpdatesAsync(global::WinRT.IObjectReference _obj, bool userInteractive, string correlationVector, global::Windows.ApplicationModel.Store.Preview.InstallControl.AppUpdateOptions options)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __correlationVector = default;
+            global::System.IntPtr __options = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __correlationVector = global::WinRT.MarshalString.FromManaged(correlationVector);
+                __options = global::ABI.Windows.ApplicationModel.Store.Preview.InstallControl.AppUpdateOptions.FromManaged(options);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, (byte)(userInteractive ? 1 : 0), __correlationVector, __options, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallItem>>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__correlationVector);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__options);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe void ResumeUpdates(global::WinRT.IObjectReference _obj, string productId, global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.InstallAppFlags setFlags, global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.InstallAppFlags resetFlags, string correlationVector)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __productId = default;
+            global::System.IntPtr __correlationVector = default;
+            try
+            {
+                __productId = global::WinRT.MarshalString.FromManaged(productId);
+                __correlationVector = global::WinRT.MarshalString.FromManaged(correlationVector);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.InstallAppFlags, global::WindowsUdk.ApplicationModel.Store.Preview.InstallControl.InstallAppFlags, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __productId, setFlags, resetFlags, __correlationVector));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__productId);
+                global::WinRT.MarshalString.DisposeAbi(__correlationVector);
+            }
+        }
+        public static unsafe uint get_AvailableOperationsCount(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            uint __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+        public static unsafe bool get_IsResumeUpdatesAllowed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[9](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+        public static unsafe bool get_IsSearchForUpdatesAllowed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[10](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+        public static unsafe uint get_MaxConcurrentOperations(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            uint __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>**)ThisPtr)[11](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 }

@@ -18,6 +18,9 @@ public class ApplicationModelTests
     private const string Watcher = "WindowsUdk.ApplicationModel.DataTransfer.ShareTargetWatcher";
     private const string InvokeResult = "WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult";
     private const string ActivityManager = "WindowsUdk.ApplicationModel.UserActivities.UserActivityManager";
+    private const string SearchBoxArgs = "WindowsUdk.ApplicationModel.SearchBox.SearchBoxActivatedEventArgs";
+    private const string History = "WindowsUdk.ApplicationModel.DataTransfer.ClipboardHistory";
+    private const string InstallManager = "WindowsUdk.ApplicationModel.Store.Preview.InstallControl.AppInstallManager";
 
     [Fact]
     public void Application_model_job()
@@ -98,5 +101,45 @@ public class ApplicationModelTests
         using (StandInHost.Fail(ActivityManager, "add_ActivitySaveComplete", unchecked((int)0x80004005))) // E_FAIL
             Assert.Equal(unchecked((int)0x80004005), Assert.ThrowsAny<Exception>(() => manager.ActivitySaveComplete += (s, e) => { }).HResult);
         Assert.Equal(0, StandInHost.Raise(manager, "ActivitySaveComplete", manager, null));
+    }
+
+    [Fact]
+    public void Search_box_activation_args_are_read()
+    {
+        var args = SearchBoxActivatedEventArgs.FromActivatedEventArgs(null);
+        Assert.Null(StandInHost.CallsTo(SearchBoxArgs).Last(c => c.Member == "FromActivatedEventArgs").Args[0]);
+        Assert.IsType<SearchTarget>(args.Target);
+        Assert.False(SearchBoxActivatedEventArgs.IsSupported());
+    }
+
+    [Fact]
+    public void Clipboard_history_items_are_listed_and_one_is_pasted_and_promoted()
+    {
+        var history = ClipboardHistory.Current;
+        Assert.Empty(history.GetItemsAsync().AsTask().Result);
+        var id = new Guid("0C4B4C9E-2D1A-4E57-9F3B-6A1D2E3F4A5B");
+        history.SelectItemAsync(id, ClipboardPasteFormat.PlainText).AsTask().Wait();
+        var args = StandInHost.CallsTo(History).Last(c => c.Member == "SelectItemAsync").Args;
+        Assert.Equal(id, args[0]);
+        Assert.Equal(ClipboardPasteFormat.PlainText, args[1]);
+        var promotion = ClipboardHistoryPromotionManager.GetForUser(null);
+        promotion.HasItemBeenPastedFromUI = true;
+        Assert.True(promotion.HasItemBeenPastedFromUI);
+    }
+
+    [Fact]
+    public void App_install_manager_is_created_and_resumes_updates_and_a_failing_property_throws()
+    {
+        var manager = new WindowsUdk.ApplicationModel.Store.Preview.InstallControl.AppInstallManager(null, "client");
+        var create = StandInHost.CallsTo(InstallManager).Last(c => c.Member == "CreateInstance").Args;
+        Assert.Null(create[0]);
+        Assert.Equal("client", create[1]);
+        var flags = WindowsUdk.ApplicationModel.Store.Preview.InstallControl.InstallAppFlags.IAF_INTERACTIVE
+            | WindowsUdk.ApplicationModel.Store.Preview.InstallControl.InstallAppFlags.IAF_UPDATE_NOW;
+        manager.ResumeUpdates("9WZDNCRFJ3PZ", flags, default, "cv");
+        var args = StandInHost.CallsTo(InstallManager).Last(c => c.Member == "ResumeUpdates").Args;
+        Assert.Equal(new object[] { "9WZDNCRFJ3PZ", flags, default(WindowsUdk.ApplicationModel.Store.Preview.InstallControl.InstallAppFlags), "cv" }, args);
+        using (StandInHost.Fail(InstallManager, "get_IsSearchForUpdatesAllowed", unchecked((int)0x80070005))) // E_ACCESSDENIED
+            Assert.Throws<UnauthorizedAccessException>(() => manager.IsSearchForUpdatesAllowed);
     }
 }

@@ -26,5 +26,10 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static readonly bool Initialized = Init();
+
+        private static unsafe bool Init()
+        {
+            return global::ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.ApplicationModel.DataTransfer.ClipboardHistoryItem>, nint>.InitCcw(&Do_Abi_Invoke);
+        }
     }
 }

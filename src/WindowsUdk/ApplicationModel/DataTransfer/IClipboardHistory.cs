@@ -10,6 +10,7 @@ namespace WindowsUdk.ApplicationModel.DataTransfer
     [global::System.Runtime.InteropServices.Guid("56131803-1B2B-5FB4-9BDD-D1240DE04078")]
     public interface IClipboardHistory
     {
+        global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<ClipboardHistoryItem>> GetItemsAsync();
         global::Windows.Foundation.IAsyncAction SelectItemAsync(global::System.Guid itemId, ClipboardPasteFormat pasteFormat);
         global::Windows.Foundation.IAsyncAction DeleteItemAsync(global::System.Guid itemId, bool clearClipboardIfNeeded, bool clearCloudIfNeeded);
         global::Windows.Foundation.IAsyncAction PinItemAsync(global::System.Guid itemId);

@@ -11,6 +11,7 @@ namespace WindowsUdk.ApplicationModel.DataTransfer
     public interface IClipboardHistoryStatics
     {
         bool IsSupported();
+        ClipboardHistory Current { get; }
     }
 #pragma warning restore CA1416 // Validate platform compatibility
 }

@@ -20,6 +20,49 @@ namespace WindowsUdk.ApplicationModel.Store.Preview.InstallControl
         private global::WinRT.IObjectReference _inner;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>? _queryInterfaceCache;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>? _additionalTypeData;
+        private static class _IAppInstallManagerFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallManager installManager)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::System.IntPtr __installManager = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __installManager = global::ABI.Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallManager.FromManaged(installManager);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __installManager, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__installManager);
+                }
+            }
+        }
+        private static class _IAppInstallManagerFactory2Methods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallManager installManager, string clientId)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::System.IntPtr __installManager = default;
+                global::System.IntPtr __clientId = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __installManager = global::ABI.Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallManager.FromManaged(installManager);
+                    __clientId = global::WinRT.MarshalString.FromManaged(clientId);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __installManager, __clientId, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__installManager);
+                    global::WinRT.MarshalString.DisposeAbi(__clientId);
+                }
+            }
+        }
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager => _inner;
         private global::WinRT.IObjectReference? ___objRef_global__WindowsUdk_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager2;

@@ -6,5 +6,6 @@ namespace WindowsUdk.ApplicationModel.SearchBox;
 [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::WindowsUdk.ApplicationModel.SearchBox.SearchBoxContract), 65536)]
 public interface ISearchBoxActivatedEventArgsStatics
 {
+    global::WindowsUdk.ApplicationModel.SearchBox.SearchBoxActivatedEventArgs FromActivatedEventArgs(global::Windows.ApplicationModel.Activation.IActivatedEventArgs activatedEventArgs);
     bool IsSupported();
 }
