@@ -90,4 +90,19 @@ public class SystemTests
         Assert.Null(result.ExtendedError);
         Assert.False(result.Succeeded);
     }
+
+    [Fact]
+    public void Entry_point_catalog_revision_entry_points_index_and_change_event()
+    {
+        SystemSettingEntryPointCatalog catalog = SystemSettingEntryPointCatalog.CreateAsync().GetResults();
+        Assert.Equal(Guid.Empty, catalog.Revision);
+        Assert.Empty(catalog.GetEntryPoints());
+        Assert.NotNull(catalog.CreateIndex(3, 1, "index.db"));
+        Assert.Equal(new object[] { 3u, 1u, "index.db" },
+            StandInHost.CallsTo("WindowsUdk.System.Profile.SystemSettingEntryPointCatalog").Last(c => c.Member == "CreateIndex").Args);
+        SystemSettingEntryPointCatalog sender = null;
+        catalog.EntryPointsChanged += (s, e) => sender = s;
+        Assert.Equal(1, StandInHost.Raise(catalog, "EntryPointsChanged", catalog, null));
+        Assert.Equal(catalog, sender);
+    }
 }

@@ -26,5 +26,12 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static readonly bool Initialized = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.Profile.SystemSettingEntryPoint>, nint>.
+                InitCcw(&Do_Abi_Invoke);
+            return true;
+        }
     }
 }

@@ -15,6 +15,11 @@ namespace WindowsUdk.System.Profile
     public sealed partial class SystemSettingEntryPointCatalog : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)(this)).NativeObject.ThisPtr : _inner.ThisPtr;
+        private readonly global::WinRT.IObjectReference _inner;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_Profile_ISystemSettingEntryPointCatalogStatics;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_Profile_ISystemSettingEntryPointCatalogStatics2;
 
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_System_Profile_ISystemSettingEntryPointCatalog => _inner;
 

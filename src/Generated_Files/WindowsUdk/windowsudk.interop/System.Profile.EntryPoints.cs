@@ -54,6 +54,8 @@ namespace ABI.WindowsUdk.System.Profile
             return 0;
         }
 
+        private static ConditionalWeakTable<global::WindowsUdk.System.Profile.ISystemSettingEntryPointCatalog, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.Profile.SystemSettingEntryPointCatalog, object>>> _EntryPointsChanged_tokenTables;
+
         private static ConditionalWeakTable<global::WindowsUdk.System.Profile.ISystemSettingEntryPointCatalog, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.Profile.SystemSettingEntryPointCatalog, object>>> MakeEntryPointsChangedTable()
         {
             _ = Interlocked.CompareExchange(ref _EntryPointsChanged_tokenTables, new ConditionalWeakTable<global::WindowsUdk.System.Profile.ISystemSettingEntryPointCatalog, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.Profile.SystemSettingEntryPointCatalog, object>>>(), null);
@@ -79,6 +81,55 @@ namespace ABI.WindowsUdk.System.Profile
                 return __exception__.HResult;
             }
             return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_EntryPointsChanged_1(IntPtr thisPtr, IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = ComWrappersSupport.FindObject<global::WindowsUdk.System.Profile.ISystemSettingEntryPointCatalog>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.Profile.SystemSettingEntryPointCatalog, object>.FromAbi(handler);
+                *token = _EntryPointsChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.EntryPointsChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
+
+        // not from any file of src/: the stand-in host's slot order (Revision after the slots 6-9 that the files give)
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Revision_4(IntPtr thisPtr, global::System.Guid* value)
+        {
+            global::System.Guid __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::WindowsUdk.System.Profile.ISystemSettingEntryPointCatalog>(thisPtr).Revision;
+                *value = __value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        unsafe static ISystemSettingEntryPointCatalog()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.Profile.ISystemSettingEntryPointCatalog), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 5);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetEntryPoints_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_add_EntryPointsChanged_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_remove_EntryPointsChanged_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint, uint, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_CreateIndex_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.Guid*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_Revision_4; // not from any file of src/: the stand-in host's slot order
         }
     }
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0002:Simplify Member Access", Justification = "Accessing static member through fully qualified ABI type is unnecessary verbosity and unwanted.")]
@@ -173,6 +224,14 @@ namespace ABI.WindowsUdk.System.Profile
             }
             return 0;
         }
+
+        unsafe static ISystemSettingEntryPointCatalogStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.Profile.ISystemSettingEntryPointCatalogStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetEntryPointsAsync_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetRevisionAsync_1;
+        }
     }
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0002:Simplify Member Access", Justification = "Accessing static member through fully qualified ABI type is unnecessary verbosity and unwanted.")]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0011:Add braces", Justification = "Usually used as one-liners that we don't want to add braces to.")]
@@ -230,12 +289,56 @@ namespace ABI.WindowsUdk.System.Profile
             }
             return 0;
         }
+
+        unsafe static ISystemSettingEntryPointCatalogStatics2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.Profile.ISystemSettingEntryPointCatalogStatics2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateAsync_0;
+        }
     }
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0002:Simplify Member Access", Justification = "Accessing static member through fully qualified ABI type is unnecessary verbosity and unwanted.")]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0011:Add braces", Justification = "Usually used as one-liners that we don't want to add braces to.")]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Functions have projected names.")]
     public static partial class ISystemSettingEntryPointIndexMethods
     {
+        private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.Profile.SystemSettingEntryPointIndex, object>>> _SynonymsAndRanksIndexStateChanged_;
+
+        public static unsafe global::Windows.Foundation.IAsyncAction SetSynonymsAndRanksAsync(global::WinRT.IObjectReference _obj, global::WindowsUdk.System.Profile.SystemSettingEntryPointSynonym[] synonym, global::WindowsUdk.System.Profile.SystemSettingEntryPointRank[] ranks)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            MarshalNonBlittable<global::WindowsUdk.System.Profile.SystemSettingEntryPointSynonym>.MarshalerArray __synonym = default;
+            int __synonym_length = default;
+            global::System.IntPtr __synonym_data = default;
+            MarshalNonBlittable<global::WindowsUdk.System.Profile.SystemSettingEntryPointRank>.MarshalerArray __ranks = default;
+            int __ranks_length = default;
+            global::System.IntPtr __ranks_data = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __synonym = MarshalNonBlittable<global::WindowsUdk.System.Profile.SystemSettingEntryPointSynonym>.CreateMarshalerArray(synonym);
+                (__synonym_length, __synonym_data) = MarshalNonBlittable<global::WindowsUdk.System.Profile.SystemSettingEntryPointSynonym>.GetAbiArray(__synonym);
+                __ranks = MarshalNonBlittable<global::WindowsUdk.System.Profile.SystemSettingEntryPointRank>.CreateMarshalerArray(ranks);
+                (__ranks_length, __ranks_data) = MarshalNonBlittable<global::WindowsUdk.System.Profile.SystemSettingEntryPointRank>.GetAbiArray(__ranks);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, __synonym_length, __synonym_data, __ranks_length, __ranks_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
+            }
+            finally
+            {
+                MarshalNonBlittable<global::WindowsUdk.System.Profile.SystemSettingEntryPointSynonym>.DisposeMarshalerArray(__synonym);
+                MarshalNonBlittable<global::WindowsUdk.System.Profile.SystemSettingEntryPointRank>.DisposeMarshalerArray(__ranks);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::WindowsUdk.System.Profile.SynonymsAndRanksIndexState get_SynonymsAndRanksIndexState(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.System.Profile.SynonymsAndRanksIndexState __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.System.Profile.SynonymsAndRanksIndexState*, int>**)ThisPtr)[9](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
         private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.Profile.SystemSettingEntryPointIndex, object>>> MakeSynonymsAndRanksIndexStateChangedTable()
         {
             _ = Interlocked.CompareExchange(ref _SynonymsAndRanksIndexStateChanged_, new ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.Profile.SystemSettingEntryPointIndex, object>>>(), null);
@@ -386,6 +489,39 @@ namespace ABI.WindowsUdk.System.Profile
             return 0;
         }
 
+        private static ConditionalWeakTable<global::WindowsUdk.System.Profile.ISystemSettingEntryPointIndex, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.Profile.SystemSettingEntryPointIndex, object>>> _SynonymsAndRanksIndexStateChanged_tokenTables;
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_SynonymsAndRanksIndexStateChanged_4(IntPtr thisPtr, IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = ComWrappersSupport.FindObject<global::WindowsUdk.System.Profile.ISystemSettingEntryPointIndex>(thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.Profile.SystemSettingEntryPointIndex, object>.FromAbi(handler);
+                *token = _SynonymsAndRanksIndexStateChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.SynonymsAndRanksIndexStateChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
+
+        unsafe static ISystemSettingEntryPointIndex()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.Profile.ISystemSettingEntryPointIndex), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_QueryItemsAsync_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, uint, IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_QueryItemsAsync_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int, IntPtr, int, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_SetSynonymsAndRanksAsync_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.System.Profile.SynonymsAndRanksIndexState*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_SynonymsAndRanksIndexState_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_add_SynonymsAndRanksIndexStateChanged_4;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_remove_SynonymsAndRanksIndexStateChanged_5;
+        }
+
         private static ConditionalWeakTable<global::WindowsUdk.System.Profile.ISystemSettingEntryPointIndex, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.Profile.SystemSettingEntryPointIndex, object>>> MakeSynonymsAndRanksIndexStateChangedTable()
         {
             _ = Interlocked.CompareExchange(ref _SynonymsAndRanksIndexStateChanged_tokenTables, new ConditionalWeakTable<global::WindowsUdk.System.Profile.ISystemSettingEntryPointIndex, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.Profile.SystemSettingEntryPointIndex, object>>>(), null);
@@ -419,6 +555,7 @@ namespace WindowsUdk.System.Profile
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("E55EB296-9A85-5EC5-AD4F-BAE4D841245B")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.Profile.ISystemSettingEntryPointCatalogStatics2))]
     internal interface ISystemSettingEntryPointCatalogStatics2
     {
         global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.System.Profile.SystemSettingEntryPointCatalog> CreateAsync();
@@ -433,8 +570,11 @@ namespace WindowsUdk.System.Profile
     [Windows.Foundation.Metadata.ContractVersion(typeof(SystemSettingsProfileContract), 131072u)]
     public interface ISystemSettingEntryPointIndex
     {
+        global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.Profile.SystemSettingEntryPoint>> QueryItemsAsync(string queryTerm);
+        global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.Profile.SystemSettingEntryPoint>> QueryItemsAsync(string queryTerm, uint maxItems);
         global::Windows.Foundation.IAsyncAction SetSynonymsAndRanksAsync(global::WindowsUdk.System.Profile.SystemSettingEntryPointSynonym[] synonym, global::WindowsUdk.System.Profile.SystemSettingEntryPointRank[] ranks);
         global::WindowsUdk.System.Profile.SynonymsAndRanksIndexState SynonymsAndRanksIndexState { get; }
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.Profile.SystemSettingEntryPointIndex, object> SynonymsAndRanksIndexStateChanged;
     }
 
 }

@@ -72,6 +72,14 @@ namespace ABI.WindowsUdk.System.Profile
                 global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
             }
         }
+        public static unsafe global::WindowsUdk.System.Profile.SystemSettingValueKind get_Kind(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WindowsUdk.System.Profile.SystemSettingValueKind __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.System.Profile.SystemSettingValueKind*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
         public static global::System.Guid IID { get; } = new global::System.Guid("CF8C1069-ECCD-58E8-BE36-4AA3150F2C02");
     }
 }

@@ -5,6 +5,7 @@ namespace ABI.WindowsUdk.System.Profile
 {
     public static partial class ISystemSettingEntryPointCatalogMethods
     {
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.Profile.SystemSettingEntryPointCatalog, object>>> _EntryPointsChanged_;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.Profile.SystemSettingEntryPointCatalog, object>>> MakeEntryPointsChangedTable()
         {
             global::System.Threading.Interlocked.CompareExchange(ref _EntryPointsChanged_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.Profile.SystemSettingEntryPointCatalog, object>>>(), null);
@@ -50,6 +51,14 @@ namespace ABI.WindowsUdk.System.Profile
             {
                 global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
             }
+        }
+        public static unsafe global::System.Guid get_Revision(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.Guid __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Guid*, int>**)ThisPtr)[10](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
         }
         public static global::System.Guid IID { get; } = new global::System.Guid("A2312D97-47BC-55F3-8BD6-6DF131DBD936");
     }

@@ -23,6 +23,7 @@ namespace WindowsUdk.System.Profile
         Windows.Foundation.IAsyncOperation<bool> LaunchAsync();
         Windows.Foundation.IAsyncOperation<bool> LaunchForUserAsync(Windows.System.User user);
         string DisplayName { get; }
+        global::WindowsUdk.UI.IconSource Icon { get; }
         string Id { get; }
         global::System.Collections.Generic.IReadOnlyList<string> Keywords { get; }
     }

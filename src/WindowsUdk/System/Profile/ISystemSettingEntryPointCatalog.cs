@@ -17,6 +17,9 @@ namespace WindowsUdk.System.Profile
     [global::System.Runtime.InteropServices.Guid("A2312D97-47BC-55F3-8BD6-6DF131DBD936")]
     public interface ISystemSettingEntryPointCatalog
     {
+        global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.Profile.SystemSettingEntryPoint> GetEntryPoints();
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.Profile.SystemSettingEntryPointCatalog, object> EntryPointsChanged;
+        global::WindowsUdk.System.Profile.SystemSettingEntryPointIndex CreateIndex(uint defaultRank, uint defaultSynonymPenalty, string indexPath);
         global::System.Guid Revision { get; }
     }
 

@@ -17,6 +17,7 @@ namespace WindowsUdk.System.Profile
     [global::System.Runtime.InteropServices.Guid("37B77D82-F512-58E4-A152-6C495924FC88")]
     public interface ISystemSettingEntryPointCatalogStatics
     {
+        global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.Profile.SystemSettingEntryPoint>> GetEntryPointsAsync();
         Windows.Foundation.IAsyncOperation<global::System.Guid> GetRevisionAsync();
     }
 

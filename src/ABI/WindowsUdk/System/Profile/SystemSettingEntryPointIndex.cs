@@ -19,6 +19,9 @@ namespace WindowsUdk.System.Profile
     public sealed partial class SystemSettingEntryPointIndex : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
         private IntPtr ThisPtr => _inner is null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private readonly global::WinRT.IObjectReference _inner;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private IObjectReference _objRef_global__WindowsUdk_System_Profile_ISystemSettingEntryPointIndex => _inner; 
         public static global::WindowsUdk.System.Profile.SystemSettingEntryPointIndex? FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<global::WindowsUdk.System.Profile.SystemSettingEntryPointIndex>.FromAbi(thisPtr);
         internal SystemSettingEntryPointIndex(IObjectReference objRef) => _inner = objRef.As(ABI.WindowsUdk.System.Profile.ISystemSettingEntryPointIndexMethods.IID);
