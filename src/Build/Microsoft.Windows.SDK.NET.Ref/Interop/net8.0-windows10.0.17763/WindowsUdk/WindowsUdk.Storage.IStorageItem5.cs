@@ -19,5 +19,11 @@ namespace WinRT.GenericTypeInstantiations
             return 0;
         }
         private static bool Initialized { get; } = Init();
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::WindowsUdk.Storage.UploadStatus, global::WindowsUdk.Storage.UploadStatus>.
+                InitCcw(&Do_Abi_Invoke);
+            return true;
+        }
     }
 }
