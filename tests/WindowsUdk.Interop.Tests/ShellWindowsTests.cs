@@ -97,6 +97,32 @@ public class ShellWindowsTests
     }
 
     [Fact]
+    public void WindowTabManager_Tabs_and_host_raised_TabCloseRequested()
+    {
+        // Tabs (slot 6) answers the host's collection, the same one on each read.
+        var manager = WindowTabManager.GetForCurrentView();
+        var tabs = manager.Tabs;
+        Assert.NotNull(tabs);
+        Assert.Equal(tabs, manager.Tabs);
+        Assert.Equal(2, StandInHost.CallsTo("WindowsUdk.UI.Shell.WindowTabManager").Count(c => c.Member == "get_Tabs"));
+
+        // TabCloseRequested (slots 10, 11), raised by the host with args whose tab the handler reads.
+        var args = StandInHost.Create<WindowTabCloseRequestedEventArgs>();
+        args.Tab.Title = "Draft.txt";
+        var closing = new List<string>();
+        TypedEventHandler<WindowTabManager, WindowTabCloseRequestedEventArgs> onClose = (s, e) => closing.Add(e.Tab.Title);
+        manager.TabCloseRequested += onClose;
+        Assert.Equal(1, StandInHost.Raise(manager, "TabCloseRequested", manager, args));
+        manager.TabCloseRequested -= onClose;
+        Assert.Equal(0, StandInHost.Raise(manager, "TabCloseRequested", manager, args));
+        Assert.Equal(new[] { "Draft.txt" }, closing);
+
+        // A failing Tabs read surfaces the host's HRESULT.
+        using (StandInHost.Fail("WindowsUdk.UI.Shell.WindowTabManager", "get_Tabs", unchecked((int)0x80070005))) // E_ACCESSDENIED
+            Assert.Throws<UnauthorizedAccessException>(() => manager.Tabs);
+    }
+
+    [Fact]
     public void WindowGroupSuggestion_arrays_cross_the_ABI()
     {
         // A static with a struct argument answering an array of classes; array properties of two interfaces.
