@@ -196,6 +196,9 @@ public class SnapLayoutAndViewTests
 
         using (StandInHost.Fail("WindowsUdk.UI.Shell.SnapLaunchTarget", "CreateForAppId", unchecked((int)0x80070057))) // E_INVALIDARG
             Assert.Throws<ArgumentException>(() => SnapLaunchTarget.CreateForAppId("Contoso.Mail", default));
+        var request = StandInHost.Create<ShowShellViewRequestedEventArgs>();
+        using (StandInHost.Fail("WindowsUdk.UI.Shell.ShowShellViewRequestedEventArgs", "set_Result", unchecked((int)0x80070005))) // E_ACCESSDENIED
+            Assert.Throws<UnauthorizedAccessException>(() => request.Result = true);
 
         // Null arrays go across as null, not as a fault or an empty array; so does a null class.
         manager.SnapWindows(null, null);
