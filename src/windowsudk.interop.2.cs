@@ -255,6 +255,7 @@ namespace WindowsUdk.UI.Input.Text
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(DictatedSessionContract), 196608)]
     public interface ISpeechCorrectionCandidateWindowClient
     {
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient, global::WindowsUdk.UI.Input.Text.ActionCandidateSelectedEventArgs> ActionCandidateSelected;
         bool IsVisible { get; }
     }
 

@@ -19,6 +19,41 @@ namespace ABI.WindowsUdk.UI.Input.Text
     public static class IDictatedTextInputSession2Methods
     {
         public static nint AbiToProjectionVftablePtr => IDictatedTextInputSession2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("49967FA6-23FC-5EF3-AD8E-72D49EB8260F");
+        public static unsafe global::Windows.Foundation.IAsyncOperation<string> GetImpliedSelectionAsync(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<string>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::Windows.Foundation.IAsyncAction ReplaceImpliedSelectionAsync(global::WinRT.IObjectReference _obj, string text)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __text = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __text = global::WinRT.MarshalString.FromManaged(text);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, __text, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__text);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 
     [Guid("49967FA6-23FC-5EF3-AD8E-72D49EB8260F")]
@@ -76,6 +111,41 @@ namespace ABI.WindowsUdk.UI.Input.Text
     public static class IDictatedTextInputSession3Methods
     {
         public static nint AbiToProjectionVftablePtr => IDictatedTextInputSession3.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("429DDF71-9F6A-5B2C-A30E-945E89F093EC");
+        public static unsafe global::Windows.Foundation.IAsyncAction ShowCorrectionCandidatesForImpliedSelectionAsync(global::WinRT.IObjectReference _obj, global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Input.Text.SpeechActionCandidate> actionCandidates)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __actionCandidates = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __actionCandidates = global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Input.Text.SpeechActionCandidate>>.FromManaged(actionCandidates);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __actionCandidates, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__actionCandidates);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+        public static unsafe global::Windows.Foundation.IAsyncAction HideCorrectionCandidatesAsync(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 
     [Guid("429DDF71-9F6A-5B2C-A30E-945E89F093EC")]

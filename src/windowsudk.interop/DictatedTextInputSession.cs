@@ -21,6 +21,12 @@ namespace WindowsUdk.UI.Input.Text
 [global::WinRT.WindowsRuntimeType("windowsudk")]
 public sealed partial class DictatedTextInputSession : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
 {
+    private readonly global::WinRT.IObjectReference _inner;
+    private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Input_Text_IDictatedTextInputSession2;
+    private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Input_Text_IDictatedTextInputSession3;
+    private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Input_Text_IDictatedTextInputSessionStatics;
+    private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+    private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
     private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Input_Text_IDictatedTextInputSession { get => _inner; }
     private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Input_Text_IDictatedTextInputSession2()
     {

@@ -15,6 +15,7 @@ public class TextInputTests
     private const string Indicator = "WindowsUdk.UI.Input.Text.InputMethodConversionIndicator";
     private const string Injector = "WindowsUdk.UI.Input.Text.TextInputInjector";
     private const string Predictor = "WindowsUdk.Data.Text.NextCharacterPredictionGenerator";
+    private const string Session = "WindowsUdk.UI.Input.Text.DictatedTextInputSession";
 
     [Fact]
     public void Text_input_keyboard_gesture_and_inking_job()
@@ -97,5 +98,39 @@ public class TextInputTests
         dictation.Changed -= handler;
         Assert.Equal(0, StandInHost.Raise(dictation, "Changed", dictation, null));
         Assert.Equal(1, calls);
+    }
+
+    [Fact]
+    public void Dictation_session_events_are_raised_by_the_host_and_its_methods_arguments_seen()
+    {
+        var session = DictatedTextInputSession.GetCurrentAsync().AsTask().Result;
+        DictatedTextInputSession sender = null;
+        DictatedSessionEventArgs raised = null;
+        session.EventRaised += (s, e) => (sender, raised) = (s, e);
+        Assert.Equal(1, StandInHost.Raise(session, "EventRaised", session, StandInHost.Create<DictatedSessionEventArgs>()));
+        Assert.Equal(session, sender);
+        Assert.Equal(default(DictatedSessionEvent), raised.Event);
+        string report = null;
+        session.AlternatesReported += (s, e) => report = e.JsonReport;
+        StandInHost.Raise(session, "AlternatesReported", session, StandInHost.Create<AlternatesReportedEventArgs>());
+        Assert.Equal("", report);
+
+        session.InsertTextAsync("hello world", "[]").AsTask().Wait();
+        Assert.Equal(new object[] { "hello world", "[]" }, StandInHost.CallsTo(Session).Last(c => c.Member == "InsertTextAsync").Args);
+        session.SetPlaceholderTextStyleAsync(UnderlineStyle.Squiggled, UnderlineColor.Blue, TextColor.Gray).AsTask().Wait();
+        Assert.Equal(new object[] { UnderlineStyle.Squiggled, UnderlineColor.Blue, TextColor.Gray }, StandInHost.CallsTo(Session).Last(c => c.Member == "SetPlaceholderTextStyleAsync").Args);
+        session.ReplaceImpliedSelectionAsync("hi").AsTask().Wait();
+        Assert.Equal("hi", StandInHost.CallsTo(Session).Last(c => c.Member == "ReplaceImpliedSelectionAsync").Args[0]);
+    }
+
+    [Fact]
+    public void Speech_correction_candidate_window_client_is_got_through_its_statics()
+    {
+        var client = SpeechCorrectionCandidateWindowClient.GetCurrentAsync().AsTask().Result;
+        Assert.False(client.IsVisible);
+        ActionCandidateSelectedEventArgs selected = null;
+        client.ActionCandidateSelected += (s, e) => selected = e;
+        StandInHost.Raise(client, "ActionCandidateSelected", client, StandInHost.Create<ActionCandidateSelectedEventArgs>());
+        Assert.Equal(0u, selected.Index);
     }
 }

@@ -45,3 +45,34 @@ namespace WinRT.GenericTypeInstantiations
         }
     }
 }
+
+namespace WinRT.GenericTypeInstantiations
+{
+    using global::System;
+
+    internal static partial class @Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Input_Text_DictatedTextInputSession__WindowsUdk_UI_Input_Text_AlternatesReportedEventArgs
+    {
+        public static unsafe bool EnsureInitialized() { return Initialized; }
+        private static bool Initialized { get; } = Init();
+        private static unsafe bool Init()
+        {
+            return TypedEventHandlerMethods<WindowsUdk.UI.Input.Text.DictatedTextInputSession, nint, WindowsUdk.UI.Input.Text.AlternatesReportedEventArgs, nint>.InitCcw(&Do_Abi_Invoke);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_Invoke(IntPtr thisPtr, IntPtr sender, IntPtr args)
+        {
+            try
+            {
+                TypedEventHandlerMethods<WindowsUdk.UI.Input.Text.DictatedTextInputSession, nint, WindowsUdk.UI.Input.Text.AlternatesReportedEventArgs, nint>.Abi_Invoke(thisPtr, ABI.WindowsUdk.UI.Input.Text.DictatedTextInputSession.FromAbi(sender), ABI.WindowsUdk.UI.Input.Text.AlternatesReportedEventArgs.FromAbi(args));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+    }
+}

@@ -18,5 +18,9 @@ namespace WinRT.GenericTypeInstantiations
             return 0;
         }
         private static bool Initialized { get; } = Init();
+        private static unsafe bool Init()
+        {
+            return global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Input.Text.DictatedTextInputSession, global::System.IntPtr, global::WindowsUdk.UI.Input.Text.KeypressNotificationEventArgs, global::System.IntPtr>.InitCcw(&Do_Abi_Invoke);
+        }
     }
 }

@@ -15,12 +15,35 @@ namespace ABI.WindowsUdk.UI.Input.Text
     public static class IDictatedTextInputSessionStaticsMethods
     {
         public static nint AbiToProjectionVftablePtr => IDictatedTextInputSessionStatics.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("DE1B6D40-7388-5C96-A6AA-A3CE75957F7C");
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.UI.Input.Text.DictatedTextInputSession> GetCurrentAsync(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.UI.Input.Text.DictatedTextInputSession>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 
     [Guid("DE1B6D40-7388-5C96-A6AA-A3CE75957F7C")]
     internal unsafe interface IDictatedTextInputSessionStatics : global::WindowsUdk.UI.Input.Text.IDictatedTextInputSessionStatics
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IDictatedTextInputSessionStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Input.Text.IDictatedTextInputSessionStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetCurrentAsync_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(CallConvStdcall)})]
         private static int Do_Abi_GetCurrentAsync_0(nint thisPtr, IntPtr* operation)

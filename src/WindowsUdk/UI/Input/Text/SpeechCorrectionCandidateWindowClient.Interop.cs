@@ -85,6 +85,8 @@ namespace WinRT.GenericTypeInstantiations
 // from WindowsUdkInterop/WindowsUdkInterop/WindowsUdkEventSource.UI.Input.cs
 namespace WinRT
 {
+    using global::System;
+
     internal sealed partial class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Input_Text_SpeechCorrectionCandidateWindowClient__global__WindowsUdk_UI_Input_Text_ActionCandidateSelectedEventArgs_ : global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.SpeechCorrectionCandidateWindowClient, global::WindowsUdk.UI.Input.Text.ActionCandidateSelectedEventArgs>>
     {
         private static readonly bool initialized;

@@ -19,5 +19,9 @@ namespace WinRT.GenericTypeInstantiations
             return 0;
         }
         private static bool Initialized { get; } = Init();
+        private static unsafe bool Init()
+        {
+            return global::ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::WindowsUdk.UI.Input.Text.DictatedTextInputSession, global::System.IntPtr>.InitCcw(&Do_Abi_Invoke);
+        }
     }
 }

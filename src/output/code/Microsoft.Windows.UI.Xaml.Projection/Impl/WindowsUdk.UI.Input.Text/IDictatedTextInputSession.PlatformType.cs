@@ -13,6 +13,9 @@ namespace ABI.WindowsUdk.UI.Input.Text
 
     public static partial class IDictatedTextInputSessionMethods
     {
+        private static ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.DictatedTextInputSession, global::WindowsUdk.UI.Input.Text.AlternatesReportedEventArgs>>> _AlternatesReported_;
+        private static ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.DictatedTextInputSession, global::WindowsUdk.UI.Input.Text.DictatedSessionEventArgs>>> _EventRaised_;
+        private static ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.DictatedTextInputSession, global::WindowsUdk.UI.Input.Text.KeypressNotificationEventArgs>>> _KeyPress_;
         private static ConditionalWeakTable<object, EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.DictatedTextInputSession, global::WindowsUdk.UI.Input.Text.AlternatesReportedEventArgs>>> MakeAlternatesReportedTable()
         {
             Interlocked.CompareExchange(ref _AlternatesReported_, new(), null);
