@@ -278,16 +278,6 @@ namespace WinRT.GenericTypeInstantiations
     }
 
 
-    internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_FileExplorerCommandBarController__object
-    {
-        public static bool EnsureInitialized() => Initialized;
-
-        private static bool Initialized { get; } = Init();
-
-        // no specialized helpers to register: WinRT.Runtime's generic Methods classes serve this instantiation with their own (non-AOT) helpers
-        private static bool Init() => true;
-    }
-
     internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_FileExplorerCommandSource__WindowsUdk_UI_Shell_FileExplorerCommandsChangedEventArgs
     {
         public static bool EnsureInitialized() => Initialized;
@@ -299,16 +289,6 @@ namespace WinRT.GenericTypeInstantiations
     }
 
     internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_FileExplorerFolderViewController__object
-    {
-        public static bool EnsureInitialized() => Initialized;
-
-        private static bool Initialized { get; } = Init();
-
-        // no specialized helpers to register: WinRT.Runtime's generic Methods classes serve this instantiation with their own (non-AOT) helpers
-        private static bool Init() => true;
-    }
-
-    internal static partial class Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_FileExplorerSearchController__object
     {
         public static bool EnsureInitialized() => Initialized;
 

@@ -147,6 +147,9 @@ namespace WinRT
         }
     }
 
+    /// <summary>
+    /// Event source for the typed events raised by 'WindowsUdk.UI.Shell.FileExplorerProgressIndicatorSource'.
+    /// </summary>
     internal sealed partial class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_FileExplorerProgressIndicatorSource__object_ : ABI.WinRT.Interop.EventSource<Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.FileExplorerProgressIndicatorSource, global::System.Object>>
     {
         private static readonly bool initialized;

@@ -7,4 +7,4 @@ global using System.Runtime.InteropServices;
 global using System.Threading;
 global using System.Threading.Tasks;
 global using WinRT;
-global using EventRegistrationToken = Windows.Foundation.EventRegistrationToken;
+global using EventRegistrationToken = WinRT.EventRegistrationToken;

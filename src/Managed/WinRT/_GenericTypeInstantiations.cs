@@ -40,17 +40,6 @@ namespace WinRT.GenericTypeInstantiations
 {
     using global::System;
 
-    internal static partial class @Windows_Foundation_Collections_IVectorView_1_WindowsUdk_System_A9Settings_A9CaptureResourcePolicy
-    {
-        public static unsafe bool EnsureInitialized() { return Initialized; }
-        private static bool Initialized { get; } = Init();
-    }
-}
-
-namespace WinRT.GenericTypeInstantiations
-{
-    using global::System;
-
     internal static partial class @Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_ModalDialog__WindowsUdk_UI_Shell_MessageReceivedEventArgs
     {
         public static unsafe bool EnsureInitialized() { return Initialized; }
@@ -62,33 +51,6 @@ namespace WinRT.GenericTypeInstantiations
             try
             {
                 TypedEventHandlerMethods<WindowsUdk.UI.Shell.ModalDialog, nint, WindowsUdk.UI.Shell.MessageReceivedEventArgs, nint>.Abi_Invoke(thisPtr, ABI.WindowsUdk.UI.Shell.ModalDialog.FromAbi(sender), ABI.WindowsUdk.UI.Shell.MessageReceivedEventArgs.FromAbi(args));
-            }
-            catch (Exception __exception__)
-            {
-                ExceptionHelpers.SetErrorInfo(__exception__);
-                return ExceptionHelpers.GetHRForException(__exception__);
-            }
-
-            return 0;
-        }
-    }
-}
-
-namespace WinRT.GenericTypeInstantiations
-{
-    using global::System;
-
-    internal static partial class @Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_TaskbarModel__WindowsUdk_UI_Shell_DashboardWidgetEntryPointPayloadChangedEventArgs
-    {
-        public static unsafe bool EnsureInitialized() { return Initialized; }
-        private static bool Initialized { get; } = Init();
-
-        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_Invoke(IntPtr thisPtr, IntPtr sender, IntPtr args)
-        {
-            try
-            {
-                TypedEventHandlerMethods<WindowsUdk.UI.Shell.TaskbarModel, nint, WindowsUdk.UI.Shell.DashboardWidgetEntryPointPayloadChangedEventArgs, nint>.Abi_Invoke(thisPtr, ABI.WindowsUdk.UI.Shell.TaskbarModel.FromAbi(sender), ABI.WindowsUdk.UI.Shell.DashboardWidgetEntryPointPayloadChangedEventArgs.FromAbi(args));
             }
             catch (Exception __exception__)
             {
@@ -124,25 +86,6 @@ namespace WinRT.GenericTypeInstantiations
             }
 
             return 0;
-        }
-    }
-}
-
-namespace WinRT.GenericTypeInstantiations
-{
-    using global::System;
-    using global::System.Collections.Generic;
-    using ABI.System.Collections.Generic;
-
-    internal static partial class @Windows_Foundation_Collections_IIterable_1_WindowsUdk_Storage_Provider_MicrosoftGraphRecentItemInfo
-    {
-        public static unsafe bool EnsureInitialized() { return Initialized; }
-        private static bool Initialized { get; } = Init();
-
-        private static unsafe bool Init()
-        {
-            ABI.System.Collections.Generic.IEnumerableMethods<WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemInfo, nint>.InitRcwHelper(&First);
-            return true;
         }
     }
 }
@@ -213,33 +156,6 @@ namespace WinRT.GenericTypeInstantiations
 
 namespace WinRT.GenericTypeInstantiations
 {
-    using global::System;
-
-    internal static partial class @Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_FileExplorerCommandBarController__object
-    {
-        public static unsafe bool EnsureInitialized() { return Initialized; }
-        private static bool Initialized { get; } = Init();
-
-        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_Invoke(IntPtr thisPtr, IntPtr sender, IntPtr args)
-        {
-            try
-            {
-                TypedEventHandlerMethods<WindowsUdk.UI.Shell.FileExplorerCommandBarController, nint, object, nint>.Abi_Invoke(thisPtr, ABI.WindowsUdk.UI.Shell.FileExplorerCommandBarController.FromAbi(sender), MarshalInspectable<object>.FromAbi(args));
-            }
-            catch (Exception __exception__)
-            {
-                ExceptionHelpers.SetErrorInfo(__exception__);
-                return ExceptionHelpers.GetHRForException(__exception__);
-            }
-
-            return 0;
-        }
-    }
-}
-
-namespace WinRT.GenericTypeInstantiations
-{
     using System;
     using Windows.Foundation;
     using Windows.Web.Http;
@@ -295,33 +211,6 @@ namespace WinRT.GenericTypeInstantiations
             try
             {
                 TypedEventHandlerMethods<WindowsUdk.UI.Shell.SnapLayoutPickerExtension, nint, object, nint>.Abi_Invoke(thisPtr, ABI.WindowsUdk.UI.Shell.SnapLayoutPickerExtension.FromAbi(sender), MarshalInspectable<object>.FromAbi(args));
-            }
-            catch (Exception __exception__)
-            {
-                ExceptionHelpers.SetErrorInfo(__exception__);
-                return ExceptionHelpers.GetHRForException(__exception__);
-            }
-
-            return 0;
-        }
-    }
-}
-
-namespace WinRT.GenericTypeInstantiations
-{
-    using global::System;
-
-    internal static partial class @Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Input_Text_DictatedTextInputSession__WindowsUdk_UI_Input_Text_AlternatesReportedEventArgs
-    {
-        public static unsafe bool EnsureInitialized() { return Initialized; }
-        private static bool Initialized { get; } = Init();
-
-        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_Invoke(IntPtr thisPtr, IntPtr sender, IntPtr args)
-        {
-            try
-            {
-                TypedEventHandlerMethods<WindowsUdk.UI.Input.Text.DictatedTextInputSession, nint, WindowsUdk.UI.Input.Text.AlternatesReportedEventArgs, nint>.Abi_Invoke(thisPtr, ABI.WindowsUdk.UI.Input.Text.DictatedTextInputSession.FromAbi(sender), ABI.WindowsUdk.UI.Input.Text.AlternatesReportedEventArgs.FromAbi(args));
             }
             catch (Exception __exception__)
             {
@@ -449,17 +338,6 @@ namespace WinRT.GenericTypeInstantiations
 
 namespace WinRT.GenericTypeInstantiations
 {
-    using global::System;
-
-    internal static partial class @Windows_Foundation_Collections_IVectorView_1_WindowsUdk_Management_Update_ExperimentalFeature
-    {
-        public static unsafe bool EnsureInitialized() { return Initialized; }
-        private static bool Initialized { get; } = Init();
-    }
-}
-
-namespace WinRT.GenericTypeInstantiations
-{
     using System;
     using System.Collections.Generic;
     using WindowsUdk.AI.MachineLearning;
@@ -474,27 +352,6 @@ namespace WinRT.GenericTypeInstantiations
         private static unsafe bool Init()
         {
             ABI.System.Collections.Generic.IEnumerableMethods<WindowsUdk.AI.MachineLearning.WisePredictionOptions, nint>.InitRcwHelper(&First);
-            return true;
-        }
-    }
-}
-
-namespace WinRT.GenericTypeInstantiations
-{
-    using global::System;
-    using global::System.Collections.Generic;
-    using Windows.System;
-    using ABI.Windows.System;
-    using ABI.System.Collections.Generic;
-
-    internal static partial class @Windows_Foundation_Collections_IIterable_1_Windows_System_VirtualKey
-    {
-        public static unsafe bool EnsureInitialized() { return Initialized; }
-        private static bool Initialized { get; } = Init();
-
-        private static unsafe bool Init()
-        {
-            ABI.System.Collections.Generic.IEnumerableMethods<Windows.System.VirtualKey, Windows.System.VirtualKey>.InitRcwHelper(&First);
             return true;
         }
     }
@@ -551,62 +408,12 @@ namespace WinRT.GenericTypeInstantiations
 
 namespace WinRT.GenericTypeInstantiations
 {
-    using System;
-    using Windows.Foundation;
-    using Windows.Foundation.Collections;
-    using System.Collections.Generic;
-    using ABI.Windows.Foundation;
-    using ABI.Windows.Foundation.Collections;
-    using ABI.System.Collections.Generic;
-
-    internal static partial class @Windows_Foundation_IAsyncOperation_1_Windows_Foundation_Collections_IVectorView_1_WindowsUdk_System_ConnectedDevices_ContinuityItem_
-    {
-        public static unsafe bool EnsureInitialized() { return Initialized; }
-        private static bool Initialized { get; } = Init();
-
-        private static unsafe bool Init()
-        {
-            ABI.Windows.Foundation.IAsyncOperationMethods<global::System.Collections.Generic.IReadOnlyList<WindowsUdk.System.ConnectedDevices.ContinuityItem>, nint>.InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
-            return true;
-        }
-    }
-}
-
-namespace WinRT.GenericTypeInstantiations
-{
     using global::System;
 
     internal static partial class @Windows_Foundation_Collections_IMapView_2_WindowsUdk_UI_Shell_DesktopSpotlight_WallpaperAttribute__String
     {
         public static unsafe bool EnsureInitialized() { return Initialized; }
         private static bool Initialized { get; } = Init();
-    }
-}
-
-namespace WinRT.GenericTypeInstantiations
-{
-    using global::System;
-
-    internal static partial class @Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_FileExplorerSearchController__object
-    {
-        public static unsafe bool EnsureInitialized() { return Initialized; }
-        private static bool Initialized { get; } = Init();
-
-        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_Invoke(IntPtr thisPtr, IntPtr sender, IntPtr args)
-        {
-            try
-            {
-                TypedEventHandlerMethods<WindowsUdk.UI.Shell.FileExplorerSearchController, nint, object, nint>.Abi_Invoke(thisPtr, ABI.WindowsUdk.UI.Shell.FileExplorerSearchController.FromAbi(sender), MarshalInspectable<object>.FromAbi(args));
-            }
-            catch (Exception __exception__)
-            {
-                ExceptionHelpers.SetErrorInfo(__exception__);
-                return ExceptionHelpers.GetHRForException(__exception__);
-            }
-
-            return 0;
-        }
     }
 }
 

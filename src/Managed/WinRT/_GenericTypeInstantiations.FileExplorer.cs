@@ -1,0 +1,78 @@
+using ABI.Windows.Foundation;
+using ABI.Windows.Foundation.Collections;
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WinRT;
+
+#pragma warning disable 0169 // The field 'xxx' is never used
+#pragma warning disable 0649 // Field 'xxx' is never assigned to
+
+namespace WinRT.GenericTypeInstantiations
+{
+    using global::System;
+
+    internal static partial class @Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_FileExplorerCommandBarController__object
+    {
+        public static unsafe bool EnsureInitialized() { return Initialized; }
+        private static bool Initialized { get; } = Init();
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_Invoke(IntPtr thisPtr, IntPtr sender, IntPtr args)
+        {
+            try
+            {
+                TypedEventHandlerMethods<WindowsUdk.UI.Shell.FileExplorerCommandBarController, nint, object, nint>.Abi_Invoke(thisPtr, ABI.WindowsUdk.UI.Shell.FileExplorerCommandBarController.FromAbi(sender), MarshalInspectable<object>.FromAbi(args));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.FileExplorerCommandBarController, nint, object, nint>.
+                InitCcw(&Do_Abi_Invoke);
+            return true;
+        }
+    }
+}
+
+namespace WinRT.GenericTypeInstantiations
+{
+    using global::System;
+
+    internal static partial class @Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Shell_FileExplorerSearchController__object
+    {
+        public static unsafe bool EnsureInitialized() { return Initialized; }
+        private static bool Initialized { get; } = Init();
+
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_Invoke(IntPtr thisPtr, IntPtr sender, IntPtr args)
+        {
+            try
+            {
+                TypedEventHandlerMethods<WindowsUdk.UI.Shell.FileExplorerSearchController, nint, object, nint>.Abi_Invoke(thisPtr, ABI.WindowsUdk.UI.Shell.FileExplorerSearchController.FromAbi(sender), MarshalInspectable<object>.FromAbi(args));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.UI.Shell.FileExplorerSearchController, nint, object, nint>.
+                InitCcw(&Do_Abi_Invoke);
+            return true;
+        }
+    }
+}
