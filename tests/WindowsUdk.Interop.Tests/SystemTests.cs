@@ -105,4 +105,31 @@ public class SystemTests
         Assert.Equal(1, StandInHost.Raise(catalog, "EntryPointsChanged", catalog, null));
         Assert.Equal(catalog, sender);
     }
+
+    [Fact]
+    public void Dynamic_tip_test_created_started_and_flagged()
+    {
+        var test = new WindowsUdk.Health.TestInProduction.DynamicTipTest(7, "tip");
+        Assert.Equal(new object[] { 7u, "tip" },
+            StandInHost.CallsTo("WindowsUdk.Health.TestInProduction.DynamicTipTest").Last(c => c.Member == "CreateInstance").Args);
+        Assert.Equal(Guid.Empty, test.Start());
+        Assert.Equal(Guid.Empty, test.TestId);
+        test.SetFlagValue(3, "reason", 2.5);
+        Assert.Equal(new object[] { (ushort)3, "reason", 2.5 },
+            StandInHost.CallsTo("WindowsUdk.Health.TestInProduction.DynamicTipTest").Last(c => c.Member == "SetFlagValue").Args);
+        Assert.Contains(StandInHost.CallsTo("WindowsUdk.Health.TestInProduction.DynamicTipTest"), c => c.Member == "Start");
+    }
+
+    [Fact]
+    public void Region_policies_and_update_configuration_statics()
+    {
+        Assert.False(IntegratedServicesGeographicRegionPolicies.CanUserDisableWebSearch);
+        Assert.False(IntegratedServicesGeographicRegionPolicies.IsWindowsUpdateThirdPartyAppExpeditingEnabled);
+        SystemUpdateConfiguration.ShutdownMenuOptions = (ShutdownMenuOptions)1;
+        Assert.Equal((ShutdownMenuOptions)1, SystemUpdateConfiguration.ShutdownMenuOptions);
+        SystemUpdateConfiguration.SetRebootDowntimeEstimate(TimeSpan.FromMinutes(5));
+        Assert.Equal(TimeSpan.FromMinutes(5),
+            StandInHost.CallsTo("WindowsUdk.System.Update.SystemUpdateConfiguration").Last(c => c.Member == "SetRebootDowntimeEstimate").Args[0]);
+        Assert.Null(SystemUpdateConfiguration.GetUpdateStuckTime("update-1"));
+    }
 }

@@ -45,6 +45,13 @@ namespace ABI.WindowsUdk.Health.TestInProduction
     internal interface IDynamicTipTestStatics : global::WindowsUdk.Health.TestInProduction.IDynamicTipTestStatics
     {
         static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        unsafe static IDynamicTipTestStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Health.TestInProduction.IDynamicTipTestStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Guid, uint, global::WindowsUdk.Health.TestInProduction.TestScope, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_Open_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::WindowsUdk.Health.TestInProduction.TestScope, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_Open_1;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         unsafe private static int Do_Abi_Open_0(global::System.IntPtr thisPtr, global::System.Guid testId, uint testCaseId, global::WindowsUdk.Health.TestInProduction.TestScope scope, global::System.IntPtr* result)
@@ -88,6 +95,7 @@ namespace WindowsUdk.Health.TestInProduction
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("C1E68DE0-4840-537F-B8CD-8D46EAC89D96")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Health.TestInProduction.IDynamicTipTestStatics))]
     internal interface IDynamicTipTestStatics
     {
         global::WindowsUdk.Health.TestInProduction.DynamicTipTest Open(global::System.Guid testId, uint testCaseId, global::WindowsUdk.Health.TestInProduction.TestScope scope);
