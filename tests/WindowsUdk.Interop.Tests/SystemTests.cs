@@ -132,4 +132,20 @@ public class SystemTests
             StandInHost.CallsTo("WindowsUdk.System.Update.SystemUpdateConfiguration").Last(c => c.Member == "SetRebootDowntimeEstimate").Args[0]);
         Assert.Null(SystemUpdateConfiguration.GetUpdateStuckTime("update-1"));
     }
+
+    [Fact]
+    public void Staged_feature_created_from_traits_reports_an_error()
+    {
+        var traits = new StagedFeatureTraits(42, default, FeatureStage.EnabledByDefault, 2, 1);
+        Assert.Equal(new object[] { 42u, default(FeatureChangeTime), FeatureStage.EnabledByDefault, (ushort)2, (ushort)1 },
+            StandInHost.CallsTo("WindowsUdk.System.Profile.StagedFeatureTraits").Last(c => c.Member == "CreateInstance").Args);
+        Assert.Equal(0u, traits.Id);
+        var feature = new StagedFeature(traits);
+        Assert.False(feature.IsEnabled);
+        var error = new StagedFeatureError { Message = "boom", LineNumber = 12 };
+        Assert.Equal("boom", error.Message);
+        Assert.Equal((ushort)12, error.LineNumber);
+        feature.ReportError(error);
+        Assert.Equal(error, StandInHost.CallsTo("WindowsUdk.System.Profile.StagedFeature").Last(c => c.Member == "ReportError").Args[0]);
+    }
 }

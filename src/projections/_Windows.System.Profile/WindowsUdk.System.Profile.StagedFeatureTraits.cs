@@ -14,6 +14,50 @@ namespace WindowsUdk.System.Profile
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.System.Profile.FeatureStagingProfileContract), (uint)65536)]
     public sealed partial class StagedFeatureTraits : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private readonly global::WinRT.IObjectReference _inner;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_Profile_IStagedFeatureTraitsFactory;
+        private static readonly _IStagedFeatureTraitsFactory _IStagedFeatureTraitsFactoryMethods = new _IStagedFeatureTraitsFactory();
+        private sealed class _IStagedFeatureTraitsFactory
+        {
+            public unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, uint id, global::WindowsUdk.System.Profile.FeatureChangeTime changeTime, global::WindowsUdk.System.Profile.FeatureStage stage, ushort version, ushort baseVersion)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::WindowsUdk.System.Profile.FeatureChangeTime, global::WindowsUdk.System.Profile.FeatureStage, ushort, ushort, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, id, changeTime, stage, version, baseVersion, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
+            public unsafe global::System.IntPtr CreateInstance2(global::WinRT.IObjectReference _obj, uint id, global::WindowsUdk.System.Profile.FeatureChangeTime changeTime, global::WindowsUdk.System.Profile.FeatureStage stage, ushort version, ushort baseVersion, byte defaultVariant, uint defaultPayload)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::System.IntPtr __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::WindowsUdk.System.Profile.FeatureChangeTime, global::WindowsUdk.System.Profile.FeatureStage, ushort, ushort, byte, uint, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, id, changeTime, stage, version, baseVersion, defaultVariant, defaultPayload, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
+            public unsafe global::System.IntPtr CreateInstance3(global::WinRT.IObjectReference _obj, uint id, global::WindowsUdk.System.Profile.FeatureChangeTime changeTime, global::WindowsUdk.System.Profile.FeatureStage stage, ushort version, ushort baseVersion, byte defaultVariant, uint defaultPayload, global::WindowsUdk.System.Profile.FeatureDependencyTraitHandler areDependenciesEnabled, global::WindowsUdk.System.Profile.FeatureDependencyTraitHandler shouldEnableForDependents)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::System.IntPtr __areDependenciesEnabled = default;
+                global::System.IntPtr __shouldEnableForDependents = default;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    __areDependenciesEnabled = global::ABI.WindowsUdk.System.Profile.FeatureDependencyTraitHandler.FromManaged(areDependenciesEnabled);
+                    __shouldEnableForDependents = global::ABI.WindowsUdk.System.Profile.FeatureDependencyTraitHandler.FromManaged(shouldEnableForDependents);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::WindowsUdk.System.Profile.FeatureChangeTime, global::WindowsUdk.System.Profile.FeatureStage, ushort, ushort, byte, uint, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, id, changeTime, stage, version, baseVersion, defaultVariant, defaultPayload, __areDependenciesEnabled, __shouldEnableForDependents, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__areDependenciesEnabled);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__shouldEnableForDependents);
+                }
+            }
+        }
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)(this)).NativeObject.ThisPtr : _inner.ThisPtr;
 
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_System_Profile_IStagedFeatureTraits => _inner;

@@ -13,6 +13,21 @@ namespace ABI.WindowsUdk.System.Profile
 #endif
     static unsafe class IStagedFeatureMethods
     {
+        public static unsafe void ReportError(global::WinRT.IObjectReference _obj, global::WindowsUdk.System.Profile.StagedFeatureError error)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __error = default;
+            try
+            {
+                __error = global::WinRT.MarshalInspectable<global::WindowsUdk.System.Profile.StagedFeatureError>.FromManaged(error);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[16](ThisPtr, __error));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__error);
+            }
+        }
         public static IntPtr AbiToProjectionVftablePtr => IStagedFeature.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("143DFED7-42C2-51D9-9855-191E4A1A2CCC");
@@ -91,6 +106,22 @@ namespace ABI.WindowsUdk.System.Profile
     interface IStagedFeature : global::WindowsUdk.System.Profile.IStagedFeature
     {
         public static readonly new IntPtr AbiToProjectionVftablePtr;
+        unsafe static IStagedFeature()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.Profile.IStagedFeature), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 11);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_IsEnabled_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_ShouldBeEnabled_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_Variant_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_Payload_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte, global::WindowsUdk.System.Profile.FeatureUsageReportingKind, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_ReportUsage_4;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte, global::WindowsUdk.System.Profile.FeatureUsageReportingKind, uint, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_ReportUsage_5;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte, byte, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_ReportCustomUsage_6;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte, byte, uint, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_ReportCustomUsage_7;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte, byte, global::WindowsUdk.System.Profile.FeatureVariantUsageReportingKind, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_ReportVariantUsage_8;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte, byte, global::WindowsUdk.System.Profile.FeatureVariantUsageReportingKind, uint, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_ReportVariantUsage_9;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_ReportError_10;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_ReportUsage_4(IntPtr thisPtr, byte isEnabled, global::WindowsUdk.System.Profile.FeatureUsageReportingKind kind)
         {

@@ -62,6 +62,14 @@ namespace ABI.WindowsUdk.System.Profile
         }
 
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IStagedFeatureTraitsFactory()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.Profile.IStagedFeatureTraitsFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.UInt32, global::WindowsUdk.System.Profile.FeatureChangeTime, global::WindowsUdk.System.Profile.FeatureStage, global::System.UInt16, global::System.UInt16, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.UInt32, global::WindowsUdk.System.Profile.FeatureChangeTime, global::WindowsUdk.System.Profile.FeatureStage, global::System.UInt16, global::System.UInt16, byte, global::System.UInt32, IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_CreateInstance2_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.UInt32, global::WindowsUdk.System.Profile.FeatureChangeTime, global::WindowsUdk.System.Profile.FeatureStage, global::System.UInt16, global::System.UInt16, byte, global::System.UInt32, IntPtr, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_CreateInstance3_2;
+        }
     }
 
     public static class IStagedFeatureTraitsFactoryMethods

@@ -29,6 +29,7 @@ namespace WindowsUdk.System.Profile
         void ReportVariantUsage(bool isEnabled, byte variant, global::WindowsUdk.System.Profile.FeatureVariantUsageReportingKind kind);
         [global::Windows.Foundation.Metadata.OverloadAttribute("ReportVariantUsageWithAddend")]
         void ReportVariantUsage(bool isEnabled, byte variant, global::WindowsUdk.System.Profile.FeatureVariantUsageReportingKind kind, uint addend);
+        void ReportError(global::WindowsUdk.System.Profile.StagedFeatureError error);
         bool IsEnabled { get; }
         uint Payload { get; }
         bool ShouldBeEnabled { get; }
