@@ -67,6 +67,15 @@ namespace ABI.WindowsUdk.System.ConnectedDevices
     {
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtension, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ConnectedDevices.ConnectedDevicesExperienceExtension, object>>> _Changed_tokenTables;
         public static new readonly unsafe global::System.IntPtr AbiToProjectionVftablePtr;
+        unsafe static IConnectedDevicesExperienceExtension()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtension), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_add_Changed_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_remove_Changed_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_GetAccountsAsync_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_GetShareDevicesForAccountAsync_3;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static unsafe int Do_Abi_GetAccountsAsync_2(global::System.IntPtr thisPtr, global::System.IntPtr* operation)
@@ -177,6 +186,12 @@ namespace ABI.WindowsUdk.System.ConnectedDevices
     internal interface IConnectedDevicesExperienceExtension2 : global::WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtension2
     {
         public static new readonly unsafe global::System.IntPtr AbiToProjectionVftablePtr;
+        unsafe static IConnectedDevicesExperienceExtension2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtension2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetContinuityDevicesForAccountAsync_0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static unsafe int Do_Abi_GetContinuityDevicesForAccountAsync_0(global::System.IntPtr thisPtr, global::System.IntPtr account, global::System.IntPtr* operation)
@@ -242,6 +257,12 @@ namespace ABI.WindowsUdk.System.ConnectedDevices
     internal interface IConnectedDevicesExperienceExtensionStatics : global::WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtensionStatics
     {
         public static new readonly unsafe global::System.IntPtr AbiToProjectionVftablePtr;
+        unsafe static IConnectedDevicesExperienceExtensionStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtensionStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetDefault_0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static unsafe int Do_Abi_GetDefault_0(global::System.IntPtr thisPtr, global::System.IntPtr* result)
@@ -315,6 +336,14 @@ namespace ABI.WindowsUdk.System.ConnectedDevices
     internal interface IConnectedDevicesExperienceManagerStatics : global::WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceManagerStatics
     {
         public static new readonly unsafe global::System.IntPtr AbiToProjectionVftablePtr;
+        unsafe static IConnectedDevicesExperienceManagerStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceManagerStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetDefault_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_IsSupported_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.WindowId, global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_ShowSettingsUI_2;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static unsafe int Do_Abi_GetDefault_0(global::System.IntPtr thisPtr, global::System.IntPtr* result)
@@ -471,6 +500,18 @@ namespace ABI.WindowsUdk.System.ConnectedDevices
     {
             private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WindowsUdk.System.ConnectedDevices.IContinuityDevice, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ConnectedDevices.ContinuityDevice, object>>> _ContinuityItemsChanged_tokenTables;
         public static new readonly unsafe global::System.IntPtr AbiToProjectionVftablePtr;
+        unsafe static IContinuityDevice()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.ConnectedDevices.IContinuityDevice), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 7);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Id_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_DisplayName_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_IsConnectable_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_GetPictureAsync_3;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_add_ContinuityItemsChanged_4;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_remove_ContinuityItemsChanged_5;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_GetContinuityItemsAsync_6;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static unsafe int Do_Abi_GetPictureAsync_3(global::System.IntPtr thisPtr, global::System.IntPtr* operation)
@@ -617,6 +658,7 @@ namespace WindowsUdk.System.ConnectedDevices
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("2978A621-2AE3-5CD7-9BB9-E35FEB1F57C9")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtensionStatics))]
     internal interface IConnectedDevicesExperienceExtensionStatics
     {
         global::WindowsUdk.System.ConnectedDevices.ConnectedDevicesExperienceExtension GetDefault();
@@ -627,6 +669,7 @@ namespace WindowsUdk.System.ConnectedDevices
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("BD68A53E-E127-5C2B-89D4-201AE1B1828B")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtensionFactory))]
     internal interface IConnectedDevicesExperienceExtensionFactory
     {
     }
@@ -636,6 +679,7 @@ namespace WindowsUdk.System.ConnectedDevices
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("0412E04E-2405-5311-99BC-96DF2793002C")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.ConnectedDevices.IConnectedDevicesExperienceExtension2))]
     public interface IConnectedDevicesExperienceExtension2
     {
         global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.ConnectedDevices.ContinuityDevice>> GetContinuityDevicesForAccountAsync(global::Windows.Security.Credentials.WebAccount account);

@@ -3,6 +3,7 @@ using System.Linq;
 using WindowsUdk.Foundation.Metadata;
 using WindowsUdk.Management.Update;
 using WindowsUdk.System;
+using WindowsUdk.System.ConnectedDevices;
 using WindowsUdk.System.Profile;
 using WindowsUdk.System.Update;
 using WindowsUdkStandIn;
@@ -147,5 +148,23 @@ public class SystemTests
         Assert.Equal((ushort)12, error.LineNumber);
         feature.ReportError(error);
         Assert.Equal(error, StandInHost.CallsTo("WindowsUdk.System.Profile.StagedFeature").Last(c => c.Member == "ReportError").Args[0]);
+    }
+
+    [Fact]
+    public void Continuity_devices_listed_by_the_experience_manager_and_an_item_s_times()
+    {
+        Assert.False(ConnectedDevicesExperienceManager.IsSupported());
+        ConnectedDevicesExperienceExtension extension = ConnectedDevicesExperienceManager.GetDefault();
+        Assert.Empty(extension.GetContinuityDevicesForAccountAsync(null).GetResults());
+        Assert.Contains(StandInHost.CallsTo("WindowsUdk.System.ConnectedDevices.ConnectedDevicesExperienceExtension"), c => c.Member == "GetContinuityDevicesForAccountAsync");
+        ContinuityDevice device = StandInHost.Create<ContinuityDevice>();
+        Assert.Empty(device.GetContinuityItemsAsync().GetResults());
+        ContinuityDevice sender = null;
+        device.ContinuityItemsChanged += (s, e) => sender = s;
+        Assert.Equal(1, StandInHost.Raise(device, "ContinuityItemsChanged", device, null));
+        Assert.Equal(device, sender);
+        ContinuityItem item = StandInHost.Create<ContinuityItem>();
+        Assert.Equal(default(DateTimeOffset), item.ExpirationTime);
+        Assert.Equal(default(DateTimeOffset), item.LastUpdatedTime);
     }
 }

@@ -7,5 +7,8 @@ namespace WinRT.GenericTypeInstantiations
             return Initialized;
         }
         private static readonly bool Initialized = Init();
+
+        // no specialized helpers to register: WinRT.Runtime's generic Methods classes serve this instantiation with their own (non-AOT) helpers
+        private static bool Init() => true;
     }
 }

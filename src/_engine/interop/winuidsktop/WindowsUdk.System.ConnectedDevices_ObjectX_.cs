@@ -23,5 +23,10 @@ namespace WinRT.GenericTypeInstantiations
             }
             return 0;
         }
+
+        private static unsafe bool Init()
+        {
+            return ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.System.ConnectedDevices.ConnectedDevicesExperienceExtension, nint, object, nint>.InitCcw(&Do_Abi_Invoke);
+        }
     }
 }

@@ -6,6 +6,22 @@ namespace ABI.WindowsUdk.System.ConnectedDevices
 {
     public static class IContinuityItemMethods
     {
+        public static unsafe DateTimeOffset get_ExpirationTime(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.System.DateTimeOffset __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.DateTimeOffset*, int>**)ThisPtr)[12](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
+            global::System.GC.KeepAlive(_obj);
+            return global::ABI.System.DateTimeOffset.FromAbi(__retval);
+        }
+        public static unsafe DateTimeOffset get_LastUpdatedTime(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.System.DateTimeOffset __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.DateTimeOffset*, int>**)ThisPtr)[13](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
+            global::System.GC.KeepAlive(_obj);
+            return global::ABI.System.DateTimeOffset.FromAbi(__retval);
+        }
         public static unsafe global::System.IntPtr AbiToProjectionVftablePtr => WindowsUdk.System.ConnectedDevices.IContinuityItem.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("A033BB53-9F04-5751-99C4-EDA0F228DB8C");

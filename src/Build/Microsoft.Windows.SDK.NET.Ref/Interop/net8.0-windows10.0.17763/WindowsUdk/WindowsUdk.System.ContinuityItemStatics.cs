@@ -19,5 +19,12 @@ namespace WinRT.GenericTypeInstantiations
             return 0;
         }
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.ConnectedDevices.ContinuityItem>, nint>.
+                InitCcw(&Do_Abi_Invoke);
+            return true;
+        }
     }
 }

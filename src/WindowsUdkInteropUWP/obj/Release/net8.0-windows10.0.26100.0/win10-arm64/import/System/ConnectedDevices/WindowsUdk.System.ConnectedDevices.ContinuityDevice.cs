@@ -33,5 +33,12 @@ namespace WinRT.GenericTypeInstantiations
 
             return 0;
         }
+
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.System.ConnectedDevices.ContinuityDevice>, nint>.
+                InitCcw(&Do_Abi_Invoke);
+            return true;
+        }
     }
 }
