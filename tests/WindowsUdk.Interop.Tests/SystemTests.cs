@@ -3,6 +3,7 @@ using System.Linq;
 using WindowsUdk.Foundation.Metadata;
 using WindowsUdk.Management.Update;
 using WindowsUdk.System;
+using WindowsUdk.System.ConnectedDevices;
 using WindowsUdk.System.Profile;
 using WindowsUdk.System.Update;
 using WindowsUdkStandIn;
@@ -104,5 +105,66 @@ public class SystemTests
         catalog.EntryPointsChanged += (s, e) => sender = s;
         Assert.Equal(1, StandInHost.Raise(catalog, "EntryPointsChanged", catalog, null));
         Assert.Equal(catalog, sender);
+    }
+
+    [Fact]
+    public void Dynamic_tip_test_created_started_and_flagged()
+    {
+        var test = new WindowsUdk.Health.TestInProduction.DynamicTipTest(7, "tip");
+        Assert.Equal(new object[] { 7u, "tip" },
+            StandInHost.CallsTo("WindowsUdk.Health.TestInProduction.DynamicTipTest").Last(c => c.Member == "CreateInstance").Args);
+        Assert.Equal(Guid.Empty, test.Start());
+        Assert.Equal(Guid.Empty, test.TestId);
+        test.SetFlagValue(3, "reason", 2.5);
+        Assert.Equal(new object[] { (ushort)3, "reason", 2.5 },
+            StandInHost.CallsTo("WindowsUdk.Health.TestInProduction.DynamicTipTest").Last(c => c.Member == "SetFlagValue").Args);
+        Assert.Contains(StandInHost.CallsTo("WindowsUdk.Health.TestInProduction.DynamicTipTest"), c => c.Member == "Start");
+    }
+
+    [Fact]
+    public void Region_policies_and_update_configuration_statics()
+    {
+        Assert.False(IntegratedServicesGeographicRegionPolicies.CanUserDisableWebSearch);
+        Assert.False(IntegratedServicesGeographicRegionPolicies.IsWindowsUpdateThirdPartyAppExpeditingEnabled);
+        SystemUpdateConfiguration.ShutdownMenuOptions = (ShutdownMenuOptions)1;
+        Assert.Equal((ShutdownMenuOptions)1, SystemUpdateConfiguration.ShutdownMenuOptions);
+        SystemUpdateConfiguration.SetRebootDowntimeEstimate(TimeSpan.FromMinutes(5));
+        Assert.Equal(TimeSpan.FromMinutes(5),
+            StandInHost.CallsTo("WindowsUdk.System.Update.SystemUpdateConfiguration").Last(c => c.Member == "SetRebootDowntimeEstimate").Args[0]);
+        Assert.Null(SystemUpdateConfiguration.GetUpdateStuckTime("update-1"));
+    }
+
+    [Fact]
+    public void Staged_feature_created_from_traits_reports_an_error()
+    {
+        var traits = new StagedFeatureTraits(42, default, FeatureStage.EnabledByDefault, 2, 1);
+        Assert.Equal(new object[] { 42u, default(FeatureChangeTime), FeatureStage.EnabledByDefault, (ushort)2, (ushort)1 },
+            StandInHost.CallsTo("WindowsUdk.System.Profile.StagedFeatureTraits").Last(c => c.Member == "CreateInstance").Args);
+        Assert.Equal(0u, traits.Id);
+        var feature = new StagedFeature(traits);
+        Assert.False(feature.IsEnabled);
+        var error = new StagedFeatureError { Message = "boom", LineNumber = 12 };
+        Assert.Equal("boom", error.Message);
+        Assert.Equal((ushort)12, error.LineNumber);
+        feature.ReportError(error);
+        Assert.Equal(error, StandInHost.CallsTo("WindowsUdk.System.Profile.StagedFeature").Last(c => c.Member == "ReportError").Args[0]);
+    }
+
+    [Fact]
+    public void Continuity_devices_listed_by_the_experience_manager_and_an_item_s_times()
+    {
+        Assert.False(ConnectedDevicesExperienceManager.IsSupported());
+        ConnectedDevicesExperienceExtension extension = ConnectedDevicesExperienceManager.GetDefault();
+        Assert.Empty(extension.GetContinuityDevicesForAccountAsync(null).GetResults());
+        Assert.Contains(StandInHost.CallsTo("WindowsUdk.System.ConnectedDevices.ConnectedDevicesExperienceExtension"), c => c.Member == "GetContinuityDevicesForAccountAsync");
+        ContinuityDevice device = StandInHost.Create<ContinuityDevice>();
+        Assert.Empty(device.GetContinuityItemsAsync().GetResults());
+        ContinuityDevice sender = null;
+        device.ContinuityItemsChanged += (s, e) => sender = s;
+        Assert.Equal(1, StandInHost.Raise(device, "ContinuityItemsChanged", device, null));
+        Assert.Equal(device, sender);
+        ContinuityItem item = StandInHost.Create<ContinuityItem>();
+        Assert.Equal(default(DateTimeOffset), item.ExpirationTime);
+        Assert.Equal(default(DateTimeOffset), item.LastUpdatedTime);
     }
 }
