@@ -38,33 +38,6 @@ namespace WinRT.GenericTypeInstantiations
 
 namespace WinRT.GenericTypeInstantiations
 {
-    using global::System;
-
-    internal static partial class @Windows_Foundation_TypedEventHandler_2_WindowsUdk_UI_Input_Text_DictatedTextInputSession__WindowsUdk_UI_Input_Text_AlternatesReportedEventArgs
-    {
-        public static unsafe bool EnsureInitialized() { return Initialized; }
-        private static bool Initialized { get; } = Init();
-
-        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_Invoke(IntPtr thisPtr, IntPtr sender, IntPtr args)
-        {
-            try
-            {
-                TypedEventHandlerMethods<WindowsUdk.UI.Input.Text.DictatedTextInputSession, nint, WindowsUdk.UI.Input.Text.AlternatesReportedEventArgs, nint>.Abi_Invoke(thisPtr, ABI.WindowsUdk.UI.Input.Text.DictatedTextInputSession.FromAbi(sender), ABI.WindowsUdk.UI.Input.Text.AlternatesReportedEventArgs.FromAbi(args));
-            }
-            catch (Exception __exception__)
-            {
-                ExceptionHelpers.SetErrorInfo(__exception__);
-                return ExceptionHelpers.GetHRForException(__exception__);
-            }
-
-            return 0;
-        }
-    }
-}
-
-namespace WinRT.GenericTypeInstantiations
-{
     using System;
     using Windows.Foundation;
     using Windows.Foundation.Collections;
