@@ -167,4 +167,26 @@ public class SystemTests
         Assert.Equal(default(DateTimeOffset), item.ExpirationTime);
         Assert.Equal(default(DateTimeOffset), item.LastUpdatedTime);
     }
+
+    [Fact]
+    public void Automated_capture_paused_and_resumed_and_its_status_times_read()
+    {
+        const string name = "WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension";
+        var extension = WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension.GetDefault();
+        var until = new DateTimeOffset(2026, 12, 11, 8, 0, 0, TimeSpan.Zero);
+        Assert.Null(extension.Pause());
+        Assert.Null(extension.PauseUntil(until));
+        Assert.Null(extension.Resume());
+        Assert.Equal(until, StandInHost.CallsTo(name).Last(c => c.Member == "PauseUntil").Args[0]);
+        Assert.Contains(StandInHost.CallsTo(name), c => c.Member == "Pause");
+        Assert.Contains(StandInHost.CallsTo(name), c => c.Member == "Resume");
+        WindowsUdk.System.A9Settings.A9AutomatedCaptureStatus status = extension.Status;
+        Assert.Equal(default(DateTimeOffset), status.LastPausedTime);
+        Assert.Equal(default(DateTimeOffset), status.NextResumeTime);
+        extension.AddA9CaptureExclusion(null);
+        Assert.Null(StandInHost.CallsTo(name).Last(c => c.Member == "AddA9CaptureExclusion").Args[0]);
+        Assert.Empty(extension.A9CaptureExclusions);
+        using (StandInHost.Fail(name, "Resume", unchecked((int)0x80070005))) // E_ACCESSDENIED
+            Assert.Throws<UnauthorizedAccessException>(() => extension.Resume());
+    }
 }

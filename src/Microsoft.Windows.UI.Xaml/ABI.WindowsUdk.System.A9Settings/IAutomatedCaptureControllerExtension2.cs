@@ -19,7 +19,6 @@ namespace ABI.WindowsUdk.System.A9Settings
 
     public static class IAutomatedCaptureControllerExtension2Methods
     {
-
         // Get the pointer to the abi delegate vftable.
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension2.AbiToProjectionVftablePtr;
 
@@ -47,6 +46,13 @@ namespace ABI.WindowsUdk.System.A9Settings
     {
         // Setup AbiToProjectionVftablePtr.
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IAutomatedCaptureControllerExtension2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_IsEnabled_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_IsEnabled_1;
+        }
 
         // Adding method table entries.
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]

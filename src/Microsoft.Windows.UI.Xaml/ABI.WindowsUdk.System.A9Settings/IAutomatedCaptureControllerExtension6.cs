@@ -19,6 +19,22 @@ namespace ABI.WindowsUdk.System.A9Settings
 
     public static class IAutomatedCaptureControllerExtension6Methods
     {
+        public static unsafe global::WindowsUdk.System.A9Settings.A9BlockableAppInfo[] GetBlockableApps(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval_length, &__retval_data)); // not from any file of src/: the stand-in host's slot order
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.System.A9Settings.A9BlockableAppInfo>.FromAbiArray((__retval_length, __retval_data), global::WinRT.MarshalInspectable<global::WindowsUdk.System.A9Settings.A9BlockableAppInfo>.FromAbi);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.System.A9Settings.A9BlockableAppInfo>.DisposeAbiArray((__retval_length, __retval_data));
+            }
+        }
 
         // Get the pointer to the abi delegate vftable.
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension6.AbiToProjectionVftablePtr;

@@ -41,6 +41,12 @@ namespace ABI.WindowsUdk.System.A9Settings
     {
         // Setup AbiToProjectionVftablePtr.
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IAutomatedCaptureControllerExtension7()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension7), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_AreSettingsReadable_0;
+        }
 
         // Adding method table entries.
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]

@@ -19,6 +19,57 @@ namespace ABI.WindowsUdk.System.A9Settings
 
     public static class IAutomatedCaptureControllerExtension8Methods
     {
+        public static unsafe global::System.Exception Resume2(global::WinRT.IObjectReference _obj, global::Windows.UI.WindowId windowId)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __windowId = default;
+            global::ABI.System.Exception __retval = default;
+            try
+            {
+                __windowId = global::WinRT.MarshalInspectable<global::Windows.UI.WindowId>.FromManaged(windowId);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::ABI.System.Exception*, int>**)ThisPtr)[9](ThisPtr, __windowId, &__retval)); // not from any file of src/: the stand-in host's slot order
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.System.Exception.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__windowId);
+            }
+        }
+        public static unsafe global::System.Exception Pause2(global::WinRT.IObjectReference _obj, global::Windows.UI.WindowId windowId)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __windowId = default;
+            global::ABI.System.Exception __retval = default;
+            try
+            {
+                __windowId = global::WinRT.MarshalInspectable<global::Windows.UI.WindowId>.FromManaged(windowId);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::ABI.System.Exception*, int>**)ThisPtr)[10](ThisPtr, __windowId, &__retval)); // not from any file of src/: the stand-in host's slot order
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.System.Exception.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__windowId);
+            }
+        }
+        public static unsafe global::System.Exception PauseUntil2(global::WinRT.IObjectReference _obj, global::Windows.UI.WindowId windowId, global::System.DateTimeOffset time)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __windowId = default;
+            global::ABI.System.Exception __retval = default;
+            try
+            {
+                __windowId = global::WinRT.MarshalInspectable<global::Windows.UI.WindowId>.FromManaged(windowId);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::ABI.System.DateTimeOffset, global::ABI.System.Exception*, int>**)ThisPtr)[11](ThisPtr, __windowId, global::ABI.System.DateTimeOffset.FromManaged(time), &__retval)); // not from any file of src/: the stand-in host's slot order
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.System.Exception.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__windowId);
+            }
+        }
 
         // Get the pointer to the abi delegate vftable.
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension8.AbiToProjectionVftablePtr;
@@ -60,6 +111,71 @@ namespace ABI.WindowsUdk.System.A9Settings
     {
         // Setup AbiToProjectionVftablePtr.
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IAutomatedCaptureControllerExtension8()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension8), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.UI.WindowId, byte, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_SetIsEnabled_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.UI.WindowId, byte, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_SetIsContentFilteringEnabled_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.UI.WindowId, IntPtr, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_AddA9CaptureExclusion2_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::ABI.System.Exception*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_Resume2_3; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::ABI.System.Exception*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_Pause2_4; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::ABI.System.DateTimeOffset, global::ABI.System.Exception*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_PauseUntil2_5; // not from any file of src/: the stand-in host's slot order
+        }
+        // not from any file of src/: the stand-in host's slot order
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_Resume2_3(global::System.IntPtr thisPtr, global::System.IntPtr windowId, global::ABI.System.Exception* __return_value__)
+        {
+            global::System.Exception ____return_value__ = default;
+            *__return_value__ = default;
+            try
+            {
+                ____return_value__ = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension8>(thisPtr).Resume2(global::WinRT.MarshalInspectable<global::Windows.UI.WindowId>.FromAbi(windowId));
+                *__return_value__ = global::ABI.System.Exception.FromManaged(____return_value__);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        // not from any file of src/: the stand-in host's slot order
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_Pause2_4(global::System.IntPtr thisPtr, global::System.IntPtr windowId, global::ABI.System.Exception* __return_value__)
+        {
+            global::System.Exception ____return_value__ = default;
+            *__return_value__ = default;
+            try
+            {
+                ____return_value__ = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension8>(thisPtr).Pause2(global::WinRT.MarshalInspectable<global::Windows.UI.WindowId>.FromAbi(windowId));
+                *__return_value__ = global::ABI.System.Exception.FromManaged(____return_value__);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        // not from any file of src/: the stand-in host's slot order
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_PauseUntil2_5(global::System.IntPtr thisPtr, global::System.IntPtr windowId, global::ABI.System.DateTimeOffset time, global::ABI.System.Exception* __return_value__)
+        {
+            global::System.Exception ____return_value__ = default;
+            *__return_value__ = default;
+            try
+            {
+                ____return_value__ = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension8>(thisPtr).PauseUntil2(global::WinRT.MarshalInspectable<global::Windows.UI.WindowId>.FromAbi(windowId), global::ABI.System.DateTimeOffset.FromAbi(time));
+                *__return_value__ = global::ABI.System.Exception.FromManaged(____return_value__);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
 
         // Adding method table entries.
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]

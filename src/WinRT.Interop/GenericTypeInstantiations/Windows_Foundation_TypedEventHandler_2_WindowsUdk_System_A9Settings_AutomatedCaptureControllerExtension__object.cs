@@ -18,5 +18,9 @@ namespace WinRT.GenericTypeInstantiations
             }
             return 0;
         }
+        private static unsafe bool Init()
+        {
+            return ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension, nint, object, nint>.InitCcw(&Do_Abi_Invoke);
+        }
     }
 }

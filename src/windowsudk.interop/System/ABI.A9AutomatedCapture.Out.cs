@@ -2,6 +2,11 @@
 
 namespace ABI.WindowsUdk.System.A9Settings
 {
+    using global::System;
+    using global::System.ComponentModel;
+    using global::WinRT;
+    using global::WinRT.Interop;
+
     public static class IA9AutomatedCaptureChangedEventArgsMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.System.A9Settings.IA9AutomatedCaptureChangedEventArgs.AbiToProjectionVftablePtr;
@@ -45,9 +50,31 @@ namespace ABI.WindowsUdk.System.A9Settings
         }
 
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IA9AutomatedCaptureChangedEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.A9Settings.IA9AutomatedCaptureChangedEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Status_0;
+        }
     }
     public static class IA9AutomatedCaptureStatusMethods
     {
+        public static unsafe global::System.DateTimeOffset get_LastPausedTime(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.System.DateTimeOffset __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.DateTimeOffset*, int>**)ThisPtr)[7](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
+            global::System.GC.KeepAlive(_obj);
+            return global::ABI.System.DateTimeOffset.FromAbi(__retval);
+        }
+        public static unsafe global::System.DateTimeOffset get_NextResumeTime(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.System.DateTimeOffset __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.DateTimeOffset*, int>**)ThisPtr)[8](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
+            global::System.GC.KeepAlive(_obj);
+            return global::ABI.System.DateTimeOffset.FromAbi(__retval);
+        }
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.System.A9Settings.IA9AutomatedCaptureStatus.AbiToProjectionVftablePtr;
 
         public static global::System.Guid IID { get; } = new global::System.Guid("1C8C1344-AF63-56EF-B2B8-99C718DCE88A");
@@ -82,6 +109,50 @@ namespace ABI.WindowsUdk.System.A9Settings
         }
 
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IA9AutomatedCaptureStatus()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.A9Settings.IA9AutomatedCaptureStatus), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.System.A9Settings.CaptureState*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_State_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.DateTimeOffset*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_LastPausedTime_1; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.DateTimeOffset*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_NextResumeTime_2; // not from any file of src/: the stand-in host's slot order
+        }
+        // not from any file of src/: the stand-in host's slot order
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_LastPausedTime_1(global::System.IntPtr thisPtr, global::ABI.System.DateTimeOffset* value)
+        {
+            global::System.DateTimeOffset __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.A9Settings.IA9AutomatedCaptureStatus>(thisPtr).LastPausedTime;
+                *value = global::ABI.System.DateTimeOffset.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        // not from any file of src/: the stand-in host's slot order
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_NextResumeTime_2(global::System.IntPtr thisPtr, global::ABI.System.DateTimeOffset* value)
+        {
+            global::System.DateTimeOffset __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.A9Settings.IA9AutomatedCaptureStatus>(thisPtr).NextResumeTime;
+                *value = global::ABI.System.DateTimeOffset.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
     }
     public static class IA9AutomatedCaptureStatus2Methods
     {
@@ -153,6 +224,13 @@ namespace ABI.WindowsUdk.System.A9Settings
         }
 
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IA9AutomatedCaptureStatus2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.A9Settings.IA9AutomatedCaptureStatus2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.System.A9Settings.A9CapturePausedReason*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_PausedReason_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_ActiveResourcePolicies_1;
+        }
     }
     public static class IA9AutomatedCaptureStatus3Methods
     {
@@ -197,6 +275,12 @@ namespace ABI.WindowsUdk.System.A9Settings
         }
 
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IA9AutomatedCaptureStatus3()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.A9Settings.IA9AutomatedCaptureStatus3), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_ExcludedWindows_0;
+        }
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
     public struct A9AutomatedCaptureStatus

@@ -24,8 +24,28 @@ namespace ABI.WindowsUdk.System.A9Settings
         public static readonly nint AbiToProjectionVftablePtr;
         unsafe static IAutomatedCaptureControllerExtension6()
         {
-            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension6), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 0);
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension6), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetBlockableApps_0; // not from any file of src/: the stand-in host's slot order
+        }
+        // not from any file of src/: the stand-in host's slot order
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetBlockableApps_0(global::System.IntPtr thisPtr, int* __valueSize, global::System.IntPtr* value)
+        {
+            global::WindowsUdk.System.A9Settings.A9BlockableAppInfo[] __value = default;
+            *__valueSize = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension6>(thisPtr).GetBlockableApps();
+                (*__valueSize, *value) = global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.System.A9Settings.A9BlockableAppInfo>.FromManagedArray(__value, (o) => global::WinRT.MarshalInspectable<global::WindowsUdk.System.A9Settings.A9BlockableAppInfo>.FromManaged(o));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
         }
     }
 }
@@ -37,6 +57,7 @@ namespace WindowsUdk.System.A9Settings
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension6))]
     public interface IAutomatedCaptureControllerExtension6
     {
+        global::WindowsUdk.System.A9Settings.A9BlockableAppInfo[] GetBlockableApps();
     }
 }
 namespace ABI.WindowsUdk.System.Profile

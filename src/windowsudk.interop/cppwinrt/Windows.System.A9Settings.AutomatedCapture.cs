@@ -40,6 +40,7 @@ namespace WindowsUdk.System.A9Settings
         void AddA9CaptureExclusion(global::WindowsUdk.System.A9Settings.A9CaptureExclusion exclusion);
         void RemoveA9CaptureExclusion(global::WindowsUdk.System.A9Settings.A9CaptureExclusion exclusion);
         global::WindowsUdk.System.A9Settings.A9AutomatedCaptureStatus Status { get; }
+        global::WindowsUdk.System.A9Settings.A9CaptureExclusion[] A9CaptureExclusions { get; }
         event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension, global::WindowsUdk.System.A9Settings.A9AutomatedCaptureChangedEventArgs> StatusChanged;
     }
     [global::WinRT.WindowsRuntimeTypeAttribute("windowsudk")]

@@ -39,5 +39,10 @@ namespace WinRT.GenericTypeInstantiations // assembly type name is 'WindowsUdk.I
 
         // (This triggers the static constructor, and thus initialized the type)
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            return ABI.Windows.Foundation.TypedEventHandlerMethods<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension, nint, global::WindowsUdk.System.A9Settings.A9AutomatedCaptureChangedEventArgs, nint>.InitCcw(&Do_Abi_Invoke);
+        }
     }
 }
