@@ -32,6 +32,7 @@ public class SystemTests
         Assert.Equal(1, StandInHost.Raise(updater, "ProgressChanged", updater, null));
         Assert.Equal(updater, sender);
         Assert.NotNull(updater.Progress);
+        Assert.NotNull(updater.CommitUpdateAsync(true).GetResults());
 
         ShutdownManager shutdown = ShutdownManager.CreateForStartMenu();
         int requested = 0;

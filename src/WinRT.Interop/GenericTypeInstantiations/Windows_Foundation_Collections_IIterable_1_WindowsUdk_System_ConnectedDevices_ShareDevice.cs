@@ -9,5 +9,21 @@ namespace WinRT.GenericTypeInstantiations
             return true;
         }
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::System.Collections.Generic.IEnumerator<global::WindowsUdk.System.ConnectedDevices.ShareDevice> First(global::WinRT.IObjectReference objRef)
+        {
+            var ThisPtr = objRef.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(objRef);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::WindowsUdk.System.ConnectedDevices.ShareDevice>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::WindowsUdk.System.ConnectedDevices.ShareDevice>>.DisposeAbi(__retval);
+            }
+        }
     }
 }

@@ -9,5 +9,39 @@ namespace WinRT.GenericTypeInstantiations
             return true;
         }
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::WindowsUdk.System.ConnectedDevices.ShareDevice get_Current(global::WinRT.IObjectReference objRef)
+        {
+            var ThisPtr = objRef.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(objRef);
+                return global::WinRT.MarshalInspectable<global::WindowsUdk.System.ConnectedDevices.ShareDevice>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference objRef, global::WindowsUdk.System.ConnectedDevices.ShareDevice[] items)
+        {
+            var ThisPtr = objRef.ThisPtr;
+            var __items = new global::System.IntPtr[items.Length];
+            uint __count = default;
+            fixed (global::System.IntPtr* __pItems = __items)
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr*, uint*, int>**)ThisPtr)[9](ThisPtr, __items.Length, __pItems, &__count));
+            }
+            global::System.GC.KeepAlive(objRef);
+            for (int i = 0; i < __count; i++)
+            {
+                items[i] = global::WinRT.MarshalInspectable<global::WindowsUdk.System.ConnectedDevices.ShareDevice>.FromAbi(__items[i]);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__items[i]);
+            }
+            return __count;
+        }
     }
 }
