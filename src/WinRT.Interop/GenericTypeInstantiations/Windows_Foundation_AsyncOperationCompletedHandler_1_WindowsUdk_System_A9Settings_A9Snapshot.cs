@@ -34,5 +34,12 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::WindowsUdk.System.A9Settings.A9Snapshot, nint>.
+                InitCcw(&Do_Abi_Invoke);
+            return true;
+        }
     }
 }

@@ -26,5 +26,12 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static readonly bool Initialized = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.AsyncOperationWithProgressCompletedHandlerMethods<global::WindowsUdk.System.ConnectedDevices.ShareResult, nint, double, double>.
+                InitCcw(&Do_Abi_Invoke);
+            return true;
+        }
     }
 }
