@@ -14,6 +14,12 @@ namespace ABI.WindowsUdk.UI.Shell
     internal interface IShareWindowCommandProvider2 : global::WindowsUdk.UI.Shell.IShareWindowCommandProvider2
     {
         public static readonly unsafe nint AbiToProjectionVftablePtr;
+        unsafe static IShareWindowCommandProvider2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IShareWindowCommandProvider2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_IsWindowSharing_0;
+        }
         // Abi Functions
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_IsWindowSharing_0(nint thisPtr, byte* value)
@@ -31,6 +37,22 @@ namespace ABI.WindowsUdk.UI.Shell
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
             }
             return 0;
+        }
+    }
+
+    public static class IShareWindowCommandProvider2Methods
+    {
+        public static nint AbiToProjectionVftablePtr => IShareWindowCommandProvider2.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("07C5D409-008D-56D7-99D4-687203E12E32");
+
+        public static unsafe bool get_IsWindowSharing(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
         }
     }
 }

@@ -13,6 +13,7 @@ using WinRT.Interop;
 
 namespace ABI.WindowsUdk.UI.Shell
 {
+    using global::Windows.Foundation;
     public static class ITaskbarSearchBoxAppearanceMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => ITaskbarSearchBoxAppearance.AbiToProjectionVftablePtr;
@@ -127,7 +128,7 @@ namespace ABI.WindowsUdk.UI.Shell
         {
             var ThisPtr = _obj.ThisPtr;
             global::WindowsUdk.UI.Shell.TaskbarAlignment __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskbarAlignment*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskbarAlignment*, int>**)ThisPtr)[34](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
             return __retval;
         }
@@ -135,7 +136,7 @@ namespace ABI.WindowsUdk.UI.Shell
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[36](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
             return __retval != 0;
         }
@@ -143,7 +144,7 @@ namespace ABI.WindowsUdk.UI.Shell
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[10](ThisPtr, &__retval));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[38](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
             return __retval != 0;
         }
@@ -151,7 +152,7 @@ namespace ABI.WindowsUdk.UI.Shell
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[38](ThisPtr, &__retval));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[40](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
             return __retval != 0;
         }
@@ -159,7 +160,7 @@ namespace ABI.WindowsUdk.UI.Shell
         {
             var ThisPtr = _obj.ThisPtr;
             global::WindowsUdk.UI.Shell.MultipleMonitorTaskbarItemPlacement __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.MultipleMonitorTaskbarItemPlacement*, int>**)ThisPtr)[12](ThisPtr, &__retval));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.MultipleMonitorTaskbarItemPlacement*, int>**)ThisPtr)[41](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
             return __retval;
         }
@@ -167,7 +168,7 @@ namespace ABI.WindowsUdk.UI.Shell
         {
             var ThisPtr = _obj.ThisPtr;
             global::WindowsUdk.UI.Shell.TaskbarLocation __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskbarLocation*, int>**)ThisPtr)[14](ThisPtr, &__retval));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskbarLocation*, int>**)ThisPtr)[43](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
             return __retval;
         }
@@ -175,7 +176,7 @@ namespace ABI.WindowsUdk.UI.Shell
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[16](ThisPtr, &__retval));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[45](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
             return __retval != 0;
         }
@@ -183,7 +184,7 @@ namespace ABI.WindowsUdk.UI.Shell
         {
             var ThisPtr = _obj.ThisPtr;
             global::WindowsUdk.UI.Shell.TaskbarSearchMode __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskbarSearchMode*, int>**)ThisPtr)[18](ThisPtr, &__retval));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskbarSearchMode*, int>**)ThisPtr)[47](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
             return __retval;
         }
@@ -191,7 +192,7 @@ namespace ABI.WindowsUdk.UI.Shell
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[39](ThisPtr, &__retval));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[49](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
             return __retval != 0;
         }
@@ -199,7 +200,7 @@ namespace ABI.WindowsUdk.UI.Shell
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[40](ThisPtr, &__retval));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[50](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
             return __retval != 0;
         }
@@ -207,7 +208,7 @@ namespace ABI.WindowsUdk.UI.Shell
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[20](ThisPtr, &__retval));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[51](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
             return __retval != 0;
         }
@@ -215,7 +216,7 @@ namespace ABI.WindowsUdk.UI.Shell
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[22](ThisPtr, &__retval));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[53](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
             return __retval != 0;
         }
@@ -223,7 +224,7 @@ namespace ABI.WindowsUdk.UI.Shell
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[24](ThisPtr, &__retval));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[55](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
             return __retval != 0;
         }
@@ -231,7 +232,7 @@ namespace ABI.WindowsUdk.UI.Shell
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[26](ThisPtr, &__retval));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[57](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
             return __retval != 0;
         }
@@ -239,7 +240,7 @@ namespace ABI.WindowsUdk.UI.Shell
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[28](ThisPtr, &__retval));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[59](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
             return __retval != 0;
         }
@@ -247,7 +248,7 @@ namespace ABI.WindowsUdk.UI.Shell
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[30](ThisPtr, &__retval));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[61](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
             return __retval != 0;
         }
@@ -255,7 +256,7 @@ namespace ABI.WindowsUdk.UI.Shell
         {
             var ThisPtr = _obj.ThisPtr;
             global::WindowsUdk.UI.Shell.TaskbarSize __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskbarSize*, int>**)ThisPtr)[34](ThisPtr, &__retval));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskbarSize*, int>**)ThisPtr)[63](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
             return __retval;
         }
@@ -263,102 +264,101 @@ namespace ABI.WindowsUdk.UI.Shell
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[36](ThisPtr, &__retval));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[65](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
             return __retval != 0;
         }
         public static unsafe void set_Alignment(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.TaskbarAlignment value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskbarAlignment, int>**)ThisPtr)[7](ThisPtr, value));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskbarAlignment, int>**)ThisPtr)[35](ThisPtr, value)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
         }
         public static unsafe void set_HideTaskbarInDesktopMode(global::WinRT.IObjectReference _obj, bool value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[9](ThisPtr, (byte)(value ? 1 : 0)));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[37](ThisPtr, (byte)(value ? 1 : 0))); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
         }
         public static unsafe void set_HideTaskbarInTabletMode(global::WinRT.IObjectReference _obj, bool value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[11](ThisPtr, (byte)(value ? 1 : 0)));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[39](ThisPtr, (byte)(value ? 1 : 0))); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
         }
         public static unsafe void set_ItemPlacement(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.MultipleMonitorTaskbarItemPlacement value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.MultipleMonitorTaskbarItemPlacement, int>**)ThisPtr)[13](ThisPtr, value));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.MultipleMonitorTaskbarItemPlacement, int>**)ThisPtr)[42](ThisPtr, value)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
         }
         public static unsafe void set_Location(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.TaskbarLocation value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskbarLocation, int>**)ThisPtr)[15](ThisPtr, value));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskbarLocation, int>**)ThisPtr)[44](ThisPtr, value)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
         }
         public static unsafe void set_PeekToPreviewDesktop(global::WinRT.IObjectReference _obj, bool value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[17](ThisPtr, (byte)(value ? 1 : 0)));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[46](ThisPtr, (byte)(value ? 1 : 0))); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
         }
         public static unsafe void set_SearchMode(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.TaskbarSearchMode value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskbarSearchMode, int>**)ThisPtr)[19](ThisPtr, value));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskbarSearchMode, int>**)ThisPtr)[48](ThisPtr, value)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
         }
         public static unsafe void set_ShowDashboard(global::WinRT.IObjectReference _obj, bool value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[21](ThisPtr, (byte)(value ? 1 : 0)));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[52](ThisPtr, (byte)(value ? 1 : 0))); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
         }
         public static unsafe void set_ShowMeetNow(global::WinRT.IObjectReference _obj, bool value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[23](ThisPtr, (byte)(value ? 1 : 0)));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[54](ThisPtr, (byte)(value ? 1 : 0))); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
         }
         public static unsafe void set_ShowShareAnyWindow(global::WinRT.IObjectReference _obj, bool value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[25](ThisPtr, (byte)(value ? 1 : 0)));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[56](ThisPtr, (byte)(value ? 1 : 0))); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
         }
         public static unsafe void set_ShowShowDesktop(global::WinRT.IObjectReference _obj, bool value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[27](ThisPtr, (byte)(value ? 1 : 0)));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[58](ThisPtr, (byte)(value ? 1 : 0))); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
         }
         public static unsafe void set_ShowTaskView(global::WinRT.IObjectReference _obj, bool value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[29](ThisPtr, (byte)(value ? 1 : 0)));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[60](ThisPtr, (byte)(value ? 1 : 0))); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
         }
         public static unsafe void set_ShowTaskbarOnAllDisplays(global::WinRT.IObjectReference _obj, bool value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[31](ThisPtr, (byte)(value ? 1 : 0)));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[62](ThisPtr, (byte)(value ? 1 : 0))); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
         }
         public static unsafe void set_Size(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.TaskbarSize value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskbarSize, int>**)ThisPtr)[35](ThisPtr, value));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskbarSize, int>**)ThisPtr)[64](ThisPtr, value)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
         }
         public static unsafe void set_UseAccentColorOnTaskbar(global::WinRT.IObjectReference _obj, bool value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[37](ThisPtr, (byte)(value ? 1 : 0)));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[66](ThisPtr, (byte)(value ? 1 : 0))); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
         }
     }
-    using global::Windows.Foundation;
     [Guid("9DA4FB4C-3584-59C7-9637-D34C3B394588")]
     internal interface ITaskbarPinnableObject : global::WindowsUdk.UI.Shell.ITaskbarPinnableObject
     {

@@ -5,6 +5,7 @@ namespace WinRT
     internal sealed partial class
         _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_ShareWindowCommandProvider__object_ : global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.ShareWindowCommandProvider, object>>
     {
+        private static readonly bool initialized;
         internal unsafe _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Shell_ShareWindowCommandProvider__object_(
             WinRT.IObjectReference obj,
             delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int> addHandler,

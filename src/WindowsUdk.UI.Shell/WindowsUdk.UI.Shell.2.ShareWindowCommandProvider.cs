@@ -13,6 +13,8 @@ namespace WindowsUdk.UI.Shell
         // Properties
         global::Windows.Storage.Streams.IRandomAccessStreamReference AppSourceIcon { get; }
         bool IsShareable { get; }
+        // Events
+        event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.ShareWindowCommandProvider, object> Changed;
     }
 
     [global::WinRT.WindowsRuntimeType("windowsudk")]

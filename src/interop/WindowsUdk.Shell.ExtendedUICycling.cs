@@ -18,6 +18,9 @@ public sealed partial class ExtendedUICyclingRequestedEventArgs :
     global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
     global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
 {
+    private readonly global::WinRT.IObjectReference _inner;
+    private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+    private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
     private global::System.IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
     private global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_IExtendedUICyclingRequestedEventArgs => _inner;
     public static global::WindowsUdk.UI.Shell.ExtendedUICyclingRequestedEventArgs FromAbi(global::System.IntPtr thisPtr)

@@ -17,6 +17,11 @@ public partial class EffectiveSearchAppearance :
     global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
     global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
 {
+    private readonly global::WinRT.IObjectReference _inner;
+    private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+    private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+    private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_IEffectiveSearchAppearance;
+    private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_IEffectiveSearchAppearanceFactory;
     private global::System.IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
     private global::WinRT.IObjectReference Make___objRef_global__WindowsUdk_UI_Shell_IEffectiveSearchAppearance()
     {

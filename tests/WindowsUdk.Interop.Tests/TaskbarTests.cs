@@ -9,8 +9,8 @@ using Xunit;
 
 namespace InteropTests;
 
-// TaskbarModel, TaskItem, TaskbarSettings and what names them stay out of the build (no file gives their slot order):
-// the job runs through the taskbar classes that are built.
+// The taskbar model, its task groups and items, settings, controller extensions and search appearance run through the
+// host; ITaskItem, ITaskbarModel, ITaskbarSettings and the task item event args carry the stand-in host's slot order.
 public class TaskbarTests
 {
     [Fact]
@@ -56,5 +56,93 @@ public class TaskbarTests
         var flyout = StandInHost.Create<TaskbarFlyout>();
         flyout.Content = null;
         Assert.Null(flyout.Content);
+    }
+    private static TaskbarModel Model()
+    {
+        Assert.False(TaskbarModel.IsSupported(TaskbarFeature.ShowBadgesSetting));
+        Assert.Contains(StandInHost.CallsTo("WindowsUdk.UI.Shell.TaskbarModel"), c => c.Member == "IsSupported" && Equals(c.Args[0], TaskbarFeature.ShowBadgesSetting));
+        return StandInHost.Create<TaskbarModel>(); // the shell hands the model to its extensions
+    }
+
+    [Fact]
+    public void Taskbar_model_hands_out_task_groups_and_items()
+    {
+        var model = Model();
+        var apps = model.AppsList;
+        Assert.Empty(apps.Groups);
+        var group = apps.ActiveGroup;
+        Assert.Empty(group.Items);
+        var item = apps.ActiveItem;
+        Assert.NotNull(item.Progress);
+
+        item.Bounds = new Rect(10, 20, 300, 40);
+        Assert.Equal(new Rect(10, 20, 300, 40), item.Bounds);
+
+        item.ReportClicked(null); // launcher options may be null; the host has no stand-in for Windows' LauncherOptions
+        Assert.Contains(StandInHost.CallsTo("WindowsUdk.UI.Shell.TaskItem"), c => c.Member == "ReportClicked" && c.Args.Length == 1 && c.Args[0] == null);
+        model.ShowTaskItemPreview(item);
+        model.InvokeCommand(TaskbarCommand.StartButtonContextMenu);
+        var calls = StandInHost.CallsTo("WindowsUdk.UI.Shell.TaskbarModel");
+        Assert.Contains(calls, c => c.Member == "ShowTaskItemPreview" && c.Args[0] is TaskItem);
+        Assert.Contains(calls, c => c.Member == "InvokeCommand" && Equals(c.Args[0], TaskbarCommand.StartButtonContextMenu));
+    }
+
+    [Fact]
+    public void Task_item_and_group_changes_reach_a_handler_once()
+    {
+        var apps = Model().AppsList;
+        var seen = new List<object>();
+        TypedEventHandler<TaskbarAppsList, TaskItemPropertyChangedEventArgs> onItem = (_, e) => seen.Add(e.Property);
+        TypedEventHandler<TaskbarAppsList, TaskGroupCollectionChangedEventArgs> onGroups = (_, e) => seen.Add(e);
+        apps.ItemPropertyChanged += onItem;
+        apps.GroupCollectionChanged += onGroups;
+        StandInHost.Raise(apps, "ItemPropertyChanged", apps, StandInHost.Create<TaskItemPropertyChangedEventArgs>());
+        var groupsChanged = StandInHost.Create<TaskGroupCollectionChangedEventArgs>();
+        StandInHost.Raise(apps, "GroupCollectionChanged", apps, groupsChanged);
+        apps.ItemPropertyChanged -= onItem;
+        apps.GroupCollectionChanged -= onGroups;
+        StandInHost.Raise(apps, "ItemPropertyChanged", apps, StandInHost.Create<TaskItemPropertyChangedEventArgs>());
+        Assert.Equal(new object[] { TaskItemProperty.AppId, groupsChanged }, seen);
+    }
+
+    [Fact]
+    public void Taskbar_settings_controller_extensions_network_icon_and_search_appearance()
+    {
+        var model = Model();
+        var settings = model.Settings;
+        settings.Alignment = TaskbarAlignment.Center;
+        settings.ShowTaskView = true;
+        Assert.Equal(TaskbarAlignment.Center, settings.Alignment);
+        Assert.True(settings.ShowTaskView);
+        int changed = 0;
+        settings.Changed += (_, _) => changed++;
+        StandInHost.Raise(settings, "Changed", settings, null);
+        Assert.Equal(1, changed);
+
+        var controller = new TaskbarControllerExtension(model);
+        Assert.NotNull(controller);
+        Assert.Contains(StandInHost.CallsTo("WindowsUdk.UI.Shell.TaskbarControllerExtension"), c => c.Member == "CreateInstance" && c.Args[0] is TaskbarModel);
+
+        var network = StandInHost.Create<NetworkIconInfo>();
+        Assert.Equal("", network.ForegroundGlyph);
+
+        var effective = SearchAppearanceExtension.GetEffective();
+        var searchBox = effective.Appearance.TaskbarSearchBox;
+        Assert.NotNull(searchBox.InputAppearance);
+        Assert.NotNull(searchBox.GleamAppearance);
+        Assert.Contains(StandInHost.CallsTo("WindowsUdk.UI.Shell.TaskbarSearchBoxAppearance"), c => c.Member == "get_InputAppearance");
+    }
+
+    [Fact]
+    public void Taskbar_model_errors_and_null_items_cross_the_new_vtables()
+    {
+        var model = Model();
+        using (StandInHost.Fail("WindowsUdk.UI.Shell.TaskbarModel", "ShowTaskItemPreview", unchecked((int)0x80070005)))
+            Assert.Throws<UnauthorizedAccessException>(() => model.ShowTaskItemPreview(model.AppsList.ActiveItem));
+        using (StandInHost.Fail("WindowsUdk.UI.Shell.TaskbarSettings", "get_Alignment", unchecked((int)0x80070057)))
+            Assert.Throws<ArgumentException>(() => model.Settings.Alignment);
+
+        model.ShowTaskItemPreview(null);
+        Assert.Contains(StandInHost.CallsTo("WindowsUdk.UI.Shell.TaskbarModel"), c => c.Member == "ShowTaskItemPreview" && c.Args[0] == null);
     }
 }

@@ -62,7 +62,7 @@ namespace ABI.WindowsUdk.UI.Shell
             global::System.IntPtr __retval = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[24](ThisPtr, &__retval));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[46](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
                 global::System.GC.KeepAlive(_obj);
                 return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.MenuItem>>>.FromAbi(__retval);
             }
@@ -79,7 +79,7 @@ namespace ABI.WindowsUdk.UI.Shell
             try
             {
                 __options = global::ABI.WindowsUdk.UI.MenuItemGetOptions.CreateMarshaler2(options);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[32](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__options), &__retval));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[47](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__options), &__retval)); // not from any file of src/: the stand-in host's slot order
                 global::System.GC.KeepAlive(_obj);
                 return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.MenuItem>>>.FromAbi(__retval);
             }
@@ -92,49 +92,49 @@ namespace ABI.WindowsUdk.UI.Shell
         public static unsafe void HideDesktop(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[10](ThisPtr));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[35](ThisPtr)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
         }
         public static unsafe void HideFlyout(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[23](ThisPtr));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[44](ThisPtr)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
         }
         public static unsafe void HideTaskItemPreviews(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[19](ThisPtr));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[42](ThisPtr)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
         }
         public static unsafe void InvokeCommand(global::WinRT.IObjectReference _obj, global::WindowsUdk.UI.Shell.TaskbarCommand command)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskbarCommand, int>**)ThisPtr)[18](ThisPtr, command));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskbarCommand, int>**)ThisPtr)[41](ThisPtr, command)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
         }
         public static unsafe void NavigateBack(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[14](ThisPtr));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[39](ThisPtr)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
         }
         public static unsafe void PeekDesktop(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[11](ThisPtr));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[36](ThisPtr)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
         }
         public static unsafe void ReportStartButtonContextRequested(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[13](ThisPtr));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[38](ThisPtr)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
         }
         public static unsafe void ShowDesktop(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[34](ThisPtr)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
         }
         public static unsafe void ShowFlyout(global::WinRT.IObjectReference _obj, global::Windows.UI.Xaml.FrameworkElement flyoutContent)
@@ -144,7 +144,7 @@ namespace ABI.WindowsUdk.UI.Shell
             try
             {
                 __flyoutContent = global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.FrameworkElement>.FromManaged(flyoutContent);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[20](ThisPtr, __flyoutContent));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[43](ThisPtr, __flyoutContent)); // not from any file of src/: the stand-in host's slot order
                 global::System.GC.KeepAlive(_obj);
             }
             finally
@@ -159,7 +159,7 @@ namespace ABI.WindowsUdk.UI.Shell
             try
             {
                 __group = global::ABI.WindowsUdk.UI.Shell.TaskGroup.FromManaged(group);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[31](ThisPtr, __group));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[50](ThisPtr, __group)); // not from any file of src/: the stand-in host's slot order
                 global::System.GC.KeepAlive(_obj);
             }
             finally
@@ -174,7 +174,7 @@ namespace ABI.WindowsUdk.UI.Shell
             try
             {
                 __item = global::ABI.WindowsUdk.UI.Shell.TaskItem.FromManaged(item);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[28](ThisPtr, __item));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[51](ThisPtr, __item)); // not from any file of src/: the stand-in host's slot order
                 global::System.GC.KeepAlive(_obj);
             }
             finally
@@ -185,7 +185,7 @@ namespace ABI.WindowsUdk.UI.Shell
         public static unsafe void UnpeekDesktop(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[12](ThisPtr));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[37](ThisPtr)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
         }
         public static unsafe global::WindowsUdk.UI.Shell.TaskbarAppsList get_AppsList(global::WinRT.IObjectReference _obj)
@@ -194,7 +194,7 @@ namespace ABI.WindowsUdk.UI.Shell
             global::System.IntPtr __retval = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[25](ThisPtr, &__retval));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[45](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
                 global::System.GC.KeepAlive(_obj);
                 return global::ABI.WindowsUdk.UI.Shell.TaskbarAppsList.FromAbi(__retval);
             }
@@ -207,7 +207,7 @@ namespace ABI.WindowsUdk.UI.Shell
         {
             var ThisPtr = _obj.ThisPtr;
             ulong __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong*, int>**)ThisPtr)[31](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
             return __retval;
         }
@@ -217,7 +217,7 @@ namespace ABI.WindowsUdk.UI.Shell
             global::System.IntPtr __retval = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[32](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
                 global::System.GC.KeepAlive(_obj);
                 return global::WinRT.MarshalInspectable<global::Windows.UI.ViewManagement.UserInteractionMode>.FromAbi(__retval);
             }
@@ -230,7 +230,7 @@ namespace ABI.WindowsUdk.UI.Shell
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[33](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
             return __retval != 0;
         }
@@ -240,7 +240,7 @@ namespace ABI.WindowsUdk.UI.Shell
             global::System.IntPtr __retval = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[26](ThisPtr, &__retval));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[48](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
                 global::System.GC.KeepAlive(_obj);
                 return global::ABI.WindowsUdk.UI.Shell.TaskbarNotificationAreaLayout.FromAbi(__retval);
             }
@@ -255,7 +255,7 @@ namespace ABI.WindowsUdk.UI.Shell
             global::System.IntPtr __retval = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[27](ThisPtr, &__retval));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[49](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
                 global::System.GC.KeepAlive(_obj);
                 return global::ABI.WindowsUdk.UI.Shell.TaskbarSettings.FromAbi(__retval);
             }
@@ -271,7 +271,7 @@ namespace ABI.WindowsUdk.UI.Shell
             try
             {
                 __boundsMap = global::WinRT.MarshalInterface<global::System.Collections.Generic.IDictionary<global::WindowsUdk.UI.Shell.ShellView, global::Windows.Foundation.Rect>>.CreateMarshaler2(boundsMap);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[15](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__boundsMap)));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[40](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__boundsMap))); // not from any file of src/: the stand-in host's slot order
                 global::System.GC.KeepAlive(_obj);
             }
             finally

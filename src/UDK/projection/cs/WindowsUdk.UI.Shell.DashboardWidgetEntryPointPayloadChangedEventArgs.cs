@@ -7,6 +7,9 @@ namespace WindowsUdk.UI.Shell
     [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.UI.Shell.IDashboardWidgetEntryPointPayloadChangedEventArgs))]
     public sealed partial class DashboardWidgetEntryPointPayloadChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private readonly global::WinRT.IObjectReference _inner;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private global::System.IntPtr ThisPtr
         {
             get

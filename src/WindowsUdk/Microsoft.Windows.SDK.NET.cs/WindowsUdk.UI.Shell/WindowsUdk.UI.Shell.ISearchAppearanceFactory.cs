@@ -30,6 +30,8 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class ISearchAppearanceFactoryMethods
     {
         public static nint AbiToProjectionVftablePtr => ISearchAppearanceFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("D08FF828-CC00-5576-ADB2-94D57085FA69");
     }
 }
 #pragma warning restore 0169

@@ -6,32 +6,32 @@ namespace ABI.WindowsUdk.UI.Shell
         public static readonly nint AbiToProjectionVftablePtr;
         unsafe static ITaskItem()
         {
-            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskItem), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 21);
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskItem), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 21); // not from any file of src/: the stand-in host's slot order
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
-            ((delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Bounds_0;
-            ((delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Bounds_1;
-            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.TaskItemVisualState*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_VisualState_2;
-            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.TaskItemVisualState, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_VisualState_3;
-            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_AccessibleName_4;
-            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_get_AppId_5;
-            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_DisplayName_6;
-            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_get_Icon_7;
-            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_get_IsJumpListVisible_8;
-            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_get_IsRequestingAttention_9;
-            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_get_IsScreenCaptureActive_10;
-            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_get_OverlayIcon_11;
-            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_get_OverlayIconDescription_12;
-            ((delegate* unmanaged[Stdcall]<nint, ulong*, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_get_UniqueId_13;
-            ((delegate* unmanaged[Stdcall]<nint, ulong*, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_get_WindowId_14;
-            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_ReportClicked_15;
-            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_ReportContextRequested_16;
-            ((delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Size, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[23] = &Do_Abi_GetThumbnails_17;
-            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[24] = &Do_Abi_get_Badge_18;
-            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[25] = &Do_Abi_get_Progress_19;
-            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[26] = &Do_Abi_get_ShareWindowCommandProvider_20;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_AccessibleName_0; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_AppId_1; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_Bounds_2; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_Bounds_3; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_DisplayName_4; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_get_Icon_5; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_IsJumpListVisible_6; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_get_IsRequestingAttention_7; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_get_IsScreenCaptureActive_8; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_get_OverlayIcon_9; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_get_OverlayIconDescription_10; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, ulong*, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_get_UniqueId_11; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.TaskItemVisualState*, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_get_VisualState_12; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.TaskItemVisualState, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_put_VisualState_13; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, ulong*, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_get_WindowId_14; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_ReportClicked_15; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_ReportContextRequested_16; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[23] = &Do_Abi_get_Badge_17; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Size, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[24] = &Do_Abi_GetThumbnails_18; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[25] = &Do_Abi_get_Progress_19; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[26] = &Do_Abi_get_ShareWindowCommandProvider_20; // not from any file of src/: the stand-in host's slot order
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Bounds_0(nint thisPtr, global::Windows.Foundation.Rect* value)
+        private static unsafe int Do_Abi_get_Bounds_2(nint thisPtr, global::Windows.Foundation.Rect* value)
         {
             global::Windows.Foundation.Rect __value = default;
             *value = default;
@@ -48,7 +48,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_Bounds_1(nint thisPtr, global::Windows.Foundation.Rect value)
+        private static unsafe int Do_Abi_put_Bounds_3(nint thisPtr, global::Windows.Foundation.Rect value)
         {
             try
             {
@@ -62,7 +62,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_VisualState_2(nint thisPtr, global::WindowsUdk.UI.Shell.TaskItemVisualState* value)
+        private static unsafe int Do_Abi_get_VisualState_12(nint thisPtr, global::WindowsUdk.UI.Shell.TaskItemVisualState* value)
         {
             global::WindowsUdk.UI.Shell.TaskItemVisualState __value = default;
             *value = default;
@@ -79,7 +79,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_VisualState_3(nint thisPtr, global::WindowsUdk.UI.Shell.TaskItemVisualState value)
+        private static unsafe int Do_Abi_put_VisualState_13(nint thisPtr, global::WindowsUdk.UI.Shell.TaskItemVisualState value)
         {
             try
             {
@@ -93,7 +93,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_AccessibleName_4(nint thisPtr, global::System.IntPtr* value)
+        private static unsafe int Do_Abi_get_AccessibleName_0(nint thisPtr, global::System.IntPtr* value)
         {
             string __value = default;
             *value = default;
@@ -110,7 +110,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_AppId_5(nint thisPtr, global::System.IntPtr* value)
+        private static unsafe int Do_Abi_get_AppId_1(nint thisPtr, global::System.IntPtr* value)
         {
             string __value = default;
             *value = default;
@@ -127,7 +127,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_DisplayName_6(nint thisPtr, global::System.IntPtr* value)
+        private static unsafe int Do_Abi_get_DisplayName_4(nint thisPtr, global::System.IntPtr* value)
         {
             string __value = default;
             *value = default;
@@ -144,7 +144,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Icon_7(nint thisPtr, global::System.IntPtr* value)
+        private static unsafe int Do_Abi_get_Icon_5(nint thisPtr, global::System.IntPtr* value)
         {
             global::Windows.Storage.Streams.IRandomAccessStream __value = default;
             *value = default;
@@ -161,7 +161,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_IsJumpListVisible_8(nint thisPtr, byte* value)
+        private static unsafe int Do_Abi_get_IsJumpListVisible_6(nint thisPtr, byte* value)
         {
             bool __value = default;
             *value = default;
@@ -178,7 +178,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_IsRequestingAttention_9(nint thisPtr, byte* value)
+        private static unsafe int Do_Abi_get_IsRequestingAttention_7(nint thisPtr, byte* value)
         {
             bool __value = default;
             *value = default;
@@ -195,7 +195,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_IsScreenCaptureActive_10(nint thisPtr, byte* value)
+        private static unsafe int Do_Abi_get_IsScreenCaptureActive_8(nint thisPtr, byte* value)
         {
             bool __value = default;
             *value = default;
@@ -212,7 +212,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_OverlayIcon_11(nint thisPtr, global::System.IntPtr* value)
+        private static unsafe int Do_Abi_get_OverlayIcon_9(nint thisPtr, global::System.IntPtr* value)
         {
             global::Windows.Storage.Streams.IRandomAccessStream __value = default;
             *value = default;
@@ -229,7 +229,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_OverlayIconDescription_12(nint thisPtr, global::System.IntPtr* value)
+        private static unsafe int Do_Abi_get_OverlayIconDescription_10(nint thisPtr, global::System.IntPtr* value)
         {
             string __value = default;
             *value = default;
@@ -246,7 +246,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_UniqueId_13(nint thisPtr, ulong* value)
+        private static unsafe int Do_Abi_get_UniqueId_11(nint thisPtr, ulong* value)
         {
             ulong __value = default;
             *value = default;
@@ -308,7 +308,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_GetThumbnails_17(nint thisPtr, global::Windows.Foundation.Size targetSize, global::System.IntPtr* result)
+        private static unsafe int Do_Abi_GetThumbnails_18(nint thisPtr, global::Windows.Foundation.Size targetSize, global::System.IntPtr* result)
         {
             global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.Shell.TaskItemThumbnail> __result = default;
             *result = default;
@@ -325,7 +325,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Badge_18(nint thisPtr, global::System.IntPtr* value)
+        private static unsafe int Do_Abi_get_Badge_17(nint thisPtr, global::System.IntPtr* value)
         {
             global::WindowsUdk.UI.StartScreen.Badge __value = default;
             *value = default;
@@ -384,11 +384,11 @@ namespace ABI.WindowsUdk.UI.Shell
         public static readonly nint AbiToProjectionVftablePtr;
         unsafe static ITaskItemAnimationRequestedEventArgs()
         {
-            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskItemAnimationRequestedEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskItemAnimationRequestedEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3); // not from any file of src/: the stand-in host's slot order
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
-            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.TaskItemAnimationKind*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_AnimationKind_0;
-            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Group_1;
-            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_Item_2;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.TaskItemAnimationKind*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_AnimationKind_0; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Group_1; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_Item_2; // not from any file of src/: the stand-in host's slot order
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_AnimationKind_0(nint thisPtr, global::WindowsUdk.UI.Shell.TaskItemAnimationKind* value)
@@ -454,7 +454,7 @@ namespace ABI.WindowsUdk.UI.Shell
         {
             var ThisPtr = _obj.ThisPtr;
             global::WindowsUdk.UI.Shell.TaskItemAnimationKind __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskItemAnimationKind*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskItemAnimationKind*, int>**)ThisPtr)[6](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
             return __retval;
         }
@@ -464,7 +464,7 @@ namespace ABI.WindowsUdk.UI.Shell
             global::System.IntPtr __retval = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
                 global::System.GC.KeepAlive(_obj);
                 return global::ABI.WindowsUdk.UI.Shell.TaskGroup.FromAbi(__retval);
             }
@@ -479,7 +479,7 @@ namespace ABI.WindowsUdk.UI.Shell
             global::System.IntPtr __retval = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
                 global::System.GC.KeepAlive(_obj);
                 return global::ABI.WindowsUdk.UI.Shell.TaskItem.FromAbi(__retval);
             }
@@ -490,15 +490,15 @@ namespace ABI.WindowsUdk.UI.Shell
         }
     }
 
-    [global::System.Runtime.InteropServices.Guid("27EEDE08-2C32-5DFF-9C7D-AED9E6AE60C1")]
+    [global::System.Runtime.InteropServices.Guid("FB9CD150-C779-5AA6-8F38-ABCCA6E7A9E8")] // not from any file of src/: a name-based (UUID v5) stand-in IID
     internal interface ITaskItemCollectionChangedEventArgs : global::WindowsUdk.UI.Shell.ITaskItemCollectionChangedEventArgs
     {
         public static readonly nint AbiToProjectionVftablePtr;
         unsafe static ITaskItemCollectionChangedEventArgs()
         {
-            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskItemCollectionChangedEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskItemCollectionChangedEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1); // not from any file of src/: the stand-in host's slot order
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
-            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Group_0;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Group_0; // not from any file of src/: the stand-in host's slot order
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Group_0(nint thisPtr, global::System.IntPtr* value)
@@ -524,7 +524,7 @@ namespace ABI.WindowsUdk.UI.Shell
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WindowsUdk.UI.Shell.ITaskItemCollectionChangedEventArgs.AbiToProjectionVftablePtr;
 
-        public static global::System.Guid IID { get; } = new global::System.Guid("27EEDE08-2C32-5DFF-9C7D-AED9E6AE60C1");
+        public static global::System.Guid IID { get; } = new global::System.Guid("FB9CD150-C779-5AA6-8F38-ABCCA6E7A9E8"); // not from any file of src/: a name-based (UUID v5) stand-in IID
 
         public static unsafe global::WindowsUdk.UI.Shell.TaskGroup get_Group(global::WinRT.IObjectReference _obj)
         {
@@ -532,7 +532,7 @@ namespace ABI.WindowsUdk.UI.Shell
             global::System.IntPtr __retval = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
                 global::System.GC.KeepAlive(_obj);
                 return global::ABI.WindowsUdk.UI.Shell.TaskGroup.FromAbi(__retval);
             }
@@ -549,10 +549,10 @@ namespace ABI.WindowsUdk.UI.Shell
         public static readonly nint AbiToProjectionVftablePtr;
         unsafe static ITaskItemProgress()
         {
-            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskItemProgress), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskItemProgress), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2); // not from any file of src/: the stand-in host's slot order
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
-            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.ProgressKind*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Kind_0;
-            ((delegate* unmanaged[Stdcall]<nint, double*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Value_1;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.ProgressKind*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Kind_0; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, double*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Value_1; // not from any file of src/: the stand-in host's slot order
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Kind_0(nint thisPtr, global::WindowsUdk.UI.Shell.ProgressKind* value)
@@ -601,7 +601,7 @@ namespace ABI.WindowsUdk.UI.Shell
         {
             var ThisPtr = _obj.ThisPtr;
             global::WindowsUdk.UI.Shell.ProgressKind __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.ProgressKind*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.ProgressKind*, int>**)ThisPtr)[6](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
             return __retval;
         }
@@ -609,7 +609,7 @@ namespace ABI.WindowsUdk.UI.Shell
         {
             var ThisPtr = _obj.ThisPtr;
             double __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, double*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, double*, int>**)ThisPtr)[7](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
             return __retval;
         }
@@ -621,11 +621,11 @@ namespace ABI.WindowsUdk.UI.Shell
         public static readonly nint AbiToProjectionVftablePtr;
         unsafe static ITaskItemPropertyChangedEventArgs()
         {
-            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskItemPropertyChangedEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskItemPropertyChangedEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3); // not from any file of src/: the stand-in host's slot order
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
-            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.TaskItemProperty*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Property_0;
-            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Group_1;
-            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_Item_2;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.TaskItemProperty*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Property_0; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Group_1; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_Item_2; // not from any file of src/: the stand-in host's slot order
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Property_0(nint thisPtr, global::WindowsUdk.UI.Shell.TaskItemProperty* value)
@@ -693,7 +693,7 @@ namespace ABI.WindowsUdk.UI.Shell
             global::System.IntPtr __retval = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
                 global::System.GC.KeepAlive(_obj);
                 return global::ABI.WindowsUdk.UI.Shell.TaskGroup.FromAbi(__retval);
             }
@@ -708,7 +708,7 @@ namespace ABI.WindowsUdk.UI.Shell
             global::System.IntPtr __retval = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
                 global::System.GC.KeepAlive(_obj);
                 return global::ABI.WindowsUdk.UI.Shell.TaskItem.FromAbi(__retval);
             }
@@ -721,7 +721,7 @@ namespace ABI.WindowsUdk.UI.Shell
         {
             var ThisPtr = _obj.ThisPtr;
             global::WindowsUdk.UI.Shell.TaskItemProperty __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskItemProperty*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.TaskItemProperty*, int>**)ThisPtr)[6](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
             global::System.GC.KeepAlive(_obj);
             return __retval;
         }
@@ -733,38 +733,38 @@ namespace ABI.WindowsUdk.UI.Shell
         public static readonly nint AbiToProjectionVftablePtr;
         unsafe static ITaskbarModel()
         {
-            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarModel), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 27);
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarModel), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 46); // not from any file of src/: the stand-in host's slot order
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
-            ((delegate* unmanaged[Stdcall]<nint, ulong*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_HostWindowId_0;
-            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_InteractionMode_1;
-            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_IsFlyoutVisible_2;
-            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_ShowDesktop_3;
-            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_HideDesktop_4;
-            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_PeekDesktop_5;
-            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_UnpeekDesktop_6;
-            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_ReportStartButtonContextRequested_7;
-            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_NavigateBack_8;
-            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_SetShellViewButtonBounds_9;
             ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_add_CommandInvoked_10;
             ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_remove_CommandInvoked_11;
-            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.TaskbarCommand, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_InvokeCommand_12;
-            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_HideTaskItemPreviews_13;
-            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_ShowFlyout_14;
             ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_add_InteractionModeChanged_15;
             ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_remove_InteractionModeChanged_16;
-            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[23] = &Do_Abi_HideFlyout_17;
-            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[24] = &Do_Abi_GetStartButtonMenuItemsAsync_18;
-            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[32] = &Do_Abi_GetStartButtonMenuItemsWithOptionsAsync_26;
-            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[25] = &Do_Abi_get_AppsList_19;
-            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[26] = &Do_Abi_get_NotificationArea_20;
-            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[27] = &Do_Abi_get_Settings_21;
-            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[28] = &Do_Abi_ShowTaskItemPreview_22;
             ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[29] = &Do_Abi_add_IsFlyoutVisibleChanged_23;
             ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[30] = &Do_Abi_remove_IsFlyoutVisibleChanged_24;
-            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[31] = &Do_Abi_ShowLegacyExtendedUI_25;
+            ((delegate* unmanaged[Stdcall]<nint, ulong*, int>*)AbiToProjectionVftablePtr)[31] = &Do_Abi_get_HostWindowId_25; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[32] = &Do_Abi_get_InteractionMode_26; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[33] = &Do_Abi_get_IsFlyoutVisible_27; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[34] = &Do_Abi_ShowDesktop_28; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[35] = &Do_Abi_HideDesktop_29; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[36] = &Do_Abi_PeekDesktop_30; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[37] = &Do_Abi_UnpeekDesktop_31; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[38] = &Do_Abi_ReportStartButtonContextRequested_32; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[39] = &Do_Abi_NavigateBack_33; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[40] = &Do_Abi_SetShellViewButtonBounds_34; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.TaskbarCommand, int>*)AbiToProjectionVftablePtr)[41] = &Do_Abi_InvokeCommand_35; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[42] = &Do_Abi_HideTaskItemPreviews_36; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[43] = &Do_Abi_ShowFlyout_37; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[44] = &Do_Abi_HideFlyout_38; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[45] = &Do_Abi_get_AppsList_39; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[46] = &Do_Abi_GetStartButtonMenuItemsAsync_40; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[47] = &Do_Abi_GetStartButtonMenuItemsWithOptionsAsync_41; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[48] = &Do_Abi_get_NotificationArea_42; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[49] = &Do_Abi_get_Settings_43; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[50] = &Do_Abi_ShowLegacyExtendedUI_44; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[51] = &Do_Abi_ShowTaskItemPreview_45; // not from any file of src/: the stand-in host's slot order
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_HostWindowId_0(nint thisPtr, ulong* value)
+        private static unsafe int Do_Abi_get_HostWindowId_25(nint thisPtr, ulong* value)
         {
             ulong __value = default;
             *value = default;
@@ -781,7 +781,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_InteractionMode_1(nint thisPtr, global::System.IntPtr* value)
+        private static unsafe int Do_Abi_get_InteractionMode_26(nint thisPtr, global::System.IntPtr* value)
         {
             global::Windows.UI.ViewManagement.UserInteractionMode __value = default;
             *value = default;
@@ -798,7 +798,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_IsFlyoutVisible_2(nint thisPtr, byte* value)
+        private static unsafe int Do_Abi_get_IsFlyoutVisible_27(nint thisPtr, byte* value)
         {
             bool __value = default;
             *value = default;
@@ -815,7 +815,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_ShowDesktop_3(nint thisPtr)
+        private static unsafe int Do_Abi_ShowDesktop_28(nint thisPtr)
         {
             try
             {
@@ -829,7 +829,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_HideDesktop_4(nint thisPtr)
+        private static unsafe int Do_Abi_HideDesktop_29(nint thisPtr)
         {
             try
             {
@@ -843,7 +843,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_PeekDesktop_5(nint thisPtr)
+        private static unsafe int Do_Abi_PeekDesktop_30(nint thisPtr)
         {
             try
             {
@@ -857,7 +857,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_UnpeekDesktop_6(nint thisPtr)
+        private static unsafe int Do_Abi_UnpeekDesktop_31(nint thisPtr)
         {
             try
             {
@@ -871,7 +871,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_ReportStartButtonContextRequested_7(nint thisPtr)
+        private static unsafe int Do_Abi_ReportStartButtonContextRequested_32(nint thisPtr)
         {
             try
             {
@@ -885,7 +885,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_NavigateBack_8(nint thisPtr)
+        private static unsafe int Do_Abi_NavigateBack_33(nint thisPtr)
         {
             try
             {
@@ -899,7 +899,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_SetShellViewButtonBounds_9(nint thisPtr, global::System.IntPtr boundsMap)
+        private static unsafe int Do_Abi_SetShellViewButtonBounds_34(nint thisPtr, global::System.IntPtr boundsMap)
         {
             try
             {
@@ -913,7 +913,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_InvokeCommand_12(nint thisPtr, global::WindowsUdk.UI.Shell.TaskbarCommand command)
+        private static unsafe int Do_Abi_InvokeCommand_35(nint thisPtr, global::WindowsUdk.UI.Shell.TaskbarCommand command)
         {
             try
             {
@@ -927,7 +927,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_HideTaskItemPreviews_13(nint thisPtr)
+        private static unsafe int Do_Abi_HideTaskItemPreviews_36(nint thisPtr)
         {
             try
             {
@@ -941,7 +941,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_ShowFlyout_14(nint thisPtr, global::System.IntPtr flyoutContent)
+        private static unsafe int Do_Abi_ShowFlyout_37(nint thisPtr, global::System.IntPtr flyoutContent)
         {
             try
             {
@@ -955,7 +955,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_HideFlyout_17(nint thisPtr)
+        private static unsafe int Do_Abi_HideFlyout_38(nint thisPtr)
         {
             try
             {
@@ -969,7 +969,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_GetStartButtonMenuItemsAsync_18(nint thisPtr, global::System.IntPtr* result)
+        private static unsafe int Do_Abi_GetStartButtonMenuItemsAsync_40(nint thisPtr, global::System.IntPtr* result)
         {
             global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.MenuItem>> __result = default;
             *result = default;
@@ -986,7 +986,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_AppsList_19(nint thisPtr, global::System.IntPtr* value)
+        private static unsafe int Do_Abi_get_AppsList_39(nint thisPtr, global::System.IntPtr* value)
         {
             global::WindowsUdk.UI.Shell.TaskbarAppsList __value = default;
             *value = default;
@@ -1003,7 +1003,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_NotificationArea_20(nint thisPtr, global::System.IntPtr* value)
+        private static unsafe int Do_Abi_get_NotificationArea_42(nint thisPtr, global::System.IntPtr* value)
         {
             global::WindowsUdk.UI.Shell.TaskbarNotificationAreaLayout __value = default;
             *value = default;
@@ -1020,7 +1020,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Settings_21(nint thisPtr, global::System.IntPtr* value)
+        private static unsafe int Do_Abi_get_Settings_43(nint thisPtr, global::System.IntPtr* value)
         {
             global::WindowsUdk.UI.Shell.TaskbarSettings __value = default;
             *value = default;
@@ -1037,7 +1037,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_ShowTaskItemPreview_22(nint thisPtr, global::System.IntPtr item)
+        private static unsafe int Do_Abi_ShowTaskItemPreview_45(nint thisPtr, global::System.IntPtr item)
         {
             try
             {
@@ -1051,7 +1051,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_ShowLegacyExtendedUI_25(nint thisPtr, global::System.IntPtr group)
+        private static unsafe int Do_Abi_ShowLegacyExtendedUI_44(nint thisPtr, global::System.IntPtr group)
         {
             try
             {
@@ -1175,7 +1175,7 @@ namespace ABI.WindowsUdk.UI.Shell
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_GetStartButtonMenuItemsWithOptionsAsync_26(nint thisPtr, global::System.IntPtr options, global::System.IntPtr* result)
+        private static unsafe int Do_Abi_GetStartButtonMenuItemsWithOptionsAsync_41(nint thisPtr, global::System.IntPtr options, global::System.IntPtr* result)
         {
             global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.UI.MenuItem>> __result = default;
             *result = default;
@@ -1199,46 +1199,46 @@ namespace ABI.WindowsUdk.UI.Shell
         public static readonly nint AbiToProjectionVftablePtr;
         unsafe static ITaskbarSettings()
         {
-            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarSettings), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 35);
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.ITaskbarSettings), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 61); // not from any file of src/: the stand-in host's slot order
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
-            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.TaskbarAlignment*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Alignment_0;
-            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.TaskbarAlignment, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Alignment_1;
-            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_HideTaskbarInDesktopMode_2;
-            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_HideTaskbarInDesktopMode_3;
-            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_HideTaskbarInTabletMode_4;
-            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_HideTaskbarInTabletMode_5;
-            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.MultipleMonitorTaskbarItemPlacement*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_ItemPlacement_6;
-            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.MultipleMonitorTaskbarItemPlacement, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_ItemPlacement_7;
-            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.TaskbarLocation*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_get_Location_8;
-            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.TaskbarLocation, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_put_Location_9;
-            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_get_PeekToPreviewDesktop_10;
-            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_put_PeekToPreviewDesktop_11;
-            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.TaskbarSearchMode*, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_get_SearchMode_12;
-            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.TaskbarSearchMode, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_put_SearchMode_13;
-            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_get_ShowDashboard_14;
-            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_put_ShowDashboard_15;
-            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_get_ShowMeetNow_16;
-            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[23] = &Do_Abi_put_ShowMeetNow_17;
-            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[24] = &Do_Abi_get_ShowShareAnyWindow_18;
-            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[25] = &Do_Abi_put_ShowShareAnyWindow_19;
-            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[26] = &Do_Abi_get_ShowShowDesktop_20;
-            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[27] = &Do_Abi_put_ShowShowDesktop_21;
-            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[28] = &Do_Abi_get_ShowTaskView_22;
-            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[29] = &Do_Abi_put_ShowTaskView_23;
-            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[30] = &Do_Abi_get_ShowTaskbarOnAllDisplays_24;
-            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[31] = &Do_Abi_put_ShowTaskbarOnAllDisplays_25;
             ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[32] = &Do_Abi_add_Changed_26;
             ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[33] = &Do_Abi_remove_Changed_27;
-            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.TaskbarSize*, int>*)AbiToProjectionVftablePtr)[34] = &Do_Abi_get_Size_28;
-            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.TaskbarSize, int>*)AbiToProjectionVftablePtr)[35] = &Do_Abi_put_Size_29;
-            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[36] = &Do_Abi_get_UseAccentColorOnTaskbar_30;
-            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[37] = &Do_Abi_put_UseAccentColorOnTaskbar_31;
-            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[38] = &Do_Abi_get_IsStartButtonContextMenuEnabled_32;
-            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[39] = &Do_Abi_get_ShowBadges_33;
-            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[40] = &Do_Abi_get_ShowContextMenus_34;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.TaskbarAlignment*, int>*)AbiToProjectionVftablePtr)[34] = &Do_Abi_get_Alignment_28; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.TaskbarAlignment, int>*)AbiToProjectionVftablePtr)[35] = &Do_Abi_put_Alignment_29; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[36] = &Do_Abi_get_HideTaskbarInDesktopMode_30; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[37] = &Do_Abi_put_HideTaskbarInDesktopMode_31; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[38] = &Do_Abi_get_HideTaskbarInTabletMode_32; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[39] = &Do_Abi_put_HideTaskbarInTabletMode_33; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[40] = &Do_Abi_get_IsStartButtonContextMenuEnabled_34; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.MultipleMonitorTaskbarItemPlacement*, int>*)AbiToProjectionVftablePtr)[41] = &Do_Abi_get_ItemPlacement_35; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.MultipleMonitorTaskbarItemPlacement, int>*)AbiToProjectionVftablePtr)[42] = &Do_Abi_put_ItemPlacement_36; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.TaskbarLocation*, int>*)AbiToProjectionVftablePtr)[43] = &Do_Abi_get_Location_37; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.TaskbarLocation, int>*)AbiToProjectionVftablePtr)[44] = &Do_Abi_put_Location_38; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[45] = &Do_Abi_get_PeekToPreviewDesktop_39; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[46] = &Do_Abi_put_PeekToPreviewDesktop_40; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.TaskbarSearchMode*, int>*)AbiToProjectionVftablePtr)[47] = &Do_Abi_get_SearchMode_41; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.TaskbarSearchMode, int>*)AbiToProjectionVftablePtr)[48] = &Do_Abi_put_SearchMode_42; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[49] = &Do_Abi_get_ShowBadges_43; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[50] = &Do_Abi_get_ShowContextMenus_44; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[51] = &Do_Abi_get_ShowDashboard_45; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[52] = &Do_Abi_put_ShowDashboard_46; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[53] = &Do_Abi_get_ShowMeetNow_47; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[54] = &Do_Abi_put_ShowMeetNow_48; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[55] = &Do_Abi_get_ShowShareAnyWindow_49; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[56] = &Do_Abi_put_ShowShareAnyWindow_50; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[57] = &Do_Abi_get_ShowShowDesktop_51; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[58] = &Do_Abi_put_ShowShowDesktop_52; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[59] = &Do_Abi_get_ShowTaskView_53; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[60] = &Do_Abi_put_ShowTaskView_54; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[61] = &Do_Abi_get_ShowTaskbarOnAllDisplays_55; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[62] = &Do_Abi_put_ShowTaskbarOnAllDisplays_56; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.TaskbarSize*, int>*)AbiToProjectionVftablePtr)[63] = &Do_Abi_get_Size_57; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.UI.Shell.TaskbarSize, int>*)AbiToProjectionVftablePtr)[64] = &Do_Abi_put_Size_58; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[65] = &Do_Abi_get_UseAccentColorOnTaskbar_59; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[66] = &Do_Abi_put_UseAccentColorOnTaskbar_60; // not from any file of src/: the stand-in host's slot order
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Alignment_0(nint thisPtr, global::WindowsUdk.UI.Shell.TaskbarAlignment* value)
+        private static unsafe int Do_Abi_get_Alignment_28(nint thisPtr, global::WindowsUdk.UI.Shell.TaskbarAlignment* value)
         {
             global::WindowsUdk.UI.Shell.TaskbarAlignment __value = default;
             *value = default;
@@ -1255,7 +1255,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_Alignment_1(nint thisPtr, global::WindowsUdk.UI.Shell.TaskbarAlignment value)
+        private static unsafe int Do_Abi_put_Alignment_29(nint thisPtr, global::WindowsUdk.UI.Shell.TaskbarAlignment value)
         {
             try
             {
@@ -1269,7 +1269,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_HideTaskbarInDesktopMode_2(nint thisPtr, byte* value)
+        private static unsafe int Do_Abi_get_HideTaskbarInDesktopMode_30(nint thisPtr, byte* value)
         {
             bool __value = default;
             *value = default;
@@ -1286,7 +1286,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_HideTaskbarInDesktopMode_3(nint thisPtr, byte value)
+        private static unsafe int Do_Abi_put_HideTaskbarInDesktopMode_31(nint thisPtr, byte value)
         {
             try
             {
@@ -1300,7 +1300,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_HideTaskbarInTabletMode_4(nint thisPtr, byte* value)
+        private static unsafe int Do_Abi_get_HideTaskbarInTabletMode_32(nint thisPtr, byte* value)
         {
             bool __value = default;
             *value = default;
@@ -1317,7 +1317,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_HideTaskbarInTabletMode_5(nint thisPtr, byte value)
+        private static unsafe int Do_Abi_put_HideTaskbarInTabletMode_33(nint thisPtr, byte value)
         {
             try
             {
@@ -1331,7 +1331,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_ItemPlacement_6(nint thisPtr, global::WindowsUdk.UI.Shell.MultipleMonitorTaskbarItemPlacement* value)
+        private static unsafe int Do_Abi_get_ItemPlacement_35(nint thisPtr, global::WindowsUdk.UI.Shell.MultipleMonitorTaskbarItemPlacement* value)
         {
             global::WindowsUdk.UI.Shell.MultipleMonitorTaskbarItemPlacement __value = default;
             *value = default;
@@ -1348,7 +1348,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_ItemPlacement_7(nint thisPtr, global::WindowsUdk.UI.Shell.MultipleMonitorTaskbarItemPlacement value)
+        private static unsafe int Do_Abi_put_ItemPlacement_36(nint thisPtr, global::WindowsUdk.UI.Shell.MultipleMonitorTaskbarItemPlacement value)
         {
             try
             {
@@ -1362,7 +1362,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Location_8(nint thisPtr, global::WindowsUdk.UI.Shell.TaskbarLocation* value)
+        private static unsafe int Do_Abi_get_Location_37(nint thisPtr, global::WindowsUdk.UI.Shell.TaskbarLocation* value)
         {
             global::WindowsUdk.UI.Shell.TaskbarLocation __value = default;
             *value = default;
@@ -1379,7 +1379,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_Location_9(nint thisPtr, global::WindowsUdk.UI.Shell.TaskbarLocation value)
+        private static unsafe int Do_Abi_put_Location_38(nint thisPtr, global::WindowsUdk.UI.Shell.TaskbarLocation value)
         {
             try
             {
@@ -1393,7 +1393,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_PeekToPreviewDesktop_10(nint thisPtr, byte* value)
+        private static unsafe int Do_Abi_get_PeekToPreviewDesktop_39(nint thisPtr, byte* value)
         {
             bool __value = default;
             *value = default;
@@ -1410,7 +1410,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_PeekToPreviewDesktop_11(nint thisPtr, byte value)
+        private static unsafe int Do_Abi_put_PeekToPreviewDesktop_40(nint thisPtr, byte value)
         {
             try
             {
@@ -1424,7 +1424,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_SearchMode_12(nint thisPtr, global::WindowsUdk.UI.Shell.TaskbarSearchMode* value)
+        private static unsafe int Do_Abi_get_SearchMode_41(nint thisPtr, global::WindowsUdk.UI.Shell.TaskbarSearchMode* value)
         {
             global::WindowsUdk.UI.Shell.TaskbarSearchMode __value = default;
             *value = default;
@@ -1441,7 +1441,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_SearchMode_13(nint thisPtr, global::WindowsUdk.UI.Shell.TaskbarSearchMode value)
+        private static unsafe int Do_Abi_put_SearchMode_42(nint thisPtr, global::WindowsUdk.UI.Shell.TaskbarSearchMode value)
         {
             try
             {
@@ -1455,7 +1455,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_ShowDashboard_14(nint thisPtr, byte* value)
+        private static unsafe int Do_Abi_get_ShowDashboard_45(nint thisPtr, byte* value)
         {
             bool __value = default;
             *value = default;
@@ -1472,7 +1472,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_ShowDashboard_15(nint thisPtr, byte value)
+        private static unsafe int Do_Abi_put_ShowDashboard_46(nint thisPtr, byte value)
         {
             try
             {
@@ -1486,7 +1486,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_ShowMeetNow_16(nint thisPtr, byte* value)
+        private static unsafe int Do_Abi_get_ShowMeetNow_47(nint thisPtr, byte* value)
         {
             bool __value = default;
             *value = default;
@@ -1503,7 +1503,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_ShowMeetNow_17(nint thisPtr, byte value)
+        private static unsafe int Do_Abi_put_ShowMeetNow_48(nint thisPtr, byte value)
         {
             try
             {
@@ -1517,7 +1517,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_ShowShareAnyWindow_18(nint thisPtr, byte* value)
+        private static unsafe int Do_Abi_get_ShowShareAnyWindow_49(nint thisPtr, byte* value)
         {
             bool __value = default;
             *value = default;
@@ -1534,7 +1534,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_ShowShareAnyWindow_19(nint thisPtr, byte value)
+        private static unsafe int Do_Abi_put_ShowShareAnyWindow_50(nint thisPtr, byte value)
         {
             try
             {
@@ -1548,7 +1548,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_ShowShowDesktop_20(nint thisPtr, byte* value)
+        private static unsafe int Do_Abi_get_ShowShowDesktop_51(nint thisPtr, byte* value)
         {
             bool __value = default;
             *value = default;
@@ -1565,7 +1565,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_ShowShowDesktop_21(nint thisPtr, byte value)
+        private static unsafe int Do_Abi_put_ShowShowDesktop_52(nint thisPtr, byte value)
         {
             try
             {
@@ -1579,7 +1579,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_ShowTaskView_22(nint thisPtr, byte* value)
+        private static unsafe int Do_Abi_get_ShowTaskView_53(nint thisPtr, byte* value)
         {
             bool __value = default;
             *value = default;
@@ -1596,7 +1596,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_ShowTaskView_23(nint thisPtr, byte value)
+        private static unsafe int Do_Abi_put_ShowTaskView_54(nint thisPtr, byte value)
         {
             try
             {
@@ -1610,7 +1610,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_ShowTaskbarOnAllDisplays_24(nint thisPtr, byte* value)
+        private static unsafe int Do_Abi_get_ShowTaskbarOnAllDisplays_55(nint thisPtr, byte* value)
         {
             bool __value = default;
             *value = default;
@@ -1627,7 +1627,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_ShowTaskbarOnAllDisplays_25(nint thisPtr, byte value)
+        private static unsafe int Do_Abi_put_ShowTaskbarOnAllDisplays_56(nint thisPtr, byte value)
         {
             try
             {
@@ -1641,7 +1641,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Size_28(nint thisPtr, global::WindowsUdk.UI.Shell.TaskbarSize* value)
+        private static unsafe int Do_Abi_get_Size_57(nint thisPtr, global::WindowsUdk.UI.Shell.TaskbarSize* value)
         {
             global::WindowsUdk.UI.Shell.TaskbarSize __value = default;
             *value = default;
@@ -1658,7 +1658,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_Size_29(nint thisPtr, global::WindowsUdk.UI.Shell.TaskbarSize value)
+        private static unsafe int Do_Abi_put_Size_58(nint thisPtr, global::WindowsUdk.UI.Shell.TaskbarSize value)
         {
             try
             {
@@ -1672,7 +1672,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_UseAccentColorOnTaskbar_30(nint thisPtr, byte* value)
+        private static unsafe int Do_Abi_get_UseAccentColorOnTaskbar_59(nint thisPtr, byte* value)
         {
             bool __value = default;
             *value = default;
@@ -1689,7 +1689,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_put_UseAccentColorOnTaskbar_31(nint thisPtr, byte value)
+        private static unsafe int Do_Abi_put_UseAccentColorOnTaskbar_60(nint thisPtr, byte value)
         {
             try
             {
@@ -1739,7 +1739,7 @@ namespace ABI.WindowsUdk.UI.Shell
             }
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_IsStartButtonContextMenuEnabled_32(nint thisPtr, byte* value)
+        private static unsafe int Do_Abi_get_IsStartButtonContextMenuEnabled_34(nint thisPtr, byte* value)
         {
             bool __value = default;
             *value = default;
@@ -1756,7 +1756,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_ShowBadges_33(nint thisPtr, byte* value)
+        private static unsafe int Do_Abi_get_ShowBadges_43(nint thisPtr, byte* value)
         {
             bool __value = default;
             *value = default;
@@ -1773,7 +1773,7 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_ShowContextMenus_34(nint thisPtr, byte* value)
+        private static unsafe int Do_Abi_get_ShowContextMenus_44(nint thisPtr, byte* value)
         {
             bool __value = default;
             *value = default;

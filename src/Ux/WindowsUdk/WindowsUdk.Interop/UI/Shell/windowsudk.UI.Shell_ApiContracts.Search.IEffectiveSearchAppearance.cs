@@ -94,6 +94,7 @@ namespace WindowsUdk.UI.Shell
     public interface IEffectiveSearchAppearance
     {
         string GetSerializedTelemetryIds();
+        global::WindowsUdk.UI.Shell.SearchAppearance Appearance { get; }
         global::System.Collections.Generic.IReadOnlyDictionary<string, string> TelemetryIds { get; }
     }
 }

@@ -96,6 +96,7 @@ namespace WindowsUdk.UI.Shell
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     public interface IExtendedUICyclingRequestedEventArgs
     {
+        global::WindowsUdk.UI.Shell.TaskGroup Group { get; }
         bool IsForward { get; }
     }
 }

@@ -29,5 +29,23 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class IDashboardWidgetEntryPointPayloadChangedEventArgsMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => IDashboardWidgetEntryPointPayloadChangedEventArgs.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("C01F6EDF-177A-5FBC-B041-B1D355E0597C");
+
+        public static unsafe string get_Payload(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
     }
 }

@@ -14,6 +14,8 @@ namespace WindowsUdk.UI.Shell
     [ContractVersion(typeof(SearchContract), 655360)]
     public interface ISearchAppearanceExtensionStatics
     {
+        global::WindowsUdk.UI.Shell.EffectiveSearchAppearance GetEffective();
+        global::Windows.Foundation.IAsyncOperation<global::WindowsUdk.UI.Shell.EffectiveSearchAppearance> GetEffectiveAsync();
         event EventHandler<object> Changed;
     }
 }

@@ -8,6 +8,8 @@ namespace ABI.WindowsUdk.UI.Shell
     public static class IEffectiveSearchAppearanceFactoryMethods
     {
         public static nint AbiToProjectionVftablePtr => IEffectiveSearchAppearanceFactory.AbiToProjectionVftablePtr;
+
+        public static global::System.Guid IID { get; } = new global::System.Guid("5D92A010-6977-5A6E-A243-EE55376BF372");
     }
 
     [global::System.Runtime.InteropServices.Guid("5D92A010-6977-5A6E-A243-EE55376BF372")]
