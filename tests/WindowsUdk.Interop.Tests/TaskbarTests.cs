@@ -57,16 +57,14 @@ public class TaskbarTests
         flyout.Content = null;
         Assert.Null(flyout.Content);
     }
-    private static TaskbarModel Model()
-    {
-        Assert.False(TaskbarModel.IsSupported(TaskbarFeature.ShowBadgesSetting));
-        Assert.Contains(StandInHost.CallsTo("WindowsUdk.UI.Shell.TaskbarModel"), c => c.Member == "IsSupported" && Equals(c.Args[0], TaskbarFeature.ShowBadgesSetting));
-        return StandInHost.Create<TaskbarModel>(); // the shell hands the model to its extensions
-    }
+    // The class offers its statics (IsSupported); the model itself the shell hands to its extensions.
+    private static TaskbarModel Model() => StandInHost.Create<TaskbarModel>();
 
     [Fact]
     public void Taskbar_model_hands_out_task_groups_and_items()
     {
+        Assert.False(TaskbarModel.IsSupported(TaskbarFeature.ShowBadgesSetting));
+        Assert.Contains(StandInHost.CallsTo("WindowsUdk.UI.Shell.TaskbarModel"), c => c.Member == "IsSupported" && Equals(c.Args[0], TaskbarFeature.ShowBadgesSetting));
         var model = Model();
         var apps = model.AppsList;
         Assert.Empty(apps.Groups);
