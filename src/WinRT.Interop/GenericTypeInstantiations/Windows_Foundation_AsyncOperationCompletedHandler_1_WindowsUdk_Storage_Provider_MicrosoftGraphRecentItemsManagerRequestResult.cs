@@ -34,5 +34,11 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult, nint>.
+                InitCcw(&Do_Abi_Invoke);
+            return true;
+        }
     }
 }

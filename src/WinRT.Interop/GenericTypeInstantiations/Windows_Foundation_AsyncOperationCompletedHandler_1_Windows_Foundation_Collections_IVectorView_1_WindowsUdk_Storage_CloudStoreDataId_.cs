@@ -26,5 +26,11 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static readonly bool Initialized = Init();
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::System.Collections.Generic.IReadOnlyList<global::WindowsUdk.Storage.CloudStoreDataId>, nint>.
+                InitCcw(&Do_Abi_Invoke);
+            return true;
+        }
     }
 }

@@ -14,5 +14,37 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static readonly bool Initialized = Init();
+        private static unsafe global::System.Collections.Generic.KeyValuePair<global::WindowsUdk.UI.Themes.VisualTheme, global::Windows.Storage.Streams.IRandomAccessStream> get_Current(global::WinRT.IObjectReference obj)
+        {
+            var ThisPtr = obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(obj);
+                return global::WinRT.Marshaler<global::System.Collections.Generic.KeyValuePair<global::WindowsUdk.UI.Themes.VisualTheme, global::Windows.Storage.Streams.IRandomAccessStream>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.Marshaler<global::System.Collections.Generic.KeyValuePair<global::WindowsUdk.UI.Themes.VisualTheme, global::Windows.Storage.Streams.IRandomAccessStream>>.DisposeAbi(__retval);
+            }
+        }
+        private static unsafe uint GetMany(global::WinRT.IObjectReference obj, global::System.Collections.Generic.KeyValuePair<global::WindowsUdk.UI.Themes.VisualTheme, global::Windows.Storage.Streams.IRandomAccessStream>[] items)
+        {
+            var ThisPtr = obj.ThisPtr;
+            uint __retval = default;
+            var __items = new global::System.IntPtr[items.Length];
+            fixed (global::System.IntPtr* __itemsPtr = __items)
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr*, uint*, int>**)ThisPtr)[9](ThisPtr, __items.Length, __itemsPtr, &__retval));
+            }
+            global::System.GC.KeepAlive(obj);
+            for (int i = 0; i < __retval; i++)
+            {
+                items[i] = global::WinRT.Marshaler<global::System.Collections.Generic.KeyValuePair<global::WindowsUdk.UI.Themes.VisualTheme, global::Windows.Storage.Streams.IRandomAccessStream>>.FromAbi(__items[i]);
+                global::WinRT.Marshaler<global::System.Collections.Generic.KeyValuePair<global::WindowsUdk.UI.Themes.VisualTheme, global::Windows.Storage.Streams.IRandomAccessStream>>.DisposeAbi(__items[i]);
+            }
+            return __retval;
+        }
     }
 }

@@ -9,5 +9,21 @@ namespace WinRT.GenericTypeInstantiations
             return true;
         }
         private static bool Initialized { get; } = Init();
+        private static unsafe global::WindowsUdk.UI.Shell.ShellView get_Key(global::WinRT.IObjectReference obj)
+        {
+            var ThisPtr = obj.ThisPtr;
+            global::WindowsUdk.UI.Shell.ShellView __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WindowsUdk.UI.Shell.ShellView*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(obj);
+            return __retval;
+        }
+        private static unsafe global::Windows.Foundation.Rect get_Value(global::WinRT.IObjectReference obj)
+        {
+            var ThisPtr = obj.ThisPtr;
+            global::Windows.Foundation.Rect __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(obj);
+            return __retval;
+        }
     }
 }

@@ -9,5 +9,50 @@ namespace WinRT.GenericTypeInstantiations
             ABI.Windows.Foundation.IAsyncOperationMethods<global::WindowsUdk.Storage.CloudStoreData, global::System.IntPtr>.InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
             return true;
         }
+        private static unsafe void put_Completed(global::WinRT.IObjectReference obj, global::Windows.Foundation.AsyncOperationCompletedHandler<global::WindowsUdk.Storage.CloudStoreData> handler)
+        {
+            var ThisPtr = obj.ThisPtr;
+            global::System.IntPtr __handler = default;
+            try
+            {
+                __handler = global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::WindowsUdk.Storage.CloudStoreData>.FromManaged(handler);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, __handler));
+                global::System.GC.KeepAlive(obj);
+            }
+            finally
+            {
+                global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::WindowsUdk.Storage.CloudStoreData>.DisposeAbi(__handler);
+            }
+        }
+        private static unsafe global::Windows.Foundation.AsyncOperationCompletedHandler<global::WindowsUdk.Storage.CloudStoreData> get_Completed(global::WinRT.IObjectReference obj)
+        {
+            var ThisPtr = obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(obj);
+                return global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::WindowsUdk.Storage.CloudStoreData>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::WindowsUdk.Storage.CloudStoreData>.DisposeAbi(__retval);
+            }
+        }
+        private static unsafe global::WindowsUdk.Storage.CloudStoreData GetResults(global::WinRT.IObjectReference obj)
+        {
+            var ThisPtr = obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(obj);
+                return global::WinRT.MarshalInspectable<global::WindowsUdk.Storage.CloudStoreData>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::WindowsUdk.Storage.CloudStoreData>.DisposeAbi(__retval);
+            }
+        }
     }
 }

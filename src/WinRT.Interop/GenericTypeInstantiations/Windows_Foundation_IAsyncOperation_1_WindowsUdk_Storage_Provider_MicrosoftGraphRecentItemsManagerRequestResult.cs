@@ -1,0 +1,59 @@
+namespace WinRT.GenericTypeInstantiations
+{
+    internal static partial class Windows_Foundation_IAsyncOperation_1_WindowsUdk_Storage_Provider_MicrosoftGraphRecentItemsManagerRequestResult
+    {
+        public static bool EnsureInitialized() => Initialized;
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.IAsyncOperationMethods<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult, nint>.
+                InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
+            return true;
+        }
+        private static unsafe void put_Completed(global::WinRT.IObjectReference obj, global::Windows.Foundation.AsyncOperationCompletedHandler<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult> handler)
+        {
+            var ThisPtr = obj.ThisPtr;
+            global::System.IntPtr __handler = default;
+            try
+            {
+                __handler = global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult>.FromManaged(handler);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, __handler));
+                global::System.GC.KeepAlive(obj);
+            }
+            finally
+            {
+                global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult>.DisposeAbi(__handler);
+            }
+        }
+        private static unsafe global::Windows.Foundation.AsyncOperationCompletedHandler<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult> get_Completed(global::WinRT.IObjectReference obj)
+        {
+            var ThisPtr = obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(obj);
+                return global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult>.DisposeAbi(__retval);
+            }
+        }
+        private static unsafe global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult GetResults(global::WinRT.IObjectReference obj)
+        {
+            var ThisPtr = obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(obj);
+                return global::WinRT.MarshalInspectable<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::WindowsUdk.Storage.Provider.MicrosoftGraphRecentItemsManagerRequestResult>.DisposeAbi(__retval);
+            }
+        }
+        private static bool Initialized { get; } = Init();
+    }
+}
