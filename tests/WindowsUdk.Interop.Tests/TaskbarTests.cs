@@ -57,6 +57,7 @@ public class TaskbarTests
         flyout.Content = null;
         Assert.Null(flyout.Content);
     }
+
     // The class offers its statics (IsSupported); the model itself the shell hands to its extensions.
     private static TaskbarModel Model() => StandInHost.Create<TaskbarModel>();
 
