@@ -216,8 +216,11 @@ namespace WinRT.GenericTypeInstantiations
 
         private static bool Initialized { get; } = Init();
 
-        // no specialized helpers to register: WinRT.Runtime's generic Methods classes serve this instantiation with their own (non-AOT) helpers
-        private static bool Init() => true;
+        private static unsafe bool Init()
+        {
+            ABI.System.Collections.Generic.IEnumerableMethods<global::WindowsUdk.UI.MenuItem, global::System.IntPtr>.InitRcwHelper(&First);
+            return true;
+        }
         private static unsafe global::System.Collections.Generic.IEnumerator<global::WindowsUdk.UI.MenuItem> First(global::WinRT.IObjectReference obj)
         {
             var ThisPtr = obj.ThisPtr;
@@ -298,16 +301,6 @@ namespace WinRT.GenericTypeInstantiations
         private static bool Init() => true;
     }
 
-    internal static partial class Windows_Foundation_Collections_IIterable_1_WindowsUdk_UI_Shell_SuggestedAction
-    {
-        public static bool EnsureInitialized() => Initialized;
-
-        private static bool Initialized { get; } = Init();
-
-        // no specialized helpers to register: WinRT.Runtime's generic Methods classes serve this instantiation with their own (non-AOT) helpers
-        private static bool Init() => true;
-    }
-
     internal static partial class Windows_Foundation_Collections_IIterable_1_Windows_Foundation_Collections_IKeyValuePair_2_WindowsUdk_UI_Themes_VisualTheme__Windows_Storage_Streams_IRandomAccessStream_
     {
         public static bool EnsureInitialized() => Initialized;
@@ -355,16 +348,6 @@ namespace WinRT.GenericTypeInstantiations
 
 
 
-    internal static partial class Windows_Foundation_IAsyncOperation_1_WindowsUdk_UI_Shell_EffectiveSearchAppearance
-    {
-        public static bool EnsureInitialized() => Initialized;
-
-        private static bool Initialized { get; } = Init();
-
-        // no specialized helpers to register: WinRT.Runtime's generic Methods classes serve this instantiation with their own (non-AOT) helpers
-        private static bool Init() => true;
-    }
-
     internal static partial class Windows_Foundation_IAsyncOperation_1_WindowsUdk_UI_Shell_SearchBoxPlaceholder
     {
         public static bool EnsureInitialized() => Initialized;
@@ -385,27 +368,7 @@ namespace WinRT.GenericTypeInstantiations
         private static bool Init() => true;
     }
 
-    internal static partial class Windows_Foundation_IAsyncOperation_1_WindowsUdk_UI_Shell_Widgets_WidgetInstance
-    {
-        public static bool EnsureInitialized() => Initialized;
-
-        private static bool Initialized { get; } = Init();
-
-        // no specialized helpers to register: WinRT.Runtime's generic Methods classes serve this instantiation with their own (non-AOT) helpers
-        private static bool Init() => true;
-    }
-
     internal static partial class Windows_Foundation_IAsyncOperation_1_WindowsUdk_UI_Shell_Widgets_WidgetResourceResponse
-    {
-        public static bool EnsureInitialized() => Initialized;
-
-        private static bool Initialized { get; } = Init();
-
-        // no specialized helpers to register: WinRT.Runtime's generic Methods classes serve this instantiation with their own (non-AOT) helpers
-        private static bool Init() => true;
-    }
-
-    internal static partial class Windows_Foundation_IAsyncOperation_1_Windows_Foundation_Collections_IVectorView_1_WindowsUdk_UI_Shell_Widgets_WidgetInstance_
     {
         public static bool EnsureInitialized() => Initialized;
 

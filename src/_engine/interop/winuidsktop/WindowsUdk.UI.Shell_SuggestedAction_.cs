@@ -14,5 +14,20 @@ namespace WinRT.GenericTypeInstantiations
         }
                 
         private static bool Initialized { get; } = Init();
+        private static unsafe global::System.Collections.Generic.IEnumerator<global::WindowsUdk.UI.Shell.SuggestedAction> First(global::WinRT.IObjectReference obj)
+        {
+            var ThisPtr = obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::WindowsUdk.UI.Shell.SuggestedAction>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::WindowsUdk.UI.Shell.SuggestedAction>>.DisposeAbi(__retval);
+            }
+        }
     }
 }
