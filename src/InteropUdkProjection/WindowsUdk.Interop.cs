@@ -172,7 +172,6 @@ namespace ABI.WindowsUdk.UI.Input.Inking
             finally
             {
                 global::WinRT.MarshalInspectable<object>.DisposeAbi(__inkPresenter);
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
             }
         }
     }

@@ -30,7 +30,6 @@ namespace ABI.WindowsUdk.Data.Text
             finally
             {
                 global::WinRT.MarshalString.DisposeAbi(__languageTag);
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
             }
         }
     }

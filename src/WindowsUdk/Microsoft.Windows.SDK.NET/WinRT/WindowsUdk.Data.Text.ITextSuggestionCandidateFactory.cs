@@ -23,7 +23,6 @@ namespace ABI.WindowsUdk.Data.Text
             finally
             {
                 global::WinRT.MarshalString.DisposeAbi(__display);
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
             }
         }
         public static unsafe global::System.IntPtr CreateInstance2(global::WinRT.IObjectReference _obj, string display, string reading)
@@ -44,7 +43,6 @@ namespace ABI.WindowsUdk.Data.Text
             {
                 global::WinRT.MarshalString.DisposeAbi(__display);
                 global::WinRT.MarshalString.DisposeAbi(__reading);
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
             }
         }
         public static unsafe global::System.IntPtr CreateInstance3(global::WinRT.IObjectReference _obj, string display, string reading, string description)
@@ -68,7 +66,6 @@ namespace ABI.WindowsUdk.Data.Text
                 global::WinRT.MarshalString.DisposeAbi(__display);
                 global::WinRT.MarshalString.DisposeAbi(__reading);
                 global::WinRT.MarshalString.DisposeAbi(__description);
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
             }
         }
     }
