@@ -35,26 +35,3 @@ namespace WinRT.GenericTypeInstantiations
         }
     }
 }
-
-namespace WinRT.GenericTypeInstantiations
-{
-    using System;
-    using Windows.Foundation;
-    using Windows.Foundation.Collections;
-    using System.Collections.Generic;
-    using ABI.Windows.Foundation;
-    using ABI.Windows.Foundation.Collections;
-    using ABI.System.Collections.Generic;
-
-    internal static partial class @Windows_Foundation_IAsyncOperation_1_Windows_Foundation_Collections_IVectorView_1_WindowsUdk_System_ConnectedDevices_ContinuityItem_
-    {
-        public static unsafe bool EnsureInitialized() { return Initialized; }
-        private static bool Initialized { get; } = Init();
-
-        private static unsafe bool Init()
-        {
-            ABI.Windows.Foundation.IAsyncOperationMethods<global::System.Collections.Generic.IReadOnlyList<WindowsUdk.System.ConnectedDevices.ContinuityItem>, nint>.InitRcwHelper(&put_Completed, &get_Completed, &GetResults);
-            return true;
-        }
-    }
-}
