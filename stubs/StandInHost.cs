@@ -108,7 +108,7 @@ public static class StandInHost
     {
         Type type = projections.Select(a => a.GetType(className)).FirstOrDefault(t => t != null)
             ?? throw new InvalidOperationException($"stand-in host: no projected class {className}");
-        var proxy = NewProxy(type) ?? throw new InvalidOperationException($"stand-in host: {className} has no projected interface with an ABI helper type");
+        var proxy = NewProxy(type) ?? throw new InvalidOperationException($"stand-in host: {className} has no default interface the host can serve");
         return HostComWrappers.Instance.GetInterface(proxy, proxy.Interfaces[0].GUID);
     }
 
@@ -171,7 +171,7 @@ public static class StandInHost
         global::System.Runtime.InteropServices.WindowsRuntime.AsyncInfo.Run<P>((cancel, progress) => Task.CompletedTask);
 
     /// <summary>A stand-in for a class (its default interface first, then the others it implements) or an interface;
-    /// null if none of its interfaces is a projected one with an ABI helper type.</summary>
+    /// null for a class whose default interface the host can't serve.</summary>
     private static StandInProxy NewProxy(Type type)
     {
         Type[] interfaces;
@@ -182,19 +182,21 @@ public static class StandInHost
         else
         {
             // The default interface first, then those the class implements, then those it reaches through its own
-            // _objRef_global__<interface> members (exclusive interfaces that the class does not implement in C#).
-            const string objRef = "_objRef_global__";
-            var exclusive = type.GetMembers(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                .Where(m => m.Name.StartsWith(objRef))
-                .Select(m => interfacesByIid.Values.FirstOrDefault(i => i.FullName.Replace('.', '_') == m.Name[objRef.Length..]));
+            // _objRef_ members (exclusive interfaces that the class does not implement in C#), whatever their form:
+            // named after the interface's full name (_objRef_global__WindowsUdk_…_IX, _objRef_WindowsUdk_…_IX) or,
+            // in the class's namespace, its short name (_IX_objRef_<hash>).
+            var names = type.GetMembers(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .Select(m => "_" + m.Name).Where(n => n.Contains("_objRef_")).ToArray();
+            var exclusive = interfacesByIid.Values.Where(i => names.Any(n => n.EndsWith("_" + i.FullName.Replace('.', '_'))
+                || i.Namespace == type.Namespace && n.Contains("_" + i.Name + "_objRef_")));
             // Interfaces without a vtable are left out, except the project's own default interface: the host then says
-            // that its vtable is missing. (Windows' own exclusive interfaces have none: those classes are served as far
-            // as their other interfaces go.)
+            // that its vtable is missing. A class whose default interface the host can't serve (Windows' own exclusive
+            // interfaces have no vtable) gets no stand-in: the projection could not take it.
             Type first = DefaultInterface(type);
+            if (first == null || first.Assembly != projections[0] && !HostComWrappers.HasVtable(first)) return null;
             interfaces = type.GetInterfaces().Concat(exclusive)
-                .Where(i => i != null && interfacesByIid.GetValueOrDefault(i.GUID) == i && HostComWrappers.HasVtable(i))
-                .Prepend(first != null && (first.Assembly == projections[0] || HostComWrappers.HasVtable(first)) ? first : null)
-                .Where(i => i != null).Distinct().ToArray();
+                .Where(i => interfacesByIid.GetValueOrDefault(i.GUID) == i && HostComWrappers.HasVtable(i))
+                .Prepend(first).Distinct().ToArray();
         }
         return interfaces.Length == 0 ? null : StandInProxy.Create(new StandInState(type.FullName), interfaces);
     }

@@ -190,4 +190,13 @@ public class SystemTests
         using (StandInHost.Fail(name, "Resume", unchecked((int)0x80070005))) // E_ACCESSDENIED
             Assert.Throws<UnauthorizedAccessException>(() => extension.Resume());
     }
+
+    [Fact]
+    public void Data_store_retention_days_set_through_its_fifth_interface()
+    {
+        var store = WindowsUdk.System.A9Settings.DataStoreManagerExtension.GetDefault();
+        store.SetRetentionDays(new Windows.UI.WindowId(0x10042), 30);
+        Assert.Equal(new object[] { new Windows.UI.WindowId(0x10042), 30u },
+            StandInHost.CallsTo("WindowsUdk.System.A9Settings.DataStoreManagerExtension").Last(c => c.Member == "SetRetentionDays").Args);
+    }
 }

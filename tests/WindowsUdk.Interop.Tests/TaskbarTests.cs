@@ -144,4 +144,12 @@ public class TaskbarTests
         model.ShowTaskItemPreview(null);
         Assert.Contains(StandInHost.CallsTo("WindowsUdk.UI.Shell.TaskbarModel"), c => c.Member == "ShowTaskItemPreview" && c.Args[0] == null);
     }
+
+    [Fact]
+    public void Controller_extension_view_a_XAML_element_the_host_cannot_stand_in_comes_back_null()
+    {
+        var controller = new TaskbarControllerExtension(Model());
+        Assert.Null(controller.View);
+        Assert.Contains(StandInHost.CallsTo("WindowsUdk.UI.Shell.TaskbarControllerExtension"), c => c.Member == "get_View");
+    }
 }
