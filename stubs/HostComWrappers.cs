@@ -19,6 +19,8 @@ internal sealed unsafe class HostComWrappers : ComWrappers
     private static readonly Guid IID_IUnknown = new("00000000-0000-0000-C000-000000000046");
     private static readonly Guid IID_IInspectable = new("AF86E2E0-B12D-4C6A-9C5A-D7AA65101E90");
     public static readonly Guid IID_IActivationFactory = new("00000035-0000-0000-C000-000000000046");
+    // System.IDisposable stands for Windows.Foundation.IClosable: WinRT.Runtime holds its ABI type and vtable.
+    private static readonly Type IClosable = typeof(global::WinRT.IObjectReference).Assembly.GetType("ABI.System.IDisposable");
 
     private static readonly IntPtr IUnknownVtable = MakeIUnknownVtable();
     private static readonly IntPtr ActivationFactoryVtable = MakeActivationFactoryVtable();
@@ -52,7 +54,7 @@ internal sealed unsafe class HostComWrappers : ComWrappers
         {
             var interfaces = ((StandInProxy)obj).Interfaces;
             entries.Add(new() { IID = IID_IInspectable, Vtable = VtableFor(interfaces[0]) });
-            entries.AddRange(interfaces.Select(i => new ComInterfaceEntry { IID = i.GUID, Vtable = VtableFor(i) }));
+            entries.AddRange(interfaces.Select(i => new ComInterfaceEntry { IID = Iid(i), Vtable = VtableFor(i) }));
         }
         count = entries.Count;
         var result = (ComInterfaceEntry*)RuntimeHelpers.AllocateTypeAssociatedMemory(typeof(HostComWrappers), sizeof(ComInterfaceEntry) * count);
@@ -63,6 +65,9 @@ internal sealed unsafe class HostComWrappers : ComWrappers
     protected override object CreateObject(IntPtr externalComObject, CreateObjectFlags flags) => throw new NotSupportedException();
 
     protected override void ReleaseObjects(global::System.Collections.IEnumerable objects) => throw new NotSupportedException();
+
+    /// <summary>The IID a projected interface is served under (IClosable's for System.IDisposable).</summary>
+    public static Guid Iid(Type projected) => projected == typeof(IDisposable) ? IClosable.GUID : projected.GUID;
 
     /// <summary>Whether the projected interface's ABI type has its vtable (AbiToProjectionVftablePtr set).</summary>
     public static bool HasVtable(Type projected)
@@ -82,6 +87,7 @@ internal sealed unsafe class HostComWrappers : ComWrappers
     private static IntPtr VtableFor(Type projected) => Vtables.GetOrAdd(projected, static type =>
     {
         Type abi = type.GetCustomAttribute<global::WinRT.WindowsRuntimeHelperTypeAttribute>()?.HelperType
+            ?? (type == typeof(IDisposable) ? IClosable : null)
             ?? throw new InvalidOperationException($"{type} has no [WindowsRuntimeHelperType] naming its ABI type");
         var field = abi.GetField("AbiToProjectionVftablePtr", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static)
             ?? throw new InvalidOperationException($"{abi} has no AbiToProjectionVftablePtr");

@@ -35,6 +35,7 @@ public static class StandInHost
                 .Where(t => t.IsInterface && t.Namespace?.StartsWith("ABI.") != true && t.IsDefined(typeof(GuidAttribute))
                     && t.IsDefined(typeof(global::WinRT.WindowsRuntimeHelperTypeAttribute)))
                 .GroupBy(t => t.GUID).ToDictionary(g => g.Key, g => g.First());
+            interfacesByIid[HostComWrappers.Iid(typeof(IDisposable))] = typeof(IDisposable);
             global::WinRT.ActivationFactory.ActivationHandler = Activate;
         }
     }
@@ -171,7 +172,8 @@ public static class StandInHost
         global::System.Runtime.InteropServices.WindowsRuntime.AsyncInfo.Run<P>((cancel, progress) => Task.CompletedTask);
 
     /// <summary>A stand-in for a class (its default interface first, then the others it implements) or an interface;
-    /// null if none of its interfaces is a projected one with an ABI helper type.</summary>
+    /// null if none of its interfaces is a projected one with an ABI helper type (IClosable alone serves no class: Windows'
+    /// own disposable classes, e.g. SoftwareBitmap, have no other vtable here).</summary>
     private static StandInProxy NewProxy(Type type)
     {
         Type[] interfaces;
@@ -192,11 +194,11 @@ public static class StandInHost
             // as their other interfaces go.)
             Type first = DefaultInterface(type);
             interfaces = type.GetInterfaces().Concat(exclusive)
-                .Where(i => i != null && interfacesByIid.GetValueOrDefault(i.GUID) == i && HostComWrappers.HasVtable(i))
+                .Where(i => i != null && interfacesByIid.GetValueOrDefault(HostComWrappers.Iid(i)) == i && HostComWrappers.HasVtable(i))
                 .Prepend(first != null && (first.Assembly == projections[0] || HostComWrappers.HasVtable(first)) ? first : null)
                 .Where(i => i != null).Distinct().ToArray();
         }
-        return interfaces.Length == 0 ? null : StandInProxy.Create(new StandInState(type.FullName), interfaces);
+        return interfaces.All(i => i == typeof(IDisposable)) ? null : StandInProxy.Create(new StandInState(type.FullName), interfaces);
     }
 
     private static Type[] WithBases(Type iface) =>

@@ -76,7 +76,7 @@ public class StorageTests
     }
 
     [Fact]
-    public void Automatic_destination_list_storage_opened_and_an_item_info_put_and_read_back()
+    public void Automatic_destination_list_storage_opened_an_item_info_put_and_read_back_and_closed()
     {
         // LoadAsync (statics with a stand-in IID) takes an enum and a load options object.
         const string Storage = "WindowsUdk.Storage.DestinationList.AutomaticDestinationListStorage";
@@ -99,6 +99,10 @@ public class StorageTests
         Assert.NotNull(storage.GetInfoAtIndex(0));
         using (StandInHost.Fail(Storage, "GetInfoForItem", unchecked((int)0x80070057))) // E_INVALIDARG
             Assert.Throws<ArgumentException>(() => storage.GetInfoForItem(null));
+
+        // Dispose closes it through Windows.Foundation.IClosable.
+        storage.Dispose();
+        Assert.Equal("Dispose", StandInHost.CallsTo(Storage).Last().Member);
     }
 
     [Fact]
