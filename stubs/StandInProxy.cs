@@ -47,6 +47,9 @@ internal sealed class StandInState(string className)
                 return null;
             }
         }
+        // An out parameter is answered as a return value of its type is (DispatchProxy hands it in as null).
+        foreach (var parameter in method.GetParameters().Where(p => p.IsOut && p.ParameterType.IsByRef))
+            args[parameter.Position] = StandInHost.NewValue(parameter.ParameterType.GetElementType());
         return StandInHost.NewValue(method.ReturnType);
     }
 

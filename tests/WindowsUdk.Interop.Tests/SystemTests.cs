@@ -152,6 +152,16 @@ public class SystemTests
     }
 
     [Fact]
+    public void Staged_feature_variant_comes_back_through_out_parameters()
+    {
+        // The out parameters (a nullable payload among them) come back as the host answers them: its defaults.
+        Assert.Equal(0, StagedFeature.GetConfiguredFeatureVariant(42, default, out bool isVariantConfig, out uint? payload, out bool hasNotification));
+        Assert.Equal((false, null, false), (isVariantConfig, payload, hasNotification));
+        var call = StandInHost.CallsTo("WindowsUdk.System.Profile.StagedFeature").Last(c => c.Member == "GetConfiguredFeatureVariant");
+        Assert.Equal((42u, default(FeatureChangeTime)), ((uint)call.Args[0], (FeatureChangeTime)call.Args[1]));
+    }
+
+    [Fact]
     public void Continuity_devices_listed_by_the_experience_manager_and_an_item_s_times()
     {
         Assert.False(ConnectedDevicesExperienceManager.IsSupported());
