@@ -35,6 +35,7 @@ public static class StandInHost
                 .Where(t => t.IsInterface && t.Namespace?.StartsWith("ABI.") != true && t.IsDefined(typeof(GuidAttribute))
                     && t.IsDefined(typeof(global::WinRT.WindowsRuntimeHelperTypeAttribute)))
                 .GroupBy(t => t.GUID).ToDictionary(g => g.Key, g => g.First());
+            interfacesByIid[HostComWrappers.Iid(typeof(IDisposable))] = typeof(IDisposable);
             global::WinRT.ActivationFactory.ActivationHandler = Activate;
         }
     }
@@ -195,7 +196,7 @@ public static class StandInHost
             Type first = DefaultInterface(type);
             if (first == null || first.Assembly != projections[0] && !HostComWrappers.HasVtable(first)) return null;
             interfaces = type.GetInterfaces().Concat(exclusive)
-                .Where(i => interfacesByIid.GetValueOrDefault(i.GUID) == i && HostComWrappers.HasVtable(i))
+                .Where(i => interfacesByIid.GetValueOrDefault(HostComWrappers.Iid(i)) == i && HostComWrappers.HasVtable(i))
                 .Prepend(first).Distinct().ToArray();
         }
         return interfaces.Length == 0 ? null : StandInProxy.Create(new StandInState(type.FullName), interfaces);
