@@ -50,6 +50,25 @@ public class StartScreenTests
     }
 
     [Fact]
+    public void JumpListTile_Id_is_read_from_the_host()
+    {
+        var tile = JumpList.GetAsync(TileId.FromString("tile"), null).GetResults().Tile;
+        Assert.NotNull(tile.Id);
+        Assert.Equal("get_Id", StandInHost.CallsTo("WindowsUdk.UI.StartScreen.JumpListTile").Last().Member);
+    }
+
+    [Fact]
+    public void ChangesAvailable_raised_by_the_host_carries_its_args()
+    {
+        var jumpList = JumpList.GetAsync(TileId.FromString("tile"), null).GetResults();
+        JumpListChangesAvailableEventArgs received = null;
+        jumpList.ChangesAvailable += (s, e) => received = e;
+        Assert.Equal(1, StandInHost.Raise(jumpList, "ChangesAvailable", jumpList, StandInHost.Create<JumpListChangesAvailableEventArgs>()));
+        Assert.Equal(0, received.ChangeId);
+        Assert.Equal("get_ChangeId", StandInHost.CallsTo("WindowsUdk.UI.StartScreen.JumpListChangesAvailableEventArgs").Last().Member);
+    }
+
+    [Fact]
     public void Error_HRESULT_from_a_static_and_an_async_factory_surfaces_as_an_exception()
     {
         using (StandInHost.Fail("WindowsUdk.UI.StartScreen.TileId", "FromString", unchecked((int)0x80070057)))

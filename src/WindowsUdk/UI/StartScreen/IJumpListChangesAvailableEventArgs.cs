@@ -8,7 +8,7 @@ namespace WindowsUdk.UI.StartScreen
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.StartScreen.IJumpListChangesAvailableEventArgs))]
-    [global::System.Runtime.InteropServices.Guid("7AF007C2-D042-566E-9B86-FD9E9C791F3E")]
+    [global::System.Runtime.InteropServices.Guid("0425F7C2-65DC-555B-A566-17D9A322BC3A")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.UI.StartScreen.JumpListContract), 65536u)]
     public interface IJumpListChangesAvailableEventArgs
     {
