@@ -99,6 +99,7 @@ namespace WindowsUdk.System.A9Settings
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("790550DF-4AF5-5591-9989-56F24B00F806")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension3))]
     public interface IAutomatedCaptureControllerExtension3
     {
         event global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension, object> IsEnabledChanged;

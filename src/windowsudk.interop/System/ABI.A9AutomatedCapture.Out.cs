@@ -366,6 +366,7 @@ namespace WindowsUdk.System.A9Settings
 {
     [global::WinRT.WindowsRuntimeType("windowsudk")]
     [global::System.Runtime.InteropServices.Guid("F41A6D75-8955-5B6B-B5D4-CDF6BED03523")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.System.A9Settings.IA9AutomatedCaptureChangedEventArgs))]
     public interface IA9AutomatedCaptureChangedEventArgs
     {
         global::WindowsUdk.System.A9Settings.A9AutomatedCaptureStatus Status { get; }
