@@ -251,4 +251,22 @@ public class ShellWindowsTests
         using (StandInHost.Fail("WindowsUdk.UI.Shell.VisualEffectSetting", "set_Value", unchecked((int)0x80070005))) // E_ACCESSDENIED
             Assert.Throws<UnauthorizedAccessException>(() => setting.Value = false);
     }
+
+    [Fact]
+    public void WindowThumbnail_Visual_read_reaches_the_host()
+    {
+        // No class of src/ hands out a WindowThumbnail (its generator has only its statics interface): the host makes one.
+        // The host cannot make Windows' own Visual (its IVisual has no vtable), so its answer here is an error.
+        var thumbnail = StandInHost.Create<WindowThumbnail>();
+        using (StandInHost.Fail("WindowsUdk.UI.Shell.WindowThumbnail", "get_Visual", unchecked((int)0x80070005))) // E_ACCESSDENIED
+            Assert.Throws<UnauthorizedAccessException>(() => thumbnail.Visual);
+    }
+
+    [Fact]
+    public void WindowTabThumbnailRequestedEventArgs_IsCompositedOnWindow_read()
+    {
+        var args = StandInHost.Create<WindowTabThumbnailRequestedEventArgs>();
+        Assert.False(args.IsCompositedOnWindow);
+        Assert.Contains(StandInHost.CallsTo("WindowsUdk.UI.Shell.WindowTabThumbnailRequestedEventArgs"), c => c.Member == "get_IsCompositedOnWindow");
+    }
 }

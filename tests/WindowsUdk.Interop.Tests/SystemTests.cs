@@ -190,4 +190,39 @@ public class SystemTests
         using (StandInHost.Fail(name, "Resume", unchecked((int)0x80070005))) // E_ACCESSDENIED
             Assert.Throws<UnauthorizedAccessException>(() => extension.Resume());
     }
+
+    [Fact]
+    public void Automated_capture_IsEnabledChanged_raised_by_the_host()
+    {
+        var extension = WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension.GetDefault();
+        WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension sender = null;
+        extension.IsEnabledChanged += (s, e) => sender = s;
+        Assert.Equal(1, StandInHost.Raise(extension, "IsEnabledChanged", extension, null));
+        Assert.Equal(extension, sender);
+    }
+
+    [Fact]
+    public void Automated_capture_changed_args_received_and_their_status_read()
+    {
+        var args = StandInHost.Create<WindowsUdk.System.A9Settings.A9AutomatedCaptureChangedEventArgs>();
+        Assert.NotNull(args.Status);
+        Assert.Contains(StandInHost.CallsTo("WindowsUdk.System.A9Settings.A9AutomatedCaptureChangedEventArgs"), c => c.Member == "get_Status");
+    }
+
+    [Fact]
+    public void Default_undocked_package_info_asked_of_the_package_manager()
+    {
+        // The host does not answer out parameters yet (NullReferenceException): the call is checked as received.
+        try { WindowsUdk.Management.Deployment.PackageManager.GetDefaultUndockedPackageInfo(out _, out _); }
+        catch (NullReferenceException) { }
+        Assert.Contains(StandInHost.CallsTo("WindowsUdk.Management.Deployment.PackageManager"), c => c.Member == "GetDefaultUndockedPackageInfo");
+    }
+
+    [Fact]
+    public void Launch_queued_on_unlock()
+    {
+        // The host does not serve Windows.Foundation.Uri (its factory has no vtable here), so the Uri passed is null.
+        Assert.Null(Launcher.QueueLaunchOnUnlock(null));
+        Assert.Null(StandInHost.CallsTo("WindowsUdk.System.Launcher").Last(c => c.Member == "QueueLaunchOnUnlock").Args[0]);
+    }
 }

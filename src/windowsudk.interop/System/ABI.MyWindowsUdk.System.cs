@@ -6,6 +6,35 @@ namespace ABI.WindowsUdk.Management.Deployment
     internal interface IPackageManagerStatics2 : global::WindowsUdk.Management.Deployment.IPackageManagerStatics2
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IPackageManagerStatics2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.Management.Deployment.IPackageManagerStatics2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, global::Windows.ApplicationModel.PackageVersion*, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetDefaultUndockedPackageInfo_0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetDefaultUndockedPackageInfo_0(global::System.IntPtr thisPtr, global::System.IntPtr* packageFamilyName, global::Windows.ApplicationModel.PackageVersion* version, byte* __return_value__)
+        {
+            string __packageFamilyName = default;
+            *packageFamilyName = default;
+            global::Windows.ApplicationModel.PackageVersion __version = default;
+            *version = default;
+            bool ____return_value__ = default;
+            *__return_value__ = default;
+            try
+            {
+                ____return_value__ = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Management.Deployment.IPackageManagerStatics2>(thisPtr).GetDefaultUndockedPackageInfo(out __packageFamilyName, out __version);
+                *packageFamilyName = global::WinRT.MarshalString.FromManaged(__packageFamilyName);
+                *version = __version;
+                *__return_value__ = (byte)(____return_value__ ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
     }
 }
 namespace ABI.WindowsUdk.System
@@ -14,6 +43,29 @@ namespace ABI.WindowsUdk.System
     internal interface ILauncherStatics2 : global::WindowsUdk.System.ILauncherStatics2
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static ILauncherStatics2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.ILauncherStatics2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::ABI.System.Exception*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_QueueLaunchOnUnlock_0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_QueueLaunchOnUnlock_0(global::System.IntPtr thisPtr, global::System.IntPtr uri, global::ABI.System.Exception* __return_value__)
+        {
+            global::System.Exception ____return_value__ = default;
+            *__return_value__ = default;
+            try
+            {
+                ____return_value__ = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.ILauncherStatics2>(thisPtr).QueueLaunchOnUnlock(global::ABI.System.Uri.FromAbi(uri));
+                *__return_value__ = global::ABI.System.Exception.FromManaged(____return_value__);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
     }
 }
 namespace ABI.WindowsUdk.System.A9Settings

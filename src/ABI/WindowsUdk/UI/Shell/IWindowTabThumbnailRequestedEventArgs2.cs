@@ -14,6 +14,12 @@ namespace ABI.WindowsUdk.UI.Shell
     internal interface IWindowTabThumbnailRequestedEventArgs2 : global::WindowsUdk.UI.Shell.IWindowTabThumbnailRequestedEventArgs2
     {
         static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IWindowTabThumbnailRequestedEventArgs2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IWindowTabThumbnailRequestedEventArgs2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_IsCompositedOnWindow_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_IsCompositedOnWindow_0(IntPtr thisPtr, byte* value)

@@ -14,6 +14,12 @@ namespace ABI.WindowsUdk.UI.Shell
     internal interface IWindowThumbnail : global::WindowsUdk.UI.Shell.IWindowThumbnail
     {
         static readonly IntPtr AbiToProjectionVftablePtr;
+        unsafe static IWindowThumbnail()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.UI.Shell.IWindowThumbnail), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Visual_0;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Visual_0(IntPtr thisPtr, IntPtr* value)
         {
