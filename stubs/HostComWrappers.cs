@@ -24,6 +24,12 @@ internal sealed unsafe class HostComWrappers : ComWrappers
 
     private static readonly IntPtr IUnknownVtable = MakeIUnknownVtable();
     private static readonly IntPtr ActivationFactoryVtable = MakeActivationFactoryVtable();
+    // Windows.Foundation.Uri, through which WinRT.Runtime marshals System.Uri: the factory's CreateUri (slot 6) and the
+    // Uri's RawUri (slot 16) are what its marshaler calls.
+    private static readonly Guid IID_IUriRuntimeClassFactory = new("44A9796F-723E-4FDF-A218-033E75B0C084");
+    private static readonly Guid IID_IUriRuntimeClass = new("9E365E57-48B2-4160-956F-C7385120BBFC");
+    private static readonly IntPtr UriFactoryVtable = MakeInspectableVtable(7, 6, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&CreateUri);
+    private static readonly IntPtr UriVtable = MakeInspectableVtable(17, 16, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetRawUri);
     private static readonly ConcurrentDictionary<Type, IntPtr> Vtables = new();
 
     /// <summary>A COM pointer (owning one reference) for <paramref name="iid"/> on <paramref name="obj"/>.</summary>
@@ -49,6 +55,17 @@ internal sealed unsafe class HostComWrappers : ComWrappers
         {
             entries.Add(new() { IID = IID_IInspectable, Vtable = ActivationFactoryVtable });
             entries.Add(new() { IID = IID_IActivationFactory, Vtable = ActivationFactoryVtable });
+        }
+        else if (obj is UriStandIn { RawUri: null })
+        {
+            entries.Add(new() { IID = IID_IInspectable, Vtable = UriFactoryVtable });
+            entries.Add(new() { IID = IID_IActivationFactory, Vtable = ActivationFactoryVtable });
+            entries.Add(new() { IID = IID_IUriRuntimeClassFactory, Vtable = UriFactoryVtable });
+        }
+        else if (obj is UriStandIn)
+        {
+            entries.Add(new() { IID = IID_IInspectable, Vtable = UriVtable });
+            entries.Add(new() { IID = IID_IUriRuntimeClass, Vtable = UriVtable });
         }
         else
         {
@@ -132,16 +149,50 @@ internal sealed unsafe class HostComWrappers : ComWrappers
     private static uint Release(IntPtr thisPtr) => ((delegate* unmanaged<IntPtr, uint>)releaseImpl)(thisPtr);
 
     /// <summary>IActivationFactory: IInspectable, then ActivateInstance.</summary>
-    private static IntPtr MakeActivationFactoryVtable()
+    private static IntPtr MakeActivationFactoryVtable() =>
+        MakeInspectableVtable(7, 6, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&ActivateInstance);
+
+    /// <summary>IInspectable, then one function at <paramref name="slot"/> (the slots between stay empty).</summary>
+    private static IntPtr MakeInspectableVtable(int slots, int slot, IntPtr function)
     {
-        var vtable = (IntPtr*)RuntimeHelpers.AllocateTypeAssociatedMemory(typeof(HostComWrappers), sizeof(IntPtr) * 7);
+        var vtable = (IntPtr*)RuntimeHelpers.AllocateTypeAssociatedMemory(typeof(HostComWrappers), sizeof(IntPtr) * slots);
         *(global::WinRT.IInspectable.Vftbl*)vtable = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
         var unknown = (IntPtr*)IUnknownVtable;
         vtable[0] = unknown[0];
         vtable[1] = unknown[1];
         vtable[2] = unknown[2];
-        vtable[6] = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&ActivateInstance;
+        vtable[slot] = function;
         return (IntPtr)vtable;
+    }
+
+    [UnmanagedCallersOnly]
+    private static int CreateUri(IntPtr thisPtr, IntPtr uri, IntPtr* instance)
+    {
+        *instance = IntPtr.Zero;
+        try
+        {
+            *instance = Instance.GetInterface(new UriStandIn(global::WinRT.MarshalString.FromAbi(uri)), IID_IUriRuntimeClass);
+            return 0;
+        }
+        catch (Exception e)
+        {
+            return e.HResult;
+        }
+    }
+
+    [UnmanagedCallersOnly]
+    private static int GetRawUri(IntPtr thisPtr, IntPtr* value)
+    {
+        *value = IntPtr.Zero;
+        try
+        {
+            *value = global::WinRT.MarshalString.FromManaged(ComInterfaceDispatch.GetInstance<UriStandIn>((ComInterfaceDispatch*)thisPtr).RawUri);
+            return 0;
+        }
+        catch (Exception e)
+        {
+            return e.HResult;
+        }
     }
 
     [UnmanagedCallersOnly]
@@ -166,3 +217,6 @@ internal sealed class ActivationFactoryStandIn(string className)
 {
     public IntPtr ActivateInstance() => StandInHost.NewInstancePointer(className);
 }
+
+/// <summary>A Windows.Foundation.Uri (its raw string), or with none its class's factory.</summary>
+internal sealed record UriStandIn(string RawUri);

@@ -96,6 +96,7 @@ public static class StandInHost
     {
         object target = factories.GetOrAdd((className, iid), key =>
         {
+            if (className == "Windows.Foundation.Uri") return new UriStandIn(null);
             if (key.Item2 == HostComWrappers.IID_IActivationFactory) return new ActivationFactoryStandIn(className);
             Type iface = interfacesByIid.GetValueOrDefault(key.Item2)
                 ?? throw new InvalidOperationException($"stand-in host: no projected interface has IID {key.Item2} (asked by {className})");

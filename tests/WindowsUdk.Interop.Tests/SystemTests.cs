@@ -209,4 +209,38 @@ public class SystemTests
         Assert.Equal(new object[] { new Windows.UI.WindowId(0x10042), 30u },
             StandInHost.CallsTo("WindowsUdk.System.A9Settings.DataStoreManagerExtension").Last(c => c.Member == "SetRetentionDays").Args);
     }
+
+    [Fact]
+    public void Automated_capture_IsEnabledChanged_raised_by_the_host()
+    {
+        var extension = WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension.GetDefault();
+        WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension sender = null;
+        extension.IsEnabledChanged += (s, e) => sender = s;
+        Assert.Equal(1, StandInHost.Raise(extension, "IsEnabledChanged", extension, null));
+        Assert.Equal(extension, sender);
+    }
+
+    [Fact]
+    public void Automated_capture_changed_args_received_and_their_status_read()
+    {
+        var args = StandInHost.Create<WindowsUdk.System.A9Settings.A9AutomatedCaptureChangedEventArgs>();
+        Assert.NotNull(args.Status);
+        Assert.Contains(StandInHost.CallsTo("WindowsUdk.System.A9Settings.A9AutomatedCaptureChangedEventArgs"), c => c.Member == "get_Status");
+    }
+
+    [Fact]
+    public void Default_undocked_package_info_asked_of_the_package_manager()
+    {
+        Assert.False(WindowsUdk.Management.Deployment.PackageManager.GetDefaultUndockedPackageInfo(out string name, out var version));
+        Assert.Equal("", name);
+        Assert.Equal(default, version);
+        Assert.Contains(StandInHost.CallsTo("WindowsUdk.Management.Deployment.PackageManager"), c => c.Member == "GetDefaultUndockedPackageInfo");
+    }
+
+    [Fact]
+    public void Launch_queued_on_unlock()
+    {
+        Assert.Null(Launcher.QueueLaunchOnUnlock(new Uri("ms-settings:display")));
+        Assert.Equal(new Uri("ms-settings:display"), StandInHost.CallsTo("WindowsUdk.System.Launcher").Last(c => c.Member == "QueueLaunchOnUnlock").Args[0]);
+    }
 }
