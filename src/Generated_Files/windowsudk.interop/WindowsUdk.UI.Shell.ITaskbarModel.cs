@@ -214,17 +214,10 @@ namespace ABI.WindowsUdk.UI.Shell
         public static unsafe global::Windows.UI.ViewManagement.UserInteractionMode get_InteractionMode(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[32](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
-                global::System.GC.KeepAlive(_obj);
-                return global::WinRT.MarshalInspectable<global::Windows.UI.ViewManagement.UserInteractionMode>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
+            global::Windows.UI.ViewManagement.UserInteractionMode __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.ViewManagement.UserInteractionMode*, int>**)ThisPtr)[32](ThisPtr, &__retval)); // not from any file of src/: the stand-in host's slot order
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
         }
         public static unsafe bool get_IsFlyoutVisible(global::WinRT.IObjectReference _obj)
         {
