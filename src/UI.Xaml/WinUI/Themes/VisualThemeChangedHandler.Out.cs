@@ -1,6 +1,5 @@
 namespace WinRT
 {
-        private static readonly bool initialized;
     internal sealed partial class _EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_ApplicationModel_DataTransfer_ShareTargetWatcher__object_ : ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetWatcher, object>>
     {
         private static readonly bool initialized;
@@ -58,5 +57,4 @@ namespace WinRT
             }
         }
     }
-        private static readonly bool initialized;
 }
