@@ -71,6 +71,7 @@ public class TaskbarTests
         Assert.Empty(apps.Groups);
         var group = apps.ActiveGroup;
         Assert.Empty(group.Items);
+        Assert.Equal("", group.OverlayIconDescription); // an HSTRING, read as a string
         var item = apps.ActiveItem;
         Assert.NotNull(item.Progress);
 

@@ -200,11 +200,11 @@ namespace ABI.WindowsUdk.UI.Shell
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[12](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                return global::WinRT.MarshalInterface<string?>.FromAbi(__retval);
+                return global::WinRT.MarshalString.FromAbi(__retval);
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                global::WinRT.MarshalString.DisposeAbi(__retval);
             }
         }
         public static unsafe global::WindowsUdk.UI.Shell.TaskItemProgress get_Progress(global::WinRT.IObjectReference _obj)
