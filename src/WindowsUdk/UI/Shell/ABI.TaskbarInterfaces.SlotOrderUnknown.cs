@@ -742,7 +742,7 @@ namespace ABI.WindowsUdk.UI.Shell
             ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[29] = &Do_Abi_add_IsFlyoutVisibleChanged_23;
             ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[30] = &Do_Abi_remove_IsFlyoutVisibleChanged_24;
             ((delegate* unmanaged[Stdcall]<nint, ulong*, int>*)AbiToProjectionVftablePtr)[31] = &Do_Abi_get_HostWindowId_25; // not from any file of src/: the stand-in host's slot order
-            ((delegate* unmanaged[Stdcall]<nint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[32] = &Do_Abi_get_InteractionMode_26; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.UI.ViewManagement.UserInteractionMode*, int>*)AbiToProjectionVftablePtr)[32] = &Do_Abi_get_InteractionMode_26; // not from any file of src/: the stand-in host's slot order
             ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[33] = &Do_Abi_get_IsFlyoutVisible_27; // not from any file of src/: the stand-in host's slot order
             ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[34] = &Do_Abi_ShowDesktop_28; // not from any file of src/: the stand-in host's slot order
             ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[35] = &Do_Abi_HideDesktop_29; // not from any file of src/: the stand-in host's slot order
@@ -781,14 +781,14 @@ namespace ABI.WindowsUdk.UI.Shell
             return 0;
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_InteractionMode_26(nint thisPtr, global::System.IntPtr* value)
+        private static unsafe int Do_Abi_get_InteractionMode_26(nint thisPtr, global::Windows.UI.ViewManagement.UserInteractionMode* value)
         {
             global::Windows.UI.ViewManagement.UserInteractionMode __value = default;
             *value = default;
             try
             {
                 __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.ITaskbarModel>(thisPtr).InteractionMode;
-                *value = global::WinRT.MarshalInspectable<global::Windows.UI.ViewManagement.UserInteractionMode>.FromManaged(__value);
+                *value = __value;
             }
             catch (global::System.Exception __exception__)
             {
