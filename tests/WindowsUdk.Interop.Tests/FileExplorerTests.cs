@@ -26,6 +26,7 @@ public class FileExplorerTests
         var gallery = FileExplorerFolderViewExtension.GetGalleryView(controller);
         var folderView = gallery.FileExplorerFolderView;
         Assert.NotNull(folderView);
+        Assert.NotEqual(folderView, FileExplorerFolderViewExtension.GetHomeView(controller).FileExplorerFolderView); // each extension its own
         folderView.Select(SelectionAction.SelectAll);
         Assert.Contains(StandInHost.Calls, c => c.Member == "Select" && Equals(c.Args[0], SelectionAction.SelectAll));
 

@@ -10,7 +10,7 @@ namespace WindowsUdk.UI.Shell
         global::WinRT.IWinRTObject
     {
         private global::WinRT.IObjectReference _inner = null;
-        private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerFolderViewExtension;
+        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerFolderViewExtension;
         private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerFolderViewExtensionFactory;
         private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Shell_IFileExplorerFolderViewExtensionStatics;
         private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
