@@ -1,4 +1,3 @@
 namespace WinRT
 {
-        private static readonly bool initialized;
 }

@@ -1,4 +1,3 @@
 namespace WindowsUdk.UI.Shell
 {
-    [global::WinRT.WindowsRuntimeType("windowsudk")]
 }
