@@ -22,53 +22,26 @@ namespace ABI.WindowsUdk.System.A9Settings
         public static unsafe global::System.Exception Resume2(global::WinRT.IObjectReference _obj, global::Windows.UI.WindowId windowId)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __windowId = default;
             global::ABI.System.Exception __retval = default;
-            try
-            {
-                __windowId = global::WinRT.MarshalInspectable<global::Windows.UI.WindowId>.FromManaged(windowId);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::ABI.System.Exception*, int>**)ThisPtr)[9](ThisPtr, __windowId, &__retval)); // not from any file of src/: the stand-in host's slot order
-                global::System.GC.KeepAlive(_obj);
-                return global::ABI.System.Exception.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__windowId);
-            }
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.WindowId, global::ABI.System.Exception*, int>**)ThisPtr)[9](ThisPtr, windowId, &__retval)); // not from any file of src/: the stand-in host's slot order
+            global::System.GC.KeepAlive(_obj);
+            return global::ABI.System.Exception.FromAbi(__retval);
         }
         public static unsafe global::System.Exception Pause2(global::WinRT.IObjectReference _obj, global::Windows.UI.WindowId windowId)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __windowId = default;
             global::ABI.System.Exception __retval = default;
-            try
-            {
-                __windowId = global::WinRT.MarshalInspectable<global::Windows.UI.WindowId>.FromManaged(windowId);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::ABI.System.Exception*, int>**)ThisPtr)[10](ThisPtr, __windowId, &__retval)); // not from any file of src/: the stand-in host's slot order
-                global::System.GC.KeepAlive(_obj);
-                return global::ABI.System.Exception.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__windowId);
-            }
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.WindowId, global::ABI.System.Exception*, int>**)ThisPtr)[10](ThisPtr, windowId, &__retval)); // not from any file of src/: the stand-in host's slot order
+            global::System.GC.KeepAlive(_obj);
+            return global::ABI.System.Exception.FromAbi(__retval);
         }
         public static unsafe global::System.Exception PauseUntil2(global::WinRT.IObjectReference _obj, global::Windows.UI.WindowId windowId, global::System.DateTimeOffset time)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __windowId = default;
             global::ABI.System.Exception __retval = default;
-            try
-            {
-                __windowId = global::WinRT.MarshalInspectable<global::Windows.UI.WindowId>.FromManaged(windowId);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::ABI.System.DateTimeOffset, global::ABI.System.Exception*, int>**)ThisPtr)[11](ThisPtr, __windowId, global::ABI.System.DateTimeOffset.FromManaged(time), &__retval)); // not from any file of src/: the stand-in host's slot order
-                global::System.GC.KeepAlive(_obj);
-                return global::ABI.System.Exception.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__windowId);
-            }
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.WindowId, global::ABI.System.DateTimeOffset, global::ABI.System.Exception*, int>**)ThisPtr)[11](ThisPtr, windowId, global::ABI.System.DateTimeOffset.FromManaged(time), &__retval)); // not from any file of src/: the stand-in host's slot order
+            global::System.GC.KeepAlive(_obj);
+            return global::ABI.System.Exception.FromAbi(__retval);
         }
 
         // Get the pointer to the abi delegate vftable.
@@ -118,19 +91,19 @@ namespace ABI.WindowsUdk.System.A9Settings
             ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.UI.WindowId, byte, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_SetIsEnabled_0;
             ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.UI.WindowId, byte, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_SetIsContentFilteringEnabled_1;
             ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.UI.WindowId, IntPtr, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_AddA9CaptureExclusion2_2;
-            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::ABI.System.Exception*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_Resume2_3; // not from any file of src/: the stand-in host's slot order
-            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::ABI.System.Exception*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_Pause2_4; // not from any file of src/: the stand-in host's slot order
-            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::ABI.System.DateTimeOffset, global::ABI.System.Exception*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_PauseUntil2_5; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.WindowId, global::ABI.System.Exception*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_Resume2_3; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.WindowId, global::ABI.System.Exception*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_Pause2_4; // not from any file of src/: the stand-in host's slot order
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.WindowId, global::ABI.System.DateTimeOffset, global::ABI.System.Exception*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_PauseUntil2_5; // not from any file of src/: the stand-in host's slot order
         }
         // not from any file of src/: the stand-in host's slot order
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_Resume2_3(global::System.IntPtr thisPtr, global::System.IntPtr windowId, global::ABI.System.Exception* __return_value__)
+        private static unsafe int Do_Abi_Resume2_3(global::System.IntPtr thisPtr, global::Windows.UI.WindowId windowId, global::ABI.System.Exception* __return_value__)
         {
             global::System.Exception ____return_value__ = default;
             *__return_value__ = default;
             try
             {
-                ____return_value__ = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension8>(thisPtr).Resume2(global::WinRT.MarshalInspectable<global::Windows.UI.WindowId>.FromAbi(windowId));
+                ____return_value__ = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension8>(thisPtr).Resume2(windowId);
                 *__return_value__ = global::ABI.System.Exception.FromManaged(____return_value__);
             }
             catch (global::System.Exception __exception__)
@@ -142,13 +115,13 @@ namespace ABI.WindowsUdk.System.A9Settings
         }
         // not from any file of src/: the stand-in host's slot order
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_Pause2_4(global::System.IntPtr thisPtr, global::System.IntPtr windowId, global::ABI.System.Exception* __return_value__)
+        private static unsafe int Do_Abi_Pause2_4(global::System.IntPtr thisPtr, global::Windows.UI.WindowId windowId, global::ABI.System.Exception* __return_value__)
         {
             global::System.Exception ____return_value__ = default;
             *__return_value__ = default;
             try
             {
-                ____return_value__ = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension8>(thisPtr).Pause2(global::WinRT.MarshalInspectable<global::Windows.UI.WindowId>.FromAbi(windowId));
+                ____return_value__ = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension8>(thisPtr).Pause2(windowId);
                 *__return_value__ = global::ABI.System.Exception.FromManaged(____return_value__);
             }
             catch (global::System.Exception __exception__)
@@ -160,13 +133,13 @@ namespace ABI.WindowsUdk.System.A9Settings
         }
         // not from any file of src/: the stand-in host's slot order
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_PauseUntil2_5(global::System.IntPtr thisPtr, global::System.IntPtr windowId, global::ABI.System.DateTimeOffset time, global::ABI.System.Exception* __return_value__)
+        private static unsafe int Do_Abi_PauseUntil2_5(global::System.IntPtr thisPtr, global::Windows.UI.WindowId windowId, global::ABI.System.DateTimeOffset time, global::ABI.System.Exception* __return_value__)
         {
             global::System.Exception ____return_value__ = default;
             *__return_value__ = default;
             try
             {
-                ____return_value__ = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension8>(thisPtr).PauseUntil2(global::WinRT.MarshalInspectable<global::Windows.UI.WindowId>.FromAbi(windowId), global::ABI.System.DateTimeOffset.FromAbi(time));
+                ____return_value__ = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.A9Settings.IAutomatedCaptureControllerExtension8>(thisPtr).PauseUntil2(windowId, global::ABI.System.DateTimeOffset.FromAbi(time));
                 *__return_value__ = global::ABI.System.Exception.FromManaged(____return_value__);
             }
             catch (global::System.Exception __exception__)
