@@ -1,20 +1,94 @@
-using System;
-using System.Runtime.InteropServices;
-using ABI.Windows.Foundation.Collections;
-using ABI.WindowsUdk.Storage;
-using WindowsUdk.Storage;
-using WinRT;
-using static System.Runtime.InteropServices.ComWrappers;
+#pragma warning disable 0169 // The field 'xxx' is never used
+#pragma warning disable 0649 // Field 'xxx' is never assigned to
+#pragma warning disable 8305 // Type is for evaluation purposes only and is subject to change or removal in future updates.
+
 namespace WindowsUdk.Storage
 {
-    [Guid("8F945686-5702-5FF4-91E6-A3F148F09277")]
-    [WindowsRuntimeType("windowsudk")]
-    [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.Storage.IExtraFolderPropertiesRegistrationResult))]
-    [Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Storage.ExtraFolderPropertiesContract), 65536)]
-    public interface IExtraFolderPropertiesRegistrationResult
+    /// <summary>
+    /// A runtime class whose default interface is <see cref="global::WindowsUdk.Storage.IExtraFolderPropertiesRegistrationResult"/>.
+    /// </summary>
+    [global::WinRT.WindowsRuntimeType("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Storage.ExtraFolderPropertiesRegistrationResult))]
+    [global::ABI.WindowsUdk.Storage.ExtraFolderPropertiesRegistrationResultRcwFactory]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.Storage.IExtraFolderPropertiesRegistrationResult))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.Storage.ExtraFolderPropertiesContract), 0x10000)]
+    public sealed class ExtraFolderPropertiesRegistrationResult :
+        global::System.Runtime.InteropServices.ICustomQueryInterface,
+        global::WinRT.IWinRTObject
     {
-        global::System.Exception ExtendedError { get; }
-        bool Succeeded { get; }
-        global::WindowsUdk.Storage.ExtraFolderPropertiesInfo PreviousRegistration { get; }
+        private readonly global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Storage_IExtraFolderPropertiesRegistrationResult => _inner;
+        private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        /// <summary>
+        /// Creates a <see cref="ExtraFolderPropertiesRegistrationResult"/> from the specified COM pointer:
+        /// </summary>
+        public static global::WindowsUdk.Storage.ExtraFolderPropertiesRegistrationResult FromAbi(nint thisPtr)
+        {
+            if (thisPtr == default)
+            {
+                return null;
+            }
+
+            return global::WinRT.MarshalInspectable<global::WindowsUdk.Storage.ExtraFolderPropertiesRegistrationResult>.FromAbi(thisPtr);
+        }
+
+        internal ExtraFolderPropertiesRegistrationResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::ABI.WindowsUdk.Storage.IExtraFolderPropertiesRegistrationResultMethods.IID);
+        }
+
+        public static bool operator ==(ExtraFolderPropertiesRegistrationResult x, ExtraFolderPropertiesRegistrationResult y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
+        public static bool operator !=(ExtraFolderPropertiesRegistrationResult x, ExtraFolderPropertiesRegistrationResult y) => !(x == y);
+        public bool Equals(ExtraFolderPropertiesRegistrationResult other) => this == other;
+        public override bool Equals(object obj) => obj is ExtraFolderPropertiesRegistrationResult that && this == that;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            return _queryInterfaceCache;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            return _additionalTypeData;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+
+        /// <inheritdoc cref="global::WindowsUdk.Storage.IExtraFolderPropertiesRegistrationResult.ExtendedError"/>
+        public global::System.Exception ExtendedError => global::ABI.WindowsUdk.Storage.IExtraFolderPropertiesRegistrationResultMethods.get_ExtendedError(_objRef_global__WindowsUdk_Storage_IExtraFolderPropertiesRegistrationResult);
+
+        /// <inheritdoc cref="global::WindowsUdk.Storage.IExtraFolderPropertiesRegistrationResult.PreviousRegistration"/>
+        public global::WindowsUdk.Storage.ExtraFolderPropertiesInfo PreviousRegistration => global::ABI.WindowsUdk.Storage.IExtraFolderPropertiesRegistrationResultMethods.get_PreviousRegistration(_objRef_global__WindowsUdk_Storage_IExtraFolderPropertiesRegistrationResult);
+
+        /// <inheritdoc cref="global::WindowsUdk.Storage.IExtraFolderPropertiesRegistrationResult.Succeeded"/>
+        public bool Succeeded => global::ABI.WindowsUdk.Storage.IExtraFolderPropertiesRegistrationResultMethods.get_Succeeded(_objRef_global__WindowsUdk_Storage_IExtraFolderPropertiesRegistrationResult);
+
+        private bool IsOverridableInterface(in global::System.Guid iid)
+        {
+            return false;
+        }
+
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = default;
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
     }
 }

@@ -1,28 +1,76 @@
 using System;
+using System.Collections.Concurrent;
+using System.Runtime.InteropServices;
+using System.Threading;
+using WinRT;
+using WinRT.Interop;
+using Windows.Foundation.Collections;
 
-namespace ABI.WindowsUdk.ApplicationModel.DataTransfer
+namespace WindowsUdk.ApplicationModel.DataTransfer
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public struct ShareTargetInvokeResult
+    [global::WinRT.WindowsRuntimeTypeAttribute("windowsudk")]
+    [global::WinRT.WindowsRuntimeHelperTypeAttribute(typeof(global::ABI.WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult))]
+    [ABI.WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResultRcwFactory]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::WindowsUdk.ApplicationModel.DataTransfer.IShareTargetInvokeResult))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetContract), 65536u)]
+    public sealed partial class ShareTargetInvokeResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
-        public unsafe static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.ApplicationModel.DataTransfer.IShareTargetInvokeResultMethods.IID) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult obj) => global::WinRT.MarshalInspectable<global::System.Object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.ApplicationModel.DataTransfer.IShareTargetInvokeResultMethods.IID);
-        public unsafe static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<global::System.Object>.GetAbi(value) : IntPtr.Zero;
-        public unsafe static global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult FromAbi(nint thisPtr) => global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult.FromAbi(thisPtr);
-        public static unsafe nint FromManaged(global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult obj) => obj is not null ? CreateMarshaler2(obj).Detach() : IntPtr.Zero;
-        public unsafe static global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
-        public unsafe static (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult>.GetAbiArray(box);
-        public unsafe static global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult>.FromAbiArray(box, FromAbi);
-        public unsafe static void CopyAbiArray(global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult>.CopyAbiArray(array, box, FromAbi);
-        public static unsafe (int length, nint data) FromManagedArray(global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult[] array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult>.FromManagedArray(array, (o) => FromManaged(o));
-        public unsafe static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
-        public unsafe static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult>.DisposeMarshalerArray(array);
-        public unsafe static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
-        public unsafe static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
-    }
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    internal sealed class ShareTargetInvokeResultRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
-    {
-        public override object CreateInstance(global::WinRT.IInspectable inspectable) => new global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult(inspectable.ObjRef);
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IShareTargetInvokeResult => _inner;
+
+        public static global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult>.FromAbi(thisPtr);
+        internal ShareTargetInvokeResult(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.WindowsUdk.ApplicationModel.DataTransfer.IShareTargetInvokeResultMethods.IID);
+        public static bool operator ==(global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult x, global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult y) => (x is not null ? x.ThisPtr : default) == (y is not null ? y.ThisPtr : default);
+        public static bool operator !=(global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult x, global::WindowsUdk.ApplicationModel.DataTransfer.ShareTargetInvokeResult y) => !(x == y);
+        public bool Equals(ShareTargetInvokeResult other) => this == other;
+        public override bool Equals(object obj) => obj is ShareTargetInvokeResult other && this == other;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        private ConcurrentDictionary<global::System.RuntimeTypeHandle, IObjectReference> MakeQueryInterfaceCache()
+        {
+            Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            return _queryInterfaceCache;
+        }
+        ConcurrentDictionary<global::System.RuntimeTypeHandle, IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            return _additionalTypeData;
+        }
+        ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+
+        public global::System.Exception ExtendedError
+        {
+            get => global::ABI.WindowsUdk.ApplicationModel.DataTransfer.IShareTargetInvokeResultMethods.get_ExtendedError(_objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IShareTargetInvokeResult);
+        }
+
+        public bool Succeeded
+        {
+            get => global::ABI.WindowsUdk.ApplicationModel.DataTransfer.IShareTargetInvokeResultMethods.get_Succeeded(_objRef_global__WindowsUdk_ApplicationModel_DataTransfer_IShareTargetInvokeResult);
+        }
+
+        bool IsOverridableInterface(in Guid iid)
+        {
+            return false;
+        }
+
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out nint ppv)
+        {
+            ppv = default;
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            int hr = ((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv);
+            if (hr >= 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
     }
 }

@@ -1,110 +1,34 @@
-#pragma warning disable CS0108
-#pragma warning disable 0649
-#pragma warning disable 0169
-#nullable enable
+#pragma warning disable 0169 // The field 'xxx' is never used
+#pragma warning disable 0657 // "Invalid attribute location for this declaration. Valid attribute locations for this declaration are 'return'. All attributes in this block will be ignored."
 
-namespace WindowsUdk.System.People
+namespace ABI.WindowsUdk.System.People
 {
-    using global::System;
-    using global::System.Runtime.InteropServices;
-    using global::Windows.Foundation;
-    using WinRT;
-    using global::WinRT.Interop;
-
-    [WindowsRuntimeType("windowsudk")]
-    [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.System.People.PeopleIconManagerExtension))]
-    [ABI.WindowsUdk.System.People.PeopleIconManagerExtensionRcwFactory]
-    [ProjectedRuntimeClass(typeof(IPeopleIconManagerExtension))]
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.System.People.PeopleIconManagerContract), 65536u)]
-    public partial class PeopleIconManagerExtension : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct PeopleIconManagerExtension
     {
-        private global::WinRT.IObjectReference _inner;
-        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_People_IPeopleIconManagerExtension;
-        private global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_People_IPeopleIconManagerExtension2;
-        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_People_IPeopleIconManagerExtensionFactory;
-        private static global::WinRT.IObjectReference ___objRef_global__WindowsUdk_System_People_IPeopleIconManagerExtensionStatics;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
-        private IntPtr ThisPtr => _inner is null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
-        private IObjectReference Make___objRef_global__WindowsUdk_System_People_IPeopleIconManagerExtension()
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.System.People.PeopleIconManagerExtension obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.System.People.PeopleIconManagerExtension>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.System.People.IPeopleIconManagerExtensionMethods.IID) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.System.People.PeopleIconManagerExtension obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.System.People.IPeopleIconManagerExtensionMethods.IID);
+        public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
+        public static global::WindowsUdk.System.People.PeopleIconManagerExtension FromAbi(nint thisPtr) => global::WindowsUdk.System.People.PeopleIconManagerExtension.FromAbi(thisPtr);
+        public static nint FromManaged(global::WindowsUdk.System.People.PeopleIconManagerExtension obj) => obj is not null ? CreateMarshaler2(obj).Detach() : default;
+        public static global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.System.People.PeopleIconManagerExtension>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.System.People.PeopleIconManagerExtension[] array)
+            => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.System.People.PeopleIconManagerExtension>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.System.People.PeopleIconManagerExtension>.GetAbiArray(box);
+        public static global::WindowsUdk.System.People.PeopleIconManagerExtension[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.System.People.PeopleIconManagerExtension>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::WindowsUdk.System.People.PeopleIconManagerExtension[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.System.People.PeopleIconManagerExtension>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, nint data) FromManagedArray(global::WindowsUdk.System.People.PeopleIconManagerExtension[] array)
+            => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.System.People.PeopleIconManagerExtension>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.System.People.PeopleIconManagerExtension>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.System.People.PeopleIconManagerExtension>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class PeopleIconManagerExtensionRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
         {
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_System_People_IPeopleIconManagerExtension, ((IWinRTObject)this).NativeObject.As<IUnknownVftbl>(ABI.WindowsUdk.System.People.IPeopleIconManagerExtensionMethods.IID), null);
-            return ___objRef_global__WindowsUdk_System_People_IPeopleIconManagerExtension;
-        }
-        private IObjectReference _objRef_global__WindowsUdk_System_People_IPeopleIconManagerExtension => ___objRef_global__WindowsUdk_System_People_IPeopleIconManagerExtension ?? Make___objRef_global__WindowsUdk_System_People_IPeopleIconManagerExtension();
-        private IObjectReference Make___objRef_global__WindowsUdk_System_People_IPeopleIconManagerExtension2()
-        {
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__WindowsUdk_System_People_IPeopleIconManagerExtension2, ((IWinRTObject)this).NativeObject.As<IUnknownVftbl>(ABI.WindowsUdk.System.People.IPeopleIconManagerExtension2Methods.IID), null);
-            return ___objRef_global__WindowsUdk_System_People_IPeopleIconManagerExtension2;
-        }
-        private IObjectReference _objRef_global__WindowsUdk_System_People_IPeopleIconManagerExtension2 => ___objRef_global__WindowsUdk_System_People_IPeopleIconManagerExtension2 ?? Make___objRef_global__WindowsUdk_System_People_IPeopleIconManagerExtension2();
-        private static IObjectReference _objRef_global__WindowsUdk_System_People_IPeopleIconManagerExtensionFactory
-        {
-            get
-            {
-                if (___objRef_global__WindowsUdk_System_People_IPeopleIconManagerExtensionFactory is IObjectReference __objRef && __objRef.IsInCurrentContext)
-                {
-                    return __objRef;
-                }
-                return ___objRef_global__WindowsUdk_System_People_IPeopleIconManagerExtensionFactory = ActivationFactory.Get("WindowsUdk.System.People.PeopleIconManagerExtension", ABI.WindowsUdk.System.People.IPeopleIconManagerExtensionFactoryMethods.IID);
-            }
-        }
-        public static I As<I>()
-            => ActivationFactory.Get("WindowsUdk.System.People.PeopleIconManagerExtension").AsInterface<I>();
-        private static IObjectReference _objRef_global__WindowsUdk_System_People_IPeopleIconManagerExtensionStatics
-        {
-            get
-            {
-                if (___objRef_global__WindowsUdk_System_People_IPeopleIconManagerExtensionStatics is IObjectReference __objRef && __objRef.IsInCurrentContext)
-                {
-                    return __objRef;
-                }
-                return ___objRef_global__WindowsUdk_System_People_IPeopleIconManagerExtensionStatics = ActivationFactory.Get("WindowsUdk.System.People.PeopleIconManagerExtension", ABI.WindowsUdk.System.People.IPeopleIconManagerExtensionStaticsMethods.IID);
-            }
-        }
-        public static global::WindowsUdk.System.People.PeopleIconManagerExtension CreateForCacheLocation(global::System.DateTimeOffset expirationTime, string cacheFolderPath) => ABI.WindowsUdk.System.People.IPeopleIconManagerExtensionStaticsMethods.CreateForCacheLocation(_objRef_global__WindowsUdk_System_People_IPeopleIconManagerExtensionStatics, expirationTime, cacheFolderPath);
-        public static global::WindowsUdk.System.People.PeopleIconManagerExtension? FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<global::WindowsUdk.System.People.PeopleIconManagerExtension>.FromAbi(thisPtr);
-        protected internal PeopleIconManagerExtension(IObjectReference objRef) => _inner = objRef.As(ABI.WindowsUdk.System.People.IPeopleIconManagerExtensionMethods.IID); 
-        public static bool operator ==(PeopleIconManagerExtension x, PeopleIconManagerExtension y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
-        public static bool operator !=(PeopleIconManagerExtension x, PeopleIconManagerExtension y) => !(x == y);
-        public bool Equals(PeopleIconManagerExtension other) => this == other;
-        public override bool Equals(object obj) => obj is PeopleIconManagerExtension other && this == other;
-        public override int GetHashCode() => ThisPtr.GetHashCode();
-        protected PeopleIconManagerExtension(global::WinRT.DerivedComposed _) {}
-        bool IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(PeopleIconManagerExtension);
-        IObjectReference IWinRTObject.NativeObject => _inner;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> MakeQueryInterfaceCache()
-        {
-            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
-            return _queryInterfaceCache;
-        }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
-        private global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, object> MakeAdditionalTypeData()
-        {
-            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
-            return _additionalTypeData;
-        }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
-        public IAsyncOperation<global::WindowsUdk.System.People.UserProfilePhotoResult> GetUserProfilePhotoAsync(string userId, string webAccountUserName, global::WindowsUdk.System.People.UserProfilePhotoSize size) => ABI.WindowsUdk.System.People.IPeopleIconManagerExtensionMethods.GetUserProfilePhotoAsync(_objRef_global__WindowsUdk_System_People_IPeopleIconManagerExtension, userId, webAccountUserName, size);
-        public IAsyncOperation<bool> RefreshGraphTokenWithUserConsentAsync(global::Windows.UI.WindowId parentWindowId) => ABI.WindowsUdk.System.People.IPeopleIconManagerExtensionMethods.RefreshGraphTokenWithUserConsentAsync(_objRef_global__WindowsUdk_System_People_IPeopleIconManagerExtension, parentWindowId);
-        public event TypedEventHandler< global::WindowsUdk.System.People.PeopleIconManagerExtension, object> WebAccountAuthenticationNeeded
-        {
-            add => ABI.WindowsUdk.System.People.IPeopleIconManagerExtension2Methods.Get_WebAccountAuthenticationNeeded2(_objRef_global__WindowsUdk_System_People_IPeopleIconManagerExtension2, this).Subscribe(value);
-            remove => ABI.WindowsUdk.System.People.IPeopleIconManagerExtension2Methods.Get_WebAccountAuthenticationNeeded2(_objRef_global__WindowsUdk_System_People_IPeopleIconManagerExtension2, this).Unsubscribe(value);
-        }
-        protected virtual bool IsOverridableInterface(Guid iid) => false;
-        CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref Guid iid, out nint ppv)
-        {
-            ppv = IntPtr.Zero;
-            if (IsOverridableInterface(iid) || IID.IID_IInspectable == iid)
-            {
-                return CustomQueryInterfaceResult.NotHandled;
-            }
-            if (((IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
-            {
-                return CustomQueryInterfaceResult.Handled;
-            }
-            return CustomQueryInterfaceResult.NotHandled;
+            return new global::WindowsUdk.System.People.PeopleIconManagerExtension(inspectable.ObjRef);
         }
     }
 }

@@ -1,64 +1,104 @@
-#pragma warning disable CS0108
-#pragma warning disable 0649
-#pragma warning disable 0169
-#nullable enable
+#pragma warning disable 0169 // The field 'xxx' is never used
+#pragma warning disable 0657 // "Invalid attribute location for this declaration. Valid attribute locations for this declaration are 'return'. All attributes in this block will be ignored."
 
-namespace WindowsUdk.System.People
+namespace ABI.WindowsUdk.System.People
 {
-    using global::System;
-    using global::System.Runtime.InteropServices;
-    using WinRT;
-    using global::WinRT.Interop;
-
-    [WindowsRuntimeType("windowsudk")]
-    [WindowsRuntimeHelperType(typeof(ABI.WindowsUdk.System.People.UserProfilePhotoResult))]
-    [ABI.WindowsUdk.System.People.UserProfilePhotoResultRcwFactory]
-    [ProjectedRuntimeClass(typeof(IUserProfilePhotoResult))]
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::WindowsUdk.System.People.PeopleIconManagerContract), 65536u)]
-    public sealed partial class UserProfilePhotoResult : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    [global::System.Runtime.InteropServices.Guid("66CD23E0-A506-5DED-88C8-6FC207244B0D")]
+    interface IUserProfilePhotoResult : global::WindowsUdk.System.People.IUserProfilePhotoResult
     {
-        private global::WinRT.IObjectReference _inner;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
-        private IntPtr ThisPtr => _inner is null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
-        private IObjectReference _objRef_global__WindowsUdk_System_People_IUserProfilePhotoResult => _inner; 
-        public static global::WindowsUdk.System.People.UserProfilePhotoResult? FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<global::WindowsUdk.System.People.UserProfilePhotoResult>.FromAbi(thisPtr);
-        internal UserProfilePhotoResult(IObjectReference objRef) => _inner = objRef.As(ABI.WindowsUdk.System.People.IUserProfilePhotoResultMethods.IID);
-        public static bool operator ==(UserProfilePhotoResult x, UserProfilePhotoResult y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
-        public static bool operator !=(UserProfilePhotoResult x, UserProfilePhotoResult y) => !(x == y);
-        public bool Equals(UserProfilePhotoResult other) => this == other;
-        public override bool Equals(object obj) => obj is UserProfilePhotoResult other && this == other;
-        public override int GetHashCode() => ThisPtr.GetHashCode();
-        bool IWinRTObject.HasUnwrappableNativeObject => true;
-        IObjectReference IWinRTObject.NativeObject => _inner;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> MakeQueryInterfaceCache()
+        public static readonly nint AbiToProjectionVftablePtr;
+        unsafe static IUserProfilePhotoResult()
         {
-            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
-            return _queryInterfaceCache;
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.WindowsUdk.System.People.IUserProfilePhotoResult), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Succeeded_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Data_1;
+            ((delegate* unmanaged[Stdcall]<nint, global::WindowsUdk.System.People.UserProfilePhotoStatus*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_Status_2;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
-        private global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Data_1(nint thisPtr, nint* value)
         {
-            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
-            return _additionalTypeData;
+            global::Windows.Storage.Streams.IRandomAccessStream __value = default;
+            *value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.People.IUserProfilePhotoResult>(thisPtr).Data;
+                *value = global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IRandomAccessStream>.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
         }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
-        public global::Windows.Storage.Streams.IRandomAccessStream Data => ABI.WindowsUdk.System.People.IUserProfilePhotoResultMethods.get_Data(_objRef_global__WindowsUdk_System_People_IUserProfilePhotoResult);
-        public global::WindowsUdk.System.People.UserProfilePhotoStatus Status => ABI.WindowsUdk.System.People.IUserProfilePhotoResultMethods.get_Status(_objRef_global__WindowsUdk_System_People_IUserProfilePhotoResult);
-        public bool Succeeded => ABI.WindowsUdk.System.People.IUserProfilePhotoResultMethods.get_Succeeded(_objRef_global__WindowsUdk_System_People_IUserProfilePhotoResult);
-        private bool IsOverridableInterface(Guid iid) => false;
-        CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref Guid iid, out nint ppv)
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Status_2(nint thisPtr, global::WindowsUdk.System.People.UserProfilePhotoStatus* value)
         {
-            ppv = IntPtr.Zero;
-            if (IsOverridableInterface(iid) || IID.IID_IInspectable == iid)
+            global::WindowsUdk.System.People.UserProfilePhotoStatus __value = default;
+            *((int*)value) = default;
+
+            try
             {
-                return CustomQueryInterfaceResult.NotHandled;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.People.IUserProfilePhotoResult>(thisPtr).Status;
+                *value = (global::WindowsUdk.System.People.UserProfilePhotoStatus)__value;
             }
-            if (((IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            catch (global::System.Exception __exception__)
             {
-                return CustomQueryInterfaceResult.Handled;
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
             }
-            return CustomQueryInterfaceResult.NotHandled;
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Succeeded_0(nint thisPtr, byte* value)
+        {
+            bool __value = default;
+            *value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.People.IUserProfilePhotoResult>(thisPtr).Succeeded;
+                *value = (byte)(__value ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}
+namespace ABI.WindowsUdk.System.People
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct UserProfilePhotoResult
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.System.People.UserProfilePhotoResult obj) => obj is not null ? global::WinRT.MarshalInspectable<global::WindowsUdk.System.People.UserProfilePhotoResult>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.WindowsUdk.System.People.IUserProfilePhotoResultMethods.IID) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.System.People.UserProfilePhotoResult obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.WindowsUdk.System.People.IUserProfilePhotoResultMethods.IID);
+        public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
+        public static global::WindowsUdk.System.People.UserProfilePhotoResult FromAbi(nint thisPtr) => global::WindowsUdk.System.People.UserProfilePhotoResult.FromAbi(thisPtr);
+        public static nint FromManaged(global::WindowsUdk.System.People.UserProfilePhotoResult obj) => obj is not null ? CreateMarshaler2(obj).Detach() : default;
+        public static global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.System.People.UserProfilePhotoResult>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.System.People.UserProfilePhotoResult[] array)
+            => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.System.People.UserProfilePhotoResult>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.System.People.UserProfilePhotoResult>.GetAbiArray(box);
+        public static global::WindowsUdk.System.People.UserProfilePhotoResult[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.System.People.UserProfilePhotoResult>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::WindowsUdk.System.People.UserProfilePhotoResult[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.System.People.UserProfilePhotoResult>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, nint data) FromManagedArray(global::WindowsUdk.System.People.UserProfilePhotoResult[] array)
+            => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.System.People.UserProfilePhotoResult>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.System.People.UserProfilePhotoResult>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::WindowsUdk.System.People.UserProfilePhotoResult>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class UserProfilePhotoResultRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
+        {
+            return new global::WindowsUdk.System.People.UserProfilePhotoResult(inspectable.ObjRef);
         }
     }
 }

@@ -1,192 +1,44 @@
-namespace WindowsUdk.UI.Networking
+namespace ABI.WindowsUdk.UI.Networking
 {
     using global::System;
-    using global::System.Collections.Concurrent;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel;
+    using global::System.Runtime.CompilerServices;
     using global::System.Runtime.InteropServices;
-    using global::System.Threading;
-    using global::Windows.Foundation.Metadata;
     using global::WinRT;
+    using global::WinRT.Interop;
 
-    [WindowsRuntimeType("windowsudk")]
-    [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Networking.NetworkUICompletedPrompt))]
-    [global::ABI.WindowsUdk.UI.Networking.NetworkUICompletedPromptRcwFactory]
-    [ProjectedRuntimeClass(typeof(INetworkUICompletedPrompt))]
-    [ContractVersion(typeof(NetworkingUIApiContract), 65536u)]
-    public sealed partial class NetworkUICompletedPrompt : INetworkPromptUI, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct NetworkUICompletedPrompt
     {
-        private global::WinRT.IObjectReference _inner = null;
-        private volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI;
-        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
-        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
-        private IntPtr ThisPtr
-        {
-            get
-            {
-                if (_inner != null)
-                {
-                    return _inner.ThisPtr;
-                }
-                return ((IWinRTObject)this).NativeObject.ThisPtr;
-            }
-        }
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Networking.NetworkUICompletedPrompt obj) => obj is not null ? MarshalInspectable<global::WindowsUdk.UI.Networking.NetworkUICompletedPrompt>.CreateMarshaler<IUnknownVftbl>(obj, INetworkUICompletedPromptMethods.IID, true) : null;
 
-        private IObjectReference _objRef_global__WindowsUdk_UI_Networking_INetworkUICompletedPrompt
-        {
-            get
-            {
-                return _inner;
-            }
-        }
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Networking.NetworkUICompletedPrompt obj) => MarshalInspectable<object>.CreateMarshaler2(obj, INetworkUICompletedPromptMethods.IID, true);
 
-        private IObjectReference Make___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI()
-        {
-            IObjectReference promptReference = ((IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.WindowsUdk.UI.Networking.INetworkPromptUIMethods.IID);
-            Interlocked.CompareExchange<IObjectReference>(ref ___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI, promptReference, null);
-            return ___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI;
-        }
+        public static IntPtr GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
 
-        private IObjectReference _objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI
-        {
-            get
-            {
-                return ___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI ?? Make___objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI();
-            }
-        }
+        public static global::WindowsUdk.UI.Networking.NetworkUICompletedPrompt FromAbi(IntPtr thisPtr) => global::WindowsUdk.UI.Networking.NetworkUICompletedPrompt.FromAbi(thisPtr);
 
-        public static NetworkUICompletedPrompt FromAbi(IntPtr thisPtr)
-        {
-            if (thisPtr == IntPtr.Zero)
-            {
-                return null;
-            }
-            return MarshalInspectable<NetworkUICompletedPrompt>.FromAbi(thisPtr);
-        }
+        public static IntPtr FromManaged(global::WindowsUdk.UI.Networking.NetworkUICompletedPrompt obj) => obj is not null ? CreateMarshaler2(obj).Detach() : IntPtr.Zero;
 
-        internal NetworkUICompletedPrompt(IObjectReference objRef)
-        {
-            _inner = objRef.As(global::ABI.WindowsUdk.UI.Networking.INetworkUICompletedPromptMethods.IID);
-        }
+        public static MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.NetworkUICompletedPrompt>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Networking.NetworkUICompletedPrompt[] array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.NetworkUICompletedPrompt>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, IntPtr data) GetAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.NetworkUICompletedPrompt>.GetAbiArray(box);
+        public static global::WindowsUdk.UI.Networking.NetworkUICompletedPrompt[] FromAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.NetworkUICompletedPrompt>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::WindowsUdk.UI.Networking.NetworkUICompletedPrompt[] array, object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.NetworkUICompletedPrompt>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, IntPtr data) FromManagedArray(global::WindowsUdk.UI.Networking.NetworkUICompletedPrompt[] array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.NetworkUICompletedPrompt>.FromManagedArray(array, (o) => FromManaged(o));
 
-        public static bool operator ==(NetworkUICompletedPrompt x, NetworkUICompletedPrompt y)
-        {
-            IntPtr left = (object)x != null ? x.ThisPtr : IntPtr.Zero;
-            IntPtr right = (object)y != null ? y.ThisPtr : IntPtr.Zero;
-            return left == right;
-        }
+        public static void DisposeMarshaler(IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.NetworkUICompletedPrompt>.MarshalerArray array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.NetworkUICompletedPrompt>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(IntPtr abi) => MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
+    }
 
-        public static bool operator !=(NetworkUICompletedPrompt x, NetworkUICompletedPrompt y)
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class NetworkUICompletedPromptRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(IInspectable inspectable)
         {
-            return !(x == y);
-        }
-
-        public bool Equals(NetworkUICompletedPrompt other)
-        {
-            return this == other;
-        }
-
-        public override bool Equals(object obj)
-        {
-            return obj is NetworkUICompletedPrompt other && this == other;
-        }
-
-        public override int GetHashCode()
-        {
-            return ThisPtr.GetHashCode();
-        }
-
-        bool IWinRTObject.HasUnwrappableNativeObject
-        {
-            get
-            {
-                return true;
-            }
-        }
-
-        IObjectReference IWinRTObject.NativeObject
-        {
-            get
-            {
-                return _inner;
-            }
-        }
-
-        private ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> MakeQueryInterfaceCache()
-        {
-            Interlocked.CompareExchange(ref _queryInterfaceCache, new ConcurrentDictionary<RuntimeTypeHandle, IObjectReference>(), null);
-            return _queryInterfaceCache;
-        }
-
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache
-        {
-            get
-            {
-                return _queryInterfaceCache ?? MakeQueryInterfaceCache();
-            }
-        }
-
-        private ConcurrentDictionary<RuntimeTypeHandle, object> MakeAdditionalTypeData()
-        {
-            Interlocked.CompareExchange(ref _additionalTypeData, new ConcurrentDictionary<RuntimeTypeHandle, object>(), null);
-            return _additionalTypeData;
-        }
-
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData
-        {
-            get
-            {
-                return _additionalTypeData ?? MakeAdditionalTypeData();
-            }
-        }
-
-        public ConnectionCompletionReason ConnectionCompletionReason
-        {
-            get
-            {
-                return global::ABI.WindowsUdk.UI.Networking.INetworkUICompletedPromptMethods.get_ConnectionCompletionReason(_objRef_global__WindowsUdk_UI_Networking_INetworkUICompletedPrompt);
-            }
-        }
-
-        public string CustomFailureMessage
-        {
-            get
-            {
-                return global::ABI.WindowsUdk.UI.Networking.INetworkUICompletedPromptMethods.get_CustomFailureMessage(_objRef_global__WindowsUdk_UI_Networking_INetworkUICompletedPrompt);
-            }
-        }
-
-        public Exception ExtendedError
-        {
-            get
-            {
-                return global::ABI.WindowsUdk.UI.Networking.INetworkUICompletedPromptMethods.get_ExtendedError(_objRef_global__WindowsUdk_UI_Networking_INetworkUICompletedPrompt);
-            }
-        }
-
-        public NetworkPromptUIKind Kind
-        {
-            get
-            {
-                return global::ABI.WindowsUdk.UI.Networking.INetworkPromptUIMethods.get_Kind(_objRef_global__WindowsUdk_UI_Networking_INetworkPromptUI);
-            }
-        }
-
-        private bool IsOverridableInterface(Guid iid)
-        {
-            return false;
-        }
-
-        CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
-        {
-            ppv = IntPtr.Zero;
-            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
-            {
-                return CustomQueryInterfaceResult.NotHandled;
-            }
-            if (((IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
-            {
-                return CustomQueryInterfaceResult.Handled;
-            }
-            return CustomQueryInterfaceResult.NotHandled;
+            return new global::WindowsUdk.UI.Networking.NetworkUICompletedPrompt(inspectable.ObjRef);
         }
     }
 }

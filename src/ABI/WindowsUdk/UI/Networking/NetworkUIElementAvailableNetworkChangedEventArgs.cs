@@ -1,152 +1,44 @@
-namespace WindowsUdk.UI.Networking
+namespace ABI.WindowsUdk.UI.Networking
 {
     using global::System;
-    using global::System.Collections.Concurrent;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel;
+    using global::System.Runtime.CompilerServices;
     using global::System.Runtime.InteropServices;
-    using global::System.Threading;
-    using global::Windows.Foundation.Metadata;
     using global::WinRT;
+    using global::WinRT.Interop;
 
-    [WindowsRuntimeType("windowsudk")]
-    [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Networking.NetworkUIElementAvailableNetworkChangedEventArgs))]
-    [global::ABI.WindowsUdk.UI.Networking.NetworkUIElementAvailableNetworkChangedEventArgsRcwFactory]
-    [ProjectedRuntimeClass(typeof(INetworkUIElementAvailableNetworkChangedEventArgs))]
-    [ContractVersion(typeof(NetworkingUIApiContract), 65536u)]
-    public sealed partial class NetworkUIElementAvailableNetworkChangedEventArgs : ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct NetworkUIElementAvailableNetworkChangedEventArgs
     {
-        private global::WinRT.IObjectReference _inner = null;
-        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
-        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
-        private IntPtr ThisPtr
-        {
-            get
-            {
-                if (_inner != null)
-                {
-                    return _inner.ThisPtr;
-                }
-                return ((IWinRTObject)this).NativeObject.ThisPtr;
-            }
-        }
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Networking.NetworkUIElementAvailableNetworkChangedEventArgs obj) => obj is not null ? MarshalInspectable<global::WindowsUdk.UI.Networking.NetworkUIElementAvailableNetworkChangedEventArgs>.CreateMarshaler<IUnknownVftbl>(obj, INetworkUIElementAvailableNetworkChangedEventArgsMethods.IID, true) : null;
 
-        private IObjectReference _objRef_global__WindowsUdk_UI_Networking_INetworkUIElementAvailableNetworkChangedEventArgs
-        {
-            get
-            {
-                return _inner;
-            }
-        }
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Networking.NetworkUIElementAvailableNetworkChangedEventArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, INetworkUIElementAvailableNetworkChangedEventArgsMethods.IID, true);
 
-        public static NetworkUIElementAvailableNetworkChangedEventArgs FromAbi(IntPtr thisPtr)
-        {
-            if (thisPtr == IntPtr.Zero)
-            {
-                return null;
-            }
-            return MarshalInspectable<NetworkUIElementAvailableNetworkChangedEventArgs>.FromAbi(thisPtr);
-        }
+        public static IntPtr GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
 
-        internal NetworkUIElementAvailableNetworkChangedEventArgs(IObjectReference objRef)
-        {
-            _inner = objRef.As(global::ABI.WindowsUdk.UI.Networking.INetworkUIElementAvailableNetworkChangedEventArgsMethods.IID);
-        }
+        public static global::WindowsUdk.UI.Networking.NetworkUIElementAvailableNetworkChangedEventArgs FromAbi(IntPtr thisPtr) => global::WindowsUdk.UI.Networking.NetworkUIElementAvailableNetworkChangedEventArgs.FromAbi(thisPtr);
 
-        public static bool operator ==(NetworkUIElementAvailableNetworkChangedEventArgs x, NetworkUIElementAvailableNetworkChangedEventArgs y)
-        {
-            IntPtr left = (object)x != null ? x.ThisPtr : IntPtr.Zero;
-            IntPtr right = (object)y != null ? y.ThisPtr : IntPtr.Zero;
-            return left == right;
-        }
+        public static IntPtr FromManaged(global::WindowsUdk.UI.Networking.NetworkUIElementAvailableNetworkChangedEventArgs obj) => obj is not null ? CreateMarshaler2(obj).Detach() : IntPtr.Zero;
 
-        public static bool operator !=(NetworkUIElementAvailableNetworkChangedEventArgs x, NetworkUIElementAvailableNetworkChangedEventArgs y)
-        {
-            return !(x == y);
-        }
+        public static MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.NetworkUIElementAvailableNetworkChangedEventArgs>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Networking.NetworkUIElementAvailableNetworkChangedEventArgs[] array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.NetworkUIElementAvailableNetworkChangedEventArgs>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, IntPtr data) GetAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.NetworkUIElementAvailableNetworkChangedEventArgs>.GetAbiArray(box);
+        public static global::WindowsUdk.UI.Networking.NetworkUIElementAvailableNetworkChangedEventArgs[] FromAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.NetworkUIElementAvailableNetworkChangedEventArgs>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::WindowsUdk.UI.Networking.NetworkUIElementAvailableNetworkChangedEventArgs[] array, object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.NetworkUIElementAvailableNetworkChangedEventArgs>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, IntPtr data) FromManagedArray(global::WindowsUdk.UI.Networking.NetworkUIElementAvailableNetworkChangedEventArgs[] array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.NetworkUIElementAvailableNetworkChangedEventArgs>.FromManagedArray(array, (o) => FromManaged(o));
 
-        public bool Equals(NetworkUIElementAvailableNetworkChangedEventArgs other)
-        {
-            return this == other;
-        }
+        public static void DisposeMarshaler(IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.NetworkUIElementAvailableNetworkChangedEventArgs>.MarshalerArray array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.NetworkUIElementAvailableNetworkChangedEventArgs>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(IntPtr abi) => MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
+    }
 
-        public override bool Equals(object obj)
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class NetworkUIElementAvailableNetworkChangedEventArgsRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(IInspectable inspectable)
         {
-            return obj is NetworkUIElementAvailableNetworkChangedEventArgs other && this == other;
-        }
-
-        public override int GetHashCode()
-        {
-            return ThisPtr.GetHashCode();
-        }
-
-        bool IWinRTObject.HasUnwrappableNativeObject
-        {
-            get
-            {
-                return true;
-            }
-        }
-
-        IObjectReference IWinRTObject.NativeObject
-        {
-            get
-            {
-                return _inner;
-            }
-        }
-
-        private ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> MakeQueryInterfaceCache()
-        {
-            Interlocked.CompareExchange(ref _queryInterfaceCache, new ConcurrentDictionary<RuntimeTypeHandle, IObjectReference>(), null);
-            return _queryInterfaceCache;
-        }
-
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache
-        {
-            get
-            {
-                return _queryInterfaceCache ?? MakeQueryInterfaceCache();
-            }
-        }
-
-        private ConcurrentDictionary<RuntimeTypeHandle, object> MakeAdditionalTypeData()
-        {
-            Interlocked.CompareExchange(ref _additionalTypeData, new ConcurrentDictionary<RuntimeTypeHandle, object>(), null);
-            return _additionalTypeData;
-        }
-
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData
-        {
-            get
-            {
-                return _additionalTypeData ?? MakeAdditionalTypeData();
-            }
-        }
-
-        public NetworkUIElementChangeEventKind NetworkUIElementChangeEventKind
-        {
-            get
-            {
-                return global::ABI.WindowsUdk.UI.Networking.INetworkUIElementAvailableNetworkChangedEventArgsMethods.get_NetworkUIElementChangeEventKind(_objRef_global__WindowsUdk_UI_Networking_INetworkUIElementAvailableNetworkChangedEventArgs);
-            }
-        }
-
-        private bool IsOverridableInterface(Guid iid)
-        {
-            return false;
-        }
-
-        CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
-        {
-            ppv = IntPtr.Zero;
-            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
-            {
-                return CustomQueryInterfaceResult.NotHandled;
-            }
-            if (((IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
-            {
-                return CustomQueryInterfaceResult.Handled;
-            }
-            return CustomQueryInterfaceResult.NotHandled;
+            return new global::WindowsUdk.UI.Networking.NetworkUIElementAvailableNetworkChangedEventArgs(inspectable.ObjRef);
         }
     }
 }

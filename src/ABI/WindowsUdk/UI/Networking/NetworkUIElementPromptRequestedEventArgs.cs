@@ -1,152 +1,44 @@
-namespace WindowsUdk.UI.Networking
+namespace ABI.WindowsUdk.UI.Networking
 {
     using global::System;
-    using global::System.Collections.Concurrent;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel;
+    using global::System.Runtime.CompilerServices;
     using global::System.Runtime.InteropServices;
-    using global::System.Threading;
-    using global::Windows.Foundation.Metadata;
     using global::WinRT;
+    using global::WinRT.Interop;
 
-    [WindowsRuntimeType("windowsudk")]
-    [WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs))]
-    [global::ABI.WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgsRcwFactory]
-    [ProjectedRuntimeClass(typeof(INetworkUIElementPromptRequestedEventArgs))]
-    [ContractVersion(typeof(NetworkingUIApiContract), 65536u)]
-    public sealed partial class NetworkUIElementPromptRequestedEventArgs : ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct NetworkUIElementPromptRequestedEventArgs
     {
-        private global::WinRT.IObjectReference _inner = null;
-        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
-        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
-        private IntPtr ThisPtr
-        {
-            get
-            {
-                if (_inner != null)
-                {
-                    return _inner.ThisPtr;
-                }
-                return ((IWinRTObject)this).NativeObject.ThisPtr;
-            }
-        }
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs obj) => obj is not null ? MarshalInspectable<global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs>.CreateMarshaler<IUnknownVftbl>(obj, INetworkUIElementPromptRequestedEventArgsMethods.IID, true) : null;
 
-        private IObjectReference _objRef_global__WindowsUdk_UI_Networking_INetworkUIElementPromptRequestedEventArgs
-        {
-            get
-            {
-                return _inner;
-            }
-        }
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, INetworkUIElementPromptRequestedEventArgsMethods.IID, true);
 
-        public static NetworkUIElementPromptRequestedEventArgs FromAbi(IntPtr thisPtr)
-        {
-            if (thisPtr == IntPtr.Zero)
-            {
-                return null;
-            }
-            return MarshalInspectable<NetworkUIElementPromptRequestedEventArgs>.FromAbi(thisPtr);
-        }
+        public static IntPtr GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
 
-        internal NetworkUIElementPromptRequestedEventArgs(IObjectReference objRef)
-        {
-            _inner = objRef.As(global::ABI.WindowsUdk.UI.Networking.INetworkUIElementPromptRequestedEventArgsMethods.IID);
-        }
+        public static global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs FromAbi(IntPtr thisPtr) => global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs.FromAbi(thisPtr);
 
-        public static bool operator ==(NetworkUIElementPromptRequestedEventArgs x, NetworkUIElementPromptRequestedEventArgs y)
-        {
-            IntPtr left = (object)x != null ? x.ThisPtr : IntPtr.Zero;
-            IntPtr right = (object)y != null ? y.ThisPtr : IntPtr.Zero;
-            return left == right;
-        }
+        public static IntPtr FromManaged(global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs obj) => obj is not null ? CreateMarshaler2(obj).Detach() : IntPtr.Zero;
 
-        public static bool operator !=(NetworkUIElementPromptRequestedEventArgs x, NetworkUIElementPromptRequestedEventArgs y)
-        {
-            return !(x == y);
-        }
+        public static MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs>.MarshalerArray CreateMarshalerArray(global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs[] array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, IntPtr data) GetAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs>.GetAbiArray(box);
+        public static global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs[] FromAbiArray(object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs[] array, object box) => MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, IntPtr data) FromManagedArray(global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs[] array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs>.FromManagedArray(array, (o) => FromManaged(o));
 
-        public bool Equals(NetworkUIElementPromptRequestedEventArgs other)
-        {
-            return this == other;
-        }
+        public static void DisposeMarshaler(IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs>.MarshalerArray array) => MarshalInterfaceHelper<global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(IntPtr abi) => MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
+    }
 
-        public override bool Equals(object obj)
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class NetworkUIElementPromptRequestedEventArgsRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(IInspectable inspectable)
         {
-            return obj is NetworkUIElementPromptRequestedEventArgs other && this == other;
-        }
-
-        public override int GetHashCode()
-        {
-            return ThisPtr.GetHashCode();
-        }
-
-        bool IWinRTObject.HasUnwrappableNativeObject
-        {
-            get
-            {
-                return true;
-            }
-        }
-
-        IObjectReference IWinRTObject.NativeObject
-        {
-            get
-            {
-                return _inner;
-            }
-        }
-
-        private ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> MakeQueryInterfaceCache()
-        {
-            Interlocked.CompareExchange(ref _queryInterfaceCache, new ConcurrentDictionary<RuntimeTypeHandle, IObjectReference>(), null);
-            return _queryInterfaceCache;
-        }
-
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache
-        {
-            get
-            {
-                return _queryInterfaceCache ?? MakeQueryInterfaceCache();
-            }
-        }
-
-        private ConcurrentDictionary<RuntimeTypeHandle, object> MakeAdditionalTypeData()
-        {
-            Interlocked.CompareExchange(ref _additionalTypeData, new ConcurrentDictionary<RuntimeTypeHandle, object>(), null);
-            return _additionalTypeData;
-        }
-
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData
-        {
-            get
-            {
-                return _additionalTypeData ?? MakeAdditionalTypeData();
-            }
-        }
-
-        public INetworkPromptUI UI
-        {
-            get
-            {
-                return global::ABI.WindowsUdk.UI.Networking.INetworkUIElementPromptRequestedEventArgsMethods.get_UI(_objRef_global__WindowsUdk_UI_Networking_INetworkUIElementPromptRequestedEventArgs);
-            }
-        }
-
-        private bool IsOverridableInterface(Guid iid)
-        {
-            return false;
-        }
-
-        CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
-        {
-            ppv = IntPtr.Zero;
-            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
-            {
-                return CustomQueryInterfaceResult.NotHandled;
-            }
-            if (((IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
-            {
-                return CustomQueryInterfaceResult.Handled;
-            }
-            return CustomQueryInterfaceResult.NotHandled;
+            return new global::WindowsUdk.UI.Networking.NetworkUIElementPromptRequestedEventArgs(inspectable.ObjRef);
         }
     }
 }
