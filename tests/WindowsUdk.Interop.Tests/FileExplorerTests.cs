@@ -8,7 +8,7 @@ using Xunit;
 
 namespace InteropTests;
 
-// J3: File Explorer extensions, through the projection with the stand-in host.
+// File Explorer extensions, through the projection with the stand-in host.
 public class FileExplorerTests
 {
     [Fact]

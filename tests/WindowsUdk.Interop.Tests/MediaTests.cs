@@ -8,7 +8,7 @@ using Xunit;
 
 namespace InteropTests;
 
-// J14, media part: virtual microphones, system volume and speech settings.
+// Media: virtual microphones, system volume and speech settings.
 public class MediaTests
 {
     private const string Microphone = "WindowsUdk.Media.Devices.VirtualMicrophoneDevice";

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace InteropTests;
 
-// J12: isolated VMs, credentials and authentication.
+// Isolated VMs, credentials and authentication.
 public class SecurityTests
 {
     private const string VM = "WindowsUdk.Security.Isolation.ManagedWindowsVM";

@@ -16,7 +16,7 @@ using Xunit;
 
 namespace InteropTests;
 
-// J14, services part: Copilot entities, Wise ranking, experience packs, Iris, OneSettings, speech and shared WebView2.
+// Services: Copilot entities, Wise ranking, experience packs, Iris, OneSettings, speech and shared WebView2.
 public class ServicesTests
 {
     private const string Provider = "WindowsUdk.Services.Experiences.ExperiencePackProvider";

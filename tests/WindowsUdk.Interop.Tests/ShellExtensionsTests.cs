@@ -10,7 +10,7 @@ using Xunit;
 
 namespace InteropTests;
 
-// J4: search, Copilot, widgets and assistive shell extensions, through the projection with the stand-in host.
+// Search, Copilot, widgets and assistive shell extensions, through the projection with the stand-in host.
 public class ShellExtensionsTests
 {
     [Fact]

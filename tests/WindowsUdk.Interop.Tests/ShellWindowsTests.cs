@@ -9,7 +9,7 @@ using Xunit;
 
 namespace InteropTests;
 
-// J2: shell windows, tabs, snap layouts and views.
+// Shell windows, tabs, snap layouts and views.
 public class ShellWindowsTests
 {
     [Fact]

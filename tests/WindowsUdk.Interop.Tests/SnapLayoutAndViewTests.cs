@@ -9,7 +9,7 @@ using Xunit;
 
 namespace InteropTests;
 
-// J2: snap layouts and shell views.
+// Snap layouts and shell views.
 public class SnapLayoutAndViewTests
 {
     [Fact]

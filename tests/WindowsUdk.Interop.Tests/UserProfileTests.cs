@@ -9,7 +9,7 @@ using Xunit;
 
 namespace InteropTests;
 
-// J6: user profile, onboarding and accounts.
+// User profile, onboarding and accounts.
 public class UserProfileTests
 {
     private const string Coordinator = "WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator";

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace InteropTests;
 
-// J4: widgets, desktop spotlight and live captions, through the projection with the stand-in host.
+// Widgets, desktop spotlight and live captions, through the projection with the stand-in host.
 public class WidgetsTests
 {
     [Fact]
