@@ -23,7 +23,7 @@ public class ApplicationModelTests
     private const string InstallManager = "WindowsUdk.ApplicationModel.Store.Preview.InstallControl.AppInstallManager";
 
     [Fact]
-    public void Application_model_job()
+    public void Application_model_runs_through_the_host()
     {
         Assert.Equal("", KnownEmbeddedAppArguments.Scenario);
         AppLifecycleManagement.CompleteActivation();

@@ -14,7 +14,7 @@ public class MediaTests
     private const string Microphone = "WindowsUdk.Media.Devices.VirtualMicrophoneDevice";
 
     [Fact]
-    public void Media_job_runs_through_the_host()
+    public void Media_runs_through_the_host()
     {
         // A factory taking Guids, a runtime class, a TimeSpan and enums; then a method and an event on the new device.
         var pnp = new VirtualAudioPnpInfo(0x8086, 2, 0x1234, 0x10de);

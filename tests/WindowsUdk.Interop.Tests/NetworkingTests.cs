@@ -11,7 +11,7 @@ public class NetworkingTests
     private const string Manager = "WindowsUdk.UI.Networking.NetworkUIManager";
 
     [Fact]
-    public void NetworkUIManager_and_WiFiDirectDeviceInfo_job()
+    public void NetworkUIManager_and_WiFiDirectDeviceInfo_run_through_the_host()
     {
         var manager = NetworkUIManager.Create(null, new[] { NetworkUIElementKind.WiFi, NetworkUIElementKind.Ethernet }, RadioManagementMode.On);
         Assert.NotNull(manager);

@@ -12,7 +12,7 @@ public class OnScreenInputTests
     private const string Manager = "WindowsUdk.ApplicationModel.OnScreenInput.OnScreenInputManager";
 
     [Fact]
-    public void OnScreenInput_job()
+    public void OnScreenInput_runs_through_the_host()
     {
         var manager = OnScreenInputManager.Current;
         var placement = new OnScreenInputPlacement();

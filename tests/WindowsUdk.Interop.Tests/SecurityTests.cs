@@ -17,7 +17,7 @@ public class SecurityTests
     private const string VM = "WindowsUdk.Security.Isolation.ManagedWindowsVM";
 
     [Fact]
-    public void Security_job_runs_through_the_host()
+    public void Security_runs_through_the_host()
     {
         // Properties put and read back, a factory with a runtime class argument, a method with arguments.
         var options = new VMOptions { DisplayName = "sandbox", VirtualProcessorCount = 4, NetworkingMode = VMNetworkingMode.Nat };

@@ -26,7 +26,7 @@ public class ServicesTests
     private const int E_FAIL = unchecked((int)0x80004005);
 
     [Fact]
-    public void Services_job_runs_through_the_host()
+    public void Services_run_through_the_host()
     {
         // Copilot: statics taking a string and a DateTimeOffset, then an array of entities handed to an action source.
         var when = new DateTimeOffset(2026, 12, 10, 9, 30, 0, TimeSpan.FromHours(1));

@@ -12,7 +12,7 @@ public class StartScreenTests
     private const string Tiles = "WindowsUdk.UI.StartScreen.TileCollection";
 
     [Fact]
-    public void StartScreen_job()
+    public void StartScreen_runs_through_the_host()
     {
         var tileId = TileId.FromAppUserModelId("Contoso.App!Main", "tile2");
         Assert.Equal(new object[] { "Contoso.App!Main", "tile2" }, StandInHost.Calls.Last(c => c.Member == "FromAppUserModelId").Args);

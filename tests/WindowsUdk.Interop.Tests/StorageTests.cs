@@ -14,7 +14,7 @@ public class StorageTests
     private const string CloudStoreClass = "WindowsUdk.Storage.CloudStore";
 
     [Fact]
-    public void CloudStore_provider_search_and_destination_list_job()
+    public void CloudStore_provider_search_and_destination_list_run_through_the_host()
     {
         // Statics, a method with arguments (a struct of strings crosses the ABI), a property put and read back.
         CloudStore store = CloudStore.GetDefault();

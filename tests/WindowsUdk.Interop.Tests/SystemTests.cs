@@ -14,7 +14,7 @@ namespace InteropTests;
 public class SystemTests
 {
     [Fact]
-    public void System_profile_update_and_management_job()
+    public void System_profile_update_and_management_run_through_the_host()
     {
         // Statics with arguments: a string and integers cross, a bool comes back.
         Assert.False(ApiInformation.IsApiContractPresent("WindowsUdk.Foundation.UniversalApiContract", 2));

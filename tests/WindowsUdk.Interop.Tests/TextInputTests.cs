@@ -18,7 +18,7 @@ public class TextInputTests
     private const string Session = "WindowsUdk.UI.Input.Text.DictatedTextInputSession";
 
     [Fact]
-    public void Text_input_keyboard_gesture_and_inking_job()
+    public void Text_input_keyboard_gesture_and_inking_run_through_the_host()
     {
         // Statics and factories of each namespace.
         var predictor = new NextCharacterPredictionGenerator("en-US", new[] { 'a', 'b' });

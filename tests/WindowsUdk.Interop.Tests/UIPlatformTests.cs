@@ -19,7 +19,7 @@ public class UIPlatformTests
     private static Call Last(string className, string member) => StandInHost.CallsTo(className).Last(c => c.Member == member);
 
     [Fact]
-    public async Task UI_platform_job()
+    public async Task UI_platform_runs_through_the_host()
     {
         // Accessibility and automation peers.
         var anchor = new Windows.Foundation.Rect(1, 2, 30, 40);

@@ -16,7 +16,7 @@ public class UserProfileTests
     private const string KnownFolders = "WindowsUdk.System.UserProfile.OneDriveKnownFolderManager";
 
     [Fact]
-    public void User_profile_job_runs_through_the_host()
+    public void User_profile_runs_through_the_host()
     {
         // A static, a factory with an argument, a method with arguments and an instance event.
         Assert.False(AccountSubscriptions.IsEnabledByPolicy());
