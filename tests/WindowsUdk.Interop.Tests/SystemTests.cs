@@ -127,8 +127,8 @@ public class SystemTests
     {
         Assert.False(IntegratedServicesGeographicRegionPolicies.CanUserDisableWebSearch);
         Assert.False(IntegratedServicesGeographicRegionPolicies.IsWindowsUpdateThirdPartyAppExpeditingEnabled);
-        SystemUpdateConfiguration.ShutdownMenuOptions = (ShutdownMenuOptions)1;
-        Assert.Equal((ShutdownMenuOptions)1, SystemUpdateConfiguration.ShutdownMenuOptions);
+        SystemUpdateConfiguration.ShutdownMenuOptions = ShutdownMenuOptions.Restart;
+        Assert.Equal(ShutdownMenuOptions.Restart, SystemUpdateConfiguration.ShutdownMenuOptions);
         SystemUpdateConfiguration.SetRebootDowntimeEstimate(TimeSpan.FromMinutes(5));
         Assert.Equal(TimeSpan.FromMinutes(5),
             StandInHost.CallsTo("WindowsUdk.System.Update.SystemUpdateConfiguration").Last(c => c.Member == "SetRebootDowntimeEstimate").Args[0]);
