@@ -23,8 +23,7 @@ public class FileExplorerTests
 
         // a folder view extension from a controller, its folder view, a method with arguments, an event
         var controller = StandInHost.Create<FileExplorerFolderViewController>();
-        var gallery = FileExplorerFolderViewExtension.GetGalleryView(controller);
-        var folderView = gallery.FileExplorerFolderView;
+        var folderView = FileExplorerFolderViewExtension.GetGalleryView(controller).FileExplorerFolderView;
         Assert.NotNull(folderView);
         Assert.NotEqual(folderView, FileExplorerFolderViewExtension.GetHomeView(controller).FileExplorerFolderView); // each extension its own
         folderView.Select(SelectionAction.SelectAll);

@@ -58,8 +58,7 @@ public class SnapLayoutAndViewTests
         picker.Show();
         Assert.Contains(StandInHost.CallsTo("WindowsUdk.UI.Shell.SnapLayoutPickerExtension"), c => c.Member == "Show");
         int hidden = 0;
-        TypedEventHandler<SnapLayoutPickerExtension, object> onHidden = (s, e) => hidden++;
-        picker.HideCompleted += onHidden;
+        picker.HideCompleted += (s, e) => hidden++;
         Assert.Equal(1, StandInHost.Raise(picker, "HideCompleted", picker, null));
         Assert.Equal(1, hidden);
     }

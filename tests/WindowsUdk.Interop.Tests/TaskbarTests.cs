@@ -126,8 +126,7 @@ public class TaskbarTests
         var network = StandInHost.Create<NetworkIconInfo>();
         Assert.Equal("", network.ForegroundGlyph);
 
-        var effective = SearchAppearanceExtension.GetEffective();
-        var searchBox = effective.Appearance.TaskbarSearchBox;
+        var searchBox = SearchAppearanceExtension.GetEffective().Appearance.TaskbarSearchBox;
         Assert.NotNull(searchBox.InputAppearance);
         Assert.NotNull(searchBox.GleamAppearance);
         Assert.Contains(StandInHost.CallsTo("WindowsUdk.UI.Shell.TaskbarSearchBoxAppearance"), c => c.Member == "get_InputAppearance");
