@@ -201,8 +201,7 @@ internal sealed unsafe class HostComWrappers : ComWrappers
         *instance = IntPtr.Zero;
         try
         {
-            var factory = ComInterfaceDispatch.GetInstance<ActivationFactoryStandIn>((ComInterfaceDispatch*)thisPtr);
-            *instance = factory.ActivateInstance();
+            *instance = ComInterfaceDispatch.GetInstance<ActivationFactoryStandIn>((ComInterfaceDispatch*)thisPtr).ActivateInstance();
             return 0;
         }
         catch (Exception e)
