@@ -14,7 +14,7 @@ namespace InteropTests;
 public class SystemTests
 {
     [Fact]
-    public void System_profile_update_and_management_job()
+    public void System_profile_update_and_management_run_through_the_host()
     {
         // Statics with arguments: a string and integers cross, a bool comes back.
         Assert.False(ApiInformation.IsApiContractPresent("WindowsUdk.Foundation.UniversalApiContract", 2));
@@ -127,8 +127,8 @@ public class SystemTests
     {
         Assert.False(IntegratedServicesGeographicRegionPolicies.CanUserDisableWebSearch);
         Assert.False(IntegratedServicesGeographicRegionPolicies.IsWindowsUpdateThirdPartyAppExpeditingEnabled);
-        SystemUpdateConfiguration.ShutdownMenuOptions = (ShutdownMenuOptions)1;
-        Assert.Equal((ShutdownMenuOptions)1, SystemUpdateConfiguration.ShutdownMenuOptions);
+        SystemUpdateConfiguration.ShutdownMenuOptions = ShutdownMenuOptions.Restart;
+        Assert.Equal(ShutdownMenuOptions.Restart, SystemUpdateConfiguration.ShutdownMenuOptions);
         SystemUpdateConfiguration.SetRebootDowntimeEstimate(TimeSpan.FromMinutes(5));
         Assert.Equal(TimeSpan.FromMinutes(5),
             StandInHost.CallsTo("WindowsUdk.System.Update.SystemUpdateConfiguration").Last(c => c.Member == "SetRebootDowntimeEstimate").Args[0]);
