@@ -76,13 +76,13 @@ namespace ABI.WindowsUdk.UI.Shell
         }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static int Do_Abi_GetNotificationId_3(nint thisPtr, global::WindowsUdk.UI.Shell.AppBarNotification notificaiton, uint* result)
+        private static int Do_Abi_GetNotificationId_3(nint thisPtr, global::WindowsUdk.UI.Shell.AppBarNotification notification, uint* result)
         {
             uint __result = default;
             *result = default;
             try
             {
-                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IAppBarBehaviorsStatics>(thisPtr).GetNotificationId(notificaiton);
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IAppBarBehaviorsStatics>(thisPtr).GetNotificationId(notification);
                 *result = __result;
             }
             catch (Exception __exception__)

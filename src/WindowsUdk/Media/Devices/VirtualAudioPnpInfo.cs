@@ -25,11 +25,11 @@ namespace WindowsUdk.Media.Devices
         private static volatile global::WinRT.IObjectReference ___objRef_global__WindowsUdk_Media_Devices_IVirtualAudioPnpInfoFactory;
         private static class _IVirtualAudioPnpInfoFactoryMethods
         {
-            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::System.UInt16 pciVendorId, global::System.UInt16 pciDeviceId, global::System.UInt32 pciSsubsystemId, global::System.UInt16 pciRevision)
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::System.UInt16 pciVendorId, global::System.UInt16 pciDeviceId, global::System.UInt32 pciSubsystemId, global::System.UInt16 pciRevision)
             {
                 var ThisPtr = _obj.ThisPtr;
                 global::System.IntPtr __retval = default;
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.UInt16, global::System.UInt16, global::System.UInt32, global::System.UInt16, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, pciVendorId, pciDeviceId, pciSsubsystemId, pciRevision, &__retval));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.UInt16, global::System.UInt16, global::System.UInt32, global::System.UInt16, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, pciVendorId, pciDeviceId, pciSubsystemId, pciRevision, &__retval));
                 global::System.GC.KeepAlive(_obj);
                 return __retval;
             }
@@ -52,9 +52,9 @@ namespace WindowsUdk.Media.Devices
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__WindowsUdk_Media_Devices_IVirtualAudioPnpInfo => _inner;
         private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_Media_Devices_IVirtualAudioPnpInfoFactory => ___objRef_global__WindowsUdk_Media_Devices_IVirtualAudioPnpInfoFactory is { } objRef && objRef.IsInCurrentContext ? objRef : ___objRef_global__WindowsUdk_Media_Devices_IVirtualAudioPnpInfoFactory = global::WinRT.ActivationFactory.Get("WindowsUdk.Media.Devices.VirtualAudioPnpInfo", global::ABI.WindowsUdk.Media.Devices.IVirtualAudioPnpInfoFactoryMethods.IID);
-        public VirtualAudioPnpInfo(ushort pciVendorId, ushort pciDeviceId, uint pciSsubsystemId, ushort pciRevision)
+        public VirtualAudioPnpInfo(ushort pciVendorId, ushort pciDeviceId, uint pciSubsystemId, ushort pciRevision)
         {
-            nint ptr = _IVirtualAudioPnpInfoFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_Media_Devices_IVirtualAudioPnpInfoFactory, pciVendorId, pciDeviceId, pciSsubsystemId, pciRevision);
+            nint ptr = _IVirtualAudioPnpInfoFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_Media_Devices_IVirtualAudioPnpInfoFactory, pciVendorId, pciDeviceId, pciSubsystemId, pciRevision);
             try
             {
                 _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(ptr, global::ABI.WindowsUdk.Media.Devices.IVirtualAudioPnpInfoMethods.IID, false);

@@ -17,14 +17,14 @@ namespace ABI.WindowsUdk.Media.Devices
                 ((delegate* unmanaged[Stdcall]<IntPtr, global::System.UInt16, global::System.UInt16, global::System.UInt32, global::System.UInt16, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateInstance_0;
             }
             [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-            private unsafe static int Do_Abi_CreateInstance_0(IntPtr thisPtr, global::System.UInt16 pciVendorId, global::System.UInt16 pciDeviceId, global::System.UInt32 pciSsubsystemId, global::System.UInt16 pciRevision, IntPtr* value)
+            private unsafe static int Do_Abi_CreateInstance_0(IntPtr thisPtr, global::System.UInt16 pciVendorId, global::System.UInt16 pciDeviceId, global::System.UInt32 pciSubsystemId, global::System.UInt16 pciRevision, IntPtr* value)
             {
                 global::WindowsUdk.Media.Devices.VirtualAudioPnpInfo __value = default;
                 *value = default;
 
                 try
                 {
-                    __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Media.Devices.IVirtualAudioPnpInfoFactory>(thisPtr).CreateInstance(pciVendorId, pciDeviceId, pciSsubsystemId, pciRevision);
+                    __value = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Media.Devices.IVirtualAudioPnpInfoFactory>(thisPtr).CreateInstance(pciVendorId, pciDeviceId, pciSubsystemId, pciRevision);
                     *value = global::ABI.WindowsUdk.Media.Devices.VirtualAudioPnpInfo.FromManaged(__value);
                 }
                 catch (Exception __exception__)
@@ -46,6 +46,6 @@ namespace WindowsUdk.Media.Devices
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.WindowsUdk.Media.Devices.IVirtualAudioPnpInfoFactory))]
     internal interface IVirtualAudioPnpInfoFactory
     {
-        global::WindowsUdk.Media.Devices.VirtualAudioPnpInfo CreateInstance(global::System.UInt16 pciVendorId, global::System.UInt16 pciDeviceId, global::System.UInt32 pciSsubsystemId, global::System.UInt16 pciRevision);
+        global::WindowsUdk.Media.Devices.VirtualAudioPnpInfo CreateInstance(global::System.UInt16 pciVendorId, global::System.UInt16 pciDeviceId, global::System.UInt32 pciSubsystemId, global::System.UInt16 pciRevision);
     }
 }

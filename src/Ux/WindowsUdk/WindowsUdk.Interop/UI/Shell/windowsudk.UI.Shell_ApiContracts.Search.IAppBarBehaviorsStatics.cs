@@ -51,7 +51,7 @@ namespace WindowsUdk.UI.Shell
         bool IsSupported(global::WindowsUdk.UI.Shell.AppBarBehaviorOptions option);
         uint GetBehaviorFlags(global::WindowsUdk.UI.Shell.AppBarBehaviorOptions options);
         uint GetMessageId(global::WindowsUdk.UI.Shell.AppBarMessage message);
-        uint GetNotificationId(global::WindowsUdk.UI.Shell.AppBarNotification notificaiton);
+        uint GetNotificationId(global::WindowsUdk.UI.Shell.AppBarNotification notification);
     }
 }
 #pragma warning disable CS0169, CS0649
