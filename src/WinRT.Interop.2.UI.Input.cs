@@ -42,7 +42,7 @@ namespace WinRT
                 };
             }
 
-            private void hbx(global::WindowsUdk.UI.Input.Dictation.DictationManager sender, object? args)
+            private void InvokeTarget(global::WindowsUdk.UI.Input.Dictation.DictationManager sender, object? args)
             {
                 Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Dictation.DictationManager, object?>? handler = TargetDelegate;
                 if (handler is not null)

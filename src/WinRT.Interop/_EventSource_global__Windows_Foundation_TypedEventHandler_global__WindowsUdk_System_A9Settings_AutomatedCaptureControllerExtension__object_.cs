@@ -37,7 +37,7 @@ namespace WinRT
                 };
             }
 
-            private void hbu(global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension sender, object? args)
+            private void InvokeTarget(global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension sender, object? args)
             {
                 Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.A9Settings.AutomatedCaptureControllerExtension, object?>? handler = TargetDelegate;
                 if (handler is not null)

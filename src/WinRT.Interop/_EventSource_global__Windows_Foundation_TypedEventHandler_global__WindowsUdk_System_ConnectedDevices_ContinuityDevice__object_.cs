@@ -37,7 +37,7 @@ namespace WinRT
                 };
             }
 
-            private void hby(global::WindowsUdk.System.ConnectedDevices.ContinuityDevice sender, object? args)
+            private void InvokeTarget(global::WindowsUdk.System.ConnectedDevices.ContinuityDevice sender, object? args)
             {
                 Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.ConnectedDevices.ContinuityDevice, object?>? handler = TargetDelegate;
                 if (handler is not null)

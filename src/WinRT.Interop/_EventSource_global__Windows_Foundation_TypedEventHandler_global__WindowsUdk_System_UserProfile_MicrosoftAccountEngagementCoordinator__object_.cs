@@ -41,7 +41,7 @@ namespace WinRT
                 };
             }
 
-            private void hbv(global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator sender, object? args)
+            private void InvokeTarget(global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator sender, object? args)
             {
                 Windows.Foundation.TypedEventHandler<global::WindowsUdk.System.UserProfile.MicrosoftAccountEngagementCoordinator, object?>? handler = TargetDelegate;
                 if (handler is not null)

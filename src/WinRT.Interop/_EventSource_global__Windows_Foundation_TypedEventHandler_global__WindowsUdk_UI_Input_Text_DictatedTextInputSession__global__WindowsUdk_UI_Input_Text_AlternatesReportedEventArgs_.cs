@@ -39,7 +39,7 @@ namespace WinRT
                 };
             }
 
-            private void hbw(global::WindowsUdk.UI.Input.Text.DictatedTextInputSession sender, global::WindowsUdk.UI.Input.Text.AlternatesReportedEventArgs args)
+            private void InvokeTarget(global::WindowsUdk.UI.Input.Text.DictatedTextInputSession sender, global::WindowsUdk.UI.Input.Text.AlternatesReportedEventArgs args)
             {
                 Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Input.Text.DictatedTextInputSession, global::WindowsUdk.UI.Input.Text.AlternatesReportedEventArgs>? handler = TargetDelegate;
                 if (handler is not null)

@@ -38,7 +38,7 @@ namespace WinRT
                 };
             }
 
-            private void hbr(global::WindowsUdk.UI.Shell.PenMenuSettings sender, object? args)
+            private void InvokeTarget(global::WindowsUdk.UI.Shell.PenMenuSettings sender, object? args)
             {
                 Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.PenMenuSettings, object?>? handler = TargetDelegate;
                 if (handler is not null)

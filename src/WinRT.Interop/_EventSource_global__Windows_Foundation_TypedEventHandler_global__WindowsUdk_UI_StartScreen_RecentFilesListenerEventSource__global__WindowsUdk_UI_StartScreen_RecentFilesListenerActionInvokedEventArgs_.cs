@@ -38,7 +38,7 @@ namespace WinRT
                 };
             }
 
-            private void hbz(global::WindowsUdk.UI.StartScreen.RecentFilesListenerEventSource sender, global::WindowsUdk.UI.StartScreen.RecentFilesListenerActionInvokedEventArgs args)
+            private void InvokeTarget(global::WindowsUdk.UI.StartScreen.RecentFilesListenerEventSource sender, global::WindowsUdk.UI.StartScreen.RecentFilesListenerActionInvokedEventArgs args)
             {
                 Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.StartScreen.RecentFilesListenerEventSource, global::WindowsUdk.UI.StartScreen.RecentFilesListenerActionInvokedEventArgs>? handler = TargetDelegate;
                 if (handler is not null)

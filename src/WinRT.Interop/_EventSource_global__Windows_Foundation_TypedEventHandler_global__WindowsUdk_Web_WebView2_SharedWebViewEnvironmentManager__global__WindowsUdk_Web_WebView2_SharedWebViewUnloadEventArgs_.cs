@@ -38,7 +38,7 @@ namespace WinRT
                 };
             }
 
-            private void hbt(global::WindowsUdk.Web.WebView2.SharedWebViewEnvironmentManager sender, global::WindowsUdk.Web.WebView2.SharedWebViewUnloadEventArgs args)
+            private void InvokeTarget(global::WindowsUdk.Web.WebView2.SharedWebViewEnvironmentManager sender, global::WindowsUdk.Web.WebView2.SharedWebViewUnloadEventArgs args)
             {
                 Windows.Foundation.TypedEventHandler<global::WindowsUdk.Web.WebView2.SharedWebViewEnvironmentManager, global::WindowsUdk.Web.WebView2.SharedWebViewUnloadEventArgs>? handler = TargetDelegate;
                 if (handler is not null)
