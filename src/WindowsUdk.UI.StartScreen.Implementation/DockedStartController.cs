@@ -62,8 +62,8 @@ namespace WindowsUdk.UI.StartScreen.Implementation
         public DockedStartController()
         {
             var isAggregation = GetType() != typeof(global::WindowsUdk.UI.StartScreen.Implementation.DockedStartController);
-            var comp = isAggregation ? this : null;
-            nint thisPtr = global::WindowsUdk.UI.StartScreen.Implementation.DockedStartController._IDockedStartControllerFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_UI_StartScreen_Implementation_IDockedStartControllerFactory, comp, out var innerPtr);
+            var baseInspectable = isAggregation ? this : null;
+            nint thisPtr = global::WindowsUdk.UI.StartScreen.Implementation.DockedStartController._IDockedStartControllerFactoryMethods.CreateInstance(_objRef_global__WindowsUdk_UI_StartScreen_Implementation_IDockedStartControllerFactory, baseInspectable, out var innerPtr);
             try
             {
                 global::WinRT.ComWrappersHelper.Init(isAggregation, this, thisPtr, innerPtr, global::ABI.WindowsUdk.UI.StartScreen.Implementation.IDockedStartControllerMethods.IID, out _inner);

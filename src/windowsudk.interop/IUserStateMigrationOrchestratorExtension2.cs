@@ -213,10 +213,10 @@ namespace ABI.WindowsUdk.System.UserProfile
         {
             try
             {
-                var visible_port = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension2>(thisPtr);
-                if (visible_port is not null && _RestartMigrationReceived_TokenTables.TryGetValue(visible_port, out var __table) && __table.RemoveEventHandler(token, out var handler))
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.System.UserProfile.IUserStateMigrationOrchestratorExtension2>(thisPtr);
+                if (__this is not null && _RestartMigrationReceived_TokenTables.TryGetValue(__this, out var __table) && __table.RemoveEventHandler(token, out var handler))
                 {
-                    visible_port.RestartMigrationReceived -= handler;
+                    __this.RestartMigrationReceived -= handler;
                 }
                 return 0;
             }

@@ -31,7 +31,7 @@ namespace WindowsUdk.UI.Shell
 
         public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.TaskbarLayout").AsInterface<I>();
 
-        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ITaskbarLayoutStatics => ___objRef_global__WindowsUdk_UI_Shell_ITaskbarLayoutStatics is var _o1 && _o1?.IsInCurrentContext == true ? _o1 : ___objRef_global__WindowsUdk_UI_Shell_ITaskbarLayoutStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.TaskbarLayout", global::ABI.WindowsUdk.UI.Shell.ITaskbarLayoutStaticsMethods.IID);
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ITaskbarLayoutStatics => ___objRef_global__WindowsUdk_UI_Shell_ITaskbarLayoutStatics is var objRef && objRef?.IsInCurrentContext == true ? objRef : ___objRef_global__WindowsUdk_UI_Shell_ITaskbarLayoutStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.TaskbarLayout", global::ABI.WindowsUdk.UI.Shell.ITaskbarLayoutStaticsMethods.IID);
 
         /// <summary>
         /// Static getter for the statics ITaskbarLayoutStatics.
@@ -161,11 +161,11 @@ namespace WindowsUdk.UI.Shell
 
         public static I As<I>() => global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.TaskbarManager").AsInterface<I>();
 
-        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ITaskbarManagerStatics => ___objRef_global__WindowsUdk_UI_Shell_ITaskbarManagerStatics is var _o1 && _o1?.IsInCurrentContext == true ? _o1 : ___objRef_global__WindowsUdk_UI_Shell_ITaskbarManagerStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.TaskbarManager", global::ABI.WindowsUdk.UI.Shell.ITaskbarManagerStaticsMethods.IID);
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ITaskbarManagerStatics => ___objRef_global__WindowsUdk_UI_Shell_ITaskbarManagerStatics is var objRef && objRef?.IsInCurrentContext == true ? objRef : ___objRef_global__WindowsUdk_UI_Shell_ITaskbarManagerStatics = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.TaskbarManager", global::ABI.WindowsUdk.UI.Shell.ITaskbarManagerStaticsMethods.IID);
 
         public static global::WindowsUdk.UI.Shell.TaskbarManager GetDefault() => global::ABI.WindowsUdk.UI.Shell.ITaskbarManagerStaticsMethods.GetDefault(_objRef_global__WindowsUdk_UI_Shell_ITaskbarManagerStatics);
 
-        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ITaskbarManagerStatics2 => ___objRef_global__WindowsUdk_UI_Shell_ITaskbarManagerStatics2 is var _o1 && _o1?.IsInCurrentContext == true ? _o1 : ___objRef_global__WindowsUdk_UI_Shell_ITaskbarManagerStatics2 = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.TaskbarManager", global::ABI.WindowsUdk.UI.Shell.ITaskbarManagerStatics2Methods.IID);
+        private static global::WinRT.IObjectReference _objRef_global__WindowsUdk_UI_Shell_ITaskbarManagerStatics2 => ___objRef_global__WindowsUdk_UI_Shell_ITaskbarManagerStatics2 is var objRef && objRef?.IsInCurrentContext == true ? objRef : ___objRef_global__WindowsUdk_UI_Shell_ITaskbarManagerStatics2 = global::WinRT.ActivationFactory.Get("WindowsUdk.UI.Shell.TaskbarManager", global::ABI.WindowsUdk.UI.Shell.ITaskbarManagerStatics2Methods.IID);
 
         public static global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<bool>> TryPinAllowedAuxiliaryTaskbarItemsAsync(global::System.Collections.Generic.IReadOnlyList<string> aumIds) => global::ABI.WindowsUdk.UI.Shell.ITaskbarManagerStatics2Methods.TryPinAllowedAuxiliaryTaskbarItemsAsync(_objRef_global__WindowsUdk_UI_Shell_ITaskbarManagerStatics2, aumIds);
 

@@ -41,9 +41,9 @@ namespace WindowsUdk.UI.Shell
         {
             get
             {
-                if (___objRef_global__WindowsUdk_UI_Shell_IWindowGroupSuggestionStatics is IObjectReference tmp && tmp.IsInCurrentContext)
+                if (___objRef_global__WindowsUdk_UI_Shell_IWindowGroupSuggestionStatics is IObjectReference objRef && objRef.IsInCurrentContext)
                 {
-                    return tmp;
+                    return objRef;
                 }
                 return ___objRef_global__WindowsUdk_UI_Shell_IWindowGroupSuggestionStatics =
                     ActivationFactory.Get("WindowsUdk.UI.Shell.WindowGroupSuggestion", global::ABI.WindowsUdk.UI.Shell.IWindowGroupSuggestionStaticsMethods.IID);

@@ -41,9 +41,9 @@ namespace WindowsUdk.UI.Shell
         {
             get
             {
-                if (___objRef_global__WindowsUdk_UI_Shell_WindowTab is IObjectReference tmp && tmp.IsInCurrentContext)
+                if (___objRef_global__WindowsUdk_UI_Shell_WindowTab is IObjectReference objRef && objRef.IsInCurrentContext)
                 {
-                    return tmp;
+                    return objRef;
                 }
                 return ___objRef_global__WindowsUdk_UI_Shell_WindowTab =
                     ActivationFactory.Get("WindowsUdk.UI.Shell.WindowTab");
