@@ -20,8 +20,8 @@ namespace ABI.WindowsUdk.ApplicationModel.DataTransfer
             {
                 return _Added.GetValue(_thisObj, (key) =>
                 {
-                    var _objRef_obj = _obj.ThisPtr;
-                    return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_ApplicationModel_DataTransfer_ShareTargetWatcher__global__WindowsUdk_ApplicationModel_DataTransfer_ShareTargetChangedEventArgs_(_obj, ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>**)_objRef_obj)[0][9], ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>**)_objRef_obj)[0][10], 0);
+                    var ThisPtr = _obj.ThisPtr;
+                    return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_ApplicationModel_DataTransfer_ShareTargetWatcher__global__WindowsUdk_ApplicationModel_DataTransfer_ShareTargetChangedEventArgs_(_obj, ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>**)ThisPtr)[0][9], ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>**)ThisPtr)[0][10], 0);
                 });
             }
         }
@@ -37,8 +37,8 @@ namespace ABI.WindowsUdk.ApplicationModel.DataTransfer
             {
                 return _EnumerationComplete.GetValue(_thisObj, (key) =>
                 {
-                    var _objRef_obj = _obj.ThisPtr;
-                    return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_ApplicationModel_DataTransfer_ShareTargetWatcher__object_(_obj, ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>**)_objRef_obj)[0][15], ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>**)_objRef_obj)[0][16], 1);
+                    var ThisPtr = _obj.ThisPtr;
+                    return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_ApplicationModel_DataTransfer_ShareTargetWatcher__object_(_obj, ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>**)ThisPtr)[0][15], ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>**)ThisPtr)[0][16], 1);
                 });
             }
         }
@@ -54,8 +54,8 @@ namespace ABI.WindowsUdk.ApplicationModel.DataTransfer
             {
                 return _Removed.GetValue(_thisObj, (key) =>
                 {
-                    var _objRef_obj = _obj.ThisPtr;
-                    return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_ApplicationModel_DataTransfer_ShareTargetWatcher__global__WindowsUdk_ApplicationModel_DataTransfer_ShareTargetChangedEventArgs_(_obj, ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>**)_objRef_obj)[0][11], ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>**)_objRef_obj)[0][12], 2);
+                    var ThisPtr = _obj.ThisPtr;
+                    return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_ApplicationModel_DataTransfer_ShareTargetWatcher__global__WindowsUdk_ApplicationModel_DataTransfer_ShareTargetChangedEventArgs_(_obj, ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>**)ThisPtr)[0][11], ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>**)ThisPtr)[0][12], 2);
                 });
             }
         }
@@ -71,8 +71,8 @@ namespace ABI.WindowsUdk.ApplicationModel.DataTransfer
             {
                 return _Updated.GetValue(_thisObj, (key) =>
                 {
-                    var _objRef_obj = _obj.ThisPtr;
-                    return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_ApplicationModel_DataTransfer_ShareTargetWatcher__global__WindowsUdk_ApplicationModel_DataTransfer_ShareTargetChangedEventArgs_(_obj, ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>**)_objRef_obj)[0][13], ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>**)_objRef_obj)[0][14], 3);
+                    var ThisPtr = _obj.ThisPtr;
+                    return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_ApplicationModel_DataTransfer_ShareTargetWatcher__global__WindowsUdk_ApplicationModel_DataTransfer_ShareTargetChangedEventArgs_(_obj, ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>**)ThisPtr)[0][13], ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>**)ThisPtr)[0][14], 3);
                 });
             }
         }

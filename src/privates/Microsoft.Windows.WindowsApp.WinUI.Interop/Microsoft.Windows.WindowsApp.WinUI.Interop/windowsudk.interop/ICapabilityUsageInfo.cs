@@ -30,10 +30,10 @@ namespace ABI.WindowsUdk.Security.Authorization.AppCapabilityAccess
             {
                 unsafe
                 {
-                    var abiToProjectionVftablePtr = _obj.ThisPtr;
+                    var ThisPtr = _obj.ThisPtr;
                     return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_Security_Authorization_AppCapabilityAccess_CapabilityUsageInfo__object_(_obj,
-                        ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>**)abiToProjectionVftablePtr)[0][8],
-                        ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>**)abiToProjectionVftablePtr)[0][9], 0);
+                        ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>**)ThisPtr)[0][8],
+                        ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>**)ThisPtr)[0][9], 0);
                 }
             });
         }

@@ -29,10 +29,10 @@ namespace ABI.WindowsUdk.UI.Shell
         {
             return _Changed.GetValue(_thisObj, (key) => 
             {
-                var objRef = _obj.ThisPtr;
+                var ThisPtr = _obj.ThisPtr;
                 return new ABI.WinRT.Interop.EventHandlerEventSource<object>(_obj,
-                    (*(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>**)objRef)[6],
-                    (*(delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>**)objRef)[7],
+                    (*(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>**)ThisPtr)[6],
+                    (*(delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>**)ThisPtr)[7],
                     0);
             });
         }

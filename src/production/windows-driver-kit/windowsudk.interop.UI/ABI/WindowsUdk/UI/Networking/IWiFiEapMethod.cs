@@ -301,10 +301,10 @@ namespace ABI.WindowsUdk.UI.Networking
         {
             return _ConfiguredProfilesChanged.GetValue(_thisObj, (key) =>
             {
-                var thatObjRef = _obj.ThisPtr;
+                var ThisPtr = _obj.ThisPtr;
                 return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__WindowsUdk_UI_Networking_WiFiNetworkUIElement__object_(_obj,
-                    (delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>)(*(void***)thatObjRef)[25], 
-                    (delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)(*(void***)thatObjRef)[26], 0);
+                    (delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>)(*(void***)ThisPtr)[25], 
+                    (delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)(*(void***)ThisPtr)[26], 0);
             });
         }
         public static nint AbiToProjectionVftablePtr => IWiFiNetworkUIElement.AbiToProjectionVftablePtr;
