@@ -228,10 +228,10 @@ namespace ABI.WindowsUdk.Storage
         {
             try
             {
-                var ThisPtr = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Storage.ICloudRestore2>(thisPtr);
-                if(ThisPtr is not null && _StatusChanged_TokenTables.TryGetValue(ThisPtr, out var __table) && __table.RemoveEventHandler(token, out var __handler))
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.Storage.ICloudRestore2>(thisPtr);
+                if(__this is not null && _StatusChanged_TokenTables.TryGetValue(__this, out var __table) && __table.RemoveEventHandler(token, out var __handler))
                 {
-                    ThisPtr.StatusChanged -= __handler;
+                    __this.StatusChanged -= __handler;
                 }
             }
             catch (global::System.Exception __exception__)

@@ -201,10 +201,10 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
         {
             try
             {
-                                global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager ThisPtr = ComWrappersSupport.FindObject<global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager>(thisPtr);
-                if (ThisPtr is not null && _ChangeRequested_TokenTables.TryGetValue(ThisPtr, out var table) && table.RemoveEventHandler(token, out var __handler))
+                                global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager __this = ComWrappersSupport.FindObject<global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager>(thisPtr);
+                if (__this is not null && _ChangeRequested_TokenTables.TryGetValue(__this, out var table) && table.RemoveEventHandler(token, out var __handler))
                 {
-                    ThisPtr.ChangeRequested -= __handler;
+                    __this.ChangeRequested -= __handler;
                 }
             }
             catch (global::System.Exception e)
@@ -242,10 +242,10 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
         {
             try
             {
-                                global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager ThisPtr = ComWrappersSupport.FindObject<global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager>(thisPtr);
-                if (ThisPtr is not null && _PlacementOptionsUpdated_TokenTables.TryGetValue(ThisPtr, out var table) && table.RemoveEventHandler(token, out var __handler))
+                                global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager __this = ComWrappersSupport.FindObject<global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager>(thisPtr);
+                if (__this is not null && _PlacementOptionsUpdated_TokenTables.TryGetValue(__this, out var table) && table.RemoveEventHandler(token, out var __handler))
                 {
-                    ThisPtr.PlacementOptionsUpdated -= __handler;
+                    __this.PlacementOptionsUpdated -= __handler;
                 }
             }
             catch (global::System.Exception e)
@@ -283,10 +283,10 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
         {
             try
             {
-                                global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager ThisPtr = ComWrappersSupport.FindObject<global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager>(thisPtr);
-                if (ThisPtr is not null && _ShellPreferenceUpdated_TokenTables.TryGetValue(ThisPtr, out var table) && table.RemoveEventHandler(token, out var __handler))
+                                global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager __this = ComWrappersSupport.FindObject<global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager>(thisPtr);
+                if (__this is not null && _ShellPreferenceUpdated_TokenTables.TryGetValue(__this, out var table) && table.RemoveEventHandler(token, out var __handler))
                 {
-                    ThisPtr.ShellPreferenceUpdated -= __handler;
+                    __this.ShellPreferenceUpdated -= __handler;
                 }
             }
             catch (global::System.Exception e)
@@ -324,10 +324,10 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
         {
             try
             {
-                                global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager ThisPtr = ComWrappersSupport.FindObject<global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager>(thisPtr);
-                if (ThisPtr is not null && _ShowRequested_TokenTables.TryGetValue(ThisPtr, out var table) && table.RemoveEventHandler(token, out var __handler))
+                                global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager __this = ComWrappersSupport.FindObject<global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager>(thisPtr);
+                if (__this is not null && _ShowRequested_TokenTables.TryGetValue(__this, out var table) && table.RemoveEventHandler(token, out var __handler))
                 {
-                    ThisPtr.ShowRequested -= __handler;
+                    __this.ShowRequested -= __handler;
                 }
             }
             catch (global::System.Exception e)
@@ -365,10 +365,10 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
         {
             try
             {
-                                global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager ThisPtr = ComWrappersSupport.FindObject<global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager>(thisPtr);
-                if (ThisPtr is not null && _XYFocusTransferredFromKeyboard_TokenTables.TryGetValue(ThisPtr, out var table) && table.RemoveEventHandler(token, out var __handler))
+                                global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager __this = ComWrappersSupport.FindObject<global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager>(thisPtr);
+                if (__this is not null && _XYFocusTransferredFromKeyboard_TokenTables.TryGetValue(__this, out var table) && table.RemoveEventHandler(token, out var __handler))
                 {
-                    ThisPtr.XYFocusTransferredFromKeyboard -= __handler;
+                    __this.XYFocusTransferredFromKeyboard -= __handler;
                 }
             }
             catch (global::System.Exception e)
@@ -406,10 +406,10 @@ namespace ABI.WindowsUdk.ApplicationModel.OnScreenInput
         {
             try
             {
-                                global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager ThisPtr = ComWrappersSupport.FindObject<global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager>(thisPtr);
-                if (ThisPtr is not null && _XYFocusTransferringToKeyboard_TokenTables.TryGetValue(ThisPtr, out var table) && table.RemoveEventHandler(token, out var __handler))
+                                global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager __this = ComWrappersSupport.FindObject<global::WindowsUdk.ApplicationModel.OnScreenInput.IOnScreenInputManager>(thisPtr);
+                if (__this is not null && _XYFocusTransferringToKeyboard_TokenTables.TryGetValue(__this, out var table) && table.RemoveEventHandler(token, out var __handler))
                 {
-                    ThisPtr.XYFocusTransferringToKeyboard -= __handler;
+                    __this.XYFocusTransferringToKeyboard -= __handler;
                 }
             }
             catch (global::System.Exception e)

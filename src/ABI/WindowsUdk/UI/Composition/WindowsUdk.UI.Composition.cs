@@ -262,7 +262,7 @@ namespace ABI.WindowsUdk.UI.Composition
         {
             try
             {
-                var ThisPtr = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Composition.ICompositionAnimationTriggerPartner>(thisPtr); if (ThisPtr is not null && _TriggerFired_TokenTables.TryGetValue(ThisPtr, out var __eventTable) && __eventTable.RemoveEventHandler(token, out global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Composition.CompositionAnimationTriggerPartner, global::WindowsUdk.UI.Composition.CompositionAnimationTriggerPartnerFiredEventArgs> __handler)) { ThisPtr.TriggerFired -= __handler; }
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Composition.ICompositionAnimationTriggerPartner>(thisPtr); if (__this is not null && _TriggerFired_TokenTables.TryGetValue(__this, out var __eventTable) && __eventTable.RemoveEventHandler(token, out global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Composition.CompositionAnimationTriggerPartner, global::WindowsUdk.UI.Composition.CompositionAnimationTriggerPartnerFiredEventArgs> __handler)) { __this.TriggerFired -= __handler; }
             }
             catch (global::System.Exception __exception__)
             {

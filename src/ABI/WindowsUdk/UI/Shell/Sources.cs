@@ -105,13 +105,13 @@ namespace ABI.WindowsUdk.UI.Shell
         {
             try
             {
-                global::WindowsUdk.UI.Shell.IFileExplorerNavigationController3 ThisPtr = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IFileExplorerNavigationController3>(thisPtr);
+                global::WindowsUdk.UI.Shell.IFileExplorerNavigationController3 __this = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IFileExplorerNavigationController3>(thisPtr);
 
-                if (ThisPtr is not null
-                    && _ActiveViewChanged_TokenTables.TryGetValue(ThisPtr, out var tokenTable)
+                if (__this is not null
+                    && _ActiveViewChanged_TokenTables.TryGetValue(__this, out var tokenTable)
                     && tokenTable.RemoveEventHandler(token, out var handler))
                 {
-                    ThisPtr.ActiveViewChanged -= handler;
+                    __this.ActiveViewChanged -= handler;
                 }
             }
             catch (Exception exception)
@@ -255,13 +255,13 @@ namespace ABI.WindowsUdk.UI.Shell
         {
             try
             {
-                global::WindowsUdk.UI.Shell.IFileExplorerProgressIndicatorSource ThisPtr = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IFileExplorerProgressIndicatorSource>(thisPtr);
+                global::WindowsUdk.UI.Shell.IFileExplorerProgressIndicatorSource __this = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IFileExplorerProgressIndicatorSource>(thisPtr);
 
-                if (ThisPtr is not null
-                    && _Changed_TokenTables.TryGetValue(ThisPtr, out var tokenTable)
+                if (__this is not null
+                    && _Changed_TokenTables.TryGetValue(__this, out var tokenTable)
                     && tokenTable.RemoveEventHandler(token, out var handler))
                 {
-                    ThisPtr.Changed -= handler;
+                    __this.Changed -= handler;
                 }
             }
             catch (Exception exception)
@@ -509,13 +509,13 @@ namespace ABI.WindowsUdk.UI.Shell
         {
             try
             {
-                global::WindowsUdk.UI.Shell.IFileExplorerSearchController ThisPtr = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IFileExplorerSearchController>(thisPtr);
+                global::WindowsUdk.UI.Shell.IFileExplorerSearchController __this = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.IFileExplorerSearchController>(thisPtr);
 
-                if (ThisPtr is not null
-                    && _Changed_TokenTables.TryGetValue(ThisPtr, out var tokenTable)
+                if (__this is not null
+                    && _Changed_TokenTables.TryGetValue(__this, out var tokenTable)
                     && tokenTable.RemoveEventHandler(token, out var handler))
                 {
-                    ThisPtr.Changed -= handler;
+                    __this.Changed -= handler;
                 }
             }
             catch (Exception exception)

@@ -66,11 +66,11 @@ namespace ABI.WindowsUdk.UI.Shell
         {
             try
             {
-                var ThisPtr = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.INotificationAreaIcon4>(thisPtr);
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.INotificationAreaIcon4>(thisPtr);
 
-                if (ThisPtr is not null && _Changed_TokenTables.TryGetValue(ThisPtr, out var __tokenTable) && __tokenTable.RemoveEventHandler(token, out var __handler))
+                if (__this is not null && _Changed_TokenTables.TryGetValue(__this, out var __tokenTable) && __tokenTable.RemoveEventHandler(token, out var __handler))
                 {
-                    ThisPtr.Changed -= __handler;
+                    __this.Changed -= __handler;
                 }
             }
             catch (Exception __exception__)

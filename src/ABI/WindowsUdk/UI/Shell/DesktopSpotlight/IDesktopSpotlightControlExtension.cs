@@ -73,12 +73,12 @@ namespace ABI.WindowsUdk.UI.Shell.DesktopSpotlight
         {
             try
             {
-                var ThisPtr = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.DesktopSpotlight.IDesktopSpotlightControlExtension>(thisPtr);
+                var __this = ComWrappersSupport.FindObject<global::WindowsUdk.UI.Shell.DesktopSpotlight.IDesktopSpotlightControlExtension>(thisPtr);
                 EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.DesktopSpotlight.DesktopSpotlightControlExtension, object>> __closedTable;
                 global::Windows.Foundation.TypedEventHandler<global::WindowsUdk.UI.Shell.DesktopSpotlight.DesktopSpotlightControlExtension, object> __handler;
-                if (ThisPtr is not null && global::ABI.WindowsUdk.UI.Shell.DesktopSpotlight.IDesktopSpotlightControlExtension._Closed_TokenTables.TryGetValue(ThisPtr, out __closedTable) && __closedTable.RemoveEventHandler(token, out __handler))
+                if (__this is not null && global::ABI.WindowsUdk.UI.Shell.DesktopSpotlight.IDesktopSpotlightControlExtension._Closed_TokenTables.TryGetValue(__this, out __closedTable) && __closedTable.RemoveEventHandler(token, out __handler))
                 {
-                    ((global::WindowsUdk.UI.Shell.DesktopSpotlight.IDesktopSpotlightControlExtension)ThisPtr).Closed -= __handler;
+                    ((global::WindowsUdk.UI.Shell.DesktopSpotlight.IDesktopSpotlightControlExtension)__this).Closed -= __handler;
                 }
                 return 0;
             }

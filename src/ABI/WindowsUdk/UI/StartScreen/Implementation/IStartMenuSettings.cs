@@ -116,12 +116,12 @@ namespace ABI.WindowsUdk.UI.StartScreen.Implementation
         {
             try
             {
-                global::WindowsUdk.UI.StartScreen.Implementation.IStartMenuSettings ThisPtr = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.StartScreen.Implementation.IStartMenuSettings>(thisPtr);
-                if (ThisPtr is not null && _Changed_TokenTables.TryGetValue(ThisPtr, out var __table))
+                global::WindowsUdk.UI.StartScreen.Implementation.IStartMenuSettings __this = global::WinRT.ComWrappersSupport.FindObject<global::WindowsUdk.UI.StartScreen.Implementation.IStartMenuSettings>(thisPtr);
+                if (__this is not null && _Changed_TokenTables.TryGetValue(__this, out var __table))
                 {
                     if (__table.RemoveEventHandler(token, out var __handler))
                     {
-                        ThisPtr.Changed -= __handler;
+                        __this.Changed -= __handler;
                     }
                 }
             }
