@@ -23,25 +23,46 @@ namespace ABI.WindowsUdk.System.A9Settings
         {
             var ThisPtr = _obj.ThisPtr;
             global::ABI.System.Exception __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.WindowId, global::ABI.System.Exception*, int>**)ThisPtr)[9](ThisPtr, windowId, &__retval)); // not from any file of src/: the stand-in host's slot order
-            global::System.GC.KeepAlive(_obj);
-            return global::ABI.System.Exception.FromAbi(__retval);
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.WindowId, global::ABI.System.Exception*, int>**)ThisPtr)[9](ThisPtr, windowId, &__retval)); // not from any file of src/: the stand-in host's slot order
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.System.Exception.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.System.Exception.DisposeAbi(__retval);
+            }
         }
         public static unsafe global::System.Exception Pause2(global::WinRT.IObjectReference _obj, global::Windows.UI.WindowId windowId)
         {
             var ThisPtr = _obj.ThisPtr;
             global::ABI.System.Exception __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.WindowId, global::ABI.System.Exception*, int>**)ThisPtr)[10](ThisPtr, windowId, &__retval)); // not from any file of src/: the stand-in host's slot order
-            global::System.GC.KeepAlive(_obj);
-            return global::ABI.System.Exception.FromAbi(__retval);
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.WindowId, global::ABI.System.Exception*, int>**)ThisPtr)[10](ThisPtr, windowId, &__retval)); // not from any file of src/: the stand-in host's slot order
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.System.Exception.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.System.Exception.DisposeAbi(__retval);
+            }
         }
         public static unsafe global::System.Exception PauseUntil2(global::WinRT.IObjectReference _obj, global::Windows.UI.WindowId windowId, global::System.DateTimeOffset time)
         {
             var ThisPtr = _obj.ThisPtr;
             global::ABI.System.Exception __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.WindowId, global::ABI.System.DateTimeOffset, global::ABI.System.Exception*, int>**)ThisPtr)[11](ThisPtr, windowId, global::ABI.System.DateTimeOffset.FromManaged(time), &__retval)); // not from any file of src/: the stand-in host's slot order
-            global::System.GC.KeepAlive(_obj);
-            return global::ABI.System.Exception.FromAbi(__retval);
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.WindowId, global::ABI.System.DateTimeOffset, global::ABI.System.Exception*, int>**)ThisPtr)[11](ThisPtr, windowId, global::ABI.System.DateTimeOffset.FromManaged(time), &__retval)); // not from any file of src/: the stand-in host's slot order
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.System.Exception.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.System.Exception.DisposeAbi(__retval);
+            }
         }
 
         // Get the pointer to the abi delegate vftable.
