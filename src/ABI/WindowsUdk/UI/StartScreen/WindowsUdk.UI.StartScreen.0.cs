@@ -151,7 +151,7 @@ namespace ABI.WindowsUdk.UI.StartScreen
         {
             var ThisPtr = _obj.ThisPtr;
             global::Windows.UI.Color __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Color*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Color*, int>**)ThisPtr)[20](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
             return __retval;
         }
@@ -159,7 +159,7 @@ namespace ABI.WindowsUdk.UI.StartScreen
         {
             var ThisPtr = _obj.ThisPtr;
             global::Windows.Foundation.Size __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Size*, int>**)ThisPtr)[10](ThisPtr, &__retval));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Size*, int>**)ThisPtr)[8](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
             return __retval;
         }
@@ -167,7 +167,7 @@ namespace ABI.WindowsUdk.UI.StartScreen
         {
             var ThisPtr = _obj.ThisPtr;
             global::Windows.UI.Color __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Color*, int>**)ThisPtr)[20](ThisPtr, &__retval));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Color*, int>**)ThisPtr)[22](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
             return __retval;
         }
@@ -175,7 +175,7 @@ namespace ABI.WindowsUdk.UI.StartScreen
         {
             var ThisPtr = _obj.ThisPtr;
             global::Windows.Foundation.Size __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Size*, int>**)ThisPtr)[22](ThisPtr, &__retval));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Size*, int>**)ThisPtr)[10](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
             return __retval;
         }
@@ -191,9 +191,9 @@ namespace ABI.WindowsUdk.UI.StartScreen
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
             ((delegate* unmanaged[Stdcall]<IntPtr, double*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_RawPixelsPerViewPixel_0;
             ((delegate* unmanaged[Stdcall]<IntPtr, double, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_RawPixelsPerViewPixel_1;
-            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Color*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_PlatedBackgroundColor_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Size*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_PlatedSizeInRawPixels_2;
             ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Foundation.Size, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_PlatedSizeInRawPixels_3;
-            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Size*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_PlatedSizeInRawPixels_4;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Size*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_UnplatedSizeInRawPixels_4;
             ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Foundation.Size, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_UnplatedSizeInRawPixels_5;
             ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_IsOriginalSizePreferred_6;
             ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_IsOriginalSizePreferred_7;
@@ -203,9 +203,9 @@ namespace ABI.WindowsUdk.UI.StartScreen
             ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.UI.StartScreen.LogoPlateStyle, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_put_PlateStylePreference_11;
             ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_get_ShouldContrastTestPlatedBackground_12;
             ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_put_ShouldContrastTestPlatedBackground_13;
-            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Color*, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_get_UnplatedBackgroundColor_14;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Color*, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_get_PlatedBackgroundColor_14;
             ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.UI.Color, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_put_PlatedBackgroundColor_15;
-            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Size*, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_get_UnplatedSizeInRawPixels_16;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Color*, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_get_UnplatedBackgroundColor_16;
             ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.UI.Color, int>*)AbiToProjectionVftablePtr)[23] = &Do_Abi_put_UnplatedBackgroundColor_17;
             ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.UI.Themes.VisualFlowDirection*, int>*)AbiToProjectionVftablePtr)[24] = &Do_Abi_get_FlowDirection_18;
             ((delegate* unmanaged[Stdcall]<IntPtr, global::WindowsUdk.UI.Themes.VisualFlowDirection, int>*)AbiToProjectionVftablePtr)[25] = &Do_Abi_put_FlowDirection_19;
@@ -539,7 +539,7 @@ namespace ABI.WindowsUdk.UI.StartScreen
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_PlatedBackgroundColor_2(global::System.IntPtr thisPtr, global::Windows.UI.Color* value)
+        private static unsafe int Do_Abi_get_PlatedBackgroundColor_14(global::System.IntPtr thisPtr, global::Windows.UI.Color* value)
         {
             global::Windows.UI.Color __value = default;
             *value = default;
@@ -557,7 +557,7 @@ namespace ABI.WindowsUdk.UI.StartScreen
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_PlatedSizeInRawPixels_4(global::System.IntPtr thisPtr, global::Windows.Foundation.Size* value)
+        private static unsafe int Do_Abi_get_PlatedSizeInRawPixels_2(global::System.IntPtr thisPtr, global::Windows.Foundation.Size* value)
         {
             global::Windows.Foundation.Size __value = default;
             *value = default;
@@ -575,7 +575,7 @@ namespace ABI.WindowsUdk.UI.StartScreen
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_UnplatedBackgroundColor_14(global::System.IntPtr thisPtr, global::Windows.UI.Color* value)
+        private static unsafe int Do_Abi_get_UnplatedBackgroundColor_16(global::System.IntPtr thisPtr, global::Windows.UI.Color* value)
         {
             global::Windows.UI.Color __value = default;
             *value = default;
@@ -593,7 +593,7 @@ namespace ABI.WindowsUdk.UI.StartScreen
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_UnplatedSizeInRawPixels_16(global::System.IntPtr thisPtr, global::Windows.Foundation.Size* value)
+        private static unsafe int Do_Abi_get_UnplatedSizeInRawPixels_4(global::System.IntPtr thisPtr, global::Windows.Foundation.Size* value)
         {
             global::Windows.Foundation.Size __value = default;
             *value = default;
